@@ -1,0 +1,12 @@
+namespace Calbetro.Localization.Lib
+{
+    /// <summary>
+    /// Selects what an exported translation unit's target text is filled with.
+    /// </summary>
+    public enum XLiffSerializerTargetContent
+    {
+        Nothing,
+        SourceText,
+        CurrentTranslation
+    }   
+}

@@ -1,0 +1,180 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Administration.Navigation {
+    using System.CodeDom.Compiler;
+    using System.Resources;
+    
+    
+    /// <summary>
+    /// Texts for the group management page. The Source* and Target* properties label the two sides
+    /// of the membership lists: parents, sub groups and users.
+    /// </summary>
+    public class GroupsResources {
+        /// <summary>
+        /// AddGroup and RemoveGroup are the command captions. Command holds a separate heading.
+        /// </summary>
+        public static string AddGroup {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_AddGroup", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Command {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_Command", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// ContainedIn lists the groups this group belongs to, and Contains lists its members.
+        /// </summary>
+        public static string ContainedIn {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_ContainedIn", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Contains {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_Contains", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_Description", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string General {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_General", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string GeneralInfo {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_GeneralInfo", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string GroupDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_GroupDescription", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// Label for the group identifier column. The value shown comes from the caller.
+        /// </summary>
+        public static string GroupId {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_GroupId", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string GroupName {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_GroupName", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// Header for the user count column. The number is formatted where it is shown.
+        /// </summary>
+        public static string GroupUserCount {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_GroupUserCount", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Membership {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_Membership", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// Spelled "PageSubtitle", matching ExternalPagesResources and not AdIntegrationResources.
+        /// </summary>
+        public static string PageSubtitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_PageSubtitle", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string PageTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_PageTitle", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string RemoveGroup {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_RemoveGroup", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// SourceMembers has no Target counterpart in this class.
+        /// </summary>
+        public static string SourceMembers {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_SourceMembers", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string SourceParents {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_SourceParents", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string SourceSubGroups {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_SourceSubGroups", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string SourceUsers {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_SourceUsers", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// Caption for the directory sync command, under the key segment "SyncLdap".
+        /// </summary>
+        public static string SyncLdap {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_SyncLdap", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// The Target* keys mirror SourceParents, SourceSubGroups and SourceUsers. Renaming one
+        /// side should keep the pairs matched.
+        /// </summary>
+        public static string TargetParents {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_TargetParents", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string TargetSubGroups {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_TargetSubGroups", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string TargetUsers {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_TargetUsers", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Users {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Administration_Navigation_Groups_Users", LocalizationManager.Culture);
+            }
+        }
+    }
+}

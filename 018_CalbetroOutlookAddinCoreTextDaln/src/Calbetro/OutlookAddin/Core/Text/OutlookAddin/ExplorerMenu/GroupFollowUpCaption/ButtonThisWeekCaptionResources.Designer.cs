@@ -1,0 +1,13 @@
+namespace Calbetro.OutlookAddin.Core.Text.OutlookAddin.ExplorerMenu.GroupFollowUpCaption {
+    /// <summary>
+    ///   Класс ресурса со строгой типизацией для поиска локализованных строк и т.д.
+    /// </summary>
+    public class ButtonThisWeekCaptionResources {
+        public static string ButtonThisWeekTooltip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_OutlookAddin_ExplorerMenu_GroupFollowUpCaption_ButtonThisWeekCaption" +
+                        "_ButtonThisWeekTooltip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.FileMenu.Welcome.DeploySolution.Dialog.Solutions {
+    
+    /// <summary>
+    /// Name, description, tip and video identifier for the education template. The video identifier
+    /// is localized, so each language can carry its own.
+    /// </summary>
+    public class EducationResources {
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Education_Description", LocalizationManager.Culture);
+            }
+        }
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Education_Name", LocalizationManager.Culture);
+            }
+        }
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Education_Tip", LocalizationManager.Culture);
+            }
+        }
+        public static string VideoId {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Education_VideoId", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Calbetro.OutlookAddin;
+using Calbetro.OutlookAddin.Core.Text;
+using System.Resources;
+
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.FormEditor.ControlMain {
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class LabelResources {
+        /// <summary>
+        /// The key is the Label key from ControlMainResources with a Tip segment added.
+        /// </summary>
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_FormEditor_ControlMain_Label_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Notify
+{
+	/// <summary>
+	/// Notify texts for dashboards, one key per action.
+	/// </summary>
+	public class DashboardResources
+	{
+		public static string Create { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Dashboard_Create", LocalizationManager.Culture); } }
+		public static string Delete { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Dashboard_Delete", LocalizationManager.Culture); } }
+		public static string Edit { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Dashboard_Edit", LocalizationManager.Culture); } }
+	}
+}

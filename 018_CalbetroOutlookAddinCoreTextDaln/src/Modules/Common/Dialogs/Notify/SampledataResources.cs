@@ -1,0 +1,11 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Notify
+{
+	/// <summary>
+	/// The segment is written "Sampledata" with a lowercase d.
+	/// </summary>
+	public class SampledataResources
+	{
+		public static string Create { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Sampledata_Create", LocalizationManager.Culture); } }
+		public static string Delete { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Sampledata_Delete", LocalizationManager.Culture); } }
+	}
+}

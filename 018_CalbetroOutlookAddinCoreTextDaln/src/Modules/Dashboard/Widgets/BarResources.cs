@@ -1,0 +1,12 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules.Dashboard.Widgets
+{
+	/// <summary>
+	/// This has the same two-entry pattern with Bar in the key.
+	/// </summary>
+	public class BarResources
+	{
+		public static string Description => LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_Bar_Description", LocalizationManager.Culture);
+
+		public static string Subtitle => LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_Bar_Subtitle", LocalizationManager.Culture);
+	}
+}

@@ -1,0 +1,13 @@
+using Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules.Dataset;
+
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules.Dataset.Builder.EditSettings
+{
+    public class AddToFavoritesResources
+    {
+		/// <summary>
+		/// The key is EditSettingsResources.AddToFavorites's key plus "_Title", which makes it a
+		/// separate resource entry.
+		/// </summary>
+		public static string Title => LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_AddToFavorites_Title", LocalizationManager.Culture);
+	}
+}

@@ -1,0 +1,13 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules.Statemachine.View.Entity.Navigation
+{
+    /// <summary>
+    /// Tooltip for the field setters entry; the key is the section key plus "_Tooltip".
+    /// </summary>
+    public class FieldSettersResources
+    {
+        public static string Tooltip
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Modules_Statemachine_View_Entity_Navigation_FieldSetters_Tooltip", LocalizationManager.Culture); }
+        }
+    }
+}

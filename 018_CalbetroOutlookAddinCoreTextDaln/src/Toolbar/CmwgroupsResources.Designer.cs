@@ -1,0 +1,28 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar {
+    using System.Resources;
+    
+    
+    /// <summary>
+    ///A strongly-typed resource class, for looking up localized strings, etc.
+    ///</summary>
+    public class CmwgroupsResources {
+        
+        public static string Actions {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Cmwgroups_Actions", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string New {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Cmwgroups_New", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string View {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Cmwgroups_View", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.Customizeview.Actions {
+    using System.Resources;
+
+    /// <summary>
+    /// Save resources.
+    /// </summary>
+    public class SaveResources {
+        /// <summary>
+        /// Descripcion en HTML del boton Save (Guardar)
+        /// </summary>
+        public static string TipDescription {
+            get {
+                // The Customizeview Save description is separate from the Dashboards Save
+                // description.
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Customizeview_Actions_Save_TipDescription", LocalizationManager.Culture);
+            }
+        }
+
+        /// <summary>
+        /// Titulo del tooltip del boton Save (Guardar)
+        /// </summary>
+        public static string TipTitle {
+            get {
+                // The title key follows the Customizeview namespace path.
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Customizeview_Actions_Save_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.EventTriggers.Navigation
+{
+    /// <summary>
+    /// The keys extend NavigationResources.BackToAppConfig with "_TipDescription" and "_TipTitle".
+    /// </summary>
+    public class BackToAppConfigResources
+    {
+        public static string TipDescription => LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_EventTriggers_Navigation_BackToAppConfig_TipDescription", LocalizationManager.Culture);
+        /// <summary>
+        /// Each half of the tooltip comes from its own entry and may be null independently.
+        /// </summary>
+        public static string TipTitle => LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_EventTriggers_Navigation_BackToAppConfig_TipTitle", LocalizationManager.Culture);
+    }
+}

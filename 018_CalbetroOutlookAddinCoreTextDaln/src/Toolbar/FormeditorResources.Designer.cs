@@ -1,0 +1,34 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar {
+    using System.Resources;
+    
+    
+    /// <summary>
+    ///A strongly-typed resource class, for looking up localized strings, etc.
+    ///</summary>
+    public class FormeditorResources {
+        
+        public static string Actions {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Formeditor_Actions", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Navigation {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Formeditor_Navigation", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string New {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Formeditor_New", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Predefined {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Formeditor_Predefined", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Resources;
+using System.Web;
+
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.Licensing.License {
+    /// <summary>
+    /// Tooltip texts for the save-binding button.
+    /// </summary>
+    public class SaveBindingResources {
+        
+        public static string TipDescription {
+            get {
+                // The key adds _TipDescription to the label key Licensing_License_SaveBinding.
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Licensing_License_SaveBinding_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Licensing_License_SaveBinding_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.Sharepoint.Actions
+{
+    /// <summary>
+    /// Key segment "Refreshlist" is lower-case after "Refresh". It must match the resource entry
+    /// exactly.
+    /// </summary>
+    public class RefreshlistResources
+    {
+        public static string TipDescription
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Sharepoint_Actions_Refreshlist_TipDescription", LocalizationManager.Culture); }
+        }
+        public static string TipTitle
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Sharepoint_Actions_Refreshlist_TipTitle", LocalizationManager.Culture); }
+        }
+    }
+}

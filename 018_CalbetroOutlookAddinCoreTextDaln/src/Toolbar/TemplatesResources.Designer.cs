@@ -1,0 +1,34 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar {
+    using System.Resources;
+    
+    
+    /// <summary>
+    ///A strongly-typed resource class, for looking up localized strings, etc.
+    ///</summary>
+    public class TemplatesResources {
+        
+        public static string Actions {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Templates_Actions", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string ImportExport {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Templates_ImportExport", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string New {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Templates_New", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string View {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Templates_View", LocalizationManager.Culture);
+            }
+        }
+    }
+}

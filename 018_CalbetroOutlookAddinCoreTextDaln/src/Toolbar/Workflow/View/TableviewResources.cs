@@ -1,0 +1,12 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.Workflow.View
+{
+	/// <summary>
+	/// These are the tooltip texts for the Tableview toggle. The key adds _TipTitle or
+	/// _TipDescription to the label key.
+	/// </summary>
+	public class TableviewResources
+	{
+		public static string TipDescription { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Workflow_View_Tableview_TipDescription", LocalizationManager.Culture); } }
+		public static string TipTitle { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Workflow_View_Tableview_TipTitle", LocalizationManager.Culture); } }
+	}
+}

@@ -1,0 +1,12 @@
+namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.Workspacesecurity.Actions
+{
+	/// <summary>
+	/// These are the tooltip texts for the security Saveandclose action. They are kept apart from
+	/// the Workspaces and workflow grid entries by the key segment.
+	/// </summary>
+	public class SaveandcloseResources
+	{
+		public static string TipDescription { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Workspacesecurity_Actions_Saveandclose_TipDescription", LocalizationManager.Culture); } }
+		public static string TipTitle { get { return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_Dalnono_Ui_Js_Toolbar_Workspacesecurity_Actions_Saveandclose_TipTitle", LocalizationManager.Culture); } }
+	}
+}

@@ -1,0 +1,13 @@
+namespace Calbetro.OutlookAddin.UI.Messages
+{
+  /// <summary>
+  /// Kinds of groups in the list navigation: plain groups, favorites, personal lists and shared
+  /// lists.
+  /// </summary>
+  public enum GroupType {
+    Group,
+    Favorites,
+    MyLists,
+    SharedLists
+  }
+}

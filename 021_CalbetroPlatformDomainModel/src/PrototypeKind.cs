@@ -1,0 +1,20 @@
+namespace Calbetro.Platform.DomainModel
+{
+    /// <summary>
+    /// Type of tracker.
+    /// </summary>
+    public enum PrototypeKind
+    {
+        // Undefined.
+        Undefind = 0,
+
+        // Task tracker.
+        Task,
+
+        // Abstract object tracker.
+        Object,
+
+        // Abstract object tracker with tasks.
+        TrackerObject,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Calbetro.Platform.EmailHandler
+{
+    /// <summary>
+    /// None means the connection is not encrypted.
+    /// </summary>
+    public enum EncryptionProtocol
+    {
+        None,
+        SSL,
+        TLS
+    }
+}

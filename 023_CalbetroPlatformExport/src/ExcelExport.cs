@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
+using ClosedXML.Excel;
+
+namespace Calbetro.Platform.Export
+{
+    public class ExcelExport: ExportToDocument
+	{
+		public Stream GetDefaultTemplate(string templateCategory)
+		{
+			return Utils.GetDefaultTemplate(templateCategory, "xlsx");
+		}
+
+		public Stream ExportObject(Stream template, PropertyFormatter formatter, DocumentProperties parameters,  IDictionary<string, string> localizationMap)
+		{
+			var stream = new MemoryStream();
+			// An empty template returns an empty stream that is still open, not null.
+			if (template.Length == 0)
+				return stream;
+			try
+			{
+				// The copy starts at the template's current position, so the caller must rewind
+				// the template first.
+				template.CopyTo(stream);
+				using (var workbook = new XLWorkbook(stream))
+				{
+					workbook.Worksheets.ForEach(sheet =>
+						sheet.CellsUsed().ForEach(cell => ApplyVariables(cell, formatter, parameters, localizationMap)));
+					// Saves into the same MemoryStream the workbook was loaded from.
+					workbook.Save();
+				}
+
+				stream.Seek(0, SeekOrigin.Begin);
+				return stream;
+			}
+			catch (Exception e)
+			{
+				stream.Dispose();
+				var message = string.Format("Export.ExcelExport.ExportObject() failed.");
+				Log.Instance.Error(message, e);
+			}
+			// Null only after a failure, which has already been logged.
+			return null;
+		}
+
+        /// <summary>
+        /// Captures the text between single braces; a marker written as {{...}} yields a capture
+        /// that starts with '{'.
+        /// </summary>
+        static readonly Regex propertyVarsRegexp = new Regex(@"\{([^\}]+)\}",
+            RegexOptions.Multiline | RegexOptions.Compiled);
+		void ApplyVariables(IXLCell cell, PropertyFormatter formatter, DocumentProperties parameters, IDictionary<string, string> localizationMap)
+		{
+            try
+            {
+                // Formula cells are turned into plain text here, because the rebuilt string is
+                // written back as a value.
+                var cellText = cell.Value.ToString();
+                var sbText = new StringBuilder(cellText);
+
+                foreach (var translation in localizationMap)
+                {
+                    sbText = sbText.Replace("@" + translation.Key + "@", translation.Value);
+                }
+
+                // Matches come from the original text, so a property marker written inside a
+                // translation value is not expanded.
+                var matches = propertyVarsRegexp.Matches(cellText);
+
+                for (var i = 0; i < matches.Count; i++)
+                {
+                    var variable = matches[i].Groups[1].Value.Trim();
+                    // A capture that starts with '{' is an escaped literal; the doubled braces are
+                    // reduced after every marker is handled.
+                    if (variable[0] == '{') //escaping character found
+                    {
+                        continue;
+                    }
+                    ApplyValues(formatter, parameters, localizationMap, variable, cell, sbText);
+                }
+                sbText.Replace("{{", "{");
+                sbText.Replace("}}", "}");
+                // The cell always becomes a string, even when the value was a number or a date.
+                cell.Value = sbText.ToString();
+            }
+            catch (Exception e)
+            {
+                var message = string.Format("Export.ExcelExport.ApplyVariables() failed.");
+                Log.Instance.Error(message, e);
+            }
+		}
+
+        /// <summary>
+        /// A leading '#' requests a hyperlink; the property is looked up without it, but the marker
+        /// is replaced with the '#' still in place.
+        /// </summary>
+        void ApplyValues(PropertyFormatter formatter, DocumentProperties parameters, IDictionary<string, string> localizationMap, string variable, IXLCell cell, StringBuilder sbText)
+        {
+            var isHyperlink = false;
+            var property = variable;
+            if (property[0] == '#')
+            {
+                isHyperlink = true;
+                property = property.Substring(1).Trim();
+            }
+            var objects = formatter.GetPropertyValues(property);
+            // An unknown or empty property blanks the marker.
+            if (objects.Count == 0)
+            {
+                sbText.Replace("{" + variable + "}", string.Empty);
+                return;
+            }
+            if (objects.Count == 1)
+            {
+                var obj = objects[0];
+                if (isHyperlink)
+                {
+                    var hyperlink = obj as Hyperlink;
+                    if (hyperlink != null)
+                    {
+                        // Only one value gets a live link, because a cell holds a single
+                        // hyperlink.
+                        cell.Hyperlink = new XLHyperlink(new Uri(hyperlink.Address));
+                        sbText.Replace("{" + variable + "}", hyperlink.Title);
+                        return;
+                    }
+                } 
+                var replacementValue = ValueFormatter.FormatPropertyValue(obj, parameters, localizationMap);
+                sbText.Replace("{" + variable + "}", replacementValue);
+                return;
+            }
+
+            var values = new List<string>(objects.Count);
+            foreach (var @object in objects)
+            {
+                var hyperlink = @object as Hyperlink;
+                if (hyperlink != null)
+                {
+                    values.Add(hyperlink.Address);
+                }
+                else
+                {
+                    var replacementValue = ValueFormatter.FormatPropertyValue(@object, parameters, localizationMap);
+                    values.Add(replacementValue);
+                }
+            }
+            sbText.Replace("{" + variable + "}", string.Join(",", values));
+        }
+	}
+}

@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.WebApi.Contracts
+{
+    public enum SortDirection
+    {
+        /// <summary>
+        /// Asc is zero, the default.
+        /// </summary>
+        Asc,
+        Desc
+    }
+}

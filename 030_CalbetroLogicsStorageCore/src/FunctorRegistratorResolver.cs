@@ -1,0 +1,17 @@
+using Calbetro.Common;
+using Calbetro.Logics.Impl;
+
+namespace Calbetro.Logics.Storage.Core
+{
+	public static class FunctorRegistratorResolver
+	{
+		/// <summary>
+		/// Returns null when the transaction target is not a FunctorRegistrator.
+		/// </summary>
+		public static FunctorRegistrator AsFunctorRegistrator(this Transaction transaction)
+		{
+			var target = transaction.AsTransactionTarget();
+			return target as FunctorRegistrator;
+		}
+	}
+}

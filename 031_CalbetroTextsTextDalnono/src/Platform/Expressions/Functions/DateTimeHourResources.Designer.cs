@@ -1,0 +1,25 @@
+namespace Calbetro.Texts.Text.Dalnono.Platform.Expressions.Functions {
+    using System;
+    
+    
+    /// <summary>
+    ///   Class:    DateTimeHourResources
+    ///   Package:  Dalnono.Platform
+    ///   Project:  Dalnono.Platform
+    ///   Version:  0.0
+    ///   Language: c#
+    /// </summary>
+    public class DateTimeHourResources {
+        /// <summary>
+        ///   Text: The date.
+        /// </summary>
+        public static string Value {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Platform_Expressions_Functions_DateTimeHour_Value", LocalizationManager.Culture);
+            }
+        }
+        
+        public DateTimeHourResources() {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Calbetro.Texts.Text.Dalnono.Platform.Expressions.Functions.DateTimeMinuteTz
+{
+    /// <summary>
+    /// The key follows the TimeZone_Description pattern, unlike DateTimeDayTz, whose key ends in
+    /// TimeZone_TimeZone.
+    /// </summary>
+    public class TimeZoneResources
+    {
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Platform_Expressions_Functions_DateTimeMinuteTz_TimeZone_Description", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.NotificationInbox
+{
+    using System.Resources;
+    using Calbetro.Platform.Common.Extensions;
+    using Calbetro.Resources;
+
+    /// <summary>
+    /// The key segment "NotificationInbox_List_" is written out in each key here, not taken from
+    /// this class's namespace.
+    /// </summary>
+    public class ListResources
+    {
+        public static string Buttons
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Platform_Ui_NotificationInbox_List_Buttons", LocalizationManager.Culture); }
+        }
+
+        public static string Filters
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Platform_Ui_NotificationInbox_List_Filters", LocalizationManager.Culture); }
+        }
+
+        public static string Items
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Platform_Ui_NotificationInbox_List_Items", LocalizationManager.Culture); }
+        }
+
+        public static string Text
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Platform_Ui_NotificationInbox_List_Text", LocalizationManager.Culture); }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Ios.Modules.Common.Dialogs.Notify {
+    public class DashboardResources {
+        
+        public static string Create {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Ios_Modules_Common_Dialogs_Notify_Dashboard_Create", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Delete {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Ios_Modules_Common_Dialogs_Notify_Dashboard_Delete", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Edit {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Ios_Modules_Common_Dialogs_Notify_Dashboard_Edit", LocalizationManager.Culture);
+            }
+        }
+    }
+}

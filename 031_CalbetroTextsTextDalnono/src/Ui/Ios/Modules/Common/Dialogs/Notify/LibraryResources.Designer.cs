@@ -1,0 +1,16 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Ios.Modules.Common.Dialogs.Notify {
+    public class LibraryResources {
+        
+        public static string Create {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Ios_Modules_Common_Dialogs_Notify_Library_Create", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Edit {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Ios_Modules_Common_Dialogs_Notify_Library_Edit", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Administration.CentralAdministration {
+    public class WebServiceEndpointResources {
+        
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Administration_CentralAdministration_WebServiceEndpoint_Description", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Administration.Navigation.License {
+    /// <summary>
+    /// Yes and No texts for the activation state column of the licence list.
+    /// </summary>
+    public class ActivatedResources {
+        public static string No {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Administration_Navigation_License_Activated_No", LocalizationManager.Culture);
+            }
+        }
+        public static string Yes {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Administration_Navigation_License_Activated_Yes", LocalizationManager.Culture);
+            }
+        }
+    }
+}

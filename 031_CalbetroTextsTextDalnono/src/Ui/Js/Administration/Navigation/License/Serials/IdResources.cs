@@ -1,0 +1,17 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Administration.Navigation.License.Serials {
+    /// <summary>
+    /// Display names for the product identifiers shown in the key list.
+    /// </summary>
+    public class IdResources {
+        public static string DalnonoRequestor {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Administration_Navigation_License_Serials_Id_DalnonoRequestor", LocalizationManager.Culture);
+            }
+        }
+        public static string DalnonoTracker {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Administration_Navigation_License_Serials_Id_DalnonoTracker", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Administration.Navigation.Mailbox.Messages
+{
+    /// <summary>
+    /// Title and description shown when a user already exists. The key ends with
+    /// "Messages_UserExists" and then the field name.
+    /// </summary>
+    public class UserExistsResources
+    {
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Administration_Navigation_Mailbox_Messages_UserExists_Description", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Title
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Administration_Navigation_Mailbox_Messages_UserExists_Title", LocalizationManager.Culture);
+            }
+        }
+    }
+}

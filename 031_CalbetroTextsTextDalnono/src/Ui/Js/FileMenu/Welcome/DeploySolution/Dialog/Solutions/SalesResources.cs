@@ -1,0 +1,28 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.FileMenu.Welcome.DeploySolution.Dialog.Solutions
+{
+    /// <summary>
+    /// Name, description, tooltip and video id for the Sales solution.
+    /// </summary>
+    public class SalesResources
+    {
+        public static string Description => LocalizationManager.ResourceManager
+                .GetString(
+                        "Calbetro_Texts_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Sales_Description",
+                        LocalizationManager.Culture);
+
+        public static string Name => LocalizationManager.ResourceManager
+                .GetString(
+                        "Calbetro_Texts_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Sales_Name",
+                        LocalizationManager.Culture);
+
+        public static string Tip => LocalizationManager.ResourceManager
+                .GetString(
+                        "Calbetro_Texts_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Sales_Tip",
+                        LocalizationManager.Culture);
+
+        public static string VideoId => LocalizationManager.ResourceManager
+                .GetString(
+                        "Calbetro_Texts_Text_Dalnono_Ui_Js_FileMenu_Welcome_DeploySolution_Dialog_Solutions_Sales_VideoId",
+                        LocalizationManager.Culture);
+    }
+}

@@ -1,0 +1,16 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Alert
+{
+    /// <summary>
+    /// Holds the alert text for deleting a group. The key is Alert_Group plus the action name.
+    /// </summary>
+    public class GroupResources
+    {
+        public static string Delete
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Alert_Group_Delete", LocalizationManager.Culture);
+            }
+        }
+    }
+}

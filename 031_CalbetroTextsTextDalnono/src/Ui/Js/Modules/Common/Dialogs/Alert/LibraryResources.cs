@@ -1,0 +1,16 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Alert
+{
+    /// <summary>
+    /// Holds the alert text for deleting a library. The key is Alert_Library plus the action name.
+    /// </summary>
+    public class LibraryResources
+    {
+        public static string Delete
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Alert_Library_Delete", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Alert
+{
+    /// <summary>
+    /// Holds the alert text for deleting a notification channel. The key is
+    /// Alert_NotificationChannel plus the action name.
+    /// </summary>
+    public class NotificationChannelResources
+    {
+        public static string Delete
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Alert_NotificationChannel_Delete", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Dashboard.Widgets.Common
+{
+    /// <summary>
+    /// Description text for the Category option named in CommonResources.
+    /// </summary>
+    public class CategoryResources
+    {
+        public static string Description
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_Common_Category_Description", LocalizationManager.Culture); }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Dashboard.Widgets.Common
+{
+    /// <summary>
+    /// Description text for the Period option.
+    /// </summary>
+    public class PeriodResources
+    {
+        public static string Description
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_Common_Period_Description", LocalizationManager.Culture); }
+        }
+    }
+}

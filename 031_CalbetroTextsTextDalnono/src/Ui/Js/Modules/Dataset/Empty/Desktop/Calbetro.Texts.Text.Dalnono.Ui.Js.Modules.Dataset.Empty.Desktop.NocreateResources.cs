@@ -1,0 +1,28 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Dataset.Empty.Desktop
+{
+    /// <summary>
+    /// This class has the same name as the one in Workspace. Its keys use the Desktop segment.
+    /// </summary>
+    public class NocreateResources
+    {
+        public static string Pagesubtitle
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Dataset_Empty_Desktop_Nocreate_Pagesubtitle", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Pagetitle
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Dataset_Empty_Desktop_Nocreate_Pagetitle", LocalizationManager.Culture);
+            }
+        }
+        
+        public NocreateResources()
+        {
+        }
+    }
+}

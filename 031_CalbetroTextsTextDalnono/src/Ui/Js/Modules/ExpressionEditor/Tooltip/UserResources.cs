@@ -1,0 +1,18 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.ExpressionEditor.Tooltip
+{
+    /// <summary>
+    /// Single tooltip caption for users.
+    /// </summary>
+    public class UserResources
+    {
+        public static string Id
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString(
+                    "Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_ExpressionEditor_Tooltip_User_Id",
+                    LocalizationManager.Culture);
+            }
+        }
+    }
+}

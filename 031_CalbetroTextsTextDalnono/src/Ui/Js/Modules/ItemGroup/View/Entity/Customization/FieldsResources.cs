@@ -1,0 +1,19 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.ItemGroup.View.Entity.Customization
+{
+    /// <summary>
+    /// Has no HelpTopicId key, unlike ExportTemplate, Notifications and Security.
+    /// </summary>
+    public class FieldsResources 
+	{
+	public static string Description{
+	get{
+	return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Customization_Fields_Description",LocalizationManager.Culture);
+	}
+	}
+	public static string Name{
+	get{
+	return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Customization_Fields_Name",LocalizationManager.Culture);
+	}
+	}
+	}
+}

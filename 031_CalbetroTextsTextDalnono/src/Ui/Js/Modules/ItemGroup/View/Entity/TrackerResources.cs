@@ -1,0 +1,29 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.ItemGroup.View.Entity
+{
+    /// <summary>
+    /// Keys sit under "Entity_Tracker", which is separate from the "Entity_Default_Tracker" texts.
+    /// </summary>
+    public class TrackerResources 
+	{
+	public static string PageSubtitle{
+	get{
+	return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageSubtitle",LocalizationManager.Culture);
+	}
+	}
+	public static string PageSubtitleNew{
+	get{
+	return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageSubtitleNew",LocalizationManager.Culture);
+	}
+	}
+	public static string PageTitle{
+	get{
+	return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageTitle",LocalizationManager.Culture);
+	}
+	}
+	public static string PageTitleNew{
+	get{
+	return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageTitleNew",LocalizationManager.Culture);
+	}
+	}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Resources;
+
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.PropertyEditor.PropertyType
+{
+    /// <summary>
+    /// Long description of the integer property type. The short name is
+    /// PropertyTypeResources.Integer.
+    /// </summary>
+    public class IntegerResources
+    {
+
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_PropertyEditor_PropertyType_Integer_Description", LocalizationManager.Culture);
+            }
+        }
+
+    }
+}

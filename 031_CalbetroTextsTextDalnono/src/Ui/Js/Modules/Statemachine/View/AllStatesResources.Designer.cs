@@ -1,0 +1,25 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Statemachine.View {
+    using System.Windows;
+    using System.Windows.Markup;
+    
+    public class AllStatesResources {
+        
+        public static string Filter {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Statemachine_View_AllStates_Filter", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string PageSubTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Statemachine_View_AllStates_PageSubTitle", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string PageTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Modules_Statemachine_View_AllStates_PageTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

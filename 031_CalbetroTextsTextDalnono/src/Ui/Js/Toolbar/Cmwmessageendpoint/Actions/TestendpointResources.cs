@@ -1,0 +1,20 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar.Cmwmessageendpoint.Actions {
+    /// <summary>
+    /// Tip title and description for the test endpoint action. Both keys share the action's prefix.
+    /// </summary>
+    public class TestendpointResources {
+        /// <summary>
+        /// Returns null when no entry exists in the current culture chain.
+        /// </summary>
+        public static string TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Cmwmessageendpoint_Actions_Testendpoint_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Cmwmessageendpoint_Actions_Testendpoint_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

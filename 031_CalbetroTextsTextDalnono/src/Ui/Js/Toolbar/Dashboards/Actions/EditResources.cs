@@ -1,0 +1,23 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar.Dashboards.Actions
+{
+    using System;
+    using System.Resources;
+
+    /// <summary>
+    /// Tooltip texts for the edit dashboard action.
+    /// </summary>
+    public class EditResources
+    {
+        public static String TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Dashboards_Actions_Edit_TipDescription", LocalizationManager.Culture);
+            }
+        }
+
+        public static String TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Dashboards_Actions_Edit_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar.Dashboards.Actions
+{
+    using System;
+    using System.Resources;
+
+    /// <summary>
+    /// Tooltip texts for the save-as dashboard action.
+    /// </summary>
+    public class SaveasResources
+    {
+        public static String TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Dashboards_Actions_Saveas_TipDescription", LocalizationManager.Culture);
+            }
+        }
+
+        public static String TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Dashboards_Actions_Saveas_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

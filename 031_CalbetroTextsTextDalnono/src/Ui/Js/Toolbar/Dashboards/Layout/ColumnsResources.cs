@@ -1,0 +1,23 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar.Dashboards.Layout
+{
+    using System;
+    using System.Resources;
+
+    /// <summary>
+    /// Tooltip texts for the columns layout option.
+    /// </summary>
+    public class ColumnsResources
+    {
+        public static String TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Dashboards_Layout_Columns_TipDescription", LocalizationManager.Culture);
+            }
+        }
+
+        public static String TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Dashboards_Layout_Columns_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

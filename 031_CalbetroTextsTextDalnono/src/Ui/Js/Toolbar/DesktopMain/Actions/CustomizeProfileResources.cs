@@ -1,0 +1,23 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar.DesktopMain.Actions
+{
+    using System;
+    using System.Resources;
+
+    /// <summary>
+    /// Tooltip texts for the customize-profile desktop action, keyed with the DesktopMain segment.
+    /// </summary>
+    public class CustomizeProfileResources
+    {
+        public static String TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_DesktopMain_Actions_CustomizeProfile_TipDescription", LocalizationManager.Culture);
+            }
+        }
+
+        public static String TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_DesktopMain_Actions_CustomizeProfile_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

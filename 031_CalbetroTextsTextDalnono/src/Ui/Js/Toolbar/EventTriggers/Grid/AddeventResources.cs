@@ -1,0 +1,20 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar.EventTriggers.Grid {
+    /// <summary>
+    /// Tip texts for the add event grid button.
+    /// </summary>
+    public class AddeventResources {
+        /// <summary>
+        /// Returns null when no entry exists in the current culture chain.
+        /// </summary>
+        public static string TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_EventTriggers_Grid_Addevent_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_EventTriggers_Grid_Addevent_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

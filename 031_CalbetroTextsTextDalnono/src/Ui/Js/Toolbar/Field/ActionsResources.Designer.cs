@@ -1,0 +1,18 @@
+namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar.Field {
+    // <summary>
+    //   A strongly-typed resource class, for looking up localized strings, etc.
+    // </summary>
+    public class ActionsResources {
+        public static string Save {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Field_Actions_Save", LocalizationManager.Culture);
+            }
+        }
+
+        public static string Saveandclose {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Ui_Js_Toolbar_Field_Actions_Saveandclose", LocalizationManager.Culture);
+            }
+        }
+    }
+}

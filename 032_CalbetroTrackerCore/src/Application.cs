@@ -1,0 +1,120 @@
+using System;
+using Calbetro.Platform.Core;
+
+namespace Calbetro.Tracker.Core
+{
+	/// <summary>
+	/// Класс-оболочка для приложения
+	/// </summary>
+	public class Application : IDisposable
+	{
+		/// <summary>
+		/// One shared instance. It is null until CreateApplication runs, and again after Dispose.
+		/// </summary>
+		static private Application _instance;
+
+		/// <summary>
+		/// Создание приложения из обычного
+		/// </summary>
+		/// <param name="app">Обычное приложение</param>
+		public Application(Platform.Core.Application app)
+		{
+			// One WorkflowStateManager is shared by the event, gateway and workflow managers and
+			// by both tracker managers, so they all work on the same state logic.
+			WorkflowStateManager = new WorkflowStateManager();
+			TransferManager = new TransferManager();
+			WebServiceCallManager = new WebServiceCallManager(app.RuleManager, app.RuleCollectionManager);
+			WebServiceCallClient = new WebServiceCallClient(WebServiceCallManager, app.RuleCollectionManager);
+			var restrictionManager = new RestrictionManager(app.RuleManager);
+			var customNotificationManager = new CustomNotificationManager(app.RuleManager, app.NotificationChannelManager, app.RuleCollectionManager);
+			var autoTransitionRuleManager = new AutoTransitionRuleManager(app.RuleManager);
+
+			// Build order matters: each manager is made after the managers it takes, so the rule
+			// and autofill managers must come before the workflow managers.
+			var autoFillFieldManager = new AutoFillFieldManager(app.TriggerManager);
+			var workflowTaskManager = new WorkflowTaskManager(autoFillFieldManager);
+			var workflowEventManager = new WorkflowEventManager(WorkflowStateManager, workflowTaskManager, autoFillFieldManager, restrictionManager, customNotificationManager, autoTransitionRuleManager, WebServiceCallManager);
+			var workflowTransitionManager = new WorkflowTransitionManager(autoFillFieldManager, restrictionManager, customNotificationManager, WebServiceCallManager);
+			var workflowGatewayManager = new WorkflowGatewayManager(WorkflowStateManager);
+			WorkflowManager = new WorkflowManager(app.PrototypeManager, WorkflowStateManager, workflowEventManager, workflowGatewayManager, workflowTransitionManager);
+			UpgradeManager = new UpgradeManager(app.UpgradeManager);
+
+			// The TrackerManager constructor subscribes to the workspace template manager's events
+			// here, as the application is built.
+			TrackerManager = new TrackerManager(app.DatasetConfigurationManager, app.DashboardManager, app.TrashManager, app.UserObjectManager, app.ContainerManager.WorkspaceTemplateManager, app.HistoryManager, WorkflowStateManager);
+			TrackerObjectManager = new TrackerObjectManager(
+				app.ContainerManager,
+				app.ModelManager,
+				app.UserObjectManager,
+				app.UserTaskManager,
+				app.PrototypeManager,
+				autoFillFieldManager,
+				WorkflowManager,
+				app.EmailServiceManager,
+				app.CommentManager,
+				app.TimedEventQueuesManager,
+				app.NotificationManager,
+				app.RecurrentObjectManager,
+				app.TrashManager,
+				customNotificationManager, WorkflowStateManager, restrictionManager, WebServiceCallClient);
+
+			TrackerFormActionsManager = new TrackerFormActionsManager(app.UserObjectManager, app.UserTaskManager, TrackerObjectManager, app.TrashManager, app.FormDataManager);
+		}
+
+		/// <summary>
+		/// Создание приложения, основанного на платформе
+		/// </summary>
+		/// <param name="app">Основное приложение</param>
+		public static void CreateApplication(Platform.Core.Application app)
+		{
+			// The old instance is disposed before the new one is assigned. Its Dispose clears
+			// _instance, and the next line sets it again.
+			if (_instance != null)
+				_instance.Dispose();
+			_instance = new Application(app);
+		}
+
+		/// <summary>
+		/// Итоговое приложение
+		/// </summary>
+		public static Application Instance
+		{
+			get { return _instance; }
+		}
+
+		public TrackerObjectManager TrackerObjectManager { get; private set; }
+
+		public TrackerManager TrackerManager { get; private set; }
+
+		public WorkflowManager WorkflowManager { get; private set; }
+
+		public WorkflowStateManager WorkflowStateManager { get; private set; }
+
+		public UpgradeManager UpgradeManager { get; private set; }
+
+		public TransferManager TransferManager { get; private set; }
+
+		/// <summary>
+		/// Менеждер операций форм
+		/// </summary>
+		public TrackerFormActionsManager TrackerFormActionsManager { get; set; }
+
+		/// <summary>
+		/// Менеджер вызовов REST API
+		/// </summary>
+		public WebServiceCallManager WebServiceCallManager { get; private set; }
+
+		/// <summary>
+		/// Клиент для отправки запросов по REST API
+		/// </summary>
+		public WebServiceCallClient WebServiceCallClient { get; private set; }
+
+		/// <summary>
+		/// Dispose only clears the shared reference. It does not dispose the managers.
+		/// </summary>
+		public void Dispose()
+		{
+			_instance = null;
+		}
+	}
+}

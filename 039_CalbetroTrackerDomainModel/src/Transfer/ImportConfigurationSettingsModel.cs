@@ -1,0 +1,18 @@
+namespace Calbetro.Tracker.DomainModel.Transfer
+{
+	/// <summary>
+	/// Each flag selects one part of the package to import. A bool left unset is false, so that
+	/// part is skipped.
+	/// </summary>
+	public class ImportConfigurationSettingsModel
+	{
+		public bool ImportEmailNotification { get; set; }
+		public bool ImportProperties { get; set; }
+		public bool ImportForm { get; set; }
+		public bool ImportSecurity { get; set; }
+		public bool ImportLists { get; set; }
+		public bool ImportDashboards { get; set; }
+		public bool ImportExportTemplates { get; set; }
+		public bool ImportWorkflow { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Calbetro.Logics;
+
+namespace Calbetro.Tracker.DomainModel
+{
+    /// <summary>
+    /// Workflow with full event and transition configuration, as used in packages.
+    /// </summary>
+    public class WorkflowConfiguration
+    {
+        public QName Id { get; set; }
+        public string Uid { get; set; }
+        public List<WorkflowEventConfiguration> Events { get; set; }
+        public List<WorkflowParallelGateway> Gateways { get; set; }
+        public List<WorkflowTransitionConfiguration> Transitions { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Calbetro.Logics;
+
+namespace Calbetro.Tracker.DomainModel
+{
+    /// <summary>
+    /// Node of the workflow. Layout holds its diagram position as a string.
+    /// </summary>
+    public class WorkflowEvent
+    {
+        public QName Id { get; set; }
+        public string Uid { get; set; }
+        public string Name { get; set; }
+        public WorkflowState State { get; set; }
+        public WorkflowEventType Type { get; set; }
+        public string Layout { get; set; }
+    }
+}

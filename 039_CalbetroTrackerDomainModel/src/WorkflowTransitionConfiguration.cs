@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using Calbetro.Logics;
+using Calbetro.Platform.DomainModel;
+
+namespace Calbetro.Tracker.DomainModel
+{
+    /// <summary>
+    /// Transition with the rules and actions that run on it.
+    /// </summary>
+    public class WorkflowTransitionConfiguration : WorkflowTransition
+    {
+        public List<Trigger> AutoFillFields { get; set; }
+        public List<CustomNotification> CustomNotifications { get; set; }
+        public List<ValidationRule> Validators { get; set; }
+        public List<QName> Actors { get; set; }
+        public List<WebServiceCall> WebServiceCalls { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Calbetro.OutlookAddin.Project.Core.Data
+{
+	/// <summary>
+	/// User role is specific to a project
+	/// </summary>
+	public enum UserRole
+	{
+		Collaborator = 0,
+		User = 1,
+		Administrator = 2,
+		RestrictedUser = 3
+	}
+}

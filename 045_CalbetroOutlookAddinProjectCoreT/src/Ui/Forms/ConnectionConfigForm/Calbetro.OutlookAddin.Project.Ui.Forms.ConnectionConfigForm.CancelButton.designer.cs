@@ -1,0 +1,11 @@
+namespace Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.Ui.Forms.ConnectionConfigForm {
+    public class CancelButtonResources {
+        public static string Text {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Project_Core_Text_OutlookAddin_Project_Ui_Forms_ConnectionConfigForm_CancelButton_Text", LocalizationManager.Culture);
+            }
+        }
+        public CancelButtonResources() {
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+
+namespace Calbetro.OutlookAddin.Project.UI.Annotations
+{
+    [Flags]
+    public enum ImplicitUseKindFlags
+    {
+        /// <summary>
+        /// Default is 1 | 2 | 4 = 7. InstantiatedNoFixedConstructorSignature (8) is not included.
+        /// </summary>
+        Default = Access | Assign | InstantiatedWithFixedConstructorSignature,
+
+        Access = 1,
+
+        Assign = 2,
+
+        InstantiatedWithFixedConstructorSignature = 4,
+
+        InstantiatedNoFixedConstructorSignature = 8
+    }
+
+    [Flags]
+    public enum ImplicitUseTargetFlags
+    {
+        /// <summary>
+        /// Default equals Itself (1), and WithMembers is Itself | Members = 3.
+        /// </summary>
+        Default = Itself,
+
+        Itself = 1,
+
+        Members = 2,
+
+        WithMembers = Itself | Members
+    }
+}

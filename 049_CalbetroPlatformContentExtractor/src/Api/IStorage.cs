@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace Calbetro.Platform.ContentExtractor.Process.Api {
+
+    [ComImport]
+    [Guid(Guids.IID_IStorage)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    internal interface IStorage {
+        [PreserveSig]
+        HRESULT OpenStream([In, MarshalAs(UnmanagedType.LPWStr)] string pwcsName, IntPtr reserved1, [In, MarshalAs(UnmanagedType.U4)] int grfMode, [In, MarshalAs(UnmanagedType.U4)] int reserved2, out IStream ppstm);
+    }
+}

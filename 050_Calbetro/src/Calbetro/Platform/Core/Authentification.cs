@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.Core
+{
+    public enum Authentification
+    {
+        /// <summary>
+        /// Builtin has value 0, so it is the default authentication mode.
+        /// </summary>
+        Builtin,
+        Ldap,
+    }
+}

@@ -1,0 +1,670 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Linq.Expressions;
+using Calbetro.Platform.Core.Models.Data;
+using Calbetro.Platform.Scheduling;
+using Calbetro.Logics;
+namespace Calbetro.Platform.Core
+{
+    public class CalendarManager
+    {
+        [QNameConstants]
+        public static class Names
+        {
+            public static readonly QName Root = Calbetro.Logics.Names.Root.CreateName(@"calendar");
+            public static readonly QName Template = Logics.Names.Root.CreateName(@"Calendar");
+            public static readonly QName Week = Root.CreateName(@"week");
+            public static readonly QName DefaultCalendar = Root.CreateName(@"defaultCalendar");
+            public static readonly string CalendarEventTemplate = @"dalnono.calendar.item.Event";
+            public static readonly string CalendarItemAccessClass_Private = @"dalnono.calendar.item.privateAccess";
+            public static readonly string CalendarItemAttendeeParticipationStatus_NeedsAction = @"dalnono.calendar.item.attendee.needsActionStatus";
+            public static readonly string CalendarItemAttendeeParticipationStatus_Tentative = @"dalnono.calendar.item.attendee.tentativeStatus";
+            public static readonly string CalendarItemAttendeeParticipationStatus_Accepted = @"dalnono.calendar.item.attendee.acceptedStatus";
+            public static readonly string CalendarItemAttendeeParticipationStatus_Declined = @"dalnono.calendar.item.attendee.declinedStatus";
+            public static readonly string CalendarItemAttendeeBusyness_Busy = @"dalnono.calendar.item.attendee.busy";
+            public static readonly string CalendarItemAttendeeBusyness_Free = @"dalnono.calendar.item.attendee.free";
+            public static readonly string CalendarItemAttendeeBusyness_Tentative = @"dalnono.calendar.item.attendee.tentative";
+            public static readonly string CalendarQueryItemType_TaskCreatedByAccount = @"dalnono.calendar.query.taskCreatedByAccount";
+            public static readonly string CalendarQueryItemType_TaskAssignedToAccount = @"dalnono.calendar.query.taskAssignedToAccount";
+            public static readonly string CalendarQueryItemType_EventCreatedByAccount = @"dalnono.calendar.query.eventCreatedByAccount";
+            public static readonly string CalendarQueryItemType_EventWhereAccountIsAttendee = @"dalnono.calendar.query.eventWhereAccountIsAttendee";
+        }
+
+        #region Public methods
+
+        public string CreateCalendar( RequestContext context,  CalendarCalendar calendar )
+        {
+            calendar = CalendarCalendar.Create( context, calendar );
+            context.Data.SaveChanges( );
+            return calendar.id;
+        }
+
+        public void  EditCalendar( RequestContext context,  string  calendarId,  CalendarCalendar calendar )
+        {
+            CalendarCalendar.EditWithoutExceptions( context, calendarId, calendar );
+            context.Data.SaveChanges( );
+        }
+
+        public void DeleteCalendar( RequestContext context, string calendarId )
+        {
+            if( calendarId == Names.DefaultCalendar.ToClientString())
+                throw new InvalidOperationException();
+
+            CalendarCalendar calendar = context.Data.CalendarCalendar.Find( calendarId );
+            if( calendar == null )
+                return;
+
+            context.Data.CalendarCalendar.Remove( calendar );
+            context.Data.SaveChanges( );
+        }
+
+        public string AddCalendarException( RequestContext context,  string calendarId,  CalendarException calendarException )
+        {
+            CalendarCalendar calendar = context.Data.CalendarCalendar.Find( calendarId );
+            calendar.exceptionRef.Add( calendarException );
+            context.Data.SaveChanges( );
+            return calendarException.id;
+        }
+
+        public void RemoveCalendarException( RequestContext context, string exceptionId )
+        {
+            CalendarException exception = context.Data.CalendarException.Find( exceptionId );
+            if( exception == null )
+                return;
+
+            context.Data.CalendarException.Remove( exception );
+            context.Data.SaveChanges( );
+        }
+
+        public void AssignCalendar( RequestContext context, string targetId, string calendarId )
+        {
+            context.Model.ReplaceFactObject( targetId.ToQName( ), Names.Root, calendarId.ToQName( ));
+        }
+
+        public IEnumerable<CalendarCalendar> List( RequestContext context )
+        {
+            return context.Data.CalendarCalendar
+                .Include( c => c.weekRef ).Include( c => c.weekRef.sundayRef )
+                .Include( c => c.weekRef.mondayRef ).Include( c => c.weekRef.tuesdayRef )
+                .Include( c => c.weekRef.wednesdayRef ).Include( c => c.weekRef.thursdayRef )
+                .Include( c => c.weekRef.fridayRef ).Include( c => c.weekRef.saturdayRef ).ToArray( );
+        }
+
+
+        //so that calendar and it's exceptions might be fetched at once
+        [SuppressMessage( @"Microsoft.Design", @"CA1034:NestedTypesShouldNotBeVisible" )]
+        public class CalendarCalendarRange
+        {
+#pragma warning disable 1591
+            public String id { get; set; }
+            public String name { get; set; }
+            public String @base { get; set; }
+            public CalendarWeek week { get; set; }
+            public IEnumerable<CalendarException> exception { get; set; }
+#pragma warning restore 1591
+        }
+
+        public CalendarCalendarRange QueryCalendarRange( RequestContext context, String calendarId, DateTime beginDate, DateTime endDate )
+        {
+            beginDate = beginDate.ToUniversalTime();
+            endDate = endDate.ToUniversalTime();
+            CalendarCalendar calendar = context.Data.CalendarCalendar
+                .Include(c => c.weekRef)
+                .Include(c => c.weekRef.sundayRef)
+                .Include(c => c.weekRef.mondayRef)
+                .Include(c => c.weekRef.tuesdayRef)
+                .Include(c => c.weekRef.wednesdayRef)
+                .Include(c => c.weekRef.thursdayRef)
+                .Include(c => c.weekRef.fridayRef)
+                .Include(c => c.weekRef.saturdayRef)
+                .Where(c => c.id == calendarId)
+                .Single();
+
+            CalendarException[] exceptions = context.Data.CalendarCalendar.Where( c => c.id == calendarId )
+                .SelectMany( c => c.exceptionRef ).Include( e => e.dayRef )
+                .Where( e => (e.date >= beginDate) && (e.date <= endDate) )
+                .ToArray();
+            
+            return new CalendarCalendarRange
+                {
+                    id = calendar.id,
+                    name = calendar.name,
+                    week = calendar.weekRef,
+                    exception = exceptions,
+                };
+        }
+        #endregion
+
+        public readonly CalendarItemsManager ItemManager = new CalendarItemsManager();
+        
+        public sealed class CalendarItemsManager
+        {
+            #region Public calendar items methods
+
+            #region Calendar event methods
+
+            public string CreateEvent(RequestContext context, CalendarItemEvent calendarEvent)
+            {
+                calendarEvent.creator = context.AccountId.ToClientString();
+                calendarEvent.creationDate = context.RequestTime;
+                calendarEvent.lastWriteDate = context.RequestTime;
+
+                FixEventDefaults(calendarEvent);
+
+                foreach (CalendarItemAttendee attendee in calendarEvent.attendeeRef)
+                    FixAttendeeDefaults(attendee);
+
+                calendarEvent = CalendarItemEvent.Create(context, calendarEvent);
+
+                context.Data.SaveChanges();
+
+                return calendarEvent.id;
+            }
+
+            public void EditEvent(RequestContext context, string id, CalendarItemEvent calendarEvent)
+            {
+                CalendarItemEvent itemToEdit = context.Data.CalendarItemEvent.Find(id);
+                if(itemToEdit == null)
+                    throw new ObjectNotFoundException(context, id.ToQName());
+
+                if(itemToEdit.creator != context.AccountId.ToClientString())
+                    throw new InvalidOperationException();
+
+                calendarEvent.creator = itemToEdit.creator;
+                calendarEvent.creationDate = itemToEdit.creationDate;
+                calendarEvent.lastWriteDate = context.RequestTime;
+                if(calendarEvent.accessClassRef == null)
+                    calendarEvent.accessClassRef = new CalendarItemAccessClass { id = itemToEdit.accessClass };
+                foreach(CalendarItemAttendee attendee in calendarEvent.attendeeRef)
+                    FixAttendeeDefaults(attendee);
+
+                CalendarItemEvent.Edit(context, id, calendarEvent);
+
+                context.Data.SaveChanges();
+            }
+
+            public void CancelEvent(RequestContext context, string id)
+            {
+                CalendarItemEvent eventToCancel = context.Data.CalendarItemEvent.Find(id);
+                if(eventToCancel == null)
+                    return;
+
+                context.Data.CalendarItemEvent.Remove(eventToCancel);
+                context.Data.SaveChanges();
+            }
+
+            #endregion
+
+            #region Calendar event attendee methods
+
+            public void UpdateAttendee(RequestContext context, string id, CalendarItemAttendee attendee)
+            {
+                CalendarItemEvent calendarEvent = context.Data.CalendarItemEvent.Include(e => e.attendeeRef).SingleOrDefault(e => e.id == id);
+                if(calendarEvent == null)
+                    throw new ObjectNotFoundException(context, id.ToQName());
+                if((attendee.account != context.AccountId.ToClientString()) && (calendarEvent.creator != context.AccountId.ToClientString()))
+                    throw new InvalidOperationException();
+
+                FixAttendeeDefaults(attendee);
+
+                CalendarItemAttendee currentAttendee = calendarEvent.attendeeRef.Where(a => a.account == attendee.account).FirstOrDefault();
+                if(currentAttendee != null)
+                {
+                    CalendarItemAttendee.Edit(context, currentAttendee.id, attendee);
+                }
+                else
+                {
+                    bool isPrivate = calendarEvent.accessClass == CalendarManager.Names.CalendarItemAccessClass_Private;
+                    if(isPrivate)
+                        throw new InvalidOperationException();
+                    calendarEvent.attendeeRef.Add(CalendarItemAttendee.Create(context, attendee));
+                }
+
+                context.Data.SaveChanges();
+            }
+
+            #endregion
+
+            #region Recurrent calendar event methods
+
+            public string CreateRecurrentEventException(RequestContext context, string id, DateTime exceptionDate, bool transferSchedule)
+            {
+                QName serieId = id.ToQName();
+                QName previousScheduleQuery = context.Model.GetFact(serieId, RecurrentObjectManager.Names.SchedulePredicate);
+                if (previousScheduleQuery == null)
+                    throw new ArgumentException();
+
+                if (!Application.Instance.RecurrentObjectManager.HasOccurrenceAt(context, previousScheduleQuery, exceptionDate))
+                    throw new ArgumentException();
+
+                // create new event as a copy of the recurrent series event starting at the exception date;
+                // the occurrence at that date is registered as an exception of the series schedule.
+
+                // get previous event series(parent recurrent event) original data
+                CalendarItemEvent neweEvent = CalendarItemEvent.ExpandSet(context.Data.CalendarItemEvent.AsNoTracking().Where(e => e.id == id)).SingleOrDefault();
+                if (neweEvent == null)
+                    throw new ObjectNotFoundException(context, serieId);
+
+                // change date
+                neweEvent.start = exceptionDate;
+
+                // create new calendar event
+                neweEvent = CalendarItemEvent.Create(context, neweEvent);
+                context.Data.SaveChanges();
+
+                // transfer attached files and comments
+                QName occurenceEventId = neweEvent.id.ToQName();
+                Application.Instance.AttachmentManager.Clone(context, serieId, occurenceEventId);
+                Application.Instance.CommentManager.Clone(context, serieId, occurenceEventId);
+
+                // add exception to parent calendar event
+                Logics.Tuple previousOccurenceKey = ComplexLiteralManager.CreateLiteral(previousScheduleQuery, (QName)exceptionDate.ResolveLiteral());
+                context.Model.ReplaceFactObject(previousOccurenceKey, RecurrentObjectManager.Names.Exception, occurenceEventId);
+
+                if (transferSchedule)
+                {
+                    // update recurrence of newly created additional parametrized object
+                    ScheduleSchedule parametrizedQueryRecord = context.Data.ScheduleSchedule.Find(previousScheduleQuery.ToClientString());
+
+                    DateTime? endDate = parametrizedQueryRecord.rangeEndDate;
+                    parametrizedQueryRecord.rangeEndDate = exceptionDate.AddDays(-1);
+
+                    context.Data.SaveChanges();
+
+                    var serializedSchedule = EntitySerializer.Serialize(parametrizedQueryRecord, 
+                        EntitySerializer.SerializationFlags.ReduceEmptyToNull) as IDictionary<string, object>;
+                    serializedSchedule.Remove(Calbetro.Platform.Core.Names.Common.Id.LocalName);
+
+                    serializedSchedule[RecurrentObjectManager.Names.RecurrenceRangeStartDate.LocalName] = exceptionDate;
+                    if (endDate != null)
+                        serializedSchedule[RecurrentObjectManager.Names.RecurrenceRangeEndDate.LocalName] = endDate.Value;
+                    else
+                        serializedSchedule.Remove(RecurrentObjectManager.Names.RecurrenceRangeEndDate.LocalName);
+
+                    Application.Instance.RecurrentObjectManager.EditSchedule(context, neweEvent.id, serializedSchedule);
+                }
+
+                return neweEvent.id;
+            }
+
+            #endregion
+
+            #region Calendar event query methods
+
+            public CalendarItemEvent GetEvent(RequestContext context, string id)
+            {
+                return CalendarItemEvent.ExpandedFind(context, id);
+            }
+
+            /// <summary>
+            /// Prepares an export stream of the calendar items that match the query, in iCalendar format.
+            /// </summary>
+            /// <param name="context">Request context.</param>
+            /// <param name="itemsQueryArgs">Items query arguments. Identifies which calendar events will be included in query result.</param>
+            /// <returns>The iCalendar stream of the matching events and tasks.</returns>
+            public Stream ExportItemsRange(RequestContext context, CalendarQueryArgs itemsQueryArgs)
+            {
+                IEnumerable<CalendarQueryItem> calendarItems = QueryItemsRange(context, itemsQueryArgs);
+
+                var calendarExporter = new OccurrencesExporter();
+
+                string queryAccount = itemsQueryArgs.account;
+                if(!string.IsNullOrEmpty(queryAccount))
+                {
+                    calendarExporter.Id = string.Format("Personal_{0}", queryAccount);
+                    string fullName = context.Data.AccountAccount.Where(a => a.id == queryAccount).Select(a => a.fullName).FirstOrDefault();
+                    if(!string.IsNullOrEmpty(fullName))
+                        calendarExporter.Name = fullName;
+                }
+                calendarExporter.RangeStartDate = itemsQueryArgs.beginDate;
+                calendarExporter.RangeEndDate = itemsQueryArgs.endDate;
+                calendarExporter.ProductWebSite = Serializer.GetLocalizedText(context, Calbetro.Platform.Core.Names.Common.WebSiteResourceUri);
+                calendarExporter.ProductLanguage = context.Session.CurrentLanguage;
+
+                foreach(CalendarQueryItem occurrence in calendarItems)
+                {
+                    var calendarOccurrence = new OccurrencesExporter.Occurrence();
+                    calendarOccurrence.Id = string.Format("{0}_{1}_{2}_{3}", occurrence.itemId, occurrence.itemStart.Year, occurrence.itemStart.Month, occurrence.itemStart.Day);
+                    calendarOccurrence.Sequence = Convert.ToInt32((occurrence.itemLastWriteDate - QueryMilleniumTime).TotalSeconds % int.MaxValue);
+                    calendarOccurrence.Time = new ScheduledTime(occurrence.itemStart, occurrence.itemDuration);
+                    calendarOccurrence.Title = occurrence.itemTitle;
+                    calendarOccurrence.Description = occurrence.itemDescription;
+                    calendarOccurrence.CreationDate = occurrence.itemCreationDate;
+                    if(!string.IsNullOrEmpty(occurrence.itemCreator))
+                    {
+                        AccountAccount creator = context.Data.AccountAccount.Find(occurrence.itemCreator);
+                        calendarOccurrence.Creator = creator.fullName;
+                        calendarOccurrence.CreatorEmail = creator.mbox;
+                    }
+                    if(occurrence.itemSystemType == CalendarManager.Names.CalendarEventTemplate)
+                    {
+                        CalendarItemEvent calendarEvent = context.Data.CalendarItemEvent.Include(e => e.attendeeRef)
+                            .Include(e => e.attendeeRef.Select(a => a.accountRef)).Single(e => e.id == occurrence.itemId);
+                        calendarOccurrence.Location = calendarEvent.location;
+                        calendarOccurrence.AccessClass = calendarEvent.accessClass == CalendarManager.Names.CalendarItemAccessClass_Private
+                            ? OccurrencesExporter.AccessClass.Private : OccurrencesExporter.AccessClass.Public;
+                        foreach(CalendarItemAttendee attendee in calendarEvent.attendeeRef)
+                        {
+                            var calendarAttendee = new OccurrencesExporter.Attendee();
+                            if(attendee.participationStatus == CalendarManager.Names.CalendarItemAttendeeParticipationStatus_Accepted)
+                                calendarAttendee.ParticipationStatus = OccurrencesExporter.ParticipationStatus.Accepted;
+                            else if(attendee.participationStatus == CalendarManager.Names.CalendarItemAttendeeParticipationStatus_Declined)
+                                calendarAttendee.ParticipationStatus = OccurrencesExporter.ParticipationStatus.Declined;
+                            else if(attendee.participationStatus == CalendarManager.Names.CalendarItemAttendeeParticipationStatus_Tentative)
+                                calendarAttendee.ParticipationStatus = OccurrencesExporter.ParticipationStatus.Tentative;
+                            else
+                                calendarAttendee.ParticipationStatus = OccurrencesExporter.ParticipationStatus.NeedsAction;
+                            if(attendee.accountRef != null)
+                            {
+                                calendarAttendee.Name = attendee.accountRef.fullName;
+                                calendarAttendee.Email = attendee.accountRef.mbox;
+                            }
+                            calendarOccurrence.Attendee.Add(calendarAttendee);
+                        }
+
+                        calendarOccurrence.Type = OccurrencesExporter.OccurrenceType.Event;
+                    }
+                    else
+                        calendarOccurrence.Type = OccurrencesExporter.OccurrenceType.Task;
+
+                    calendarExporter.AddOccurrence(calendarOccurrence);
+                }
+
+                Stream eventsExport = calendarExporter.Export();
+
+                return eventsExport;
+            }
+
+            public IEnumerable<CalendarQueryItem> QueryItemsRange(RequestContext context, CalendarQueryArgs itemsQueryArgs)
+            {
+                string queryAccount = itemsQueryArgs.account;
+                string queryContainer = itemsQueryArgs.container;
+                if(string.IsNullOrEmpty(queryAccount) && string.IsNullOrEmpty(queryContainer))
+                    throw new ArgumentException();
+
+                HashSet<string> targetItemTypes = new HashSet<string>(itemsQueryArgs.itemsTypesRef.Select(t => t.id));
+                bool allItemTypesSpecified = targetItemTypes.Count == 0;
+                bool includeTaskCreatedByAccount = targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_TaskCreatedByAccount);
+                bool includeTaskAssignedToAccount = allItemTypesSpecified || targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_TaskAssignedToAccount);
+                bool includeEventCreatedByAccount = allItemTypesSpecified || targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_EventCreatedByAccount);
+                bool includeEventWhereAccountIsAttendee = allItemTypesSpecified || targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_EventWhereAccountIsAttendee);
+
+                IEnumerable<CalendarQueryItem> queryItemsTasks = QueryItemsRange_Tasks(context,
+                    includeTaskCreatedByAccount, includeTaskAssignedToAccount, queryAccount, queryContainer, itemsQueryArgs);
+                IEnumerable<CalendarQueryItem> queryItemsEvents = QueryItemsRange_Events(context,
+                    includeEventCreatedByAccount, includeEventWhereAccountIsAttendee, queryAccount, queryContainer, itemsQueryArgs);
+
+                IEnumerable<CalendarQueryItem> queryItems = queryItemsTasks.Union(queryItemsEvents);
+
+                return queryItems;
+            }
+
+            private IEnumerable<CalendarQueryItem> QueryItemsRange_Tasks(RequestContext context,
+                bool includeTaskCreatedByAccount, bool includeTaskAssignedToAccount,
+                string targetAccount, string targetContainer, 
+                CalendarQueryArgs itemsQueryArgs)
+            {
+                var queryItems = new List<CalendarQueryItem>();
+
+                if(includeTaskCreatedByAccount || includeTaskAssignedToAccount)
+                {
+                    IQueryable<UserTask> tasksQuery = context.Data.UserTask;
+                    if(context.RequestTime < itemsQueryArgs.endDate)
+                        tasksQuery = tasksQuery
+                            .Where(t => (t.dueDate.HasValue && (t.dueDate.Value >= itemsQueryArgs.beginDate)
+                                && (t.dueDate.Value <= itemsQueryArgs.endDate)) || (t.schedule != null));
+                    else
+                        tasksQuery = tasksQuery
+                            .Where(t => t.dueDate.HasValue && (t.dueDate.Value >= itemsQueryArgs.beginDate)
+                                && (t.dueDate.Value <= itemsQueryArgs.endDate));
+                    if(!string.IsNullOrEmpty(targetContainer))
+                        tasksQuery = tasksQuery.Where(t => t.itemGroup == targetContainer);
+                    if(!string.IsNullOrEmpty(targetAccount))
+                    {
+                        if(includeTaskCreatedByAccount && includeTaskAssignedToAccount)
+                            tasksQuery = tasksQuery.Where(t => (t.creator == targetAccount) || (t.assignee == targetAccount));
+                        else if(includeTaskCreatedByAccount)
+                            tasksQuery = tasksQuery.Where(t => t.creator == targetAccount);
+                        else
+                            tasksQuery = tasksQuery.Where(t => t.assignee == targetAccount);
+                    }
+                    DateTime expansionBeginDate = itemsQueryArgs.beginDate > context.RequestTime ? itemsQueryArgs.beginDate : context.RequestTime;
+
+                    var tasksData = tasksQuery.Select(t => new CalendarQueryItemTask
+                    {
+                        itemId = t.id,
+                        itemCreator = t.creator,
+                        itemCreationDate = t.creationDate.HasValue ? t.creationDate.Value : QueryZeroDateTime,
+                        itemLastWriteDate = t.lastWriteDate.HasValue ? t.lastWriteDate.Value : QueryZeroDateTime,
+                        itemTitle = t.title,
+                        itemDescription = t.description,
+                        itemStart = t.dueDate.HasValue ? t.dueDate.Value : QueryZeroDateTime,
+                        itemDuration = QueryTaskDuration,
+                        scheduleId = t.schedule,
+                        isCreator = t.creator == targetAccount,
+                        isAssignee = t.assignee == targetAccount,
+                    });
+
+                    var queryTimes = new List<ScheduledTime>();
+                    foreach(CalendarQueryItemTask task in tasksData)
+                    {
+                        queryTimes.Clear();
+                        if((task.itemStart != QueryZeroDateTime) && (task.itemStart >= itemsQueryArgs.beginDate) && (task.itemStart <= itemsQueryArgs.endDate))
+                        {
+                            queryTimes.AddRange( new[] { new ScheduledTime(task.itemStart, task.itemDuration) });
+                        }
+
+                        QName queryScheduleId = task.scheduleId.ToQName();
+                        if(queryScheduleId != null)
+                        {
+                            queryTimes.AddRange(Application.Instance.RecurrentObjectManager.RangeCalculateFuture(context, task.scheduleId.ToQName(), expansionBeginDate, itemsQueryArgs.endDate));
+                        }
+
+                        if(queryTimes.Count != 0)
+                        {
+                            var itemTypes = new List<CalendarQueryItemType>();
+                            if(task.isCreator)
+                                itemTypes.Add(new CalendarQueryItemType { id = CalendarManager.Names.CalendarQueryItemType_TaskCreatedByAccount });
+                            if(task.isAssignee)
+                                itemTypes.Add(new CalendarQueryItemType { id = CalendarManager.Names.CalendarQueryItemType_TaskAssignedToAccount });
+
+                            foreach(ScheduledTime queryTime in queryTimes)
+                            {
+                                CalendarQueryItem queryItem = CopyCalendarQueryItem(task);
+                                queryItem.itemStart = queryTime.StartDate;
+                                queryItem.itemDuration = queryTime.Duration;
+                                queryItem.itemEnd = queryItem.itemStart.Add(queryItem.itemDuration);
+                                queryItem.itemSystemType = UserTaskManager.Names.UserTaskTemplate.ToClientString();
+                                itemTypes.ForEach(t => queryItem.itemTypeRef.Add(t));
+                                queryItems.Add(queryItem);
+                            }
+                        }
+                    }
+                }
+
+                return queryItems;
+            }
+
+            private IEnumerable<CalendarQueryItem> QueryItemsRange_Events(RequestContext context,
+                bool includeEventCreatedByAccount, bool includeEventWhereAccountIsAttendee,
+                string targetAccount, string targetContainer, 
+                CalendarQueryArgs itemsQueryArgs)
+            {
+                var queryItems = new List<CalendarQueryItem>();
+
+                if(includeEventCreatedByAccount || includeEventWhereAccountIsAttendee)
+                {
+                    IQueryable<CalendarItemEvent> eventsQuery = context.Data.CalendarItemEvent;
+                    if(!string.IsNullOrEmpty(targetContainer))
+                        eventsQuery = eventsQuery.Where(e => e.container == targetContainer);
+                    if(!string.IsNullOrEmpty(targetAccount))
+                    {
+                        // Note: active status (accepted/tentative/...) is not checked for event attendee. Declined users are omitted in resultlist.
+                        if(includeEventCreatedByAccount && includeEventWhereAccountIsAttendee)
+                            eventsQuery = eventsQuery.Where(e => 
+                                (e.creator == targetAccount) 
+                                || e.attendeeRef.Any(a => 
+                                    (a.account == targetAccount) && (a.participationStatus != CalendarManager.Names.CalendarItemAttendeeParticipationStatus_Declined)));
+                        else if(includeEventCreatedByAccount)
+                            eventsQuery = eventsQuery.Where(e => (e.creator == targetAccount));
+                        else
+                            eventsQuery = eventsQuery.Where(e => 
+                                e.attendeeRef.Any(a => 
+                                    (a.account == targetAccount) && (a.participationStatus != CalendarManager.Names.CalendarItemAttendeeParticipationStatus_Declined)));
+                    }
+
+                    var eventsQueryTimes = new List<ScheduledTime>();
+                    var eventsData = eventsQuery.Distinct().Select(e => new CalendarQueryItemEvent
+                    {
+                        itemId = e.id,
+                        itemCreator = e.creator,
+                        itemCreationDate = e.creationDate.HasValue ? e.creationDate.Value : QueryZeroDateTime,
+                        itemLastWriteDate = e.lastWriteDate.HasValue ? e.lastWriteDate.Value : QueryZeroDateTime,
+                        itemTitle = e.title,
+                        itemDescription = e.description,
+                        itemStart = e.start,
+                        itemDuration = e.duration,
+                        isCreator = e.creator == targetAccount,
+                        isAttendee = e.attendeeRef.Select(a => a.account).Contains(targetAccount),
+                    });
+                    foreach(CalendarQueryItemEvent calendarEvent in eventsData)
+                    {
+                        eventsQueryTimes.Clear();
+
+                        QName eventScheduleQueryId = context.Model.GetFact(calendarEvent.itemId.ToQName(), RecurrentObjectManager.Names.SchedulePredicate);
+                        if(eventScheduleQueryId != null)
+                        {
+                            eventsQueryTimes.AddRange(Application.Instance.RecurrentObjectManager.RangeCalculate(context, eventScheduleQueryId, itemsQueryArgs.beginDate, itemsQueryArgs.endDate));
+
+                            for(int i = 0; i < eventsQueryTimes.Count; ++i)
+                            {
+                                var time = eventsQueryTimes[i];
+                                Logics.Tuple occurrenceId = ComplexLiteralManager.CreateLiteral(eventScheduleQueryId, (QName)time.StartDate.ResolveLiteral());
+                                if(context.Model.GetFacts(occurrenceId, RecurrentObjectManager.Names.Exception).Any())
+                                    eventsQueryTimes.RemoveAt(i--);
+                            }
+                        }
+                        else
+                        {
+                            if((calendarEvent.itemStart >= itemsQueryArgs.beginDate) && (calendarEvent.itemStart <= itemsQueryArgs.endDate))
+                                eventsQueryTimes.Add(new ScheduledTime(calendarEvent.itemStart, calendarEvent.itemDuration));
+                        }
+
+                        if(eventsQueryTimes.Count != 0)
+                        {
+                            var itemTypes = new List<CalendarQueryItemType>();
+                            if(calendarEvent.isCreator)
+                                itemTypes.Add(new CalendarQueryItemType { id = CalendarManager.Names.CalendarQueryItemType_EventCreatedByAccount });
+                            if(calendarEvent.isAttendee)
+                                itemTypes.Add(new CalendarQueryItemType { id = CalendarManager.Names.CalendarQueryItemType_EventWhereAccountIsAttendee });
+
+                            foreach(ScheduledTime queryTime in eventsQueryTimes)
+                            {
+                                CalendarQueryItem queryItem = CopyCalendarQueryItem(calendarEvent);
+                                queryItem.itemStart = queryTime.StartDate;
+                                queryItem.itemDuration = queryTime.Duration;
+                                queryItem.itemEnd = queryItem.itemStart.Add(queryItem.itemDuration);
+                                queryItem.itemSystemType = CalendarManager.Names.CalendarEventTemplate;
+                                itemTypes.ForEach(t => queryItem.itemTypeRef.Add(t));
+                                queryItems.Add(queryItem);
+                            }
+                        }
+                    }
+                }
+
+                return queryItems;
+            }
+            #endregion
+
+            #endregion Public calendar items methods
+
+            #region Private service methods
+
+            private void FixEventDefaults(CalendarItemEvent evt)
+            {
+                if (evt.accessClassRef == null)
+                    evt.accessClassRef = new CalendarItemAccessClass { id = CalendarManager.Names.CalendarItemAccessClass_Private };
+            }
+
+            private void FixAttendeeDefaults(CalendarItemAttendee attendee)
+            {
+                if (attendee.participationStatusRef == null)
+                    attendee.participationStatusRef = new CalendarItemAttendeeParticipationStatus { id = CalendarManager.Names.CalendarItemAttendeeParticipationStatus_NeedsAction };
+
+                if (attendee.busynessRef == null)
+                {
+                    string participationStatusId = attendee.participationStatusRef.id;
+                    string busynessId = (participationStatusId == CalendarManager.Names.CalendarItemAttendeeParticipationStatus_NeedsAction || participationStatusId == CalendarManager.Names.CalendarItemAttendeeParticipationStatus_Tentative)
+                        ? CalendarManager.Names.CalendarItemAttendeeBusyness_Tentative
+                        : (participationStatusId == CalendarManager.Names.CalendarItemAttendeeParticipationStatus_Accepted
+                            ? CalendarManager.Names.CalendarItemAttendeeBusyness_Busy
+                            : CalendarManager.Names.CalendarItemAttendeeBusyness_Free);
+                    attendee.busynessRef = new CalendarItemAttendeeBusyness { id = busynessId };
+                }
+            }
+            #endregion Private service methods
+
+            #region Private nested items
+            private sealed class CalendarQueryItemTask : CalendarQueryItem
+            {
+                public string scheduleId { get; set; }
+                public bool isCreator { get; set; }
+                public bool isAssignee { get; set; }
+            }
+
+            private sealed class CalendarQueryItemEvent : CalendarQueryItem
+            {
+                public string scheduleId { get; set; }
+                public bool isCreator { get; set; }
+                public bool isAttendee { get; set; }
+            }
+
+            private static readonly TimeSpan QueryTaskDuration = TimeSpan.FromSeconds(0);
+            private static readonly DateTime QueryZeroDateTime = new DateTime(0, DateTimeKind.Utc);
+            private static readonly DateTime QueryMilleniumTime = new DateTime(2000, 1, 1, 0, 0, 0, 0, DateTimeKind.Utc);
+
+            private static CalendarQueryItem CopyCalendarQueryItem(CalendarQueryItem item)
+            {
+                return new CalendarQueryItem
+                {
+                    itemId = item.itemId,
+                    itemCreator = item.itemCreator,
+                    itemCreationDate = item.itemCreationDate,
+                    itemLastWriteDate = item.itemLastWriteDate,
+                    itemTitle = item.itemTitle,
+                    itemDescription = item.itemDescription,
+                    itemStart = item.itemStart,
+                    itemDuration = item.itemDuration,
+                    itemEnd = item.itemStart + item.itemDuration,
+                    itemTypeRef = new HashSet<CalendarQueryItemType>(),
+                };
+            }
+
+            private sealed class CompareCalendarQueryItemById : IEqualityComparer < CalendarQueryItem >
+            {
+                public static readonly CompareCalendarQueryItemById Instance = new CompareCalendarQueryItemById();
+
+                private CompareCalendarQueryItemById()
+                {
+                }
+
+                public bool Equals(CalendarQueryItem x, CalendarQueryItem y)
+                {
+                    return x.itemId == y.itemId;
+                }
+
+                public int GetHashCode(CalendarQueryItem obj)
+                {
+                    return obj.itemId.GetHashCode();
+                }
+            }
+            #endregion Private nested items
+
+        }
+    }
+}

@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.Objects;
+using System.IO;
+using System.Linq;
+using Calbetro.Common;
+using Calbetro.Logics;
+using Calbetro.Platform.Core.Models;
+using Calbetro.Platform.Core.Models.Data;
+
+namespace Calbetro.Platform.Core
+{
+    public class DocumentManager
+    {
+        public class TripleStore
+        {
+            public IEnumerable<string> tripleStoreDictionary { get; set; }
+            public IEnumerable<int[]> tripleStoreIndex { get; set; }
+        }
+
+        [QNameConstants]
+        public static class Names
+        {
+            public static readonly QName TSDictionary = "tripleStoreDictionary".CreateName();
+            public static readonly QName TSIndex = "tripleStoreIndex".CreateName();
+            public static readonly QName RevisionStream = "revisionStream".CreateName();
+        }
+
+        private AttachmentManager attachmentManager;
+
+        public DocumentManager(AttachmentManager attachmentManager)
+        {
+            this.attachmentManager = attachmentManager;
+        }
+
+        public IEnumerable<DocumentDocument> ListDocuments(RequestContext context)
+        {
+            return context.Data.DocumentDocument.ToArray();
+        }
+
+        /// <summary>
+        /// Creates Document in repository.
+        /// </summary>
+        /// <param name="document">Document create info.</param>
+        /// <returns>Created document with assigned ID.</returns>
+        public DocumentDocument CreateDocument(RequestContext context, DocumentDocument document)
+        {
+            document.creator = context.AccountId.ToClientString();
+            document.lastWriteDate = context.RequestTime;
+
+            var result = DocumentDocument.Create(context, document);
+            context.Data.SaveChanges();
+            return result;
+        }
+
+        /// <summary>
+        /// Creates Document in repository with triples revision.
+        /// </summary>
+        /// <param name="document">Document create info.</param>
+        /// <param name="triples">Document content in triples form.</param>
+        /// <returns>Id of created document.</returns>
+        public string CreateDocumentWithTriples(RequestContext context, DocumentDocument document, TripleStore triples)
+        {
+            var doc = this.CreateDocument(context, document);
+            CreateRevision(context, doc.id, triples, false, false);
+            return doc.id;
+        }
+
+        /// <summary>
+        /// Updates document meta information.
+        /// </summary>
+        /// <param name="document">Document metadata.</param>
+        public void EditDocument(RequestContext context, DocumentDocument document)
+        {
+            var oldDoc = DocumentDocument.Edit(context, document.id, document);
+            CheckLock(context, oldDoc);
+            oldDoc.lastWriteDate = context.RequestTime;
+            context.Data.SaveChanges();
+        }
+
+
+        public void DeleteDocument(RequestContext context, String id)
+        {
+            var doc = GetDocument(context, id);
+            CheckLock(context, doc);
+            if (doc != null)
+            {
+                foreach (var revision in doc.publicRevisionsRef)
+                {
+                    this.RemoveTripleContent(context, revision.id);
+                }
+                if (doc.draftRevision != null)
+                {
+                    this.RemoveTripleContent(context, doc.draftRevision);
+                }
+
+                context.Data.DocumentDocument.Remove(doc);
+                context.Data.SaveChanges();
+            }
+        }
+
+        /// <summary>
+        /// Gets document by its id.
+        /// </summary>
+        /// <param name="id">Document id.</param>
+        /// <returns>Document info.</returns>
+        /// <exception cref="ObjectNotFoundException">If item with specified id was not found.</exception>
+        public DocumentDocument GetDocument(RequestContext context, String id)
+        {
+            var doc = DocumentDocument.ExpandedFind(context, id);
+            if (doc == null)
+            {
+                throw new ObjectNotFoundException(context, id.ToQName());
+            }
+
+            return doc;
+        }
+        
+
+        /// <summary>
+        /// Creates new revision for document.
+        /// </summary>
+        /// <param name="documentId">Id of document to create revision from.</param>
+        /// <param name="triples">Revision content.</param>
+        /// <param name="makePublic">Indicates, if revision would be visible to clients immediately after creating.</param>
+        /// <param name="keepLock">Indicates, if document's lock would be preserved.</param>
+        /// <returns>Created revision info.</returns>
+        public DocumentRevision CreateRevision(RequestContext context, String documentId, TripleStore triples, bool makePublic, bool keepLock)
+        {
+            var revision = CreateRevisionInternal(context, documentId, makePublic, keepLock);
+            SetTripleContent(context, revision.id, triples);
+            return revision;
+        }
+
+        public DocumentRevision CreateRevision(RequestContext context, String documentId, String streamId, bool makePublic, bool keepLock)
+        {
+            var revision = CreateRevisionInternal(context, documentId, makePublic, keepLock);
+            attachmentManager.AttachStreamSimple(context, revision.id.ToQName(), Names.RevisionStream, streamId);
+            return revision;
+        }
+
+        private DocumentRevision CreateRevisionInternal(RequestContext context, String documentId, bool makePublic, bool keepLock)
+        {
+
+            var doc = this.GetDocument(context, documentId);
+
+            CheckLock(context, doc);
+
+            if (doc == null)
+            {
+                throw new ObjectNotFoundException(context, documentId.ToQName());
+            }
+
+            DocumentRevision revision = null;
+
+            revision = new DocumentRevision();
+            if (makePublic)
+            {
+                doc.draftRevisionRef = null;
+                if (doc.publicRevisionsRef.Count > 0)
+                {
+                    revision.revisionIndex = doc.publicRevisionsRef.Last().revisionIndex + 1;
+                }
+                doc.publicRevisionsRef.Add(revision);
+            }
+            else
+            {
+                doc.draftRevisionRef = revision;
+            }
+            revision.creator = context.AccountId.ToClientString();
+            revision.creationDate = context.RequestTime;
+
+            if (!keepLock)
+            {
+                if (doc.lockHolder != null)
+                {
+                    doc.lockHolder = null;
+                }
+            }
+            doc.lastWriteDate = context.RequestTime;
+            context.Data.SaveChanges();
+            return revision;
+
+        }
+
+        public void LockDocument(RequestContext context, String documentId)
+        {
+            var doc = context.Data.DocumentDocument.Find(documentId);
+            if (doc == null)
+            {
+                throw new ObjectNotFoundException(context, documentId.ToQName());
+            }
+
+            CheckLock(context, doc);
+
+            doc.lockHolder = context.AccountId.ToClientString();
+            context.Data.SaveChanges();
+        }
+
+        public void UnlockDocument(RequestContext context, String documentId)
+        {
+            var doc = context.Data.DocumentDocument.Find(documentId);
+            if (doc == null)
+            {
+                throw new ObjectNotFoundException(context, documentId.ToQName());
+            }
+
+            doc.lockHolder = null;
+            context.Data.SaveChanges();
+        }
+
+        private void CheckLock(RequestContext context, DocumentDocument doc)
+        {
+            if (doc.lockHolder != null && doc.lockHolder != context.AccountId.ToClientString())
+            {
+                throw new DocumentLockedException(doc.lockHolder);
+            }
+        }
+
+
+        private void SetTripleContent(RequestContext context, String revisionId, TripleStore triples)
+        {
+            var dictFormula = triples.tripleStoreDictionary;
+            var idxFormula = triples.tripleStoreIndex;
+
+            this.RemoveTripleContent(context, revisionId);
+
+            var revisionQName = revisionId.ToQName();
+            var dictQName = dictFormula.Select(d => new Statement (Names.TSDictionary, Names.TSDictionary, (QName)Literals.ResolveLiteral(d))).CreateFormula();
+            context.Model.AddStatement(revisionQName, Names.TSDictionary, dictQName);
+
+            var idxQName = 
+                idxFormula.Select(d => { var tmp = d as IList<int>;
+                                             return tmp != null ? 
+                                                 new Statement((QName)Literals.ResolveLiteral(tmp[0]), (QName)Literals.ResolveLiteral(tmp[1]), (QName)Literals.ResolveLiteral(tmp[2])) :
+                                                 new Statement((QName)Literals.ResolveLiteral(d[0]), (QName)Literals.ResolveLiteral(d[1]), (QName)Literals.ResolveLiteral(d[2]));
+                                          }).ToArray().CreateFormula();
+            context.Model.AddStatement(revisionQName, Names.TSIndex, idxQName);
+        }
+
+        public TripleStore GetTripleContent(RequestContext context, String revisionId)
+        {
+            var revisionQName = revisionId.ToQName();
+            var result = new TripleStore();
+            var dictStatementObject = context.Axioms.GetFact(revisionQName, Names.TSDictionary);
+            var statementObject = context.Axioms.GetFact(revisionQName, Names.TSIndex);
+            if (dictStatementObject == null || statementObject == null)
+            {
+                throw new ObjectNotFoundException(context, revisionId.ToQName());
+            }
+            var dict = dictStatementObject.GetValue() as IEnumerable<Statement>;
+            
+            result.tripleStoreDictionary = dict != null ? dict.Select(i => i.Object.GetValue<String>()).ToArray() : Enumerable.Empty<String>();
+            
+            var idx = statementObject.GetValue() as IEnumerable<Statement>;
+            result.tripleStoreIndex = idx != null ? idx.Select(st => new[] { st.Subject.GetValue<int>(), st.Predicate.GetValue<int>(), st.Object.GetValue<int>() }).ToArray() : Enumerable.Empty<int[]>();
+            return result;
+        }
+
+        public Stream GetStreamContent(RequestContext context, String revisionId)
+        {
+            return attachmentManager.GetStreamData(context, revisionId, Names.RevisionStream.ToClientString());
+        }
+
+        public void RemoveTripleContent(RequestContext context, String revisionId)
+        {
+            var revisionQName = revisionId.ToQName();
+            context.Model.RemoveFactObjects(revisionQName, Names.TSDictionary);
+            context.Model.RemoveFactObjects(revisionQName, Names.TSIndex);
+        }
+    }
+}

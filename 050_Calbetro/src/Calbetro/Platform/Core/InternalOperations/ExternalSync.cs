@@ -1,0 +1,19 @@
+using Calbetro.Platform.Core.Exceptions;
+using Calbetro.Platform.Core.Operations;
+using Calbetro.Platform.Core.Resources;
+   
+
+namespace Calbetro.Platform.Core.InternalOperations
+{
+    internal class ExternalSync : PlatformOperation
+    {
+        public delegate void SynchronizeDelegate(RequestContext context);
+        public SynchronizeDelegate doSynchronize { set; get; }
+        
+        public void Synchronize()
+        {
+            // Throws if doSynchronize was never assigned.
+            doSynchronize(context);
+        }
+    }
+}

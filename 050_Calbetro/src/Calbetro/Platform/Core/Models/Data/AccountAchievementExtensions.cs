@@ -1,0 +1,18 @@
+using System.Linq;
+using System.Data.Entity;
+using System.Linq.Expressions;
+using Calbetro.Platform.Core.Models.Expressions;
+
+namespace Calbetro.Platform.Core.Models.Data
+{
+    /// <summary>
+    /// Same fluent expansion entry point, for achievements.
+    /// </summary>
+    public static class AccountAchievementExtensions
+    {
+        public static AccountAchievement[] Expand(this IQueryable<AccountAchievement> source, RequestContext context)
+        {
+            return AccountAchievement.ExpandSet(context, source);
+        }
+    }
+}

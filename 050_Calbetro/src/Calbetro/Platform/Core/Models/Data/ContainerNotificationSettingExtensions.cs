@@ -1,0 +1,23 @@
+using System.Data.Entity;
+using System.Linq;
+using System.DirectoryServices.Protocols;
+using Calbetro.Platform.Core.Controllers;
+
+// ReSharper disable once CheckNamespace
+
+using Calbetro.Platform.Core.Models.Reference;
+
+namespace Calbetro.Platform.Core.Models.Data
+{
+    public static class ContainerNotificationSettingExtensions
+    {
+        /// <summary>
+        /// Runs the query at once and returns an array, so later filters apply in memory rather
+        /// than in the store.
+        /// </summary>
+        public static ContainerNotificationSetting[] Expand(this IQueryable<ContainerNotificationSetting> source)
+        {
+            return ContainerNotificationSetting.ExpandSet(source);
+        }
+    }
+}

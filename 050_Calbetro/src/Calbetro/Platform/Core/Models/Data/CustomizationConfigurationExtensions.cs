@@ -1,0 +1,21 @@
+using System.Linq;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Objects.DataClasses;
+using Calbetro.Platform.Core.Models.Data;
+using Calbetro.Platform.Core.DataAccess;
+using Newtonsoft.Json;
+
+namespace Calbetro.Platform.Core.Models.Data
+{
+public static class CustomizationConfigurationExtensions
+{
+	/// <summary>
+	/// Runs the query and returns all matching customization records as an array.
+	/// </summary>
+	public static CustomizationConfiguration[] Expand(this IQueryable<CustomizationConfiguration> source)
+	{
+		return CustomizationConfiguration.ExpandSet(source);
+	}
+}
+}

@@ -1,0 +1,29 @@
+using System.Linq;
+using System.Linq.Expressions;
+using System.Web.Http.OData;
+using System.Web.Http.OData.Extensions;
+using Calbetro.Data.Entity;
+using Calbetro.Platform.Core.Models;
+using Calbetro.Platform.Infrastructure;
+using DotNetOpenAuth.Messaging;
+using Microsoft.OData.Core;
+using Microsoft.OData.Core.UriParser.Semantic;
+using System.Data.SqlTypes;
+using Calbetro.Data.Entity.RelationalSchema;
+using Calbetro.Util;
+using Calbetro.Data.Entity.Store;
+using System.Linq.Expressions;
+
+namespace Calbetro.Platform.Core.Models.Data
+{
+	public static class DataModelExtensions
+	{
+		/// <summary>
+		/// Runs the query at once and returns an array; it cannot be composed further afterwards.
+		/// </summary>
+		public static DataModel[] Expand(this IQueryable<DataModel> source)
+		{
+			return DataModel.ExpandSet(source);
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Calbetro.Platform.Core.Models.Data
+{
+    using Calbetro.Logics;
+    using Newtonsoft.Json;
+    using Calbetro.Platform.Core.Metadata;
+    
+}

@@ -1,0 +1,5 @@
+namespace Calbetro.Platform.Core.Models.Data
+{
+    using System.Data.Entity;
+    using Calbetro.Platform.Infrastructure;
+}

@@ -1,0 +1,18 @@
+namespace Calbetro.Platform.Core.Models.Data {
+    using System.Linq;
+    using System.Data.Objects;
+    using System.Data.Entity;
+    using Calbetro.Platform.Infrastructure;
+    using Calbetro.Platform.Infrastructure.Exceptions;
+    using Calbetro.Platform.Core;
+    using Calbetro.Platform.Core.Providers;
+    public static class TimesheetActivityActivityExtensions {
+        /// <summary>
+        /// Query extension that materializes activities through
+        /// TimesheetActivityActivity.ExpandSet.
+        /// </summary>
+        public static TimesheetActivityActivity[] Expand(this IQueryable<TimesheetActivityActivity> source) {
+            return TimesheetActivityActivity.ExpandSet(source);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Linq;
+using Calbetro.Platform.Infrastructure;
+using Calbetro.Platform.Infrastructure.Serialization;
+
+namespace Calbetro.Platform.Core.Models.Data
+{
+    public static class WorkspaceWorkspaceListExtensions
+    {
+        
+  /// <summary>
+  /// Loads the query into an array through the list type's ExpandSet.
+  /// </summary>
+  public static WorkspaceWorkspaceList[] Expand(this IQueryable<WorkspaceWorkspaceList> source)
+  {
+    return WorkspaceWorkspaceList.ExpandSet(source);
+  }
+    }
+}

@@ -1,0 +1,281 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+
+using Calbetro.Platform.Core.Models.Data;
+using Calbetro.Logics;
+
+namespace Calbetro.Platform.Core
+{
+    using Calbetro.Platform.Infrastructure;
+
+    public class TimesheetManager
+    {
+        /// <summary>
+        ///   <para>
+        /// Add new record.</para>
+        /// </summary>
+        /// <param name="context">
+        ///   <para>
+        /// Request context.</para>
+        /// </param>
+        /// <param name="record">
+        ///   <para>
+        /// Record to be inserted.</para>
+        /// </param>
+        /// <returns>
+        ///   <para>
+        /// Id of created record.</para>
+        /// </returns>
+        public string CreateRecord(RequestContext context, TimesheetRecord record)
+        {
+            // Validation and normalisation run before the insert, so an invalid record is never
+            // added.
+            FixTimesheetRecord(context, null, record);
+            record = TimesheetRecord.Create(context, record);
+            context.Data.SaveChanges();
+            // The creation and last-write facts are set only after SaveChanges, when record.id is
+            // available.
+            context.Model.ReplaceFactObject(record.id.ToQName(), Calbetro.Platform.Core.Names.Prototype.CreationDate, context.RequestTime);
+            context.Model.ReplaceFactObject(record.id.ToQName(), Calbetro.Platform.Core.Names.Prototype.LastWriteDate, context.RequestTime);
+            return record.id;
+        }
+
+        /// <summary>
+        ///   <para>
+        /// Edit existing record.</para>
+        /// </summary>
+        /// <param name="context">
+        ///   <para>
+        /// Request context.</para>
+        /// </param>
+        /// <param name="id">
+        ///   <para>
+        /// Record id.</para>
+        /// </param>
+        /// <param name="record">
+        ///   <para>
+        /// New record values.</para>
+        /// </param>
+        public void EditRecord(RequestContext context, string id, TimesheetRecord record)
+        {
+            FixTimesheetRecord(context, id, record);
+            TimesheetRecord.Edit(context, id, record);
+            context.Data.SaveChanges();
+            context.Model.ReplaceFactObject(id.ToQName(), Calbetro.Platform.Core.Names.Prototype.LastWriteDate, context.RequestTime);
+        }
+
+        /// <summary>
+        ///   <para>
+        /// Delete record with specified id.</para>
+        /// </summary>
+        /// <param name="context">
+        ///   <para>
+        /// Request context.</para>
+        /// </param>
+        /// <param name="id">
+        ///   <para>
+        /// Record id.</para>
+        /// </param>
+        public void DeleteRecord(RequestContext context, string id)
+        {
+            var record = context.Data.TimesheetRecord.Find(id);
+            if (record == null)
+                return;
+            // A null published flag counts as not published.
+            if (record.isRecordPublished ?? false)
+                throw new ArgumentException("Cannot delete records in published timesheet");
+            context.Data.TimesheetRecord.Remove(record);
+            context.Data.SaveChanges();
+        }
+
+        /// <summary>
+        ///   <para>
+        /// Lists all records of specified task.</para>
+        /// </summary>
+        /// <param name="context">
+        ///   <para>
+        /// Request context.</para>
+        /// </param>
+        /// <param name="taskId">
+        ///   <para>
+        /// Task id.</para>
+        /// </param>
+        /// <returns>
+        ///   <para>
+        /// Timesheet records of specified task.</para>
+        /// </returns>
+        public TimesheetQueryRecordList ListTaskRecords(RequestContext context, string taskId)
+        {
+            // SingleOrDefault throws if more than one list targets the same task, and returns null
+            // if none does.
+            var result = context.Data.TimesheetQueryRecordList.Where(rl => rl.listTarget == taskId).Expand().SingleOrDefault();
+            return result;
+        }
+
+        public void StopUserCurrentActivity(RequestContext context, QName accountId, QName activityId)
+        {
+            DateTime start;
+            var currentActivity = this.GetCurrentActivity(context, accountId, out start);
+            // The block runs whenever there is a current activity, whatever activityId says; with
+            // no current activity nothing is booked and nothing is cleared.
+            if (((object)activityId != null && activityId.Equals(currentActivity)) || (object)currentActivity != null)
+            {
+                var requestTime = context.RequestTime;
+                var now = requestTime.ToLocalTime();
+                var startLocal = start.ToLocalTime();
+                var timeByDays = new System.Collections.Generic.Dictionary<DateTime, TimeSpan>();
+                while (startLocal < now.Date)
+                {
+                    // Every local day before today's date is booked from the current start point
+                    // up to the following local midnight; after the first day a full day is
+                    // booked. For example, a start at 22:30 on one day booked at 09:15 two days
+                    // later gives 1:30, then 24:00, then 9:15 on the last day.
+                    timeByDays[startLocal.Date] = startLocal.Date.AddDays(1) - startLocal;
+                    startLocal = startLocal.Date.AddDays(1);
+                }
+                // The remaining time on today's date runs from local midnight when the loop has
+                // advanced, otherwise from the original start time.
+                timeByDays[now.Date] = startLocal < now ? now - startLocal : now - now.Date;
+                var acc = accountId.ToClientString();
+                var act = currentActivity.ToClientString();
+                var maxTimeSpan = TimeSpan.FromHours(24); // Cap time-records at 24 hours.
+                var minTimeSpan = TimeSpan.FromMinutes(1);
+                foreach (var p in timeByDays)
+                {
+                    // Timesheet time cut-off is hour.minute only with rounding.
+                    var timesheetTimeSpanMinutes = TimeSpan.FromMinutes((new TimeSpan(p.Value.Days, p.Value.Hours, p.Value.Minutes, 0).TotalMinutes) + (p.Value.Seconds > 25 ? 0 : 1));
+                    // Each day books at least one minute, so a stop right after the start still
+                    // creates a record.
+                    timesheetTimeSpanMinutes = timesheetTimeSpanMinutes > minTimeSpan ? timesheetTimeSpanMinutes : minTimeSpan;
+                    // The local calendar day is kept as is and marked UTC, so it matches record
+                    // dates stored as midnight UTC.
+                    var date = ToTimesheetDateTimeFromLocalDateTime(p.Key);
+                    // At most one record exists per account, task and day, so time is added to
+                    // that record rather than creating a second one.
+                    var r = context.Data.TimesheetRecord.FirstOrDefault(tr => tr.account == acc && tr.target == act && tr.date == date);
+                    if (r != null)
+                    {
+                        r.duration += timesheetTimeSpanMinutes;
+                        // Adding time to an existing record can go past 24 hours; it is capped
+                        // here because EditRecord rejects longer durations.
+                        if (r.duration > maxTimeSpan)
+                        {
+                            r.duration = maxTimeSpan;
+                        }
+                        // EditRecord and CreateRecord each save on their own, so if a later day
+                        // fails, the earlier days stay booked and the activity is not cleared.
+                        EditRecord(context, r.id, r);
+                    }
+                    else
+                    {
+                        r = new TimesheetRecord { account = acc, target = act, date = date, duration = timesheetTimeSpanMinutes };
+                        if (r.duration > maxTimeSpan)
+                        {
+                            r.duration = maxTimeSpan;
+                        }
+                        CreateRecord(context, r);
+                    }
+                }
+                // The activity is cleared only after every day is booked; if this were skipped,
+                // the next stop would book the same time again.
+                this.ClearUserCurrentActivity(context, accountId);
+            }
+        }
+
+
+        [QNameConstants]
+        internal static class Names
+        {
+            public static readonly QName Prefix = Calbetro.Logics.Names.CreateConstantDomain("timesheet");
+            public static readonly QName RecordClass = Prefix.CreateName("Record");
+            public static readonly QName Account = Prefix.CreateName("account");
+            public static readonly QName Target = Prefix.CreateName("target");
+            public static readonly QName Date = Prefix.CreateName("date");
+            public static readonly QName Duration = Prefix.CreateName("duration");
+            public static readonly QName Description = Prefix.CreateName("description");
+
+            public static readonly QName CurrentActivity = Calbetro.Platform.Core.Names.Account.Root.CreateName("currentActivity");
+            public static readonly QName CurrentActivityStart = Calbetro.Platform.Core.Names.Account.Root.CreateName("currentActivityStart");
+            public static string GeneralActivityTemplate = "dalnono.timesheet.activity.GeneralActivity";
+            public static string TimesheetPublishStatus_Published = "dalnono.timesheet.published";
+        }
+
+        private void FixTimesheetRecord(RequestContext context, string id, TimesheetRecord record)
+        {
+            // The date is cut to its day and converted to UTC, so comparing records with the same
+            // day uses a single value.
+            record.date = ToTimesheetDateTime(record.date);
+            record.description = record.description ?? string.Empty;
+            if (record.duration > TimeSpan.FromHours(24))
+                throw new ArgumentException("Record cannot span more than 24 hours");
+            // This check enforces one record per account, task and date; when editing, the record
+            // being edited is excluded.
+            var listPredicate = context.Data.TimesheetRecord.Where(r => r.account == record.account && r.target == record.target && r.date == record.date).Select(r => r.id);
+            if (!string.IsNullOrEmpty(id))
+                listPredicate = listPredicate.Where(rid => rid != id);
+            if (listPredicate.Any())
+                throw new ArgumentException("Only one timerecord per day is allowed");
+            if (!string.IsNullOrEmpty(id))
+            {
+                // Single throws when the id does not exist, so editing an unknown record fails
+                // here.
+                var oldRecord = context.Data.TimesheetRecord.Single(r => r.id == id);
+                if (oldRecord.isRecordPublished ?? false)
+                    throw new ArgumentException("Cannot edit records in published timesheet");
+                // A record that has been moved into a timesheet may only change its date within
+                // that timesheet's start and end dates.
+                var parentTimesheetInterval = context.Data.TimesheetTimesheet.Where(t => t.recordRef.Any(r => r.id == id)).Select(t => new { t.startDate, t.endDate }).SingleOrDefault();
+                if (parentTimesheetInterval != null)
+                    if (record.date < parentTimesheetInterval.startDate || record.date > parentTimesheetInterval.endDate)
+                        throw new ArgumentException("Date must stay in timesheet interval");
+            }
+        }
+
+        private static DateTime ToTimesheetDateTime(DateTime datetime)
+        {
+            return datetime.Date.ToUniversalTime();
+        }
+
+        private static DateTime ToTimesheetDateTimeFromLocalDateTime(DateTime datetime)
+        {
+            return new DateTime(datetime.Year, datetime.Month, datetime.Day, 0, 0, 0, DateTimeKind.Utc);
+        }
+
+        public QName GetCurrentActivity(RequestContext context, QName accountId, out DateTime activityStart)
+        {
+            var activity = context.Axioms.GetFacts(accountId, Names.CurrentActivity).FirstOrDefault();
+            if (activity == null)
+            {
+                // When there is no activity, the start is DateTime.MinValue and means nothing.
+                activityStart = new DateTime();
+                return null;
+            }
+            activityStart = context.Axioms.GetFact(accountId, Names.CurrentActivityStart).GetValue<DateTime>();
+            return activity;
+        }
+
+        public void SetCurrentActivity(RequestContext context, QName accountId, QName activityId)
+        {
+            var inprogress = Calbetro.Platform.Core.Names.UserTask.TaskStatusInProgress.ToClientString();
+            var acc = accountId.ToClientString();
+            // Any task already in progress for the account is deferred before the new activity is
+            // set, so the account is not left with another task in progress.
+            foreach (var taskId in context.Data.UserTask.Where(t => t.taskStatus.Equals(inprogress) && t.assignee.Equals(acc)).Select(t => t.id))
+            {
+                Application.Instance.UserTaskManager.Defer(context, taskId, null);
+            }
+            context.Model.ReplaceFactObject(accountId, Names.CurrentActivity, activityId);
+            // The request time is stored as the start and is later converted to local time when
+            // the activity stops.
+            context.Model.ReplaceFactObject(accountId, Names.CurrentActivityStart, context.RequestTime);
+        }
+
+        public void ClearUserCurrentActivity(RequestContext context, QName accountId)
+        {
+            context.Model.RemoveStatements(accountId, Names.CurrentActivity);
+            context.Model.RemoveStatements(accountId, Names.CurrentActivityStart);
+            context.InplaceAdd(new Statement(accountId, Calbetro.Platform.Core.Names.Security.NoSecurityCheck, Literals.True), initializationMode: true);
+        }
+    }
+}

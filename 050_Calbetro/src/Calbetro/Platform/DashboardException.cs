@@ -1,0 +1,34 @@
+using System;
+using Calbetro.Texts;
+
+namespace Calbetro.Platform
+{
+    [Serializable]
+    public class DashboardDatasetNotFoundException : PlatformException
+    {
+        #region Construction
+
+        public DashboardDatasetNotFoundException()
+            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.WidgetDatasetNotFound)
+        {
+        }
+
+        #endregion
+    }
+
+    [Serializable]
+    public class InvalidDatasetColumnConfigurationException : PlatformException
+    {
+        #region Construction
+
+        /// <summary>
+        /// Message text is fixed English, not a localized resource.
+        /// </summary>
+        public InvalidDatasetColumnConfigurationException()
+            : base("The column has invalid configuration")
+        {
+        }
+
+        #endregion
+    }
+}

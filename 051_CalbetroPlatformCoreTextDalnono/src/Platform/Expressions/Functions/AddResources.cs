@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform.Expressions.Functions
+{
+    /// <summary>
+    /// Argument labels for Add. Each key is the Add key plus "_Value1" or "_Value2".
+    /// </summary>
+    public class AddResources
+    {
+        public static string Value1 => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Add_Value1",LocalizationManager.Culture);
+        public static string Value2 => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Add_Value2", LocalizationManager.Culture);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform.Expressions.Functions
+{
+    /// <summary>
+    /// Argument labels for Divide. Each key is the Divide key plus "_Value1" or "_Value2".
+    /// </summary>
+    public class DivideResources
+    {
+        public static string Value1 => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Divide_Value1",LocalizationManager.Culture);
+        public static string Value2 => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Divide_Value2", LocalizationManager.Culture);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform.Expressions.Functions
+{
+    /// <summary>
+    /// Argument labels for Less. Each key is the Less key plus "_Value1" or "_Value2".
+    /// </summary>
+    public class LessResources
+    {
+        public static string Value1 => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Less_Value1", LocalizationManager.Culture);
+        public static string Value2 => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Less_Value2", LocalizationManager.Culture);
+    }
+}

@@ -1,0 +1,10 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform.Expressions.Functions
+{
+    /// <summary>
+    /// Holds only the time-zone label, keyed "_MakeDateTimeTz_TimeZone".
+    /// </summary>
+    public class MakeDateTimeTzResources
+    {
+        public static string TimeZone => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_MakeDateTimeTz_TimeZone", LocalizationManager.Culture);
+    }
+}

@@ -1,0 +1,33 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform.Expressions.Functions.Remainder
+{
+    /// <summary>
+    /// Holds the description text for the first operand of the Remainder function.
+    /// </summary>
+    public class Value1Resources
+    {
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Remainder_Value1_Description",
+                    LocalizationManager.Culture);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Holds the description text for the second operand of the Remainder function. Value1 and
+    /// Value2 are separate classes so each operand has its own key.
+    /// </summary>
+    public class Value2Resources
+    {
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Expressions_Functions_Remainder_Value2_Description",
+                    LocalizationManager.Culture);
+            }
+        }
+    }
+}

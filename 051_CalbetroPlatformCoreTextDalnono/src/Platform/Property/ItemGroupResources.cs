@@ -1,0 +1,17 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform.Property {
+    
+    
+    /// <summary>
+    ///   Класс ресурса со строготипизированными ссылками на строки и т. д.
+    /// </summary>
+    public class ItemGroupResources {
+        /// <summary>
+        /// The key is "…Property_ItemGroup_Description", read per access.
+        /// </summary>
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Property_ItemGroup_Description", LocalizationManager.Culture);
+            }
+        }
+    }
+}

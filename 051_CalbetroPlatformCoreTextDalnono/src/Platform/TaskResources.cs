@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Concurrent;
+using System.Resources;
+
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform
+{
+    /// <summary>
+    /// Task labels under the "Task" section. Some names match PropertyResources members, yet each
+    /// reads its own key.
+    /// </summary>
+    public class TaskResources
+    {
+		
+		public static string Assignee {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Assignee", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string CompletionDate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_CompletionDate", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string CurrentSubtask {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_CurrentSubtask", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string CurrentSubtaskAssignee {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_CurrentSubtaskAssignee", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string CurrentSubtaskDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_CurrentSubtaskDescription", LocalizationManager.Culture);
+            }
+        }
+		
+		/// <summary>
+		/// Same property name as LibraryResources.Dataset, but it reads the Task_Dataset key.
+		/// </summary>
+		public static string Dataset {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Dataset", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string Dependency {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Dependency", LocalizationManager.Culture);
+            }
+        }
+		
+		/// <summary>
+		/// This reads Task_DueDate, which is distinct from Property_DueDate.
+		/// </summary>
+		public static string DueDate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_DueDate", LocalizationManager.Culture);
+            }
+        }
+		
+		/// <summary>
+		/// Duration and DurationLeft are separate keys, as are EstimatedWork and RemainingWork
+		/// below.
+		/// </summary>
+		public static string Duration {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Duration", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string DurationLeft {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_DurationLeft", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string EndDate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_EndDate", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string EstimatedWork {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_EstimatedWork", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string IsFollowed {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_IsFollowed", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string IsPrivate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_IsPrivate", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string NotEarlierDate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_NotEarlierDate", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string Parent {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Parent", LocalizationManager.Culture);
+            }
+        }
+		
+		/// <summary>
+		/// PercentComplete and Progress are two different keys, so each can carry its own wording.
+		/// </summary>
+		public static string PercentComplete {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_PercentComplete", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string PreviousAssignee {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_PreviousAssignee", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string Priority {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Priority", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string Progress {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Progress", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string RemainingWork {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_RemainingWork", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string ScheduledEndDate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_ScheduledEndDate", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string ScheduledStartDate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_ScheduledStartDate", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string StartDate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_StartDate", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string Status {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Status", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string Subtask {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_Subtask", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string TaskPredecessors {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_TaskPredecessors", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string TimeTaskActive {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_TimeTaskActive", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string TimeToCompletion {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_TimeToCompletion", LocalizationManager.Culture);
+            }
+        }
+		
+		/// <summary>
+		/// This fallback caption is itself localized and can be null if the key is missing, so it
+		/// does not guarantee a non-null title.
+		/// </summary>
+		public static string TitleNotSpecified {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_TitleNotSpecified", LocalizationManager.Culture);
+            }
+        }
+		
+		/// <summary>
+		/// The welcome text and title are read together, and both keys must exist in each culture
+		/// for a full welcome task.
+		/// </summary>
+		public static string WelcomeTaskText {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_WelcomeTaskText", LocalizationManager.Culture);
+            }
+        }
+		
+		public static string WelcomeTaskTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Task_WelcomeTaskTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Text;
+
+namespace Calbetro.Platform.Core.Text.Dalnono.Platform.Ui.Navigation.TopNavigation.Settings {
+	/// <summary>
+	/// Its keys add _Name or _Tip to the key read by SettingsResources.WorkCalendars, so the texts
+	/// are stored separately.
+	/// </summary>
+	public class WorkCalendarsResources {
+		public static string Name { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Settings_WorkCalendars_Name", LocalizationManager.Culture); } }
+		public static string Tip { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Settings_WorkCalendars_Tip", LocalizationManager.Culture); } }
+	}
+}

@@ -1,0 +1,28 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Project.Common {
+    public class PersonContainerListResources {
+        
+        public static string Default {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Common_PersonContainerList_Default", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string NoPeople {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Common_PersonContainerList_NoPeople", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string People {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Common_PersonContainerList_People", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string UserInactive {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Common_PersonContainerList_UserInactive", LocalizationManager.Culture);
+            }
+        }
+    }
+}

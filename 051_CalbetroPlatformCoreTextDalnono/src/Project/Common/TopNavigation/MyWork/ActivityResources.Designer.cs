@@ -1,0 +1,19 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Project.Common.TopNavigation.MyWork {
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class ActivityResources {
+        
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Common_TopNavigation_MyWork_Activity_Name", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Common_TopNavigation_MyWork_Activity_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Project.Projects.ActivityTab.ActivityStreamDescription {
+    using System.CodeDom.Compiler;
+
+
+
+    [GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    public class ChangedToResources {
+        public static string FirstPart {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_ActivityTab_ActivityStreamDescription_ChangedTo_FirstPart", LocalizationManager.Culture);
+
+            }
+        }
+        public static string SecondPart {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_ActivityTab_ActivityStreamDescription_ChangedTo_SecondPart", LocalizationManager.Culture);
+
+            }
+        }
+    }
+}

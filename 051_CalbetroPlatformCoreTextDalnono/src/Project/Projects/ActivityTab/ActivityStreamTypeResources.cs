@@ -1,0 +1,21 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Project.Projects.ActivityTab {
+    using System.CodeDom.Compiler;
+
+
+
+    [GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    public class ActivityStreamTypeResources {
+        public static string ProjectCreated {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_ActivityTab_ActivityStreamType_ProjectCreated", LocalizationManager.Culture);
+
+            }
+        }
+        public static string ProjectUpdated {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_ActivityTab_ActivityStreamType_ProjectUpdated", LocalizationManager.Culture);
+
+            }
+        }
+    }
+}

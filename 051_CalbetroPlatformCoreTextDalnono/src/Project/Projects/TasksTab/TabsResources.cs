@@ -1,0 +1,33 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Project.Projects.TasksTab {
+    using System.CodeDom.Compiler;
+
+
+
+    [GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    public class TabsResources {
+        public static string Active {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_TasksTab_Tabs_Active", LocalizationManager.Culture);
+
+            }
+        }
+        public static string All {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_TasksTab_Tabs_All", LocalizationManager.Culture);
+
+            }
+        }
+        public static string Completed {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_TasksTab_Tabs_Completed", LocalizationManager.Culture);
+
+            }
+        }
+        public static string Deferred {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Projects_TasksTab_Tabs_Deferred", LocalizationManager.Culture);
+
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Project.Properties {
+    
+    
+	/// <summary>
+	/// ProjectArchivationDateResources class.
+	/// </summary>
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+	public class ProjectArchivationDateResources {
+		/// <summary>
+		/// Returns object of type System.String
+		/// </summary>
+		public static string Description {
+			get {
+				return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Project_Properties_ProjectArchivationDate_Des" +
+						"cription", LocalizationManager.Culture);
+			}
+		}
+	}
+}

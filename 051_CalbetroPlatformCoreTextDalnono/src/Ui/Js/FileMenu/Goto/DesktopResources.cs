@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.FileMenu.Goto
+{
+    /// <summary>
+    /// Only a description is looked up for this target, keyed under Goto_Desktop.
+    /// </summary>
+    public class DesktopResources
+    {
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FileMenu_Goto_Desktop_Description", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,231 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js
+{
+    /// <summary>
+    /// These are the labels and messages for the form editor. Every getter builds its key from the
+    /// class prefix plus the property name.
+    /// </summary>
+    public class FormEditorResources
+    {
+        public static string AddItem
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_AddItem", LocalizationManager.Culture);
+            }
+        }
+        public static string Alignment
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Alignment", LocalizationManager.Culture);
+            }
+        }
+        public static string ControlMain
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_ControlMain", LocalizationManager.Culture);
+            }
+        }
+        public static string CustomFieldName
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_CustomFieldName", LocalizationManager.Culture);
+            }
+        }
+        public static string Dimension
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Dimension", LocalizationManager.Culture);
+            }
+        }
+        /// <summary>
+        /// This is only the warning text. Deciding when to show it is left to the caller.
+        /// </summary>
+        public static string DoubleSourceFieldWarning
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_DoubleSourceFieldWarning", LocalizationManager.Culture);
+            }
+        }
+        public static string DropPanel
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_DropPanel", LocalizationManager.Culture);
+            }
+        }
+        public static string Editor
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Editor", LocalizationManager.Culture);
+            }
+        }
+        public static string Formats
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Formats", LocalizationManager.Culture);
+            }
+        }
+        /// <summary>
+        /// The help topic identifier is stored as a localized entry, so each culture may point to a
+        /// different topic.
+        /// </summary>
+        public static string HelpTopicId
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_HelpTopicId", LocalizationManager.Culture);
+            }
+        }
+        public static string ItemAdded
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_ItemAdded", LocalizationManager.Culture);
+            }
+        }
+        public static string ItemEditor
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_ItemEditor", LocalizationManager.Culture);
+            }
+        }
+        public static string ItemUpdated
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_ItemUpdated", LocalizationManager.Culture);
+            }
+        }
+        /// <summary>
+        /// The key keeps the property's upper-case spelling, and the resource entry must match it
+        /// exactly.
+        /// </summary>
+        public static string LABELALIGN
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_LABELALIGN", LocalizationManager.Culture);
+            }
+        }
+        public static string Layout
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Layout", LocalizationManager.Culture);
+            }
+        }
+        public static string Messages
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Messages", LocalizationManager.Culture);
+            }
+        }
+        public static string Paddings
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Paddings", LocalizationManager.Culture);
+            }
+        }
+        public static string Placeholder
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Placeholder", LocalizationManager.Culture);
+            }
+        }
+        public static string PredefinedTabsTitle
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_PredefinedTabsTitle", LocalizationManager.Culture);
+            }
+        }
+        /// <summary>
+        /// The name suggests a format pattern. Any placeholders in it are filled by the caller, and
+        /// this getter returns the raw text.
+        /// </summary>
+        public static string PropertyTipFormat
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_PropertyTipFormat", LocalizationManager.Culture);
+            }
+        }
+        public static string Remove
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_Remove", LocalizationManager.Culture);
+            }
+        }
+        public static string SaveConfig
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_SaveConfig", LocalizationManager.Culture);
+            }
+        }
+        public static string SettingsDescription
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_SettingsDescription", LocalizationManager.Culture);
+            }
+        }
+        public static string ShowResult
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_ShowResult", LocalizationManager.Culture);
+            }
+        }
+        public static string SizePolicy
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_SizePolicy", LocalizationManager.Culture);
+            }
+        }
+        /// <summary>
+        /// This is only the warning text. Deciding when to show it is left to the caller.
+        /// </summary>
+        public static string StaticItemWarning
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_StaticItemWarning", LocalizationManager.Culture);
+            }
+        }
+        public static string StaticTextContainer
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_StaticTextContainer", LocalizationManager.Culture);
+            }
+        }
+        public static string SystemTabTitle
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_SystemTabTitle", LocalizationManager.Culture);
+            }
+        }
+        public static string TabContainer
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_FormEditor_TabContainer", LocalizationManager.Culture);
+            }
+        }
+    }
+}

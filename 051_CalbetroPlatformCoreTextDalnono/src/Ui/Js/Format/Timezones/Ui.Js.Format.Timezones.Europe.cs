@@ -1,0 +1,27 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Format.Timezones {
+    
+    
+    /// <summary>
+    /// Display names for European time zones, read for LocalizationManager.Culture.
+    /// </summary>
+    public class EuropeResources {
+        
+        public static string Berlin {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Format_Timezones_Europe_Berlin", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string London {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Format_Timezones_Europe_London", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Moscow {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Format_Timezones_Europe_Moscow", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Notify
+{
+    /// <summary>
+    /// Property notices: only create and edit texts are looked up.
+    /// </summary>
+    public class PropertyResources
+    {
+        public static string Create
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Property_Create", LocalizationManager.Culture); }
+        }
+
+        public static string Edit
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Property_Edit", LocalizationManager.Culture); }
+        }
+    }
+}

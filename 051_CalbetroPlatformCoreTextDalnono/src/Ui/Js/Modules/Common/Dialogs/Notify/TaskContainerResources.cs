@@ -1,0 +1,19 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Notify
+{
+    /// <summary>
+    /// Task container notices. The class segment "TaskContainer" keeps these keys apart from those
+    /// in ContainerResources.
+    /// </summary>
+    public class TaskContainerResources
+    {
+        public static string Create
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_TaskContainer_Create", LocalizationManager.Culture); }
+        }
+
+        public static string Edit
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_TaskContainer_Edit", LocalizationManager.Culture); }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Notify
+{
+    /// <summary>
+    /// Workspace notices for create, delete and edit, each under its own key.
+    /// </summary>
+    public class WorkspaceResources
+    {
+        public static string Create
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Workspace_Create", LocalizationManager.Culture); }
+        }
+
+        public static string Delete
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Workspace_Delete", LocalizationManager.Culture); }
+        }
+
+        public static string Edit
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Notify_Workspace_Edit", LocalizationManager.Culture); }
+        }
+    }
+}

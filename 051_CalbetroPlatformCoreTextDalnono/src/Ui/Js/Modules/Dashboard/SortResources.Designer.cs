@@ -1,0 +1,20 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Dashboard
+{
+    using System.CodeDom.Compiler;
+    using System.Resources;
+    using System.Runtime.CompilerServices;
+
+
+    /// <summary>
+    /// Strongly-typed class for localized string resources.
+    /// </summary>
+    [GeneratedCode("ResXtoCS", "2.0.0.0")]
+    public class SortResources
+    {
+        public static string Priority
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Sort_Priority", LocalizationManager.Culture); }
+        }
+    }
+
+}

@@ -1,0 +1,15 @@
+using System.Resources;
+
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Dashboard.Widgets.Common
+{
+    /// <summary>
+    /// A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class EventResources
+    { 
+        /// <summary>
+        /// Returns the value of Common_Event_Description resource.
+        /// </summary>
+        public static string Description { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_Common_Event_Description", LocalizationManager.Culture); } }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Resources;
+
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Dashboard.Widgets
+{
+    /// <summary>
+    /// A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class HistoryResources
+    { 
+        /// <summary>
+        /// Returns the value of Widgets_History_Description resource.
+        /// </summary>
+        public static string Description { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_History_Description", LocalizationManager.Culture); } }
+
+        /// <summary>
+        /// Returns the value of Widgets_History_StateTo resource.
+        /// </summary>
+        public static string StateTo { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_History_StateTo", LocalizationManager.Culture); } }
+        
+        /// <summary>
+        /// Returns the value of Widgets_History_Statefrom resource.
+        /// </summary>
+        public static string Statefrom { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_History_Statefrom", LocalizationManager.Culture); } }
+
+        /// <summary>
+        /// Returns the value of Widgets_History_Subtitle resource.
+        /// </summary>
+        public static string Subtitle { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_History_Subtitle", LocalizationManager.Culture); } }
+    }
+}

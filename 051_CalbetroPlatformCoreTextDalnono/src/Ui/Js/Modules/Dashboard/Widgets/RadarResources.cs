@@ -1,0 +1,20 @@
+using System.Resources;
+
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Dashboard.Widgets
+{
+    /// <summary>
+    /// A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class RadarResources
+    { 
+        /// <summary>
+        /// Returns the value of Widgets_Radar_Description resource.
+        /// </summary>
+        public static string Description { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_Radar_Description", LocalizationManager.Culture); } }
+
+        /// <summary>
+        /// Returns the value of Widgets_Radar_Subtitle resource.
+        /// </summary>
+        public static string Subtitle { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets_Radar_Subtitle", LocalizationManager.Culture); } }
+    }
+}

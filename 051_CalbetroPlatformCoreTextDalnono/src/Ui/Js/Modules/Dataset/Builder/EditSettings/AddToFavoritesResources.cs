@@ -1,0 +1,18 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Dataset.Builder.EditSettings {
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class AddToFavoritesResources {
+        
+        
+        /// <summary>
+        /// The empty-string concatenation is folded at compile time, so the key ends in _Title.
+        /// </summary>
+        public static string Title {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_AddToFavorites_Title" +
+                        "", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Dataset.Builder {
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class EditSettingsResources {
+        
+        
+        /// <summary>
+        /// These keys share a prefix with the EditSettings sub-namespace classes, whose keys add a
+        /// trailing _Title segment.
+        /// </summary>
+        public static string AddToFavorites {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_AddToFavorites", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Columns {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_Columns", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Edit {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_Edit", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string RemoveFiltering {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_RemoveFiltering", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string RemoveFromFavorites {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_RemoveFromFavorites", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string RemoveGrouping {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_RemoveGrouping", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string RestoreDefault {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_RestoreDefault", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// Title here is the EditSettings_Title key, not any of the per-action _Title keys.
+        /// </summary>
+        public static string Title {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_Title", LocalizationManager.Culture);
+            }
+        }
+    }
+}

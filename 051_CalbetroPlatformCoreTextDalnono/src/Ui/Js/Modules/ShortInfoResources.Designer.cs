@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules {
+    
+    
+    public class ShortInfoResources {
+        public static string AssignedTo {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_ShortInfo_AssignedTo", LocalizationManager.Culture);
+            }
+        }
+
+        public static string CurrentState {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_ShortInfo_CurrentState", LocalizationManager.Culture);
+            }
+        }
+
+        public static string ShowForm {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_ShortInfo_ShowForm", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Status {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_ShortInfo_Status", LocalizationManager.Culture);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

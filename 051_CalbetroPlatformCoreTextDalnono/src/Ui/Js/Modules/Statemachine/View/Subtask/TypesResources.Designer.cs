@@ -1,0 +1,19 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Statemachine.View.Subtask {
+    
+    
+    public class TypesResources {
+        public static string Clear {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Statemachine_View_Subtask" +
+                        "_Types_Clear", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Notset {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Statemachine_View_Subtask" +
+                        "_Types_Notset", LocalizationManager.Culture);
+            }
+        }
+    }
+}

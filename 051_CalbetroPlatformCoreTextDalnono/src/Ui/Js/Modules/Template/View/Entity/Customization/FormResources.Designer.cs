@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules.Template.View.Entity.Customization {
+    public class FormResources {
+        
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Template_View_Entity_Customization_Form_Description", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Template_View_Entity_Customization_Form_Name", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Modules {
+    
+    
+    public class UsersandgroupsResources {
+        public static string Dialogs {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Modules_Usersandgroups_Dialogs", LocalizationManager.Culture);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar
+{
+	/// <summary>
+	/// Two keys scoped to Cmwmailbox.
+	/// </summary>
+	public class CmwmailboxResources
+	{
+		public static string Actions => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Cmwmailbox_Actions", LocalizationManager.Culture);
+		public static string New => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Cmwmailbox_New", LocalizationManager.Culture);
+	}
+}

@@ -1,0 +1,12 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar
+{
+	/// <summary>
+	/// Two keys scoped to Externalpages.
+	/// </summary>
+	public class ExternalpagesResources
+	{
+
+		public static string Actions => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Externalpages_Actions", LocalizationManager.Culture);
+		public static string New => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Externalpages_New", LocalizationManager.Culture);
+	}
+}

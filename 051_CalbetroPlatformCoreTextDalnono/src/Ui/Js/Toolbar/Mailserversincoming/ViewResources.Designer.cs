@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar.Mailserversincoming {
+    
+    
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class ViewResources {
+        public static string Showoutgoing {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Mailserversincoming_View_Showoutgoing", LocalizationManager.Culture);
+            }
+        }
+    }
+}

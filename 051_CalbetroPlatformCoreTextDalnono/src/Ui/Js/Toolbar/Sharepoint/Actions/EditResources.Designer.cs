@@ -1,0 +1,20 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar.Sharepoint.Actions {
+    
+    
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class EditResources {
+        public static string TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Sharepoint_Actions_Edit_TipDescription", LocalizationManager.Culture);
+            }
+        }
+
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Sharepoint_Actions_Edit_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar.Statemachine.Actions {
+    public class SaveandcloseResources {
+        public static string TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Statemachine_Actions_Saveandclose_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Statemachine_Actions_Saveandclose_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar.Templates.Actions {
+    public class DeleteResources {
+        public static string TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Templates_Actions_Delete_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Templates_Actions_Delete_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

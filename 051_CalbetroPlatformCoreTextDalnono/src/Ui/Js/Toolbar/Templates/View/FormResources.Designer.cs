@@ -1,0 +1,9 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar.Templates.View {
+    public class FormResources {
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Templates_View_Form_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

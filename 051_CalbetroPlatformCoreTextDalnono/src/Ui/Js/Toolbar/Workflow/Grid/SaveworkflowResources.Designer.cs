@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar.Workflow.Grid {
+    public class SaveworkflowResources {
+        public static string TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Workflow_Grid_Saveworkflow_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Workflow_Grid_Saveworkflow_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

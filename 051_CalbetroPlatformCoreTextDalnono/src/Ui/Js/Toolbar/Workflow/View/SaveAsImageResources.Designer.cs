@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Core.Text.Dalnono.Ui.Js.Toolbar.Workflow.View {
+    public class SaveAsImageResources {
+        public static string TipDescription {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Workflow_View_SaveAsImage_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Core_Text_Dalnono_Ui_Js_Toolbar_Workflow_View_SaveAsImage_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

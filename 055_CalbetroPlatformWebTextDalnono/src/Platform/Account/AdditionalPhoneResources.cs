@@ -1,0 +1,19 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Account
+{
+    /// <summary>
+    /// Description text for this account field; the key carries the "AdditionalPhone" segment
+    /// exactly as named.
+    /// </summary>
+    public class AdditionalPhoneResources
+    {
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager
+        .GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Account_AdditionalPhone_Description", 
+      LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Account
+{
+    /// <summary>
+    /// Description text for this account field, looked up per call with the current culture.
+    /// </summary>
+    public class LastNameResources
+    {
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager
+        .GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Account_LastName_Description", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Text;
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Expressions.Functions {
+    /// <summary>
+    /// Argument labels for Greater. Value1 and Value2 are the operands in the order they are
+    /// compared.
+    /// </summary>
+    public class GreaterResources {
+        public static string Value1 {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Expressions_Functions_Greater_Value1", LocalizationManager.Culture);
+            }
+        }
+        public static string Value2 {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Expressions_Functions_Greater_Value2", LocalizationManager.Culture);
+            }
+        }
+    }
+}

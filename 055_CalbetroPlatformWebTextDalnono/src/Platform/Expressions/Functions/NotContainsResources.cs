@@ -1,0 +1,20 @@
+using System.Text;
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Expressions.Functions {
+    /// <summary>
+    /// Argument labels for NotContains. Value1 and Value2 keep the same order as in Contains, so
+    /// both functions list their arguments alike.
+    /// </summary>
+    public class NotContainsResources {
+        public static string Value1 {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Expressions_Functions_NotContains_Value1", LocalizationManager.Culture);
+            }
+        }
+        public static string Value2 {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Expressions_Functions_NotContains_Value2", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Expressions.Functions.Product {
+    public class Value1Resources {
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Expressions_Functions_Product_Value1_Description", LocalizationManager.Culture);
+            }
+        }
+        public Value1Resources() {
+        }
+    }
+}

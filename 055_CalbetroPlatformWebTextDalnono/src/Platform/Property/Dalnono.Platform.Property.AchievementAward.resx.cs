@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Property
+{
+    /// <summary>
+    /// Field description text, looked up in the current culture on each access.
+    /// </summary>
+    public class AchievementAwardResources
+    {
+
+        public static string Description
+        {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Property_AchievementAward_Description", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Ui.Navigation.TopNavigation {
+    public class HomeResources {
+
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Home_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Platform.Ui.Navigation.TopNavigation {
+    public class MyWorkResources {
+
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_MyWork_Name", LocalizationManager.Culture);
+            }
+        }
+
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_MyWork_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

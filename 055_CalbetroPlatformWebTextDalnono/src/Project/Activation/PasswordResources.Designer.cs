@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.Activation {
+    public class PasswordResources {
+        public static string Label {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Activation_Password_Label", LocalizationManager.Culture);
+            }
+        }
+        public static string Placeholder {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Activation_Password_Placeholder", LocalizationManager.Culture);
+            }
+        }
+    }
+}

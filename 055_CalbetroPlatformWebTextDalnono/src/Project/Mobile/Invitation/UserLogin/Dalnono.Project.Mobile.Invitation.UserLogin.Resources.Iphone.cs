@@ -1,0 +1,34 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.Mobile.Invitation.UserLogin
+{
+    /// <summary>
+    /// Provides localized strings for Dalnono.Project.Mobile.Invitation.UserLogin.Resources.Iphone.resx
+    /// </summary>
+    public class IphoneResources
+    {
+        /// <summary>
+        /// The key path includes "UserLogin_Iphone_", which separates it from the UserActivated
+        /// class of the same name.
+        /// </summary>
+        public static string HeadActivate
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Mobile_Invitation_UserLogin_Iphone_HeadActivate", LocalizationManager.Culture);
+            }
+        }
+        public static string HeadDownload
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Mobile_Invitation_UserLogin_Iphone_HeadDownload", LocalizationManager.Culture);
+            }
+        }
+        public static string Submit
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Mobile_Invitation_UserLogin_Iphone_Submit", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+#pragma warning disable 1591
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.MyWork.ActivityTab.Filters {
+    
+    
+    /// <summary>
+    ///   Provides access to localized strings.
+    /// </summary>
+    public  class UnreadResources {
+        
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_MyWork_ActivityTab_Filters_Unread_Name", LocalizationManager.Culture);
+            }
+        }
+        public static string Tooltip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_MyWork_ActivityTab_Filters_Unread_Tooltip", LocalizationManager.Culture);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.People.OrgchartTab
+{
+  [ComVisible(false)]
+  [DebuggerNonUserCode]
+  [CompilerGenerated]
+  [GeneratedCode("ResourceGenerator", "15.0.0.0")]
+  public class ManagerChangeResources
+  {
+    public static string FirstPart => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_People_OrgchartTab_ManagerChange_FirstPart", LocalizationManager.Culture);
+
+    public static string From => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_People_OrgchartTab_ManagerChange_From", LocalizationManager.Culture);
+
+    public static string To => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_People_OrgchartTab_ManagerChange_To", LocalizationManager.Culture);
+  }
+}

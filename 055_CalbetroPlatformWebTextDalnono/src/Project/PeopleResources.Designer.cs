@@ -1,0 +1,33 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Project
+{
+    ///<summary>
+    ///A strongly-typed resource class, for looking up localized strings, etc.
+    ///</summary>
+    ///<version>2.1.48</version>
+    public class PeopleResources
+    {
+        ///<summary>
+        ///Looks up a localized string similar to Orgchart.
+        ///</summary>
+        public static string OrgchartTab
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_People_OrgchartTab", LocalizationManager.Culture); }
+        }
+
+        ///<summary>
+        ///Looks up a localized string similar to People.
+        ///</summary>
+        public static string PeopleTab
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_People_PeopleTab", LocalizationManager.Culture); }
+        }
+
+        ///<summary>
+        ///Looks up a localized string similar to Workload.
+        ///</summary>
+        public static string WorkloadTab
+        {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_People_WorkloadTab", LocalizationManager.Culture); }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.PreTrialForm
+{
+  [ComVisible(false)]
+  [DebuggerNonUserCode]
+  [CompilerGenerated]
+  [GeneratedCode("ResourceGenerator", "15.0.0.0")]
+  public class ButtonsResources
+  {
+    public static string Finish => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_PreTrialForm_Buttons_Finish", LocalizationManager.Culture);
+  }
+}

@@ -1,0 +1,20 @@
+using System.Resources;
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.Settings.EmailServerTab {
+    /// <summary>
+    /// Placeholder and tip for the mail domain field.
+    /// </summary>
+    public class DomainResources {
+        
+        public static string Placeholder {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Settings_EmailServerTab_Domain_Placeholder", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Settings_EmailServerTab_Domain_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Resources;
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.Settings.EmailServerTab {
+    /// <summary>
+    /// Placeholder and tip for the outgoing server password field.
+    /// </summary>
+    public class PasswordResources {
+        
+        public static string Placeholder {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Settings_EmailServerTab_Password_Placeholder", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Settings_EmailServerTab_Password_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

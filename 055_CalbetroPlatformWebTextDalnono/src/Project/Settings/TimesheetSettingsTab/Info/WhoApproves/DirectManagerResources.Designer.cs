@@ -1,0 +1,13 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Project.Settings.TimesheetSettingsTab.Info.WhoApproves
+{
+    public class DirectManagerResources
+    {
+        public static string Abbreviation
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Project_Settings_TimesheetSettingsTab_Info_WhoApproves_DirectManager_Abbreviation", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Administration.Navigation {
+public class SharepointResources {
+        
+public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Administration_Navigation_Sharepoint_Description", LocalizationManager.Culture);
+            }
+        }
+        
+public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Administration_Navigation_Sharepoint_Name", LocalizationManager.Culture);
+            }
+        }
+        
+public static string PageSubtitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Administration_Navigation_Sharepoint_PageSubtitle", LocalizationManager.Culture);
+            }
+        }
+        
+public static string PageTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Administration_Navigation_Sharepoint_PageTitle", LocalizationManager.Culture);
+            }
+        }
+        
+public static string Siteurl {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Administration_Navigation_Sharepoint_Siteurl", LocalizationManager.Culture);
+            }
+        }
+        
+public static string Status {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Administration_Navigation_Sharepoint_Status", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Resources;
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Helper.Tutorials.TutorialGettingStarted {
+    using Calbetro.Platform.Web.Text;
+    
+    
+    /// <summary>
+    ///   Класс ресурса со строгой типизацией для поиска localized строк и т.д.
+    /// </summary>
+    // Этот класс создан средством StronglyTypedResourceBuilder
+    // с помощью такого средства, как ResGen или Visual Studio.
+    // Чтобы добавить или удалить член, измените файл ESX и перезапустите ResGen
+    // с параметром /str или перестройте свой проект VS.
+    public class _13workflowStartedResources {
+        
+        /// <summary>
+        ///   Возвращает localized строку, похожую на "Поздравляем! Приблизившись к концу мы запускаем рабочий процесс. Возвращает участника в рабочий процесс Tracking, который становится доступным для выбора ВТОРИЧНЫМ назначенным. Если было бы несколько вторичных назначений, выбранных системой, дополнительные задачи также были бы генерированы. Все кнопки запуска процессов могут быть сконфигурированы.".
+        /// </summary>
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Helper_Tutorials_TutorialGettingStarted_13workflowStar" +
+                        "ted_Description", LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        ///   Возвращает localized строку, похожую на "Рабочий процесс начат!".
+        /// </summary>
+        public static string Title {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Helper_Tutorials_TutorialGettingStarted_13workflowStar" +
+                        "ted_Title", LocalizationManager.Culture);
+            }
+        }
+    }
+}

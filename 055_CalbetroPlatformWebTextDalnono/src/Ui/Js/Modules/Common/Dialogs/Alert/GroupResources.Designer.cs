@@ -1,0 +1,11 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Alert {
+    public class GroupResources {
+        public static string Delete {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Alert_Group_Delete", LocalizationManager.Culture);
+            }
+        }
+        public GroupResources() {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.Alert {
+    public class WorkspaceResources {
+        public static string Delete {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Alert_Workspace_Delete", LocalizationManager.Culture);
+            }
+        }
+        public static string DeleteSampleData {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_Alert_Workspace_DeleteSampleData", LocalizationManager.Culture);
+            }
+        }
+        public WorkspaceResources() {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Common.Dialogs.DatasetList {
+    public class ButtonsResources {
+        public static string Cancel {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_DatasetList_Buttons_Cancel", LocalizationManager.Culture);
+            }
+        }
+        public static string Ok {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_DatasetList_Buttons_Ok", LocalizationManager.Culture);
+            }
+        }
+        public ButtonsResources() {
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Common.Dialogs {
+    public class MoveItemGroupChooserResources {
+        public static string Cancel {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_Cancel", LocalizationManager.Culture);
+            }
+        }
+        public static string GroupName {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_GroupName", LocalizationManager.Culture);
+            }
+        }
+        public static string HelpTopicID {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_HelpTopicID", LocalizationManager.Culture);
+            }
+        }
+        public static string MoveItem {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_MoveItem", LocalizationManager.Culture);
+            }
+        }
+        public static string Ok {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_Ok", LocalizationManager.Culture);
+            }
+        }
+        public static string PageSubtitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_PageSubtitle", LocalizationManager.Culture);
+            }
+        }
+        public static string PageTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_PageTitle", LocalizationManager.Culture);
+            }
+        }
+        public static string SelectForNew {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_MoveItemGroupChooser_SelectForNew", LocalizationManager.Culture);
+            }
+        }
+        public MoveItemGroupChooserResources() {
+        }
+    }
+}

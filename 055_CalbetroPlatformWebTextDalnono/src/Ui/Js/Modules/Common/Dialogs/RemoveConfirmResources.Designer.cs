@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Common.Dialogs {
+    public class RemoveConfirmResources {
+        public static string Message {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_RemoveConfirm_Message", LocalizationManager.Culture);
+            }
+        }
+        public static string Title {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Common_Dialogs_RemoveConfirm_Title", LocalizationManager.Culture);
+            }
+        }
+        public RemoveConfirmResources() {
+        }
+    }
+}

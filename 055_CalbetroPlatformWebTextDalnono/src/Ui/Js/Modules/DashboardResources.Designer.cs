@@ -1,0 +1,66 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules {
+    /// <summary>
+    ///   Класс ресурса со строгой типизацией для поиска локализованных строк и т.д.
+    /// </summary>
+    public class DashboardResources {
+        public static string Create {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_Create", LocalizationManager.Culture);
+            }
+        }
+
+        public static string DefaultName {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_DefaultName", LocalizationManager.Culture);
+            }
+        }
+
+        public static string Dialogs {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_Dialogs", LocalizationManager.Culture);
+            }
+        }
+
+        public static string Empty {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_Empty", LocalizationManager.Culture);
+            }
+        }
+
+        public static string MakePrivateSuccess {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_MakePrivateSuccess", LocalizationManager.Culture);
+            }
+        }
+
+        public static string MakePublicSuccess {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_MakePublicSuccess", LocalizationManager.Culture);
+            }
+        }
+
+        public static string Sort {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_Sort", LocalizationManager.Culture);
+            }
+        }
+
+        public static string TreeView {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_TreeView", LocalizationManager.Culture);
+            }
+        }
+
+        public static string Wallboard {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_Wallboard", LocalizationManager.Culture);
+            }
+        }
+
+        public static string Widgets {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dashboard_Widgets", LocalizationManager.Culture);
+            }
+        }
+    }
+}

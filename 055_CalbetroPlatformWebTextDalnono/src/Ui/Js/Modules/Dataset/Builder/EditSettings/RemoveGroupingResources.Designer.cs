@@ -1,0 +1,10 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Dataset.Builder.EditSettings {
+    public class RemoveGroupingResources {
+        
+        public static string Title {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_Builder_EditSettings_RemoveGrouping_Title", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Dataset.FilterBuilder {
+    using System;
+    
+    
+    public class PickersResources {
+        
+        public static string AccountEnum {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_AccountEnum", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Boolean {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_Boolean", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string DateBetween {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_DateBetween", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string DateRange {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_DateRange", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string DateWithinView {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_DateWithinView", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Enum {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_Enum", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string LoadingData {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_LoadingData", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string NumberBetween {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_NumberBetween", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string ReferencePickValues {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Dataset_FilterBuilder_Pickers_ReferencePickValues", LocalizationManager.Culture);
+            }
+        }
+    }
+}

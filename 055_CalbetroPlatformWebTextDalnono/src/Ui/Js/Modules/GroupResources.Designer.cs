@@ -1,0 +1,12 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules {
+    /// <summary>
+    ///   Класс ресурса со строгой типизацией для поиска локализованных строк и т.д.
+    /// </summary>
+    public class GroupResources {
+        public static string View {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Group_View", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Import.Csv.Separators
+{
+    /// <summary>
+    /// Holds a single Value entry under the Tab key prefix. It is kept apart from
+    /// SeparatorsResources.Tab by "_Value".
+    /// </summary>
+    public class TabResources
+    {
+        /// <summary>
+        /// Returns null if the "_Value" entry is absent for every culture.
+        /// </summary>
+        public static string Value { get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Import_Csv_Separators_Tab_Value", LocalizationManager.Culture); } }
+    }
+}

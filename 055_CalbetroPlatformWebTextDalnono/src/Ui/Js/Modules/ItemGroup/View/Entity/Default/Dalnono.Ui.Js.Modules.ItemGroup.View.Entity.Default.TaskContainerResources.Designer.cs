@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.ItemGroup.View.Entity.Default {
+    public class TaskContainerResources {
+        public static string Description {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Default_TaskContainer_Description", LocalizationManager.Culture);
+            }
+        }
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Default_TaskContainer_Name", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.ItemGroup.View.Entity {
+    public class PrototypeNameResources {
+        public static string Library {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_PrototypeName_Library", LocalizationManager.Culture);
+            }
+        }
+        public static string Tracker {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_PrototypeName_Tracker", LocalizationManager.Culture);
+            }
+        }
+    }
+}

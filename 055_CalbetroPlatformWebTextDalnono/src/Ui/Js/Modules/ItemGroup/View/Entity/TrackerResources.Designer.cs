@@ -1,0 +1,24 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.ItemGroup.View.Entity {
+    public class TrackerResources {
+        public static string PageSubtitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageSubtitle", LocalizationManager.Culture);
+            }
+        }
+        public static string PageSubtitleNew {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageSubtitleNew", LocalizationManager.Culture);
+            }
+        }
+        public static string PageTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageTitle", LocalizationManager.Culture);
+            }
+        }
+        public static string PageTitleNew {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_ItemGroup_View_Entity_Tracker_PageTitleNew", LocalizationManager.Culture);
+            }
+        }
+    }
+}

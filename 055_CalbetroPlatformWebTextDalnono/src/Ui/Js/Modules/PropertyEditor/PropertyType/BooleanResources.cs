@@ -1,0 +1,12 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.PropertyEditor.PropertyType {
+	/// <summary>
+	/// Long description for the Boolean type, keyed under PropertyType_Boolean_Description.
+	/// </summary>
+	public class BooleanResources {
+		public static string Description {
+			get {
+				return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_PropertyEditor_PropertyType_Boolean_Description", LocalizationManager.Culture);
+			}
+		}
+	}
+}

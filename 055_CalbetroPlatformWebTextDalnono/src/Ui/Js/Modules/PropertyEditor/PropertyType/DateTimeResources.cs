@@ -1,0 +1,12 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.PropertyEditor.PropertyType {
+	/// <summary>
+	/// Long description for the DateTime type, keyed under PropertyType_DateTime_Description.
+	/// </summary>
+	public class DateTimeResources {
+		public static string Description {
+			get {
+				return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_PropertyEditor_PropertyType_DateTime_Description", LocalizationManager.Culture);
+			}
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.PropertyEditor.PropertyType {
+	/// <summary>
+	/// Long description for the GroupProperty type, keyed under
+	/// PropertyType_GroupProperty_Description.
+	/// </summary>
+	public class GroupPropertyResources {
+		public static string Description {
+			get {
+				return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_PropertyEditor_PropertyType_GroupProperty_Description", LocalizationManager.Culture);
+			}
+		}
+	}
+}

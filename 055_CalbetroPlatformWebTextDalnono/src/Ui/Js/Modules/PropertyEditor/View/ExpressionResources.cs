@@ -1,0 +1,18 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.PropertyEditor.View {
+	/// <summary>
+	/// Title and subtitle of the expression page, looked up in the current culture on each read.
+	/// </summary>
+	public class ExpressionResources {
+		public static string PageSubTitle {
+			get {
+				return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_PropertyEditor_View_Expression_PageSubTitle", LocalizationManager.Culture);
+			}
+		}
+		
+		public static string PageTitle {
+			get {
+				return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_PropertyEditor_View_Expression_PageTitle", LocalizationManager.Culture);
+			}
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Statemachine.View.Restrictions.Custom
+{
+	/// <summary>
+	/// View.Restrictions.Custom.Edit module resources accessor.
+	/// </summary>
+	public class EditResources
+	{
+		/// <summary>
+		/// The key is the Custom.Edit prefix plus "_Tooltip". It is separate from the Edit label in
+		/// CustomResources.
+		/// </summary>
+		public static string Tooltip => LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Statemachine_View_Restrictions_Custom_Edit_Tooltip", LocalizationManager.Culture);
+	}
+}

@@ -1,0 +1,19 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Modules.Template.Dialogs.ImportConflicts {
+    using System.Resources;
+    using System.Text;
+    
+    
+    /// <summary>
+    /// Holds the confirmation text for the restore choice in import conflicts.
+    /// </summary>
+    public class ConfirmRestoreResources {
+        
+        public static string Text {
+            get {
+                // The key must match the resource entry exactly, including case, or this property
+                // returns null.
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Modules_Template_Dialogs_ImportConflicts_ConfirmRestore_Text", LocalizationManager.Culture);
+            }
+        }
+    }
+}

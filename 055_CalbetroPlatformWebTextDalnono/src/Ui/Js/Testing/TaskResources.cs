@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Testing
+{
+    /// <summary>
+    /// This class has the one label for task sample data. Task.DatasetResources extends this key.
+    /// </summary>
+    public class TaskResources
+    {
+        public static string Dataset
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Testing_Task_Dataset", LocalizationManager.Culture);
+            }
+        }
+    }
+}

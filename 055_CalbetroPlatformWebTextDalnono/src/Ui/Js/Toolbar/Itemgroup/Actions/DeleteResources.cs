@@ -1,0 +1,23 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Toolbar.Itemgroup.Actions {
+    
+    
+    /// <summary>
+    /// Tooltip texts for the item group toolbar's delete button. Each value is looked up again on
+    /// every call.
+    /// </summary>
+    public class DeleteResources {
+        
+        public static string TipDescription {
+            get {
+                // The key is Itemgroup_Actions_Delete_TipDescription, not a Group key.
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Itemgroup_Actions_Delete_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string TipTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Itemgroup_Actions_Delete_TipTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Toolbar
+{
+    /// <summary>
+    /// This class has the single Actions label for the Itemgroupsecurity toolbar.
+    /// </summary>
+    public class ItemgroupsecurityResources
+    {
+        public static string Actions
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Itemgroupsecurity_Actions", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Calbetro.Platform.Infrastructure;
+using System.Resources;
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Toolbar.Mailserversettings {
+    /// <summary>
+    /// Caption for creating an outgoing mail server entry.
+    /// </summary>
+    public class NewResources {
+		public static string Newoutgoing {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Mailserversettings_New_Newoutgoing", LocalizationManager.Culture); }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Calbetro.Platform.Infrastructure;
+using System.Resources;
+
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Toolbar.Mailserversincoming.New {
+    /// <summary>
+    /// Tooltip texts for creating an incoming server entry.
+    /// </summary>
+    public class NewincomingResources {
+		/// <summary>
+		/// The key appends "_TipDescription" to its caption key.
+		/// </summary>
+		public static string TipDescription {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Mailserversincoming_New_Newincoming_TipDescription", LocalizationManager.Culture); }
+        }
+		public static string TipTitle {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Mailserversincoming_New_Newincoming_TipTitle", LocalizationManager.Culture); }
+        }
+    }
+}

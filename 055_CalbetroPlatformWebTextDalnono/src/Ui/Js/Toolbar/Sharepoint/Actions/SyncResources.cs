@@ -1,0 +1,22 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Toolbar.Sharepoint.Actions
+{
+    public class SyncResources
+    {
+        static public string TipDescription
+        { 
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Sharepoint_Actions_Sync_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        
+        static public string TipTitle
+        { 
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Sharepoint_Actions_Sync_TipTitle", LocalizationManager.Culture);
+            }
+        }
+        
+    }
+}

@@ -1,0 +1,22 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Toolbar.Templates.Actions
+{
+    public class SaveResources
+    {
+        static public string TipDescription
+        { 
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Templates_Actions_Save_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        
+        static public string TipTitle
+        { 
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Templates_Actions_Save_TipTitle", LocalizationManager.Culture);
+            }
+        }
+        
+    }
+}

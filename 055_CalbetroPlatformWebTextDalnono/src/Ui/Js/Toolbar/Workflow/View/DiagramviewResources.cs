@@ -1,0 +1,22 @@
+namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Toolbar.Workflow.View
+{
+    public class DiagramviewResources
+    {
+        static public string TipDescription
+        { 
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Workflow_View_Diagramview_TipDescription", LocalizationManager.Culture);
+            }
+        }
+        
+        static public string TipTitle
+        { 
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Ui_Js_Toolbar_Workflow_View_Diagramview_TipTitle", LocalizationManager.Culture);
+            }
+        }
+        
+    }
+}

@@ -1,0 +1,41 @@
+namespace Calbetro.Platform.WebService
+{
+    using System.Runtime.Serialization;
+
+    using Calbetro.Data.Dataset;
+
+    /// <summary>
+    /// ColumnColumnLayoutIn
+    /// </summary>
+    [DataContract(Namespace = "http://vendor.example/webService")]
+    public class ColumnColumnLayoutIn
+    {
+        /// <summary>
+        /// Hidden
+        /// </summary>
+        [DataMember(Name = "hidden")]
+        [WsdlDataMemberDocumentation("")]
+        public bool? hidden;
+
+        /// <summary>
+        /// Flex
+        /// </summary>
+        [DataMember(Name = "flex")]
+        [WsdlDataMemberDocumentation("")]
+        public long? flex;
+
+        /// <summary>
+        /// Width
+        /// </summary>
+        [DataMember(Name = "width")]
+        [WsdlDataMemberDocumentation("")]
+        public long? width;
+
+        /// <summary>
+        /// Order
+        /// </summary>
+        [DataMember(Name = "order")]
+        [WsdlDataMemberDocumentation("")]
+        public long? order;   
+    }
+}

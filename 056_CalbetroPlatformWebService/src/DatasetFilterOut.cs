@@ -1,0 +1,55 @@
+namespace Calbetro.Platform.WebService
+{
+    using System.Runtime.Serialization;
+
+    using Calbetro.Data.Dataset;
+
+    /// <summary>
+    /// DatasetFilterOut
+    /// </summary>
+    [DataContract(Namespace = "http://vendor.example/webService")]
+    public class DatasetFilterOut
+    {
+        /// <summary>
+        /// Leaf
+        /// </summary>
+        [DataMember(Name = "leaf")]
+        [WsdlDataMemberDocumentation("")]
+        public bool? leaf;
+
+        /// <summary>
+        /// Id
+        /// </summary>
+        [DataMember(Name = "id")]
+        [WsdlDataMemberDocumentation("")]
+        public string id;
+
+        /// <summary>
+        /// Group
+        /// </summary>
+        [DataMember(Name = "group")]
+        [WsdlDataMemberDocumentation("")]
+        public string group;
+
+        /// <summary>
+        /// Active
+        /// </summary>
+        [DataMember(Name = "active")]
+        [WsdlDataMemberDocumentation("")]
+        public bool? active;
+
+        /// <summary>
+        /// Children
+        /// </summary>
+        [DataMember(Name = "children")]
+        [WsdlDataMemberDocumentation("")]
+        public DatasetFilterOut[] children;
+
+        /// <summary>
+        /// Data
+        /// </summary>
+        [DataMember(Name = "data")]
+        [WsdlDataMemberDocumentation("")]
+        public FilterDataOut data;    
+    }
+}

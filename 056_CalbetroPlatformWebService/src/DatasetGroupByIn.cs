@@ -1,0 +1,34 @@
+namespace Calbetro.Platform.WebService
+{
+    using System.Runtime.Serialization;
+
+    using Calbetro.Data.Dataset;
+
+    /// <summary>
+    /// DatasetGroupByIn
+    /// </summary>
+    [DataContract(Namespace = "http://vendor.example/webService")]
+    public class DatasetGroupByIn
+    {
+        /// <summary>
+        /// Algorithm
+        /// </summary>
+        [DataMember(Name = "algorithm")]
+        [WsdlDataMemberDocumentation("")]
+        public string algorithm;
+
+        /// <summary>
+        /// Type
+        /// </summary>
+        [DataMember(Name = "type")]
+        [WsdlDataMemberDocumentation("")]
+        public string type;
+
+        /// <summary>
+        /// ColumnId
+        /// </summary>
+        [DataMember(Name = "columnId")]
+        [WsdlDataMemberDocumentation("")]
+        public string columnId;  
+    }
+}

@@ -1,0 +1,34 @@
+namespace Calbetro.Platform.WebService
+{
+    using System.Runtime.Serialization;
+
+    using Calbetro.Data.Dataset;
+
+    /// <summary>
+    /// FilterSelectionOut
+    /// </summary>
+    [DataContract(Namespace = "http://vendor.example/webService")]
+    public class FilterSelectionOut
+    {
+        /// <summary>
+        /// Id
+        /// </summary>
+        [DataMember(Name = "id")]
+        [WsdlDataMemberDocumentation("")]
+        public string id;
+
+        /// <summary>
+        /// Value
+        /// </summary>
+        [DataMember(Name = "value")]
+        [WsdlDataMemberDocumentation("")]
+        public string value;
+
+        /// <summary>
+        /// DisplayValue
+        /// </summary>
+        [DataMember(Name = "displayValue")]
+        [WsdlDataMemberDocumentation("")]
+        public string displayValue;   
+    }
+}

@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+using Calbetro.Platform.Contracts;
+using System.Security.Permissions;
+
+
+namespace Calbetro.Platform.WebService
+{
+    /// <summary>
+    /// Carries only id and name, which LibraryIn also has under the same wire names.
+    /// </summary>
+    [DataContract(Namespace = "http://calbetro.com/webService")]
+    public class LibraryListItemIn
+    {
+		[DataMemberAttribute(Name="id")]
+		[WsdlDataMemberDocumentationAttribute("")]
+		public string id;
+		
+		[DataMemberAttribute(Name="name")]
+		[WsdlDataMemberDocumentationAttribute("")]
+		public string name;
+		
+    }
+}

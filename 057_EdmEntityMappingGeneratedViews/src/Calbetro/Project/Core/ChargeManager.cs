@@ -1,0 +1,17 @@
+using Calbetro.Platform.Core;
+using Calbetro.Project.Core.Models.ProjectData;
+using Calbetro.Project.CodeGeneratedExt.Operations;
+using Calbetro.Platform.Common.Formulas.NodeBuilder;
+using Calbetro.Logics;
+using Calbetro.Project.Core.ProjectModel;
+using System.Linq.Expressions;
+
+namespace Calbetro.Project.Core
+{
+	/// <summary>
+	/// Holds no members; any charge logic lives elsewhere.
+	/// </summary>
+	public class ChargeManager
+	{
+	}
+}

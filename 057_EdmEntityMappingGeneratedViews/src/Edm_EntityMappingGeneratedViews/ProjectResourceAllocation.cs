@@ -1,0 +1,4 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Mapping;
+}

@@ -1,0 +1,20 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Account
+{
+    using Calbetro.Assets.Core.Utility;
+
+
+    /// <summary>
+    ///   Contains strongly typed string resources.
+    /// </summary>
+    public class NotificationSettingsResources
+    {
+
+        public static string Description
+        {
+            get
+            {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Account_NotificationSettings_Description", LocalizationManager.Culture);
+            }
+        }
+    }
+}

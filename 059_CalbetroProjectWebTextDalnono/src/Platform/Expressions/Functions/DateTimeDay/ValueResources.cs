@@ -1,0 +1,10 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Expressions.Functions.DateTimeDay
+{
+    /// <summary>
+    /// Description of the DateTimeDay parameter, resolved per access.
+    /// </summary>
+    public class ValueResources
+    {
+        public static string Description => LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_DateTimeDay_Value_Description", LocalizationManager.Culture);
+    }
+}

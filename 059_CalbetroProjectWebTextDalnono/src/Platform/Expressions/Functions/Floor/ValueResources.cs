@@ -1,0 +1,10 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Expressions.Functions.Floor
+{
+    /// <summary>
+    /// Description of the Floor parameter, looked up on each read.
+    /// </summary>
+    public class ValueResources
+    {
+        public static string Description => LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_Floor_Value_Description", LocalizationManager.Culture);
+    }
+}

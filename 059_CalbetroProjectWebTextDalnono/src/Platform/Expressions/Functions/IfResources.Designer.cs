@@ -1,0 +1,25 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Expressions.Functions {
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class IfResources {
+        
+        public static string Value1 {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_If_Value1", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Value2 {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_If_Value2", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Value3 {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_If_Value3", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Expressions.Functions.MakeDateTimeTz
+{
+    /// <summary>
+    /// Description of the time zone parameter of MakeDateTimeTz, looked up on each read.
+    /// </summary>
+    public class TimeZoneResources
+    {
+        public static string Description => LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_MakeDateTimeTz_TimeZone_Description", LocalizationManager.Culture);
+    }
+}

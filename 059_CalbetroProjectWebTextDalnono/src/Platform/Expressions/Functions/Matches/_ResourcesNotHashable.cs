@@ -1,0 +1,17 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Expressions.Functions.Matches
+{
+    /// <summary>
+    /// Description of the Matches expression parameter, read in the current culture.
+    /// </summary>
+    public class ExpressionResources
+    {
+        public static string Description => LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_Matches_Expression_Description", LocalizationManager.Culture);
+    }
+    /// <summary>
+    /// Description of the text parameter that Matches tests, read in the current culture.
+    /// </summary>
+    public class TextResources
+    {
+        public static string Description => LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Expressions_Functions_Matches_Text_Description", LocalizationManager.Culture);
+    }
+}

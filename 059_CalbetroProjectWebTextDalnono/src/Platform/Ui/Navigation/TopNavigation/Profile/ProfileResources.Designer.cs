@@ -1,0 +1,14 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Ui.Navigation.TopNavigation.Profile {
+    public class ProfileResources {
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Profile_Profile_Name", LocalizationManager.Culture);
+            }
+        }
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Profile_Profile_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Ui.Navigation.TopNavigation.Reports {
+    public class LoggedTimeResources {
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Reports_LoggedTime_Name", LocalizationManager.Culture);
+            }
+        }
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Reports_LoggedTime_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

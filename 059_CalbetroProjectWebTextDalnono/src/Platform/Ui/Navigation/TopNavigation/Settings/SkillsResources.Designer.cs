@@ -1,0 +1,14 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Platform.Ui.Navigation.TopNavigation.Settings {
+    public class SkillsResources {
+        public static string Name {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Settings_Skills_Name", LocalizationManager.Culture);
+            }
+        }
+        public static string Tip {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Platform_Ui_Navigation_TopNavigation_Settings_Skills_Tip", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Project.Common.TopNavigation.Reports {
+
+    using System;
+
+    /// <summary>
+    /// Localized text repository.
+    /// </summary>
+    /// <remarks>
+    /// Main purpose of this class is to provide localization support for java script which doesn't support [embedded resource](http://msdn.microsoft.com/en-us/library/7k989cfy.aspx).
+    /// Class is separated from concrete <see cref="System.Resources.ResourceManager">resource manager</see> implementation allowing developers to change
+    /// architectural decisions at some point.
+    /// Resources are written in English to Russian direction.
+    /// Main code may use either logical id (english text) or physical id (xpath like location in resource file).
+    /// Note that resources are transformed to web friendly data format in the backend before sending to client side.
+    /// See backend localization implementation for details.
+    /// </remarks>
+    public class LoggedTimeResources {
+        /// <summary>
+        /// Key follows the pattern namespace with dots as underscores, then class name without
+        /// "Resources", then property. Here that gives "..._Reports_LoggedTime_Name".
+        /// </summary>
+        public static String Name {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Common_TopNavigation_Reports_LoggedTime_Name", LocalizationManager.Culture); }
+        }
+
+        /// <summary>
+        /// The lookup is repeated on every access and uses the culture current at call time. If the
+        /// key is renamed, the resource file entry must be renamed with it.
+        /// </summary>
+        public static String Tip {
+            get { return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Common_TopNavigation_Reports_LoggedTime_Tip", LocalizationManager.Culture); }
+        }
+    }
+}

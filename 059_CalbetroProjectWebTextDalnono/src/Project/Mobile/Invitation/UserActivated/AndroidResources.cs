@@ -1,0 +1,23 @@
+using System.Runtime.CompilerServices;
+
+namespace Calbetro.Project.Web.Text.Dalnono.Project.Mobile.Invitation.UserActivated {
+    /// <summary>
+    ///   Represents a strongly typed binding class with properties for looking up localized strings, etc.
+    /// </summary>
+    public class AndroidResources {
+        /// <summary>
+        /// Keys add "_HeadActivate" or "_HeadDownload" to UserActivatedResources.Android's key.
+        /// </summary>
+        public static string HeadActivate {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Mobile_Invitation_UserActivated_Android_HeadActivate", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string HeadDownload {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Mobile_Invitation_UserActivated_Android_HeadDownload", LocalizationManager.Culture);
+            }
+        }
+    }
+}

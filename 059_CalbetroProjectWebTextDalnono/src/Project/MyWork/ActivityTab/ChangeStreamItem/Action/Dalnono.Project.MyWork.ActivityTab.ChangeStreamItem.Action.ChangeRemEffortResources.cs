@@ -1,0 +1,40 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Project.MyWork.ActivityTab.ChangeStreamItem.Action {
+    using System;
+    
+    
+    /// <summary>
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    /// </summary>
+    public class ChangeRemEffortResources {
+        
+        /// <summary>
+        /// This is the first of three pieces. The key keeps the "ChangeRemEffort" spelling.
+        /// </summary>
+        public static string FirstPart {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_MyWork_ActivityTab_ChangeStreamItem_Action_Change" +
+                        "RemEffort_FirstPart", global::Calbetro.Project.Web.Text.LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// This is the middle piece, under key "…ChangeRemEffort_SecondPart".
+        /// </summary>
+        public static string SecondPart {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_MyWork_ActivityTab_ChangeStreamItem_Action_Change" +
+                        "RemEffort_SecondPart", global::Calbetro.Project.Web.Text.LocalizationManager.Culture);
+            }
+        }
+        
+        /// <summary>
+        /// This is the last piece, under key "…ChangeRemEffort_ThirdPart".
+        /// </summary>
+        public static string ThirdPart {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_MyWork_ActivityTab_ChangeStreamItem_Action_Change" +
+                        "RemEffort_ThirdPart", global::Calbetro.Project.Web.Text.LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Project {
+    /// <summary>
+    ///   Represents a strongly typed text resources class for looking up localized strings.
+    /// </summary>
+    public class PreTrialFormResources {
+        
+        public static string Buttons {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_PreTrialForm_Buttons", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string Fields {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_PreTrialForm_Fields", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string FormTitle {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_PreTrialForm_FormTitle", LocalizationManager.Culture);
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Project.Projects.TasksTab.Tabs
+{
+  /// <summary>
+  /// Holds the texts for the active-tasks tab.
+  /// </summary>
+  public class ActiveResources
+  {
+    /// <summary>
+    /// Returns the text shown when no task is active.
+    /// </summary>
+    public static string Empty
+    {
+      get { return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Projects_TasksTab_Tabs_Active_Empty", LocalizationManager.Culture); }
+    } 
+
+    public static string Tooltip
+    {
+      get { return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Projects_TasksTab_Tabs_Active_Tooltip", LocalizationManager.Culture); }
+    } 
+
+  }
+}

@@ -1,0 +1,32 @@
+namespace Calbetro.Project.Web.Text.Dalnono.Project.Rooms.ActivityTab {
+    /// <summary>
+    ///   Класс ресурса со строгой типизацией для поиска локализованных строк и прочего.
+    /// </summary>
+    // Этот класс был автоматически создан пакетом StronglyTypedResourceBuilder
+    // классом с помощью таких средств, как ResGen или Visual Studio.
+    // Чтобы добавить или удалить член, измените файл .ResX и снова запустите ResGen
+    // с параметром /str или перестройте свой проект VS.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    public class RoomCreatedResources {
+        
+        public static string Actions {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Rooms_ActivityTab_RoomCreated_Actions", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string FirstPart {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Rooms_ActivityTab_RoomCreated_FirstPart", LocalizationManager.Culture);
+            }
+        }
+        
+        public static string SecondPart {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Project_Web_Text_Dalnono_Project_Rooms_ActivityTab_RoomCreated_SecondPart", LocalizationManager.Culture);
+            }
+        }
+    }
+}

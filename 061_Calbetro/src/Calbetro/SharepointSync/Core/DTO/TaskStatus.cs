@@ -1,0 +1,31 @@
+#region Using Directives
+
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+
+#endregion
+
+namespace Calbetro.SharepointSync.Core.DTO
+{
+	/// <summary>
+	/// Represents task status option.
+	/// </summary>
+	[DataContract]
+	public class TaskStatus
+	{
+		/// <summary>
+		/// Gets or sets id (task status option id).
+		/// </summary>
+		[DataMember]
+		public string id { get; set; }
+
+		/// <summary>
+		/// Gets or sets option title.
+		/// </summary>
+		[DataMember]
+		public string title { get; set; }
+
+
+	}
+
+}

@@ -1,0 +1,21 @@
+using System.ServiceModel;
+using Calbetro.SharePoint.WebServices;
+using Microsoft.SharePoint.Client;
+
+namespace Calbetro.SharepointSync.Core.Sharepoint
+{
+    /// <summary>
+    /// Opens the separate channels the portal needs: cookies, external data catalog, web part pages
+    /// and the client object model.
+    /// </summary>
+    public interface ISharepointConnectionFactory
+    {
+        System.Net.CookieCollection GetConnectionCookies();
+
+        ClientBase<IBusinessDataCatalogSharedService> CreateBdcConnection();
+
+        ClientBase<WebPartPagesWebServiceSoap> CreateWebPartServiceConnection();
+
+        ClientContext CreateSiteConnection();
+    }
+}

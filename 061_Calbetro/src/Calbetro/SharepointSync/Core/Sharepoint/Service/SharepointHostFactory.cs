@@ -1,0 +1,55 @@
+namespace Calbetro.SharepointSync.Core.Sharepoint.Service
+{
+    using System;
+    using System.ServiceModel;
+    using System.ServiceModel.Activation;
+    using System.ServiceModel.Description;
+    using Calbetro.Platform.Core;
+    using NlogWrapper;
+
+    public class SharepointHostFactory : ServiceHostFactory
+    {
+        public static Action<ServiceHost> InjectMethod { get; set; }
+
+        public static ServiceHost Current { get; set; }
+
+        protected override ServiceHost CreateServiceHost(Type serviceType, Uri[] baseAddresses)
+        {
+            LogInfo(baseAddresses);
+
+            ServiceHost host = new ServiceHost(serviceType, baseAddresses);
+
+            if (InjectMethod != null)
+            {
+                InjectMethod(host);
+            }
+            Current = host;
+            return host;
+        }
+
+        private static void LogInfo(Uri[] baseAddresses)
+        {
+            ((LoggingService)Log.Instance).InfoFormatted("Request to create new service host, base addresses: ");
+            foreach (var baseAddress in baseAddresses)
+            {
+                ((LoggingService)Log.Instance).InfoFormatted("base address: {0}", baseAddress.AbsoluteUri);
+            }
+        }
+
+        public static void CreateServiceHost(Uri[] baseAddresses)
+        {
+            if (InjectMethod == null)
+            {
+                throw new InvalidOperationException("inject method not defined");
+            }
+            ServiceMetadataBehavior smb = new ServiceMetadataBehavior(); 
+            smb.HttpGetEnabled = true;
+            ServiceHost host = new ServiceHost(typeof(SharepointSyncService), baseAddresses);
+            host.AddServiceEndpoint(typeof(ISharepointSyncService), new BasicHttpBinding(), string.Empty);
+            host.Description.Behaviors.Add(smb);
+
+            InjectMethod(host);
+            Current = host;
+        }
+    }
+}
