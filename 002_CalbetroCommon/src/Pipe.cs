@@ -27,3 +27,13 @@ namespace Calbetro.Common
 		bool ReadOne(out TElement element);
 	}	
 }
+
+namespace Calbetro.Common
+{
+	/// <summary>
+	/// A pipe that one side writes and the other side reads.
+	/// </summary>
+	public interface Pipe<TElement>: PipeWrite<TElement>, PipeRead<TElement>
+	{
+	}
+}
