@@ -658,12 +658,12 @@ namespace Calbetro.Common.Caching
 					else
 					{
 						// No version covers the timestamp, so the new one fills the gap between
-						// its neighbours. With nothing after it, it spans everything from zero up
-						// to the maximum.
+						// its neighbours. With nothing after it, it runs from the end of the
+						// version before it (or zero) up to the maximum.
 						index = ~index;
 						if (index == this.valueVersions.Count)
 						{
-							valueVersion.LifeBegin = 0;
+							valueVersion.LifeBegin = (index != 0) ? this.valueVersions[index - 1].LifeEnd : 0;
 							valueVersion.LifeEnd = ulong.MaxValue;
 						}
 						else

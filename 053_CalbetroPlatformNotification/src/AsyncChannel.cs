@@ -12,11 +12,26 @@ namespace Calbetro.Platform.Notification {
         private readonly ConcurrentQueue<Notification> notifications;
         private volatile int activeNotificationWorkers;
 
+        /// <summary>
+        /// Live instances, for Initializer.Flush.
+        /// </summary>
+        internal static readonly ConcurrentDictionary<AsyncChannel, bool> Instances = new ConcurrentDictionary<AsyncChannel, bool>();
+
         public AsyncChannel(ChannelEx channel) {
 
             this.channel = channel;
             notifications = new ConcurrentQueue<Notification>();
             activeNotificationWorkers = 0;
+            Instances[this] = true;
+        }
+
+        /// <summary>
+        /// Blocks until the queue is drained and every worker has finished.
+        /// </summary>
+        internal void Flush() {
+            var sw = new SpinWait();
+            while (notifications.Count != 0 || activeNotificationWorkers != 0)
+                sw.SpinOnce();
         }
 
         #region ChannelEx
@@ -29,6 +44,8 @@ namespace Calbetro.Platform.Notification {
             var sw = new SpinWait();
             while (notifications.Count != 0 || activeNotificationWorkers != 0)
                 sw.SpinOnce();
+            bool unused;
+            Instances.TryRemove(this, out unused);
             channel.Dispose();
         }
 

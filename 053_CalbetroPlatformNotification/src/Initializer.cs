@@ -1,3 +1,4 @@
+using System.IO;
 using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
@@ -12,6 +13,7 @@ namespace Calbetro.Platform.Notification {
 
         internal static LoggingService Log;
         internal static string DatabasePath;
+        internal static AttachmentManager AttachmentManager;
         private static RemoteCertificateValidationCallback oldCallback;
 
         /// <summary>
@@ -28,6 +30,16 @@ namespace Calbetro.Platform.Notification {
             // Must be set before any PersistentChannel is created, because its storage folders are
             // built from this path.
             DatabasePath = databasePath;
+            // Attachment streams of SerializableAttachment are kept beside the channel folders.
+            AttachmentManager = new AttachmentManager(Path.Combine(databasePath, StorageDirName, "attachments"));
+        }
+
+        /// <summary>
+        /// Blocks until every live async channel has sent what it has queued.
+        /// </summary>
+        public static void Flush() {
+            foreach(var channel in AsyncChannel.Instances.Keys)
+                channel.Flush();
         }
 
         public static void Deinitialize() {

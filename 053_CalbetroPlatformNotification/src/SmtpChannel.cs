@@ -136,7 +136,7 @@ namespace Calbetro.Platform.Notification {
                                                       Guid.NewGuid().ToString("N").ToUpper(),
                                                       smtpClient.Host);
             foreach(IAttachment attachment in letter.Attachments)
-                msg.Attachments.Add(new Attachment(attachment.Data, attachment.Name));
+                msg.Attachments.Add(new System.Net.Mail.Attachment(attachment.Data, attachment.Name));
 
             // Plain text is added before HTML. In multipart/alternative the last part is the
             // preferred one, so clients that can show HTML choose it.

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace Calbetro.Common.Caching.Tests
+{
+    public struct Bag
+    {
+        public List<int> Items;
+    }
+
+    /// <summary>Job: hand out and store copies, so callers cannot change a cached value.</summary>
+    public class ValueCopyTests
+    {
+        [Fact]
+        public void CallersChangeOnlyTheirCopies()
+        {
+            using (var cache = TestStorage.NewCache())
+            {
+                var bag = new Bag { Items = new List<int> { 1 } };
+                using (var m = cache.CreateModifyContext())
+                {
+                    m.Target.WriteValue("k", bag);
+                    m.Target.Commit();
+                }
+                bag.Items.Add(2);
+                using (var q = cache.CreateQueryContext())
+                {
+                    q.Target.ReadValue<string, Bag>("k", null).Items.Add(3);
+                    Assert.Equal(new[] { 1 }, q.Target.ReadValue<string, Bag>("k", null).Items);
+                }
+            }
+        }
+    }
+}
