@@ -366,7 +366,7 @@ namespace Calbetro.Logics.Synapse
       if(Expressions.TryCast<ConstantExpression>(left, out constant))
       {
         ConstantExpression otherConstant = null;
-        if(Expressions.TryCast<ConstantExpression>(otherConstant, out otherConstant))
+        if(Expressions.TryCast<ConstantExpression>(right, out otherConstant))
         {
           return System.Linq.Expressions.Expression.Constant(constant.Value.Equals(otherConstant.Value), typeof(bool));
         }
@@ -381,7 +381,7 @@ namespace Calbetro.Logics.Synapse
       if(Expressions.TryCast<ConstantExpression>(left, out constant))
       {
         ConstantExpression otherConstant = null;
-        if(Expressions.TryCast<ConstantExpression>(otherConstant, out otherConstant))
+        if(Expressions.TryCast<ConstantExpression>(right, out otherConstant))
         {
           return System.Linq.Expressions.Expression.Constant(!constant.Value.Equals(otherConstant.Value), typeof(bool));
         }

@@ -10,14 +10,14 @@ namespace Calbetro.Logics.Synapse
         /// Builds the expression this functor stands for from the framework, the generic bindings
         /// and the call arguments.
         /// </summary>
-        public delegate Expression BodyAssembler(Framework framework, IDictionary<Type, Type> generics, params Expression[] arguments);
+        public delegate System.Linq.Expressions.Expression BodyAssembler(Framework framework, IDictionary<Type, Type> generics, params System.Linq.Expressions.Expression[] arguments);
 
         private readonly BodyAssembler assembleBody;
         protected readonly Framework framework;
 
-        private Expression body;        
+        private System.Linq.Expressions.Expression body;        
 
-        protected internal FunctorExpression(ConstantExpression name, BodyAssembler assembleBody, Framework framework, IDictionary<Type, Type> generics, params Expression[] arguments)            
+        protected internal FunctorExpression(ConstantExpression name, BodyAssembler assembleBody, Framework framework, IDictionary<Type, Type> generics, params System.Linq.Expressions.Expression[] arguments)            
             : base(name, generics, arguments)
         {            
             this.assembleBody = assembleBody;
@@ -28,7 +28,7 @@ namespace Calbetro.Logics.Synapse
         /// <summary>
         /// Builds the body once on first use and caches it; later calls return the same instance.
         /// </summary>
-        public override Expression Reduce()
+        public override System.Linq.Expressions.Expression Reduce()
         {
             // A body assembler that returns null will be run again on each later call.
             if (body == null)

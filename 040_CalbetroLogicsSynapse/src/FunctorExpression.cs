@@ -9,13 +9,13 @@ namespace Calbetro.Logics.Synapse
     {
         private readonly ConstantExpression name;
         private readonly IDictionary<Type, Type> generics;
-        private readonly Expression[] arguments;
+        private readonly System.Linq.Expressions.Expression[] arguments;
 
         /// <summary>
         /// Generics maps generic parameters to the concrete types chosen for this call; arguments
         /// keeps the caller's array as-is.
         /// </summary>
-        internal FunctorExpression(ConstantExpression name, IDictionary<Type, Type> generics, params Expression[] arguments)
+        internal FunctorExpression(ConstantExpression name, IDictionary<Type, Type> generics, params System.Linq.Expressions.Expression[] arguments)
         {
             this.name = name;
             this.generics = generics;
@@ -48,7 +48,7 @@ namespace Calbetro.Logics.Synapse
 
         public IDictionary<Type, Type> Generics { get { return generics; } }
 
-        public Expression[] Arguments { get { return arguments; } }
+        public System.Linq.Expressions.Expression[] Arguments { get { return arguments; } }
 
         /// <summary>
         /// Only arguments that are bare parameter expressions are returned; constants and compound

@@ -106,11 +106,11 @@ namespace Calbetro.Serial.License
 
         private static string ToXPath(this string name, string root, string separator)
         {
-            return (new[]
+            return ToXPath(new[]
             {
                 new KeyValuePair<string, string>("/", root),
                 new KeyValuePair<string, string>(separator, name)
-            }).ToXPath();
+            });
         }
 
         private static string ToXPath(params KeyValuePair<string, string>[] parts)

@@ -214,7 +214,7 @@ namespace Calbetro.Serial.License
 		{
 			// Only Paid keys are rejected here, when another key of the same paid type was ever
 			// used, even one removed since.
-			bool res = serial.Info.Type == LicenseType.Paid && usedStorage.AnotherSerialOfSamePaidTypeEverUsed(serial);
+			bool res = serial.Info.Type == LicenseType.Commercial && usedStorage.AnotherSerialOfSamePaidTypeEverUsed(serial);
 
 			if (res && ThrowOnCannotBeAdded)
 				throw new TrialAfterPaidException();
@@ -266,7 +266,7 @@ namespace Calbetro.Serial.License
 		{
 			// Blocks adding a Trial key for a product that already has a Paid key installed.
 			bool res = this.Any(s => serial.Info.ProductCode == s.Info.ProductCode
-									 && s.Info.Type == LicenseType.Paid
+									 && s.Info.Type == LicenseType.Commercial
 									 && serial.Info.Type == LicenseType.Trial);
 
 			if (res && ThrowOnCannotBeAdded)
