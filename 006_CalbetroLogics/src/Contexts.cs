@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Calbetro.Common;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Raw.Impl;
+using static Calbetro.Logics.Raw.Impl;
 using Calbetro.Logics.Prototypes;
 
 namespace Calbetro.Logics

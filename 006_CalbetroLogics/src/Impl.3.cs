@@ -12,7 +12,7 @@ namespace Calbetro.Logics
 	/// Concrete implementations behind the public Logics interfaces. Value literals, interned
 	/// names, tuples, blank nodes, statement storage and transactional views all live here.
 	/// </summary>
-	internal static class Impl
+	internal static partial class Impl
 	{
 		/// <summary>
 		/// A typed literal. Its parent is the per-type LiteralDomain, and equality and hash come
@@ -1260,6 +1260,14 @@ namespace Calbetro.Logics
 			}
 
 			/// <summary>
+			/// Reads a DateTime value hash (HashUtils.Resolve): the low 61 bits are UTC ticks.
+			/// </summary>
+			public static DateTime Resolve(long term)
+			{
+				return CreateInstance(new System.DateTime(term & HashUtils.DateTimeValueMask, System.DateTimeKind.Utc));
+			}
+
+			/// <summary>
 			/// Precedence matters here: + binds tighter than ^, so the low ticks word plus the
 			/// constant is XOR-ed with the shifted part.
 			/// </summary>
@@ -1283,6 +1291,16 @@ namespace Calbetro.Logics
 			public static Duration CreateInstance(System.TimeSpan value)
 			{
 				return Common.DymanicClass<Duration>.CreateInstance(value);
+			}
+
+			/// <summary>
+			/// Reads a Duration value hash (HashUtils.Resolve): the ticks, or with the sign bit set
+			/// their complement.
+			/// </summary>
+			public static Duration Resolve(long term)
+			{
+				var ticks = term & HashUtils.DurationValueMask;
+				return CreateInstance(System.TimeSpan.FromTicks((term & HashUtils.DurationSignMask) != 0 ? ~ticks : ticks));
 			}
 
 			private static int GetHash(Duration value)
@@ -1734,7 +1752,7 @@ namespace Calbetro.Logics
 		/// Statement store indexed by predicate. Each statement has a slot in records, and for its
 		/// predicate the slot number is set in the subject's bitmap and in the object's bitmap.
 		/// </summary>
-		public class StorageReadonly : Raw.Matcher, IEnumerable<Logics.Statement>, IDisposable, Raw.FunctorsProvider
+		public partial class StorageReadonly : Raw.Matcher, IEnumerable<Logics.Statement>, IDisposable, Raw.FunctorsProvider
 		{
 			public static readonly IComparer<int> intComparer = Comparer<int>.Default;
 
@@ -3720,6 +3738,19 @@ namespace Calbetro.Logics
 					return Number.CreateInstance((decimal)value);
 				else
 					return Number.CreateInstance((decimal)Convert.ChangeType(value, typeof(decimal)));
+			}
+
+			/// <summary>
+			/// Reads a Number value hash (HashUtils.Resolve). Bit 59 is the sign. With bit 60 set the
+			/// low byte is the scale, bits 8-39 are lo and bits 40-58 are mid; otherwise bits 0-31
+			/// are lo and bits 32-58 are mid.
+			/// </summary>
+			public static Number Resolve(long term)
+			{
+				var sign = (term & HashUtils.NumberSignMask) != 0;
+				if ((term & HashUtils.NumberFloatingPointMask) != 0)
+					return CreateInstance(new decimal((int)(term >> 8), (int)((term >> 40) & 0x7FFFF), 0, sign, (byte)term));
+				return CreateInstance(new decimal((int)term, (int)((term >> 32) & 0x7FFFFFF), 0, sign, 0));
 			}
 
 			public static Calbetro.Logics.Literal<Type> Resolve<Type>(Type value)

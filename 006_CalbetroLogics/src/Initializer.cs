@@ -1,9 +1,9 @@
 using System.Linq.Expressions;
 using Calbetro.Common;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 using Calbetro.Logics.Raw;
 using Calbetro.Logics.Prototypes;
-using Calbetro.Logics.Raw.Impl;
+using static Calbetro.Logics.Raw.Impl;
 
 namespace Calbetro.Logics
 {

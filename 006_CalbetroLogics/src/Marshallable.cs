@@ -79,8 +79,7 @@ namespace Calbetro.Logics.Marshallable
     }
 
     /// <summary>
-    /// Covers the whole public Transaction surface: model name, matching, enumeration, editing and
-    /// nested transactions.
+    /// Covers the whole public Transaction surface: model name, matching, enumeration and editing.
     /// </summary>
     [MarshallableWrapper(typeof(Transaction))]
     class TransactionMarshallable : MarshallableObject, Transaction
@@ -110,11 +109,6 @@ namespace Calbetro.Logics.Marshallable
         void Raw.ModelBuilderAppend.AddStatement(QName subject, QName predicate, QName value) { iface.AddStatement(subject, predicate, value); }
         bool Raw.ModelBuilderRemove.RemoveStatement(QName subject, QName predicate, QName value) { return iface.RemoveStatement(subject, predicate, value).Marshal<bool>(); }
         void Raw.ModelPacketBilder.ApplyChangeset(System.Collections.Generic.IEnumerable<ChangesetItem> changeset, TransactionContext context) { iface.ApplyChangeset(changeset, context); }
-        /// <summary>
-        /// A nested transaction is also returned marshalled, so it can be used from the caller's
-        /// domain.
-        /// </summary>
-        Transaction Transaction.BeginNestedTransaction() { return iface.BeginNestedTransaction().Marshal<Transaction>(); }
     }
 
     /// <summary>

@@ -17,6 +17,12 @@ namespace Calbetro.Logics
 
 		private static readonly Func<Raw.Matcher, QName, IEnumerator<Statement>> getStatementsForPredicate = (matcher, predicate) => matcher.Match(default(object), default(Raw.Determinant<object, QName>), predicate, default(Raw.Determinant<object, QName>));
 
+		/// <summary>
+		/// A matcher has no lookup by subject alone, so every statement is walked and those with the
+		/// subject are kept.
+		/// </summary>
+		private static readonly Func<Raw.Matcher, QName, IEnumerator<Statement>> getStatementsForSubject = (matcher, subject) => matcher.Where(s => subject.Equals(s.Subject)).GetEnumerator();
+
 		private static readonly Func<Raw.Matcher, QName, QName, IEnumerator<Statement>> getSubjects = (matcher, predicate, value) => matcher.Match(default(object), default(Raw.Determinant<object, QName>), predicate, value);
 
 		[Obsolete]

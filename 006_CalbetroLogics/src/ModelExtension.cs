@@ -114,7 +114,7 @@ namespace Calbetro.Logics
         /// </summary>
         /// <param name="model">Source model.</param>
         /// <returns>Modify context.</returns>
-        public static Transaction CreateModifyContext(this Model model)
+        public static Raw.Transaction CreateModifyContext(this Model model)
         {
             // ModelBuilder is checked before TransactionProvider, so a builder gets a transaction
             // layered on top of it. Null means the model cannot be modified, and callers turn that
@@ -228,7 +228,7 @@ namespace Calbetro.Logics
             // the modify context. Commit happens only if the removal reports at least one result.
             using(var context = CreateAxiomsContext(model))
             using (var ctx = CreateModifyContext(model))
-                if (context.Target.RemoveEntity(ctx, entity).Any())
+                if (WrappedModel.RemoveEntity(context.Target, ctx, entity).Any())
                 {
                     ctx.Commit();
                     return true;

@@ -1,5 +1,5 @@
 using System;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 using Calbetro.Common;
 
 

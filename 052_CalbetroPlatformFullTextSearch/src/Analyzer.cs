@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Lucene.Net.Analysis;
+using Lucene.Net.Analysis.Core;
 using Lucene.Net.Analysis.Standard;
-using Lucene.Net.Analysis.Tokenattributes;
+using Lucene.Net.Analysis.TokenAttributes;
+using Lucene.Net.Analysis.Util;
 using Lucene.Net.Util;
 using Attribute = Lucene.Net.Util.Attribute;
-using Version = Lucene.Net.Util.Version;
+using Version = Lucene.Net.Util.LuceneVersion;
 
 namespace Calbetro.Platform.FullTextSearch
 {
@@ -64,20 +66,22 @@ namespace Calbetro.Platform.FullTextSearch
 
             // Query text is analyzed as the "title" field; the analyzer ignores the field name
             // except when it passes it to the nested standard analyzer.
-            var tokenStream = analyzer.TokenStream("title", new StringReader(RemoveUnsupportedSymbols(query)));
+            var tokenStream = analyzer.GetTokenStream("title", new StringReader(RemoveUnsupportedSymbols(query)));
             try
             {
-                var attribute = tokenStream.GetAttribute<ITermAttribute>();
+                var attribute = tokenStream.GetAttribute<ICharTermAttribute>();
+                tokenStream.Reset();
                 while (tokenStream.IncrementToken())
                 {
-                    result.Add(attribute.Term);
+                    result.Add(attribute.ToString());
                 }
             }
             finally
             {
-                // End is called but the stream is not disposed; the StringReader is left to the
-                // garbage collector.
+                // Lucene 4.8 reuses the stream per thread, so it must be ended and disposed before
+                // the next call.
                 tokenStream.End();
+                tokenStream.Dispose();
             }
 
             return result.ToArray();
@@ -90,24 +94,24 @@ namespace Calbetro.Platform.FullTextSearch
 
         private sealed class Impl : Lucene.Net.Analysis.Analyzer
         {
-            private readonly ISet<string> stopSet;
+            private readonly CharArraySet stopSet;
 
             public Impl(ISet<string> stopSet)
             {
-                this.stopSet = stopSet;
+                this.stopSet = CharArraySet.Copy(Version.LUCENE_48, stopSet);
             }
 
             /// <summary>
             /// Filter order matters: lowercasing runs before the stop filter, so stop words match
             /// regardless of case.
             /// </summary>
-            public override TokenStream TokenStream(String fieldName, TextReader reader)
+            protected override TokenStreamComponents CreateComponents(String fieldName, TextReader reader)
             {
-                TokenStream result = new TokenizerImpl(this, fieldName, reader);
-                result = new StandardFilter(result);
-                result = new LowerCaseFilter(result);
-                result = new StopFilter(true, result, stopSet);
-                return result;
+                var source = new TokenizerImpl(this, fieldName, reader);
+                TokenStream result = new StandardFilter(Version.LUCENE_48, source);
+                result = new LowerCaseFilter(Version.LUCENE_48, result);
+                result = new StopFilter(Version.LUCENE_48, result, stopSet);
+                return new TokenStreamComponents(source, result);
             }
 
             /// <summary>
@@ -118,14 +122,42 @@ namespace Calbetro.Platform.FullTextSearch
             {
                 private readonly Queue<Dictionary<Type, Attribute>> attributes = new Queue<Dictionary<Type, Attribute>>();
                 private readonly Impl impl;
-                private readonly Tokenizer basicTokenizer;
+                private Tokenizer basicTokenizer;
                 private readonly string fieldName;
 
                 public TokenizerImpl(Impl impl, string fieldName, TextReader reader)
+                    : base(reader)
                 {
                     this.impl = impl;
                     this.fieldName = fieldName;
-                    basicTokenizer = new WhitespaceTokenizer(reader);
+                }
+
+                /// <summary>
+                /// Lucene 4.8 hands the reader over at Reset, so the whitespace tokenizer is made
+                /// here over it; Dispose closes it again.
+                /// </summary>
+                public override void Reset()
+                {
+                    base.Reset();
+                    attributes.Clear();
+                    basicTokenizer = new WhitespaceTokenizer(Version.LUCENE_48, m_input);
+                    basicTokenizer.Reset();
+                }
+
+                public override void End()
+                {
+                    base.End();
+                    basicTokenizer.End();
+                }
+
+                protected override void Dispose(bool disposing)
+                {
+                    base.Dispose(disposing);
+                    if (disposing && basicTokenizer != null)
+                    {
+                        basicTokenizer.Dispose();
+                        basicTokenizer = null;
+                    }
                 }
 
                 /// <summary>
@@ -156,9 +188,9 @@ namespace Calbetro.Platform.FullTextSearch
 
                 private void TryDeparse()
                 {
-                    if (basicTokenizer.HasAttribute<ITermAttribute>())
+                    if (basicTokenizer.HasAttribute<ICharTermAttribute>())
                     {
-                        var token = basicTokenizer.GetAttribute<ITermAttribute>().Term;
+                        var token = basicTokenizer.GetAttribute<ICharTermAttribute>().ToString();
                         // Tokens made only of letters and digits are not re-split. For example
                         // "e-mail" yields "e-mail" and then its standard-analyzer parts.
                         if (token.Any(c => !char.IsLetterOrDigit(c)))
@@ -169,17 +201,18 @@ namespace Calbetro.Platform.FullTextSearch
                                 offsetAttribute = basicTokenizer.GetAttribute<IOffsetAttribute>();
                             }
                             using (var stringReader = new StringReader(token))
-                            using (var standardAnalyzer = new StandardAnalyzer(Version.LUCENE_30, impl.stopSet))
-                            using (var tokenStream = standardAnalyzer.TokenStream(fieldName, stringReader))
+                            using (var standardAnalyzer = new StandardAnalyzer(Version.LUCENE_48, impl.stopSet))
+                            using (var tokenStream = standardAnalyzer.GetTokenStream(fieldName, stringReader))
                             {
+                                tokenStream.Reset();
                                 while (tokenStream.IncrementToken())
                                 {
-                                    if (tokenStream.HasAttribute<ITermAttribute>())
+                                    if (tokenStream.HasAttribute<ICharTermAttribute>())
                                     {
-                                        var termAttribute = tokenStream.GetAttribute<ITermAttribute>();
+                                        var termAttribute = tokenStream.GetAttribute<ICharTermAttribute>();
                                         // A sub-token identical to the whole token would duplicate
                                         // it, so it is skipped.
-                                        if (termAttribute.Term == token)
+                                        if (termAttribute.ToString() == token)
                                         {
                                             continue;
                                         }
@@ -222,7 +255,7 @@ namespace Calbetro.Platform.FullTextSearch
                 private Dictionary<Type, Attribute> GetAttributes(AttributeSource attributesSource)
                 {
                     var result = new Dictionary<Type, Attribute>();
-                    foreach (var type in attributesSource.GetAttributeTypesIterator())
+                    foreach (var type in EnumerateTypes(attributesSource))
                     {
                         var method = attributesSource.GetType().GetMethod("GetAttribute").MakeGenericMethod(new Type[] { type });
                         var value = method.Invoke(attributesSource, new object[0]);
@@ -231,6 +264,15 @@ namespace Calbetro.Platform.FullTextSearch
                         result[type] = (Attribute)((Attribute)value).Clone();
                     }
                     return result;
+                }
+
+                private static IEnumerable<Type> EnumerateTypes(AttributeSource attributesSource)
+                {
+                    var types = attributesSource.GetAttributeClassesEnumerator();
+                    while (types.MoveNext())
+                    {
+                        yield return types.Current;
+                    }
                 }
             }
         }

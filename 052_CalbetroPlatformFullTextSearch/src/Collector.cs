@@ -10,7 +10,7 @@ namespace Calbetro.Platform.FullTextSearch
     /// Groups hits by root document id: each key is a rootId, or the document's own id when it has
     /// none, and the list holds every matching index document number under it.
     /// </summary>
-    internal sealed class Collector : Lucene.Net.Search.Collector
+    internal sealed class Collector : ICollector
     {
         private readonly Snapshot snapshot;
         private readonly SearchResultFilterDelegate filter;
@@ -32,7 +32,7 @@ namespace Calbetro.Platform.FullTextSearch
             return results;
         }
 
-        public override bool AcceptsDocsOutOfOrder
+        public bool AcceptsDocsOutOfOrder
         {
             get { return true; }
         }
@@ -41,18 +41,18 @@ namespace Calbetro.Platform.FullTextSearch
         /// doc is relative to the current segment; adding docBase gives the number valid in the
         /// whole snapshot reader, which is what is stored and loaded.
         /// </summary>
-        public override void Collect(int doc)
+        public void Collect(int doc)
         {
             var document = snapshot.Reader.Document(doc + docBase);
             string id = null;
             var rootIdField = document.GetField("rootId");
             if (rootIdField != null)
             {
-                id = rootIdField.StringValue;
+                id = rootIdField.GetStringValue();
             }
             else
             {
-                id = document.GetField("id").StringValue;
+                id = document.GetField("id").GetStringValue();
             }
             List<int> ids = null;
             if (!results.TryGetValue(id, out ids))
@@ -75,13 +75,13 @@ namespace Calbetro.Platform.FullTextSearch
             }
         }
 
-        public override void SetNextReader(IndexReader reader, int docBase)
+        public void SetNextReader(AtomicReaderContext context)
         {
-            this.reader = reader;
-            this.docBase = docBase;
+            this.reader = context.Reader;
+            this.docBase = context.DocBase;
         }
 
-        public override void SetScorer(Scorer scorer)
+        public void SetScorer(Scorer scorer)
         { }
 
         public sealed class MaxResultsReachedException : Exception { }

@@ -5,7 +5,7 @@ using Lucene.Net.Documents;
 using Lucene.Net.Index;
 using Lucene.Net.Search;
 using Lucene.Net.Store;
-using Version = Lucene.Net.Util.Version;
+using Version = Lucene.Net.Util.LuceneVersion;
 
 namespace Calbetro.Platform.FullTextSearch
 {
@@ -236,6 +236,22 @@ namespace Calbetro.Platform.FullTextSearch
         {
             // Removes every document with this exact id.
             Writer.DeleteDocuments(new Term(IndexFieldId, id));
+        }
+
+        /// <summary>
+        /// Analysis for the query language's composer, which has no database at hand: the words
+        /// are analysed as query terms, and StopWords, once set, are dropped from them too.
+        /// </summary>
+        internal static class LuceneAnalyzerAccessor
+        {
+            public static ICollection<string> StopWords { get; set; }
+
+            public static string[] ParseFieldContents(string text)
+            {
+                var terms = new Analyzer().PrepareQueryTerms(text) ?? new string[0];
+                var stopWords = StopWords;
+                return stopWords == null ? terms : Array.FindAll(terms, t => !stopWords.Contains(t));
+            }
         }
     }
 }

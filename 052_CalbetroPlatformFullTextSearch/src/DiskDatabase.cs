@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Lucene.Net.Index;
 using Lucene.Net.Store;
+using Lucene.Net.Util;
 using Directory = Lucene.Net.Store.Directory;
 
 namespace Calbetro.Platform.FullTextSearch
@@ -67,15 +68,9 @@ namespace Calbetro.Platform.FullTextSearch
 
         protected override IndexWriter OpenWriter(bool rebuild)
         {
-            // Writes an empty segments file into a new directory so the IndexWriter can open it
-            // without a create flag when rebuild is false.
-            if (!directory.FileExists("segments.gen"))
-            {
-                var segmentInfos = new SegmentInfos();
-                segmentInfos.Commit(directory);
-            }
-            return new IndexWriter(directory,
-                Analyzer.GetAnalyzer(), rebuild, IndexWriter.MaxFieldLength.UNLIMITED);
+            // Without rebuild the writer appends to the index, or creates it in a new directory.
+            return new IndexWriter(directory, new IndexWriterConfig(LuceneVersion.LUCENE_48,
+                Analyzer.GetAnalyzer()) { OpenMode = rebuild ? OpenMode.CREATE : OpenMode.CREATE_OR_APPEND });
         }
     }
 }

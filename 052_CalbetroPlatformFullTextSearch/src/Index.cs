@@ -4,6 +4,8 @@ using System.Linq;
 using System.Threading;
 using Lucene.Net.Documents;
 using Lucene.Net.Index;
+using Lucene.Net.Search;
+using Lucene.Net.Util;
 
 namespace Calbetro.Platform.FullTextSearch
 {
@@ -126,9 +128,10 @@ namespace Calbetro.Platform.FullTextSearch
             using (var snapshot = database.GetSnapshot())
             {
                 var numDocs = snapshot.Reader.MaxDoc;
+                var liveDocs = MultiFields.GetLiveDocs(snapshot.Reader);
                 for (var iDoc = 0; iDoc < numDocs; ++iDoc)
                 {
-                    if (!snapshot.Reader.IsDeleted(iDoc))
+                    if (liveDocs == null || liveDocs.Get(iDoc))
                     {
                         var doc = snapshot.Reader.Document(iDoc);
                         var docId = doc.Get("id");
@@ -141,7 +144,8 @@ namespace Calbetro.Platform.FullTextSearch
         public IEnumerable<string> AutoComplete(AutoCompleteArgs queryArgs)
         {
             var queryTerms = database.Analyzer.PrepareQueryTerms(queryArgs.QueryText);
-            if (queryTerms.Length == 0)
+            // PrepareQueryTerms gives null for empty text.
+            if (queryTerms == null || queryTerms.Length == 0)
             {
                 return Enumerable.Empty<string>();
             }
@@ -204,35 +208,30 @@ namespace Calbetro.Platform.FullTextSearch
             }
             var lastStems = new List<List<int>>();
             var lastPartialTerm = terms[terms.Length - 1];
-            // Terms(t) begins at the first term at or after t, so the enumeration visits prefix
+            // SeekCeil(t) stops at the first term at or after t, so the enumeration visits prefix
             // matches in order and stops at the first term that does not start with the prefix.
-            var enumerator = snapshot.Reader.Terms(new Term("title", lastPartialTerm));
-            try
+            var titleTerms = MultiFields.GetTerms(snapshot.Reader, "title");
+            var enumerator = titleTerms != null ? titleTerms.GetEnumerator() : TermsEnum.EMPTY;
+            var positioned = enumerator.SeekCeil(new BytesRef(lastPartialTerm)) != TermsEnum.SeekStatus.END;
+            do
             {
-                do
+                var term = positioned ? new Term("title", BytesRef.DeepCopyOf(enumerator.Term)) : null;
+                // At the end of the term dictionary there is no term; the empty text fails the
+                // prefix test and ends the loop.
+                var termText = term != null ? term.Text : String.Empty;
+                if (!termText.StartsWith(lastPartialTerm))
                 {
-                    var term = enumerator.Term;
-                    // At the end of the term dictionary Term is null; the empty text fails the
-                    // prefix test and ends the loop.
-                    var termText = term != null ? term.Text : String.Empty;
-                    if (!termText.StartsWith(lastPartialTerm))
-                    {
-                        if (lastStems.Count != 0)
-                            break; // we got a preceding match, so there won't be others behind
-                        return new List<string>(); // all stems and the last one are different, so the query has no maches 
-                    }
-                    var documents = SingleTermPositionQuery(snapshot.Reader, termPosition, term);
-                    if (documents != null && documents.Count >= 0)
-                    {
-                        lastStems.Add(documents);
-                    }
+                    if (lastStems.Count != 0)
+                        break; // we got a preceding match, so there won't be others behind
+                    return new List<string>(); // all stems and the last one are different, so the query has no maches 
                 }
-                while (enumerator.Next());
+                var documents = SingleTermPositionQuery(snapshot.Reader, termPosition, term);
+                if (documents != null && documents.Count >= 0)
+                {
+                    lastStems.Add(documents);
+                }
             }
-            finally
-            {
-                enumerator.Dispose();
-            }
+            while (enumerator.MoveNext());
             List<int> documentIds = null;
             if (lastTermIndex != 0)
             {
@@ -254,7 +253,7 @@ namespace Calbetro.Platform.FullTextSearch
             for (int i = 0; i < count; ++i)
             {
                 Document doc = snapshot.Reader.Document(documentIds[i]);
-                titles.Add(doc.GetField("id").StringValue);
+                titles.Add(doc.GetField("id").GetStringValue());
             }
             return titles;
         }
@@ -266,8 +265,9 @@ namespace Calbetro.Platform.FullTextSearch
         private static List<int> SingleTermPositionQuery(IndexReader indexReader, int termPosition, Term term)
         {
             List<int> documentIds = new List<int>();
-            TermPositions termPositions = indexReader.TermPositions(term);
-            while (termPositions.Next())
+            var termPositions = MultiFields.GetTermPositionsEnum(indexReader, MultiFields.GetLiveDocs(indexReader), term.Field, term.Bytes);
+            // A term absent from the index has no positions enumeration at all.
+            while (termPositions != null && termPositions.NextDoc() != DocIdSetIterator.NO_MORE_DOCS)
             {
                 int numPositions = termPositions.Freq;
                 for (int i = 0; i < numPositions; ++i)
@@ -275,7 +275,7 @@ namespace Calbetro.Platform.FullTextSearch
                     int position = termPositions.NextPosition();
                     if (position == termPosition)
                     {
-                        documentIds.Add(termPositions.Doc);
+                        documentIds.Add(termPositions.DocID);
                         break;
                     }
                     else if (position > termPosition)

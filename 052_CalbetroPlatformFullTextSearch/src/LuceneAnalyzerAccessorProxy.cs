@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Lucene.Net.Analysis;
+using Lucene.Net.Analysis.Core;
 
 namespace Calbetro.Platform.FullTextSearch
 {

@@ -1,5 +1,6 @@
 using Lucene.Net.Index;
 using Lucene.Net.Store;
+using Lucene.Net.Util;
 
 namespace Calbetro.Platform.FullTextSearch
 {
@@ -19,11 +20,7 @@ namespace Calbetro.Platform.FullTextSearch
 
         protected override IndexWriter OpenWriter(bool rebuild)
         {
-            // Commits an empty segment set before creating the writer, in the same way as the disk
-            // index.
-            var segmentInfos = new SegmentInfos();
-            segmentInfos.Commit(directory);
-            return new IndexWriter(directory, Analyzer.GetAnalyzer(), true, IndexWriter.MaxFieldLength.UNLIMITED);
+            return new IndexWriter(directory, new IndexWriterConfig(LuceneVersion.LUCENE_48, Analyzer.GetAnalyzer()) { OpenMode = OpenMode.CREATE });
         }
     }
 }

@@ -202,7 +202,7 @@ namespace Calbetro.Platform.FullTextSearch
             var rangeEndString = Utils.DateTimeToIndexString(rangeEnd);
             // Inclusive on both ends. The string range only orders correctly if
             // DateTimeToIndexString yields text that sorts like the dates.
-            var filterQuery = new TermRangeQuery("creationDate", rangeBeginString, rangeEndString, true, true);
+            var filterQuery = TermRangeQuery.NewStringRange("creationDate", rangeBeginString, rangeEndString, true, true);
             resultQuery.Add(filterQuery, Occur.MUST);
             return resultQuery;
         }

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Antlr.Runtime;
+using Antlr.Runtime.Tree;
 using Lucene.Net.Index;
+using Lucene.Net.Search;
 using Lucene.Net.Search.Highlight;
 
 namespace Calbetro.Platform.FullTextSearch
@@ -125,6 +128,169 @@ namespace Calbetro.Platform.FullTextSearch
         {
             return "Id: " + Id + " Properties: " + string.Join(", ", PropertyMatches.Values.Select(pm => pm.ToString()));
 
+        }
+    }
+
+    public delegate bool SearchResultFilterDelegate(string id);
+    public delegate IEnumerable<string> SearchResultMultiFilterDelegate(IEnumerable<string> ids);
+    public delegate int SearchResultSortDelegate(string leftId, string rightId);
+
+    /// <summary>
+    /// One prepared search. The query text is read with the search query language (lexer, parser,
+    /// walker) once for each queried field, the fields are joined with OR and the filters with
+    /// AND; hits come back grouped by root id, each with the stored properties that matched.
+    /// </summary>
+    public sealed class Search
+    {
+        private readonly Database database;
+        private readonly SearchArgs args;
+
+        internal Search(Database database, SearchArgs args)
+        {
+            this.database = database;
+            this.args = new SearchArgs(args);
+        }
+
+        /// <summary>
+        /// Throws WrongQueryException when the text is no valid query; text that is empty, or
+        /// holds only stop words, finds nothing.
+        /// </summary>
+        public IEnumerable<SearchDocument> Execute()
+        {
+            var result = new List<SearchDocument>();
+            var query = BuildQuery();
+            if (query == null)
+            {
+                return result;
+            }
+            using (var snapshot = database.GetSnapshot())
+            {
+                var collector = new Collector(snapshot, args.Filter, args.MaxResults);
+                try
+                {
+                    snapshot.Searcher.Search(query, collector);
+                }
+                catch (Collector.MaxResultsReachedException)
+                {
+                }
+                foreach (var collected in collector.GetCollectedObjects())
+                {
+                    var document = new SearchDocument(collected.Key);
+                    foreach (var docNumber in collected.Value)
+                    {
+                        foreach (var field in snapshot.Reader.Document(docNumber).Fields)
+                        {
+                            AddPropertyMatch(document, query, field.Name, field.GetStringValue());
+                        }
+                    }
+                    result.Add(document);
+                }
+            }
+            if (args.Sorter != null)
+            {
+                result.Sort((left, right) => args.Sorter(left.Id, right.Id));
+            }
+            return result;
+        }
+
+        private Query BuildQuery()
+        {
+            if (string.IsNullOrWhiteSpace(args.QueryText))
+            {
+                return null;
+            }
+            var lexer = new SearchQueryLanguageLexer(new ANTLRStringStream(args.QueryText));
+            var tokens = new CommonTokenStream(lexer);
+            var parser = new SearchQueryLanguageParser(tokens);
+            var tree = parser.startExpression().Tree;
+            // An error of the lexer or the parser, or text left unread, makes it no query.
+            if (lexer.NumberOfSyntaxErrors + parser.NumberOfSyntaxErrors != 0 || tokens.LA(1) != TokenTypes.EndOfFile)
+            {
+                throw new WrongQueryException();
+            }
+            var fields = args.SearchProperties == null || args.SearchProperties.Length == 0
+                ? Database.QueryableIndexFields
+                : args.SearchProperties.Select(Database.GetIndexField).Distinct().ToArray();
+            var fieldQueries = new List<Query>();
+            foreach (var field in fields)
+            {
+                var walker = new SearchQueryLanguageWalker(new CommonTreeNodeStream(tree)) { composer = new SearchQueryComposer(field) };
+                fieldQueries.Add(walker.query());
+                if (walker.NumberOfSyntaxErrors != 0)
+                {
+                    throw new WrongQueryException();
+                }
+            }
+            var composer = new SearchQueryComposer(null);
+            var query = composer.ComposeOrQuery(fieldQueries);
+            if (query == null)
+            {
+                return null;
+            }
+            var min = args.FilterCreationDateMin;
+            var max = args.FilterCreationDateMax;
+            return composer.ComposeAndQuery(new[]
+            {
+                query,
+                AnyOf(composer, Database.IndexFieldCreator, args.FilterCreators),
+                AnyOf(composer, Database.IndexFieldContainer, args.FilterContainers),
+                AnyOf(composer, Database.IndexFieldSystemType, args.FilterSystemTypes),
+                min == null && max == null ? null : TermRangeQuery.NewStringRange(Database.IndexFieldCreationDate,
+                    min == null ? null : Utils.DateTimeToIndexString(min.Value),
+                    max == null ? null : Utils.DateTimeToIndexString(max.Value), true, true)
+            });
+        }
+
+        private static Query AnyOf(SearchQueryComposer composer, string field, string[] values)
+        {
+            return values == null ? null : composer.ComposeOrQuery(values.Select(v => (Query)new TermQuery(new Term(field, v))).ToList());
+        }
+
+        /// <summary>
+        /// A stored property matches when the query finds words in its text; user properties
+        /// ("s.") are matched as the "other" field they were indexed in.
+        /// </summary>
+        private void AddPropertyMatch(SearchDocument document, Query query, string field, string text)
+        {
+            if (field == Database.IndexFieldId || text == null)
+            {
+                return;
+            }
+            var isUserProperty = Database.IsUserPropertyFieldId(field);
+            var indexField = isUserProperty ? Database.IndexFieldOther : field;
+            var formatter = new MatchFormatter();
+            var highlighter = new Highlighter(formatter, new QueryScorer(query, indexField)) { TextFragmenter = new NullFragmenter() };
+            highlighter.GetBestFragment(database.Analyzer.GetAnalyzer(), indexField, text);
+            if (formatter.Fragments.Count == 0)
+            {
+                return;
+            }
+            var propertyId = isUserProperty ? Database.GetUserPropertyId(field) : field;
+            var match = new SearchDocumentPropertyMatch(propertyId, text);
+            match.Fragments.AddRange(formatter.Fragments);
+            List<SearchDocumentPropertyMatch> matches;
+            if (!document.PropertyMatches.TryGetValue(propertyId, out matches))
+            {
+                document.PropertyMatches[propertyId] = matches = new List<SearchDocumentPropertyMatch>();
+            }
+            matches.Add(match);
+        }
+
+        /// <summary>
+        /// Records the offsets of every scored token group instead of marking it up.
+        /// </summary>
+        private sealed class MatchFormatter : IFormatter
+        {
+            public readonly List<SearchDocumentPropertyFragment> Fragments = new List<SearchDocumentPropertyFragment>();
+
+            public string HighlightTerm(string originalText, TokenGroup tokenGroup)
+            {
+                if (tokenGroup.TotalScore > 0)
+                {
+                    Fragments.Add(new SearchDocumentPropertyFragment(tokenGroup.StartOffset, tokenGroup.EndOffset));
+                }
+                return originalText;
+            }
         }
     }
 }

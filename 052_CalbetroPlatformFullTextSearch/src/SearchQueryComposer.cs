@@ -15,17 +15,17 @@ namespace Calbetro.Platform.FullTextSearch
 
         public Query ComposeAndQuery(IList<Query> subQueries)
         {
-            return ComposeBooleanQuery(BooleanClause.Occur.MUST, subQueries);
+            return ComposeBooleanQuery(Occur.MUST, subQueries);
         }
 
         public Query ComposeOrQuery(IList<Query> subQueries)
         {
-            return ComposeBooleanQuery(BooleanClause.Occur.SHOULD, subQueries);
+            return ComposeBooleanQuery(Occur.SHOULD, subQueries);
         }
 
         public Query ComposeExcludeQuery(IList<Query> subQueries)
         {
-            return ComposeBooleanQuery(BooleanClause.Occur.MUST_NOT, subQueries);
+            return ComposeBooleanQuery(Occur.MUST_NOT, subQueries);
         }
 
         public Query ComposePhraseQuery(string phrase)
@@ -60,7 +60,7 @@ namespace Calbetro.Platform.FullTextSearch
             return new PrefixQuery(new Term(fieldId, fieldContents[0]));
         }
 
-        private Query ComposeBooleanQuery(BooleanClause.Occur occur, IList<Query> subQueries)
+        private Query ComposeBooleanQuery(Occur occur, IList<Query> subQueries)
         {
             BooleanQuery compositeQuery = null;
             Query query = null;
@@ -93,7 +93,7 @@ namespace Calbetro.Platform.FullTextSearch
 
             // A single MUST_NOT sub-query still needs wrapping, since returning it bare would turn
             // it into a positive match.
-            if (occur == BooleanClause.Occur.MUST_NOT && compositeQuery == null)
+            if (occur == Occur.MUST_NOT && compositeQuery == null)
             {
                 compositeQuery = new BooleanQuery();
                 // When every sub-query was null, query is null here and a null clause is added.
@@ -108,7 +108,7 @@ namespace Calbetro.Platform.FullTextSearch
         /// A BooleanQuery holding one MUST_NOT clause is an exclusion; under MUST it is unwrapped
         /// so the exclusion sits beside the other clauses.
         /// </summary>
-        private BooleanClause ExtractBooleanClause(Query query, BooleanClause.Occur occur)
+        private BooleanClause ExtractBooleanClause(Query query, Occur occur)
         {
             var compositeQuery = query as BooleanQuery;
             if (compositeQuery == null)
@@ -117,14 +117,14 @@ namespace Calbetro.Platform.FullTextSearch
             }
 
             var clauses = compositeQuery.GetClauses();
-            if (clauses.Length != 1 || clauses[0].GetOccur() != BooleanClause.Occur.MUST_NOT)
+            if (clauses.Length != 1 || clauses[0].Occur != Occur.MUST_NOT)
             {
                 return new BooleanClause(query, occur);
             }
 
             // An exclusion combined with OR or nested exclusion has no valid meaning, so the query
             // is rejected.
-            if (occur != BooleanClause.Occur.MUST)
+            if (occur != Occur.MUST)
             {
                 throw new WrongQueryException();
             }

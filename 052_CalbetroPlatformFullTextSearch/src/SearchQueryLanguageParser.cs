@@ -79,7 +79,7 @@ public class SearchQueryLanguageParser : Parser {
     // $ANTLR start "startExpression"
     // SearchQueryLanguage.g:101:1: startExpression : andExpression ;
     [GrammarRule("startExpression")]
-    private SearchQueryLanguageParser.startExpression_return startExpression() {
+    public SearchQueryLanguageParser.startExpression_return startExpression() {
         SearchQueryLanguageParser.startExpression_return retval = new SearchQueryLanguageParser.startExpression_return();
         retval.Start = input.LT(1);
 

@@ -18,17 +18,14 @@ namespace Calbetro.Platform.FullTextSearch
         {
             Database = database;
             // Throws if the database is not open, because Writer is null then.
-            Reader = database.Writer.GetReader();
+            Reader = DirectoryReader.Open(database.Writer, true);
             Searcher = new IndexSearcher(Reader);
         }
 
         public void Dispose()
         {
-            if (Searcher != null)
-            {
-                Searcher.Dispose();
-                Searcher = null;
-            }
+            // A Lucene 4.8 searcher holds nothing to release; the reader below is closed.
+            Searcher = null;
             if (Reader != null)
             {
                 Reader.Dispose();

@@ -5,11 +5,6 @@ using Calbetro.Logics.Raw;
 
 namespace Calbetro.Logics.Raw
 {
-    public interface ComplexDeterminant : Determinant
-    {
-        Determinant GetRawDeterminant();
-    }
-
     public interface ComplexDeterminant<Context> : ComplexDeterminant, ComplexDeterminant<Context, QName>, Determinant<Context, QName>
     {
         Determinant<Context, QName> Post { get; }

@@ -41,9 +41,9 @@ namespace Calbetro.Logics.Raw
 
         public static partial class VTable<Context, Subject, Value>
         {
-            public unsafe static readonly MatchP* matchP;
-            public unsafe static readonly MatchSP* matchSP;
-            public unsafe static readonly MatchPO* matchPO;
+            public unsafe static MatchP* matchP;
+            public unsafe static MatchSP* matchSP;
+            public unsafe static MatchPO* matchPO;
 
             /// <summary>
             /// The static constructor fills the table before first use, and the runtime runs it
