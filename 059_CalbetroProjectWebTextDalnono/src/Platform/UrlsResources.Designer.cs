@@ -1,6 +1,5 @@
 namespace Calbetro.Project.Web.Text.Dalnono.Platform
 {
-    using Calbetro.Assets.Core.Utility;
 
 
     /// <summary>

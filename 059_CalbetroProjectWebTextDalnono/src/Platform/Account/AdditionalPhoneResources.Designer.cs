@@ -1,6 +1,5 @@
 namespace Calbetro.Project.Web.Text.Dalnono.Platform.Account
 {
-    using Calbetro.Assets.Core.Utility;
 
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using Calbetro.Project.Web.Text.Properties;
 namespace Calbetro.Project.Web.Text.Dalnono.Platform.Notification {
 /// <summary>
 /// Each property reads the shared resource store on every call and keeps no cached copy, so a

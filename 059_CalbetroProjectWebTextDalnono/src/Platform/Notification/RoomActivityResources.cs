@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using Calbetro.Project.Web.Text.Properties;
 namespace Calbetro.Project.Web.Text.Dalnono.Platform.Notification {
 /// <summary>
 /// The key prefix ends in "RoomActivity". ReplyText and UnfollowText here do not share entries with

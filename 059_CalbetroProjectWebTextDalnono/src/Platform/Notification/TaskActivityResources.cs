@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using Calbetro.Project.Web.Text.Properties;
 namespace Calbetro.Project.Web.Text.Dalnono.Platform.Notification {
 /// <summary>
 /// Most properties here come in pairs: a bare form (Added, Changed, Removed) and a form with a

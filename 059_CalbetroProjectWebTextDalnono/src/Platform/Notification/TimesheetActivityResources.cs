@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using Calbetro.Project.Web.Text.Properties;
 namespace Calbetro.Project.Web.Text.Dalnono.Platform.Notification {
 /// <summary>
 /// The StatusTo texts cover four target states. A new timesheet status needs its own key here,

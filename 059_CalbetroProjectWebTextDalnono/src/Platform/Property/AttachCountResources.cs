@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using Calbetro.Project.Web.Text.Properties;
 namespace Calbetro.Project.Web.Text.Dalnono.Platform.Property {
 /// <summary>
 /// The key segment is "AttachCount", exactly as in the class name, with no expansion.

@@ -1,5 +1,4 @@
 using System.Resources;
-using Calbetro.OutlookAddin.Core.Wpf.Utilities;
 
 namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Administration.Navigation.Usersandgroups {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Resources;
-using Calbetro.OutlookAddin.Core.Wpf.Utilities;
 
 namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Administration.Navigation.WebServiceEndpoints {
 	/// <summary>

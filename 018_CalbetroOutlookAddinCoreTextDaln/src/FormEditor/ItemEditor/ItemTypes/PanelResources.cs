@@ -1,4 +1,3 @@
-using Calbetro.OutlookAddin.Core.Resources;
 
 namespace Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.FormEditor.ItemEditor.ItemTypes
 {

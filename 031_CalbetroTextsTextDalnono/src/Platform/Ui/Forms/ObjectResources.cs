@@ -1,8 +1,6 @@
 namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.Forms
 {
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// Each property builds no text itself. It asks the shared resource manager for the key under

@@ -2,8 +2,6 @@ namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.Forms
 {
     using System;
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// These are the field labels for the task form. Many property names repeat those in

@@ -1,8 +1,6 @@
 namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.Forms
 {
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// Only the Subtasks label is overridden for this form, under the "Forms_Trackertask_" key.

@@ -1,8 +1,6 @@
 namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.Forms
 {
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// These are the labels, buttons and validation messages for the user form. All of them are

@@ -1,8 +1,6 @@
 namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.NotificationInbox
 {
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// The key segment "NotificationInbox_List_" is written out in each key here, not taken from

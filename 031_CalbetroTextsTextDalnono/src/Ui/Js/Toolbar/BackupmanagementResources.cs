@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Calbetro.Texts.Text.Properties;
 
 namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Toolbar
 {

@@ -1,5 +1,4 @@
 using System.Resources;
-using Calbetro.Assets.Core;
 
 
 namespace Calbetro.Platform.Core.Text.Dalnono.Project.Tutorials.ResorceManagement

@@ -1,8 +1,6 @@
 namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.Forms.Backup
 {
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// This holds the texts for the backup location dialog. Its keys live under

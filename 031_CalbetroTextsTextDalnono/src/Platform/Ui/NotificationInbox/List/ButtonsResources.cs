@@ -2,8 +2,6 @@ namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.NotificationInbox.List
 {
     using System.Collections.Generic;
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// These are the captions for the notification list toolbar. A class with the same name exists

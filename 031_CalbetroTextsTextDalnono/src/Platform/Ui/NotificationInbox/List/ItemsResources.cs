@@ -2,8 +2,6 @@ namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.NotificationInbox.List
 {
     using System.Collections.Generic;
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// Both properties are single strings under "..._List_Items_". They are separate from the

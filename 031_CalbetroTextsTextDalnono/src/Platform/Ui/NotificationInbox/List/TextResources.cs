@@ -2,8 +2,6 @@ namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.NotificationInbox.List
 {
     using System.Collections.Generic;
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// The keys sit under "..._NotificationInbox_List_Text_", matching this namespace and not the

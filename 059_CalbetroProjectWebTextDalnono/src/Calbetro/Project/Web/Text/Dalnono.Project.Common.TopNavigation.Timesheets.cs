@@ -1,4 +1,3 @@
-using Calbetro.Melt.Framework.Contract;
 using System.Resources;
  
 namespace Calbetro.Project.Web.Text

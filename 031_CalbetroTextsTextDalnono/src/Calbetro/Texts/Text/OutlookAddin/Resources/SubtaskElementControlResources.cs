@@ -1,4 +1,3 @@
-using Calbetro.Texts.Text.Engine;
 
 namespace Calbetro.Texts.Text.OutlookAddin.Resources
 {

@@ -2,8 +2,6 @@ namespace Calbetro.Texts.Text.Dalnono.Platform.Ui.NotificationInbox.List.Items
 {
     using System.Collections.Generic;
     using System.Resources;
-    using Calbetro.Platform.Common.Extensions;
-    using Calbetro.Resources;
 
     /// <summary>
     /// These are the per-notification action captions, under the key prefix

@@ -1,5 +1,4 @@
 using System.Text;
-using Calbetro.Texts.Text.Properties;
 
 namespace Calbetro.Texts.Text.Dalnono.Ui.Js.Modules.Workspace.View.Entity
 {
