@@ -44,7 +44,8 @@ namespace Calbetro.Logics.Repository.Impl
 		{
 			//Потоки (и только потоки) никуда не инсертятся, значит, removedStreams.Object - это имена всех
 			//потоков, к которым не осталось ссылок. Уходим отсюда.
-			foreach (var removedStream in removedStreams.Select(s => s.Object))
+			// Several removed statements can name one stream; each stream is deleted once.
+			foreach (var removedStream in removedStreams.Select(s => s.Object).Distinct())
 				repository.Delete(removedStream);
 		}
 
@@ -77,7 +78,7 @@ namespace Calbetro.Logics.Repository.Impl
 					continue;
 				if (item.Operation.Equals(Raw.ChangesetItem.OperationType.Remove))
 					removedStreams.Add(cs.Statement);
-				else if (item.Operation.Equals(Raw.ChangesetItem.OperationType.Insert))
+				else if (item.Operation.Equals(Raw.ChangesetItem.OperationType.Add))
 					addedStreams.Add(cs.Statement.Object);
 			}
 			//Убираем удаления сюда, где в changeSet есть добавления.
