@@ -36,7 +36,7 @@ namespace Calbetro.Logics
 		/// <summary>
 		/// With uri, source is a URI: under Names.Uri.CalbetroLogics it names a child of root, under
 		/// Names.Uri.CalbetroOntology a path "/a/b#c" below root, and any other URI is split after
-		/// its last separator (or '/', if it has none) into a namespace under Internal.Uri and a
+		/// its last separator (or, for a URI with a scheme, '/', if it has none) into a namespace under Internal.Uri and a
 		/// local name. Without uri, source is a separated path below root; with the '\0' separator a
 		/// source holding "://" is read as a URI.
 		/// </summary>
@@ -90,7 +90,8 @@ namespace Calbetro.Logics
 			}
 
 			var split = source.LastIndexOf(separator);
-			if (split < 0)
+			// Only a URI with a scheme splits at '/'; a local path ("/data/streams") stays one name.
+			if (split < 0 && source.Contains("://"))
 				split = source.LastIndexOf('/');
 			if (split < 0 || split == source.Length - 1)
 				return Names.Internal.Uri.CreateName(source);

@@ -79,7 +79,7 @@ namespace Calbetro.Logics.Repository.Tests
                 Assert.Throws<ArgumentOutOfRangeException>(() => t.Repo.Open(TempRepository.StreamName("ab")));
                 Assert.Throws<NotSupportedException>(() => Util.UriToLocalPath(id));
                 Assert.Throws<NotSupportedException>(() => t.Repo.Open(Names.CreateName("plain")));
-                Assert.False(Util.IsRepositoryRoot(Util.LocalPathToUri(t.Dir + "/")));
+                Assert.False(Util.IsRepositoryRoot(Util.LocalPathToUri(t.Dir)));
             }
         }
 

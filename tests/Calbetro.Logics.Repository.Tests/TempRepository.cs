@@ -11,8 +11,7 @@ namespace Calbetro.Logics.Repository.Tests
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "repo-" + Guid.NewGuid().ToString("N"));
         public readonly Repository Repo;
 
-        // The trailing separator keeps the whole path one name under Internal.Uri (see the report).
-        public TempRepository() { Repo = RepositoryManager.OpenRepository(Dir + "/"); }
+        public TempRepository() { Repo = RepositoryManager.OpenRepository(Dir); }
 
         public static QName StreamName(string id) { return new UriNameFormatter().Parse(Names.Root, "stream:///" + id); }
 
