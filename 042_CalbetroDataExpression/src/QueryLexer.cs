@@ -4157,63 +4157,29 @@ public class QueryLexer : Lexer {
         dfa26 = new DFA26(this);
     }
 
+    // The generated transition tables of DFA11 and DFA26 were lost; the two predictions below are
+    // written by hand from the token rules of this lexer.
     private class DFA11 : DFA
     {
-        private const string DFA11_eotS =
-            "\u0005\uFFFF";
-        private const string DFA11_eofS =
-            "\u0005\uFFFF";
-        private const string DFA11_minS =
-            "";
-        private const string DFA11_maxS =
-            "";
-        private const string DFA11_acceptS =
-            "";
-        private const string DFA11_specialS =
-            "\u0005\uFFFF}>";
-        private static readonly string[] DFA11_transitionS = {
-                "",
-                "",
-                "",
-                "",
-                ""
-        };
-
-        private static readonly short[] DFA11_eot = DFA.UnpackEncodedString(DFA11_eotS);
-        private static readonly short[] DFA11_eof = DFA.UnpackEncodedString(DFA11_eofS);
-        private static readonly char[] DFA11_min = DFA.UnpackEncodedStringToUnsignedChars(DFA11_minS);
-        private static readonly char[] DFA11_max = DFA.UnpackEncodedStringToUnsignedChars(DFA11_maxS);
-        private static readonly short[] DFA11_accept = DFA.UnpackEncodedString(DFA11_acceptS);
-        private static readonly short[] DFA11_special = DFA.UnpackEncodedString(DFA11_specialS);
-        private static readonly short[][] DFA11_transition;
-
-        static DFA11()
-        {
-            int numStates = DFA11_transitionS.Length;
-            DFA11_transition = new short[numStates][];
-            for (int i=0; i < numStates; i++)
-            {
-                DFA11_transition[i] = DFA.UnpackEncodedString(DFA11_transitionS[i]);
-            }
-        }
-
         public DFA11(BaseRecognizer recognizer)
         {
             this.recognizer = recognizer;
             this.decisionNumber = 11;
-            this.eot = DFA11_eot;
-            this.eof = DFA11_eof;
-            this.min = DFA11_min;
-            this.max = DFA11_max;
-            this.accept = DFA11_accept;
-            this.special = DFA11_special;
-            this.transition = DFA11_transition;
-
         }
 
         public override string Description
         {
             get { return "261:1: DOUBLE : ( ( DIGIT )+ DOT ( DIGIT )* EXPONENT | DOT ( DIGIT )+ EXPONENT | ( DIGIT )+ EXPONENT );"; }
+        }
+
+        public override int Predict(IIntStream input)
+        {
+            if (input.LA(1) == '.')
+                return 2;
+            int i = 1;
+            while (IsDigit(input.LA(i)))
+                i++;
+            return input.LA(i) == '.' ? 1 : 3;
         }
 
         public override void Error(NoViableAltException nvae)
@@ -4223,231 +4189,13 @@ public class QueryLexer : Lexer {
 
     private class DFA26 : DFA
     {
-        private const string DFA26_eotS =
-            "\u0013\uFFFF";
-        private const string DFA26_eofS =
-            "\u00A3\uFFFF";
-        private const string DFA26_minS =
-            "\u0001\u0000\u0002\uFFFF\u0001\u002B\u0001\uFFFF\u0001\u00B6\u0002\uFFFF\u0001\u00B8\u0001\uFFFF\u0001\u0000\u0007\uFFFF"+
-            "\u0001\u0000\u0006\uFFFF\u0001\u0000\u0002\uFFFF\u0002\u0000\u0005\uFFFF\u0001\u0000\u0003\uFFFF\u0001\u0000\u0001\uFFFF"+
-            "\u0001\u0030\u0003\uFFFF\u0001\u0000\u0002\u005F\u0001\u0030\u0001\u0000\u0003\uFFFF\u0002\u0000\u0001\uFFFF\u0005\uFFFF"+
-            "\u0001\u0000\u0001\uFFFF\u0001\u0000\u000D\uFFFF\u0001\u0000\u0005\uFFFF\u0001\u0000\u0001\u005F\u0007\uFFFF\u0001\u0000"+
-            "\u0002\uFFFF\u0001\u0000\u0006\uFFFF\u0002\u0000\u0001\u005F\u0001\u0000\u0001\u005F\u0004\uFFFF\u0001\u0000\u0001\u005F"+
-            "\u0003\uFFFF"
-        ;
-        private const string DFA26_maxS =
-            "\u0001\uFFFF\u0002\uFFFF\u0001\u006D\u0001\uFFFF\u0001\u006E\u0002\uFFFF\u0001\u0074\u0001\uFFFF\u0001\uFFFF\u0007\uFFFF"+
-            "\u0001\uFFFF\u0006\uFFFF\u0001\uFFFF\u0002\uFFFF\u0001\uFFFF\u0001\u005F\u0005\uFFFF\u0001\uFFFF\u0003\uFFFF\u0001\uFFFF"+
-            "\u0001\uFFFF\u0003\uFFFF\u0002\uFFFF\u0005\uFFFF\u0001\uFFFF\u0005\uFFFF\u000D\uFFFF\u0001\uFFFF\u0005\uFFFF\u0002\uFFFF"+
-            "\u0001\uFFFF\u0007\uFFFF\u0001\uFFFF\u0002\uFFFF\u0001\uFFFF\u0006\uFFFF\u0001\uFFFF\u0001\u00F0\u0001\uFFFF\u0001\uFFFF"+
-            "\u0004\uFFFF\u0001\uFFFF\u0002\uFFFF\u0003\uFFFF"
-        ;
-        private const string DFA26_acceptS =
-            "\u0001\uFFFF\u0001\u0001\u0001\u0002\u0001\uFFFF\u0001\u0008\u0001\uFFFF\u0001\u000F\u0001\u0010\u0001\uFFFF\u0001\u0015"+
-            "\u0007\uFFFF\u0001\u0034\u0006\uFFFF\u0001\u0017\u0001\uFFFF\u0001\u001F\u0001\uFFFF\u0001\u0036\u0001\uFFFF\u0001\u0025"+
-            "\u0001\u0027\u0001\u0028\u0001\u003B\u0001\u003A\u0001\uFFFF\u0001\u0018\u0001\u0019\u0001\u001A\u0001\uFFFF\u0001\u0020"+
-            "\u0001\uFFFF\u000D\u0001\u0005\u000D\uFFFF\u0001\u0035\u000F\uFFFF\u0001\u0006\u0001\uFFFF\u0001\u0015\u0001\u0016\u0001\u0017"+
-            "\u0003\uFFFF\u0001\u001C\u0001\u001D\u0006\uFFFF\u0001\u0027\u0001\u0028\u0004\uFFFF\u0001\u002F\u0002\uFFFF\u0001\u0034"+
-            "\u0004\uFFFF\u0001\u0008\u0001\u0009"
-        ;
-        private const string DFA26_specialS =
-            "\u00A3\uFFFF}>";
-        private static readonly string[] DFA26_transitionS = {
-                "",
-                "",
-                "\u0001,",
-                "\u0001-",
-                "",
-                "\u00010",
-                "\u00011",
-                "\u00012",
-                "\u00013",
-                "\u00014",
-                "\u00015",
-                "\u00016",
-                "\u00017",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\n>",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\u0001\u0017",
-                "",
-                "\u0001J",
-                "\u0001L",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\u0001N",
-                "",
-                "\u0001P",
-                "\u0001R",
-                "\u0001T",
-                "",
-                "",
-                "\u0001X",
-                "",
-                "\u0001Z",
-                "\u0001[",
-                "\u0001\\",
-                "\u0001]",
-                "\u0001^",
-                "\u0001_",
-                "\u0001`",
-                "",
-                "\u0001b",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\nj",
-                "",
-                "",
-                "",
-                "\nn",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\u0001o",
-                "",
-                "\u0001q",
-                "",
-                "\u0001r",
-                "",
-                "\u0001s",
-                "\u0001t",
-                "",
-                "\u0001v",
-                "\u0001w",
-                "\u0001x",
-                "\u0001y",
-                "",
-                "\u0001z",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\u0001\u0085",
-                "\u0001\u0086",
-                "",
-                "\u0001\u0087",
-                "\u0001\u0088",
-                "\u0001\u0089",
-                "\u0001\u008A",
-                "\u0001\u008B",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\u0001\u008F",
-                "\u0001\u0090",
-                "\u0001\u0091",
-                "\u0001\u0092",
-                "\u0001\u0093",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\u0001\u0096",
-                "",
-                "\u0001\u0098",
-                "\u0001\u0099",
-                "",
-                "",
-                "",
-                "",
-                "",
-                "\u0001\u009C",
-                "\u0001\u009D",
-                "",
-                "",
-                "\u0001\u009E",
-                "\u0001\u009F",
-                "",
-                "\u0001\u00A1",
-                "",
-                "",
-                ""
-        };
-
-        private static readonly short[] DFA26_eot = DFA.UnpackEncodedString(DFA26_eotS);
-        private static readonly short[] DFA26_eof = DFA.UnpackEncodedString(DFA26_eofS);
-        private static readonly char[] DFA26_min = DFA.UnpackEncodedStringToUnsignedChars(DFA26_minS);
-        private static readonly char[] DFA26_max = DFA.UnpackEncodedStringToUnsignedChars(DFA26_maxS);
-        private static readonly short[] DFA26_accept = DFA.UnpackEncodedString(DFA26_acceptS);
-        private static readonly short[] DFA26_special = DFA.UnpackEncodedString(DFA26_specialS);
-        private static readonly short[][] DFA26_transition;
-
-        static DFA26()
-        {
-            int numStates = DFA26_transitionS.Length;
-            DFA26_transition = new short[numStates][];
-            for (int i=0; i < numStates; i++)
-            {
-                DFA26_transition[i] = DFA.UnpackEncodedString(DFA26_transitionS[i]);
-            }
-        }
+        // T__72 .. T__85, in the order of the Tokens rule
+        static readonly string[] Keywords = { "from", "in", "into", "join", "on", "equals", "let", "orderby", "ascending", "descending", "select", "group", "by", "where" };
 
         public DFA26(BaseRecognizer recognizer)
         {
             this.recognizer = recognizer;
             this.decisionNumber = 26;
-            this.eot = DFA26_eot;
-            this.eof = DFA26_eof;
-            this.min = DFA26_min;
-            this.max = DFA26_max;
-            this.accept = DFA26_accept;
-            this.special = DFA26_special;
-            this.transition = DFA26_transition;
-
         }
 
         public override string Description
@@ -4455,9 +4203,106 @@ public class QueryLexer : Lexer {
             get { return "1:1: Tokens : ( T__72 | T__73 | T__74 | T__75 | T__76 | T__77 | T__78 | T__79 | T__80 | T__81 | T__82 | T__83 | T__84 | T__85 | WS | TRUE | FALSE | NULL | INTEGER | DECIMAL | DOUBLE | INTEGER_POSITIVE | DECIMAL_POSITIVE | DOUBLE_POSITIVE | INTEGER_NEGATIVE | DECIMAL_NEGATIVE | DOUBLE_NEGATIVE | STRING | IDENTIFIER | COMMENT | LESS_EQUAL | GREATER_EQUAL | NOT_EQUAL | AND | OR | OPEN_BRACE | CLOSE_BRACE | OPEN_CURLY_BRACE | CLOSE_CURLY_BRACE | OPEN_SQUARE_BRACE | CLOSE_SQUARE_BRACE | COLON | SEMICOLON | DOT | PLUS | MINUS | MULTIPLY | ASTERISK | COMMA | NOT | DIVIDE | EQUAL | EQUAL2 | LESS | GREATER | FARROW | BARROW | DOLLAR | DOUBLEDOLLAR );"; }
         }
 
+        /// <summary>
+        /// Gives the alternative of the Tokens rule: the longest match, and of equal matches the
+        /// rule written first (so keywords win over IDENTIFIER only when the name ends there).
+        /// </summary>
+        public override int Predict(IIntStream input)
+        {
+            int c = input.LA(1), next = input.LA(2), number;
+            switch (c)
+            {
+                case '\t': case '\n': case '\r': case ' ': return 15;
+                case '\'': case '"': return 28;
+                case '#': return 30;
+                case '/': return next == '/' ? 30 : 51;
+                case '<': return next == '=' ? 31 : next == '-' ? 57 : 54;
+                case '>': return next == '=' ? 32 : 55;
+                case '!': return next == '=' ? 33 : 50;
+                case '&': if (next == '&') return 34; break;
+                case '|': if (next == '|') return 35; break;
+                case '(': return 36;
+                case ')': return 37;
+                case '{': return 38;
+                case '}': return 39;
+                case '[': return 40;
+                case ']': return 41;
+                case ':': return 42;
+                case ';': return 43;
+                case '*': return next == '*' ? 47 : 48;
+                case ',': return 49;
+                case '=': return next == '=' ? 53 : 52;
+                case '$': return next == '$' ? 59 : 58;
+                case '+': number = Number(input, 2); return number == 0 ? 45 : 21 + number;
+                case '-': if (next == '>') return 56; number = Number(input, 2); return number == 0 ? 46 : 24 + number;
+            }
+            number = Number(input, 1);
+            if (number != 0)
+                return 18 + number;
+            if (c == '.')
+                return 44;
+            if (IsNameStart(c))
+            {
+                var word = new System.Text.StringBuilder();
+                for (int i = 1; i == 1 || IsNamePart(input.LA(i)); i++)
+                    word.Append((char)input.LA(i));
+                int keyword = Array.IndexOf(Keywords, word.ToString());
+                if (keyword >= 0)
+                    return keyword + 1;
+                switch (word.ToString().ToLowerInvariant())
+                {
+                    case "true": return 16;
+                    case "false": return 17;
+                    case "null": return 18;
+                }
+                return 29;
+            }
+            NoViableAlt(0, input);
+            return 0;
+        }
+
+        /// <summary>
+        /// 1 for INTEGER, 2 for DECIMAL, 3 for DOUBLE starting at LA(i), 0 for no number.
+        /// </summary>
+        static int Number(IIntStream input, int i)
+        {
+            int start = i;
+            while (IsDigit(input.LA(i)))
+                i++;
+            bool dot = input.LA(i) == '.' && (i > start || IsDigit(input.LA(i + 1)));
+            if (!dot && i == start)
+                return 0;
+            if (dot)
+                for (i++; IsDigit(input.LA(i)); i++) { }
+            if (input.LA(i) == 'e' || input.LA(i) == 'E')
+            {
+                i++;
+                if (input.LA(i) == '+' || input.LA(i) == '-')
+                    i++;
+                if (IsDigit(input.LA(i)))
+                    return 3;
+            }
+            return dot ? 2 : 1;
+        }
+
+        static bool IsNameStart(int c)
+        {
+            return (c >= 65 && c <= 90) || c == 95 || (c >= 97 && c <= 122) || c == 126 || (c >= 192 && c <= 214) || (c >= 216 && c <= 246) || (c >= 248 && c <= 767) || (c >= 880 && c <= 893) || (c >= 895 && c <= 8191) || (c >= 8204 && c <= 8205) || (c >= 8304 && c <= 8591) || (c >= 11264 && c <= 12271) || (c >= 12289 && c <= 55295) || (c >= 63744 && c <= 64975) || (c >= 65008 && c <= 65533);
+        }
+
+        static bool IsNamePart(int c)
+        {
+            return c == '*' || c == '.' || IsDigit(c) || c == 183 || (c >= 768 && c <= 879) || (c >= 8255 && c <= 8256) || IsNameStart(c);
+        }
+
         public override void Error(NoViableAltException nvae)
         {
         }
+    }
+
+    static bool IsDigit(int c)
+    {
+        return c >= '0' && c <= '9';
     }
 
     #endregion

@@ -1622,6 +1622,8 @@ public class QueryParser : Parser
                         	PushFollow(Follow._numericLiteralPositive_in_additiveExpression740);
                         	numericLiteralPositive81 = numericLiteralPositive();
                         	PopFollow();
+                        	// A signed literal right after an operand is added to it: a -1 is a + (-1).
+                        	root_0 = (object)adaptor.BecomeRoot((object)adaptor.Create(PLUS, "PLUS"), root_0);
                         	adaptor.AddChild(root_0, numericLiteralPositive81.Tree);
                         }
                         break;
@@ -1630,6 +1632,8 @@ public class QueryParser : Parser
                         	PushFollow(Follow._numericLiteralNegative_in_additiveExpression744);
                         	numericLiteralNegative82 = numericLiteralNegative();
                         	PopFollow();
+                        	// A signed literal right after an operand is added to it: a -1 is a + (-1).
+                        	root_0 = (object)adaptor.BecomeRoot((object)adaptor.Create(PLUS, "PLUS"), root_0);
                         	adaptor.AddChild(root_0, numericLiteralNegative82.Tree);
                         }
                         break;
@@ -4083,69 +4087,38 @@ private static class Follow
 #endregion
 
     #region DFA 18
+    // The generated transition tables of DFA18 were lost; the prediction below is written by
+    // hand from the alternatives of primaryExpressionStart.
     private class DFA18 : DFA
     {
-	    
-	    const string DFA18_eotS =
-	        "\u000c\uffff";
-	    const string DFA18_eofS =
-	        "\u000c\uffff";
-	    const string DFA18_minS =
-	        "\u0001\readonly\u0001\u2777\u0010\uffff";
-	    const string DFA18_maxS =
-	        "\u0001\u8055\u0001\u2779\u0010\uffff";
-	    const string DFA18_acceptS =
-	        "\u0002\uffff\u0001\u0001\u000d\uffff\u0001\u0002";
-	    const string DFA18_specialS =
-	        "\u000c\uffff}>";
-	    static readonly string[] DFA18_transitionS = {
-			"\u0001\u0002\u0001\uffff\u0001\u0003\u0001\u0001\u0012\uffff\u0002\u0002\u0004\uffff\u0001\u0002\u0001\uffff\u0001\u0002\u0003\uffff\u0001\u0002\u0006\uffff\u0010\u0002\u0006\uffff\u0016\u0003\uba60\uffff\u0001\u0002\u0001\uffff\u0001\u0002\u0001\uffff\u0003\u0002\u0001\uffff\u0001\u0002\u0001\uffff\u0001\u0002\u0004\uffff\u0001\u0002\u0007\uffff\u0003\u0002\u0003\uffff\u0001\u0002\u0018\uffff\u0003\u0002\u0010\uffff\u0001\u0002\u000f\uffff\u0001\u0002\u0001\uffff\u0001\u0002",
-			"\u000d\u0004\u0001\uffff\u0005\u0004\u0005\uffff\u0002\u0004\u0001\uffff\u0001\u0004\u0001\uffff\u0001\u0004\u0005\uffff\u0002\u0004\u0003\uffff\u0002\u0004\u0001\uffff\u0001\u0004\u0004\uffff\u0001\u0004\u0002\uffff\u0001\u0004\u0002\uffff\u0002\u0004",
-			"",
-			"",
-			"",
-			"",
-			"",
-			"",
-			"",
-			"",
-			"",
-			""
-	    };
-	
-	    static readonly short[] DFA18_eot = DFA.UnpackEncodedString(DFA18_eotS);
-	    static readonly short[] DFA18_eof = DFA.UnpackEncodedString(DFA18_eofS);
-	    static readonly char[] DFA18_min = DFA.UnpackEncodedStringToUnsignedChars(DFA18_minS);
-	    static readonly char[] DFA18_max = DFA.UnpackEncodedStringToUnsignedChars(DFA18_maxS);
-	    static readonly short[] DFA18_accept = DFA.UnpackEncodedString(DFA18_acceptS);
-	    static readonly short[] DFA18_special = DFA.UnpackEncodedString(DFA18_specialS);
-	    static readonly short[][] DFA18_transition;
-
-	    static DFA18()
-	    {
-	        int numStates = DFA18_transitionS.Length;
-	        DFA18_transition = new short[numStates][];
-	        for ( int i=0; i < numStates; i++ )
-	        {
-	            DFA18_transition[i] = DFA.UnpackEncodedString(DFA18_transitionS[i]);
-	        }
-	    }
-	
-	    public DFA18(BaseRecognizer recognizer)
-	    {
-	        this.recognizer = recognizer;
-	        this.decisionNumber = 18;
-	        this.eot = DFA18_eot;
-	        this.eof = DFA18_eof;
-	        this.min = DFA18_min;
-	        this.max = DFA18_max;
-	        this.accept = DFA18_accept;
-	        this.special = DFA18_special;
-	        this.transition = DFA18_transition;
-	    }
+        public DFA18(BaseRecognizer recognizer)
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 18;
+        }
         public override string Description
         {
             get { return "151:1: primaryExpressionStart : ( brackettedExpression | builtinCall | contextVar | stringLiteral | numericLiteral | booleanLiteral | nullLiteral | newExpression | identifier | queryExpression );"; }
+        }
+
+        public override int Predict(IIntStream input)
+        {
+            int t = input.LA(1);
+            switch (t)
+            {
+                case OPEN_BRACE: return input.LA(2) == 72 ? 10 : 1;
+                case DOUBLEDOLLAR: return 2;
+                case DOLLAR: return 3;
+                case STRING: return 4;
+                case TRUE: case FALSE: return 6;
+                case NULL: return 7;
+                case OPEN_CURLY_BRACE: return 8;
+                case IDENTIFIER: return 9;
+            }
+            if (t >= INTEGER && t <= DOUBLE_NEGATIVE)
+                return 5;
+            NoViableAlt(0, input);
+            return 0;
         }
 
 	    public override void Error(NoViableAltException nvae)

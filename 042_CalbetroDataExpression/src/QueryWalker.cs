@@ -585,9 +585,12 @@ public class QueryWalker : Antlr.Runtime.Tree.TreeParser
             while (true)
             {
                 int alt7 = 2;
+                // The parser keeps the commas between orderings in the tree.
+                if (cnt7 >= 1 && input.LA(1) == COMMA)
+                    Match(input,COMMA,Follow._ordering_in_orderby_clause412);
                 int LA7_0 = input.LA(1);
 
-                if ((LA7_0 >= FREF && LA7_0 <= UNARY_MINUS) || (LA7_0 >= OR && LA7_0 <= NOT) || LA7_0 == IDENTIFIER || (LA7_0 >= INTEGER && LA7_0 <= STRING) || LA7_0 == 81)
+                if ((LA7_0 >= FREF && LA7_0 <= UNARY_MINUS) || (LA7_0 >= OR && LA7_0 <= NOT) || LA7_0 == IDENTIFIER || (LA7_0 >= INTEGER && LA7_0 <= STRING))
                 {
                     alt7 = 1;
                 }
@@ -628,7 +631,7 @@ public class QueryWalker : Antlr.Runtime.Tree.TreeParser
     protected virtual void Leave_ordering() {}
 
     // $ANTLR start "ordering"
-    // QueryWalker.g:71:1: ordering returns [OrderItem value] : ( expression 'ascending' | 'descending' );
+    // QueryWalker.g:71:1: ordering returns [OrderItem value] : expression ( 'ascending' | 'descending' )? ;
     [GrammarRule("ordering")]
     private OrderItem ordering()
     {
@@ -640,42 +643,20 @@ public class QueryWalker : Antlr.Runtime.Tree.TreeParser
         bool desc = false;
         try
         {
-            // QueryWalker.g:73:2: ( expression 'ascending' | 'descending' )
-            int alt8 = 2;
-            int LA8_0 = input.LA(1);
-
-            if ((LA8_0 >= FREF && LA8_0 <= UNARY_MINUS) || (LA8_0 >= OR && LA8_0 <= NOT) || LA8_0 == IDENTIFIER || (LA8_0 >= INTEGER && LA8_0 <= STRING))
+            // QueryWalker.g:73:4: expression ( 'ascending' | 'descending' )?
+            PushFollow(Follow._expression_in_ordering451);
+            expression20 = expression();
+            PopFollow();
+            if (input.LA(1) == 80)
             {
-                alt8 = 1;
+                Match(input,80,Follow._80_in_ordering463);
             }
-            else if ((LA8_0 == 81))
+            else if (input.LA(1) == 81)
             {
-                alt8 = 2;
+                Match(input,81,Follow._81_in_ordering477);
+                desc = true;
             }
-            else 
-            {
-                NoViableAltException nvae8 =
-                    new NoViableAltException("", 8, 0, input);
-
-                throw nvae8;
-            }
-            switch (alt8) 
-            {
-            	case 1:
-            	    // QueryWalker.g:73:4: expression 'ascending'
-            	    PushFollow(Follow._expression_in_ordering451);
-            	    expression20 = expression();
-            	    PopFollow();
-            	    Match(input,80,Follow._80_in_ordering463);
-            	    desc = false;
-            	    break;
-            	case 2:
-            	    // QueryWalker.g:74:4: 'descending'
-            	    Match(input,81,Follow._81_in_ordering477);
-            	    desc = true;
-            	    retval = handler.Ordering(expression20 == null ? null : ((QueryWalker.expression_return)expression20).value, desc);
-            	    break;
-            }
+            retval = handler.Ordering(expression20 == null ? null : ((QueryWalker.expression_return)expression20).value, desc);
         }
         catch (RecognitionException e)
         {
