@@ -38,7 +38,7 @@ namespace Calbetro.Platform.ContentExtractor
                     if(pipeStream == null)
                         return;
                     ProcessCommunicator.WriteString(pipeStream, ProcessCommunicator.COMMAND_TRYCLOSE);
-                    var pid = Process.GetCurrentProcess().Id;
+                    var pid = System.Diagnostics.Process.GetCurrentProcess().Id;
                     ProcessCommunicator.WriteString(pipeStream, pid.ToString());
                 }
             }
@@ -75,7 +75,7 @@ namespace Calbetro.Platform.ContentExtractor
         NamedPipeClientStream DoConnect(bool disposing = false)
         {
             var isNotRunning = false;
-            using(var mutex = new Mutex(false, mutexName))
+            using(var mutex = new ProcessMutex(mutexName))
             {
                 try
                 {
@@ -97,7 +97,7 @@ namespace Calbetro.Platform.ContentExtractor
                     return null;
                 // The helper is not awaited; Connect's timeout has to cover its startup, else
                 // Connect throws TimeoutException.
-                Process.Start(processName);
+                System.Diagnostics.Process.Start(processName);
             }
 
             var pipeStream = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut);

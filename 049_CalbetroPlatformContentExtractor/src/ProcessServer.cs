@@ -13,7 +13,7 @@ namespace Calbetro.Platform.ContentExtractor.Process {
 
         private ManualResetEvent stopEvent = new ManualResetEvent(false);
         private Thread parentProcessWaiter;
-        private Mutex singleInstanceMutex;
+        private ProcessMutex singleInstanceMutex;
 
         private readonly object activeThreadsLock = new object();
         private readonly List<Thread> activeThreads = new List<Thread>();
@@ -37,7 +37,7 @@ namespace Calbetro.Platform.ContentExtractor.Process {
         }
 
         public void Listen() {
-            singleInstanceMutex = new Mutex(false, mutexName);
+            singleInstanceMutex = new ProcessMutex(mutexName);
             if (!singleInstanceMutex.WaitOne(0)) {
                 return;
             }
@@ -75,12 +75,16 @@ namespace Calbetro.Platform.ContentExtractor.Process {
 
         private void PipeListener(object unused) {
             try {
-                using (var pipeServerStream = new NamedPipeServerStream(pipeName, PipeDirection.InOut, -1, PipeTransmissionMode.Message, PipeOptions.Asynchronous)) {
+                using (var pipeServerStream = new NamedPipeServerStream(pipeName, PipeDirection.InOut, -1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous)) {
                     try {
                         var messageReceivedEvent = new ManualResetEvent(false);
                         pipeServerStream.BeginWaitForConnection(res => {
-                            pipeServerStream.EndWaitForConnection(res);
-                            messageReceivedEvent.Set();
+                            try {
+                                pipeServerStream.EndWaitForConnection(res);
+                                messageReceivedEvent.Set();
+                            } catch {
+                                // The pipe was closed on stop before a client came.
+                            }
                         }, null);
                         var handles = new WaitHandle[] {
                             stopEvent,
@@ -139,7 +143,14 @@ namespace Calbetro.Platform.ContentExtractor.Process {
             using (var extractor = filterExtractor.Extract(streamName, streamPath, new TextChunkReaderParams(BLOCK_SIZE))) {
                 var str = extractor.NextChunk();
                 while (str != null) {
-                    ProcessCommunicator.WriteString(pipeStream, str);
+                    // A message holds at most 65535 UTF-8 bytes (two-byte length), so a longer chunk goes in pieces
+                    // of at most 21845 chars (3 bytes each), never split inside a surrogate pair.
+                    for (int start = 0, length; start < str.Length; start += length) {
+                        length = Math.Min(21845, str.Length - start);
+                        if (start + length < str.Length && char.IsHighSurrogate(str[start + length - 1]))
+                            length--;
+                        ProcessCommunicator.WriteString(pipeStream, str.Substring(start, length));
+                    }
                     str = extractor.NextChunk();
                 }
             }

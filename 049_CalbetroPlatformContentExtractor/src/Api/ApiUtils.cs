@@ -8,6 +8,11 @@ namespace Calbetro.Platform.ContentExtractor.Process.Api {
     public static class ApiUtils {
 
         public static int GetParentProcessId() {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) {
+                // ntdll is Windows' own: on Linux the parent's id is the field after the state in /proc/self/stat.
+                var stat = System.IO.File.ReadAllText("/proc/self/stat");
+                return int.Parse(stat.Substring(stat.LastIndexOf(')') + 2).Split(' ')[1]);
+            }
             return GetParentProcessId(System.Diagnostics.Process.GetCurrentProcess().Handle);
         }
 

@@ -16,6 +16,7 @@ namespace Calbetro.Platform.ContentExtractor.Process.Api {
         CHUNK_EOC = 0x00000004  // the chunk's end marks a change from one a-Level chapter to a new a-Level chapter
     }
 
+#if false // STAT_CHUNK is built from STAT_CHUNK.cs, whose fields follow the native record's order.
     [StructLayout(LayoutKind.Sequential)]
     internal struct STAT_CHUNK {
         int nullId;
@@ -29,6 +30,7 @@ namespace Calbetro.Platform.ContentExtractor.Process.Api {
         uint nullCwcLenSource;
         public CHUNK_BREAKTYPE breakType;
     }
+#endif
 
     [StructLayout(LayoutKind.Sequential)]
     internal struct FILTERREGION {

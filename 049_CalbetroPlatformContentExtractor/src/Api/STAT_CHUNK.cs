@@ -11,7 +11,7 @@ namespace Calbetro.Platform.ContentExtractor.Process.Api
         /// </summary>
         public int idChunk;
 
-        public uint breakType;
+        public CHUNK_BREAKTYPE breakType;
 
         public uint flags;
 

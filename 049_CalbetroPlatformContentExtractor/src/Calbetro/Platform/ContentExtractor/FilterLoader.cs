@@ -20,6 +20,10 @@ namespace Calbetro.Platform.ContentExtractor {
         private IFilter LoadFilterByPersistentHandler(ProcessCommunicator.Bitness bitness, string persistentHandlerClass) {
             const string sub1 = @"Software\Classes\CLSID\{0}\PersistentAddinsRegistered\{{89BCB740-6119-101A-BCB7-00DD010655AF}}";
             const string sub2 = @"Software\Classes\CLSID\{0}\InprocServer32";
+            var plainTextFilter = PlainTextFilter.Create(persistentHandlerClass);
+            if (plainTextFilter != null) {
+                return plainTextFilter;
+            }
 
             var s = ReadLocalMachineKey(bitness, string.Format(sub1, persistentHandlerClass));
             if (string.IsNullOrEmpty(s)) {
@@ -207,7 +211,7 @@ namespace Calbetro.Platform.ContentExtractor {
 
         private static string GetPersistentHandlerClassFromExtension(ProcessCommunicator.Bitness bitness, string extension) {
             var persistentHandlerClass = ReadLocalMachineKey(bitness, $@"Software\Classes\{extension}\PersistentHandler");
-            return persistentHandlerClass;
+            return persistentHandlerClass ?? PlainTextFilter.GetPersistentHandlerClass(extension);
         }
 
         private static string ReadLocalMachineKey(ProcessCommunicator.Bitness bitness, string key, string value = null) {
