@@ -1,7 +1,6 @@
 using System.DirectoryServices.AccountManagement;
 using System.DirectoryServices.Protocols;
 using Calbetro.Platform.Directory.ActiveDirectory;
-using Calbetro.Platform.Directory.Exceptions;
 using System.Security;
 
 namespace Calbetro.Platform.Directory

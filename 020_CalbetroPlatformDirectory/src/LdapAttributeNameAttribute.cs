@@ -11,16 +11,16 @@ namespace Calbetro.Platform.Directory
     /// its base mapping.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
-    public sealed class LdapAttributeNameAttribute : Attribute
+    public sealed class LdapAttribute : Attribute
     {
-        public LdapAttributeNameAttribute(string name)
+        public LdapAttribute(string name)
         {
             Name = name;
         }
 
         public string Name { get; private set; }
         /// <summary>
-        /// Set as a named argument, e.g. [LdapAttributeName("member", MultipleValued = true)].
+        /// Set as a named argument, e.g. [Ldap("member", MultipleValued = true)].
         /// </summary>
         public bool MultipleValued { get; set; }
     }
