@@ -1,17 +1,105 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using ClosedXML.Excel;
 
 namespace Calbetro.Platform.Export
 {
-    public class ExcelExport: ExportToDocument
+    public class ExcelExport: ExportToDocument, IExportDocument
 	{
 		public Stream GetDefaultTemplate(string templateCategory)
 		{
 			return Utils.GetDefaultTemplate(templateCategory, "xlsx");
+		}
+
+		/// <summary>
+		/// Fills the same markers as WordExport in every used cell: {@key} from the localization
+		/// map, {property} with its values joined by "; ", and {#property} as a link when every
+		/// value is one (the cell links to the first).
+		/// </summary>
+		public MemoryStream ExportObject(Stream template, IPropertyFormatter formatter)
+		{
+			var stream = new MemoryStream();
+			template.CopyTo(stream);
+			using (var workbook = new XLWorkbook(stream))
+			{
+				foreach (var cell in workbook.Worksheets.SelectMany(sheet => sheet.CellsUsed()).Where(cell => !cell.HasFormula))
+				{
+					var text = cell.Value.ToString();
+					if (WordExport.templateRegexp.IsMatch(text))
+						cell.Value = WordExport.templateRegexp.Replace(text, m => FormatMarker(m.Groups["template"].Value, cell, formatter));
+				}
+				workbook.Save();
+			}
+			stream.Seek(0, SeekOrigin.Begin);
+			return stream;
+		}
+
+		static string FormatMarker(string property, IXLCell cell, IPropertyFormatter formatter)
+		{
+			string translated;
+			if (property[0] == '@' && formatter.LocalizationMap.TryGetValue(property, out translated))
+				return translated;
+			var isHyperlink = property[0] == '#';
+			var values = formatter.GetValues(isHyperlink ? property.Substring(1) : property);
+			if (isHyperlink && values.Count > 0 && values.All(v => v.Format == ValueFormat.Hyperlink))
+			{
+				cell.Hyperlink = new XLHyperlink(new Uri(values[0].Hyperlink.Address));
+				return string.Join("; ", values.Select(v => v.Hyperlink.Title));
+			}
+			return string.Join("; ", values.Select(v => v.Value));
+		}
+
+		/// <summary>
+		/// Writes a dataset to one sheet: the title, the export date, a bold row of column names,
+		/// then the rows. A Hyperlink (or a hyperlink ValueFormatted) becomes a linked cell.
+		/// </summary>
+		public Stream ExportToExcel(WorksheetModel model, ExcelExportConfig config)
+		{
+			var stream = new MemoryStream();
+			using (var workbook = new XLWorkbook())
+			{
+				var sheet = workbook.Worksheets.Add(config.WorksheetName);
+				sheet.Cell(1, 1).Value = config.Title;
+				sheet.Cell(1, 1).Style.Font.Bold = true;
+				sheet.Cell(2, 1).Value = config.ExportDateTitle;
+				sheet.Cell(2, 2).Value = DateTime.Now;
+				sheet.Cell(2, 2).Style.DateFormat.Format = config.DateFormat;
+				for (var c = 0; c < model.Columns.Count; c++)
+				{
+					sheet.Cell(4, c + 1).Value = model.Columns[c].Name;
+					sheet.Cell(4, c + 1).Style.Font.Bold = true;
+				}
+				for (var r = 0; r < model.Rows.Count; r++)
+				{
+					for (var c = 0; c < model.Columns.Count; c++)
+					{
+						var cell = sheet.Cell(r + 5, c + 1);
+						var value = model.Rows[r][c];
+						if (value is ValueFormatted)
+						{
+							var formatted = (ValueFormatted)value;
+							value = formatted.Format == ValueFormat.Hyperlink ? formatted.Hyperlink : (object)formatted.Value;
+						}
+						var hyperlink = value as Hyperlink;
+						if (hyperlink != null)
+						{
+							cell.Value = hyperlink.Title;
+							cell.Hyperlink = new XLHyperlink(new Uri(hyperlink.Address));
+						}
+						else if (value != null)
+						{
+							cell.Value = value;
+						}
+					}
+				}
+				workbook.SaveAs(stream);
+			}
+			stream.Seek(0, SeekOrigin.Begin);
+			return stream;
 		}
 
 		public Stream ExportObject(Stream template, PropertyFormatter formatter, DocumentProperties parameters,  IDictionary<string, string> localizationMap)
@@ -27,8 +115,9 @@ namespace Calbetro.Platform.Export
 				template.CopyTo(stream);
 				using (var workbook = new XLWorkbook(stream))
 				{
-					workbook.Worksheets.ForEach(sheet =>
-						sheet.CellsUsed().ForEach(cell => ApplyVariables(cell, formatter, parameters, localizationMap)));
+					foreach (var sheet in workbook.Worksheets)
+						foreach (var cell in sheet.CellsUsed())
+							ApplyVariables(cell, formatter, parameters, localizationMap);
 					// Saves into the same MemoryStream the workbook was loaded from.
 					workbook.Save();
 				}

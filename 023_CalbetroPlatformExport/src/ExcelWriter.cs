@@ -79,8 +79,8 @@ namespace Calbetro.Platform.Export
             // 700 is the bold weight; 400 is normal.
             boldFont.Boldweight = 700;
             var linkFont = workbook.CreateFont();
-            linkFont.Underline = FontUnderline.SINGLE.ByteValue;
-            linkFont.Color = IndexedColors.BLUE.Index;
+            linkFont.Underline = FontUnderlineType.Single;
+            linkFont.Color = IndexedColors.Blue.Index;
 
             //row styles
             ICellStyle boldStyle = workbook.CreateCellStyle();

@@ -1,5 +1,5 @@
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Infrastructure;
+using Calbetro.Platform.Core.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -196,7 +196,7 @@ namespace Calbetro.Platform.Export
             Input.MoveNextChar();
             var builder = new StringBuilder();
             SkipWhiteSpace();
-            while (!Input.IsFinished && (Input.CurrentChar == EndHtmlTagSlash || char.IsLetterOrDigit(Input.CurrentChar)))
+            while (!Input.IsFinished && ((Input.CurrentChar == EndHtmlTagSlash && builder.Length == 0) || char.IsLetterOrDigit(Input.CurrentChar)))
             {
                 builder.Append(Input.CurrentChar);
                 Input.MoveNextChar();

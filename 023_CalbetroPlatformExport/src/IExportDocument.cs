@@ -1,4 +1,3 @@
-using Aspose.Words.Fields;
 using Calbetro.Platform.DomainModel;
 using System.IO;
 

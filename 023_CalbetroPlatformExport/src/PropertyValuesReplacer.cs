@@ -1,5 +1,4 @@
 using Aspose.Words;
-using Aspose.Words.Fields;
 using Calbetro.Platform.DomainModel;
 using System.Collections.Generic;
 using System.Linq;

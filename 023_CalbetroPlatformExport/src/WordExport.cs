@@ -10,12 +10,27 @@ namespace Calbetro.Platform.Export
 	/// Fills a docx template; property markers are collected first, then each distinct marker is
 	/// replaced everywhere.
 	/// </summary>
-	public class WordExport: ExportToDocument
+	public class WordExport: ExportToDocument, IExportDocument
 	{
 		public Stream GetDefaultTemplate(string templateCategory)
 		{
 			return Utils.GetDefaultTemplate(templateCategory, "docx");
 		}
+
+		/// <summary>
+		/// Fills {property}, {#property} and {@key} markers through PropertyValuesReplacer.
+		/// </summary>
+		public MemoryStream ExportObject(Stream template, IPropertyFormatter formatter)
+		{
+			var document = new Aspose.Words.Document(template);
+			document.Range.Replace(templateRegexp, new PropertyValuesReplacer(formatter, document), false);
+			var stream = new MemoryStream();
+			document.Save(stream, Aspose.Words.SaveFormat.Docx);
+			stream.Seek(0, SeekOrigin.Begin);
+			return stream;
+		}
+
+		internal static readonly Regex templateRegexp = new Regex(@"\{(?<template>[#@]?[a-zA-Z]+[0-9a-zA-Z_]*)\}", RegexOptions.Compiled);
 
 		public Stream ExportObject(Stream template, PropertyFormatter formatter, DocumentProperties parameters, IDictionary<string, string> localizationMap)
 		{
