@@ -160,9 +160,12 @@ namespace Calbetro.Logics
 		}
 		public static System.Type GetValueType(this Literal literal)
 		{
-			// Reads T from the Literal<T> interface the literal implements; throws when it
-			// implements none.
-			return literal.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(Literal<>)).First().GetGenericArguments()[0];
+			// Reads T from the Literal<T> interface the literal implements, preferring the one whose
+			// T is the type of its value when it implements several (a number is also a
+			// Literal<ulong>); throws when it implements none.
+			var types = literal.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(Literal<>)).Select(i => i.GetGenericArguments()[0]).ToList();
+			var value = literal.Value;
+			return types.FirstOrDefault(t => value != null && t == value.GetType()) ?? types.First();
 		}
 
 		public static Blank CreateBlankId()

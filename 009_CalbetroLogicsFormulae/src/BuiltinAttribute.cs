@@ -61,7 +61,9 @@ namespace Calbetro.Logics.Formulae
         {
             Bound,
             Ground,
-            Nonvar
+            Nonvar,
+            None,
+            Free
         }
     }
 }

@@ -101,7 +101,9 @@ namespace Calbetro.Logics.Formulae
         static DebugBuilderHelper()
         {
             domain = AppDomain.CurrentDomain;
-            pdb = System.Runtime.CompilerServices.DebugInfoGenerator.CreatePdbGenerator();
+            // Mono has no PDB writer; rules are then compiled for debugging without symbols.
+            try { pdb = System.Runtime.CompilerServices.DebugInfoGenerator.CreatePdbGenerator(); }
+            catch (PlatformNotSupportedException) { }
             typeSection = new object();
             closed = firstTimeOpen = false;
             s = new Saver();
@@ -109,19 +111,22 @@ namespace Calbetro.Logics.Formulae
             column = 1;
             dummyPosition = new Position { Line = -1, Column = -1 };
 
-            // Reading the strong key from resources.
+            // Reading the strong key from resources; the sources do not ship the key, and without
+            // it the rules assembly is not strong-named.
             var info = typeof(DebugBuilderHelper).Assembly.GetManifestResourceStream("Calbetro.Logics.Formulae.CompiledRules.snk");
             var bytes = new List<byte>();
             int read;
             do
             {
-                read = info.ReadByte();
+                read = info != null ? info.ReadByte() : -1;
                 if (read >= 0)
                     bytes.Add((byte)read);
             }
             while (read >= 0);
 
-            assembly = new AssemblyName("CompiledN3Rules") { KeyPair = new StrongNameKeyPair(bytes.ToArray()) };
+            assembly = new AssemblyName("CompiledN3Rules");
+            if (bytes.Count > 0)
+                assembly.KeyPair = new StrongNameKeyPair(bytes.ToArray());
             // RunAndSave allows the types to be executed now and also saved to disk later. The
             // module is created with symbol emission on, so a PDB generator can attach sequence
             // points.
@@ -588,7 +593,7 @@ namespace Calbetro.Logics.Formulae
                     _fields.Add(node.Value, field);
                 }
 
-                var result = Expression.Field(null, field);
+                Expression result = Expression.Field(null, field);
                 // A field whose type differs from the constant's type is converted back, so the
                 // rewritten node keeps the original type.
                 if (result.Type != node.Type)

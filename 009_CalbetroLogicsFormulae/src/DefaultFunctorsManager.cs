@@ -59,5 +59,16 @@ namespace Calbetro.Logics.Formulae
             }
             return Enumerable.Empty<RawFunctor>();
         }
+
+        /// <summary>
+        /// A functor matches when it takes as many arguments and each of its bound arguments
+        /// equals the given one; a variable on either side matches anything.
+        /// </summary>
+        public IEnumerable<RawFunctor> Select(QName name, IEnumerable<QName> arguments)
+        {
+            var args = arguments.ToArray();
+            return GetFunctorsByName(name).Where(f => f.Arguments.Count() == args.Length
+                && f.Arguments.Zip(args, (a, b) => a.IsVariable() || b.IsVariable() || a.Equals(b)).All(m => m));
+        }
     }
 }

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 
 namespace Calbetro.Logics.Formulae
 {
@@ -260,7 +260,7 @@ namespace Calbetro.Logics.Formulae
 
 			public override string ToString()
 			{
-				return String.Format("{0}:{1}({2})", Name, Index, Status);
+				return string.Format("{0}:{1}({2})", Name, Index, Status);
 			}
 
 			public override int GetHashCode()
@@ -581,14 +581,14 @@ namespace Calbetro.Logics.Formulae
 		/// <summary>
 		/// Provides mechanism for storing logical models with embedded enumerators of its facts.
 		/// </summary>
-        public class ModelLiteral : Impl.Formula, Formulae.ModelLiteral, DisposableLiteral<IEnumerable<Statement>, Model>
+        public class ModelLiteral : Logics.Impl.Formula, Formulae.ModelLiteral, DisposableLiteral<IEnumerable<Statement>, Model>
         {
             Model model;
             DisposableList disposer;
             int slot;
 
-            public ModelLiteral(Formulae.EnumerableModel source, DisposableList disposer, int slot)
-                : base(source, true)
+            public ModelLiteral(Logics.EnumerableModel source, DisposableList disposer, int slot)
+                : base(source, true, (IDictionary<QName, QName>)null, null)
             {
                 this.model = ((ModelProvider)source).Model;
                 this.disposer = disposer;

@@ -15,13 +15,14 @@ using Calbetro.Logics.Synapse;
 using Calbetro.Logics.Debug;
 using Calbetro.Common;
 
-using Calbetro.Logics.Formulae.Impl;
-using Calbetro.Logics.Formulae.Impl.CompiledRule;
-using Calbetro.Logics.Formulae.Impl.CompiledRule.Phase;
+using static Calbetro.Logics.Formulae.Impl;
+using static Calbetro.Logics.Formulae.Impl.CompiledRule;
+using static Calbetro.Logics.Formulae.Impl.CompiledRule.Phase;
 
 #endregion
 
 using System.Linq.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 
 #endregion
 
@@ -553,7 +554,7 @@ namespace Calbetro.Logics.Formulae
             if (mc != null)
                 return mc.Model.CreateQueryContext();
 
-            return new Raw.MatcherToEnumerable(source).DoNotDispose();
+            return ((Raw.Matcher)new Raw.MatcherToEnumerable(source)).DoNotDispose();
         }
 
         #endregion

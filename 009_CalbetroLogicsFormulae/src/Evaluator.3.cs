@@ -5,7 +5,7 @@ using System.Linq;
 using System.Reflection;
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Utils;
+using static Calbetro.Logics.Utils;
 
 namespace Calbetro.Logics.Formulae
 {
@@ -195,7 +195,7 @@ namespace Calbetro.Logics.Formulae
                 return false;
             }
 
-            public static readonly ConstructorInfo Contructor = typeof(DisjunctionIterator<>).GetConstructors().Single();
+            public static readonly ConstructorInfo Contructor = typeof(DistinctIterator<,>).GetConstructors().Single();
         }
 
         public sealed class RangeIterator<Source> : ForeachSource<Source, Source>
@@ -645,6 +645,17 @@ namespace Calbetro.Logics.Formulae
 
         public sealed partial class ArayComparer<Element> : IEqualityComparer<Element[]>
         {
+            public bool Equals(Element[] x, Element[] y)
+            {
+                if (ReferenceEquals(x, y))
+                    return true;
+                if (x == null || y == null || x.Length != y.Length)
+                    return false;
+                for (int i = 0; i < x.Length; i++)
+                    if (!EqualityComparer<Element>.Default.Equals(x[i], y[i]))
+                        return false;
+                return true;
+            }
 
             public int GetHashCode(Element[] obj)
             {

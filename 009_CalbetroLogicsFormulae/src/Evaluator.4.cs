@@ -6,7 +6,7 @@ namespace Calbetro.Logics.Formulae
     using System.Linq.Expressions;
     using System.Reflection;
     using Calbetro.Common;
-    using Calbetro.Logics.Impl;
+    using static Calbetro.Logics.Impl;
     using Calbetro.Logics.Raw;
     using Calbetro.Logics.Synapse;
 

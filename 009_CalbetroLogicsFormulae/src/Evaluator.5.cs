@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Linq.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 using System.Reflection;
 
 namespace Calbetro.Logics.Formulae
@@ -531,7 +532,7 @@ namespace Calbetro.Logics.Formulae
             /// <param name="apply"></param>
             /// <returns></returns>
             [DebuggerHidden]
-            public static Determinant<Context> FromRawDeterminant(Determinant<Context> determinant, Determinant<Context> apply)
+            public static Determinant<Context> FromRawDeterminant(Determinant<Context> determinant, Determinant<Context> apply = null)
             {
                 // Without an apply step, the determinant is returned unchanged and no wrapper is
                 // allocated.
@@ -590,11 +591,11 @@ namespace Calbetro.Logics.Formulae
             /// <summary>
             /// Метод, выполняющий команды:
             /// </summary>
-            public static readonly MethodInfo       ApplyMethod             = External((Action<Context, Determinant<Context>>)Apply);
+            public static readonly MethodInfo       ApplyMethod             = typeof(Determinant<Context, QName>).GetMethod("Apply");
             /// <summary>
             /// Метод, выполняющий команды:
             /// </summary>
-            public static readonly MethodInfo       ApplyInputsMethod       = External((Action<Context, Determinant<Context>>)ApplyInputs);
+            public static readonly MethodInfo       ApplyInputsMethod       = typeof(Determinant<Context, QName>).GetMethod("Apply");
 
 
 

@@ -460,7 +460,7 @@ namespace Calbetro.Logics.Formulae
 			/// <summary>
 			/// Pairs a raw determinant, which is passed to the base, with a follow-up determinant.
 			/// </summary>
-			internal class RawToDeterminantWrapper: ComplexDeterminantBase<Context>
+			internal class RawToDeterminantWrapper: ComplexDeterminantBase<Context>, Determinant<Context>
 			{
 				public readonly Determinant<Context> apply;
 

@@ -8,9 +8,6 @@ using System.Reflection.Emit;
 using System.Linq.Expressions;
 
 using Calbetro.Common;
-using Calbetro.Persistence;
-using Calbetro.Rules;
-using Calbetro.Rules.Synapse;
 
 namespace Calbetro.Logics.Formulae
 {

@@ -10,17 +10,14 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Reflection.Emit;
-using Calbetro.Reflection.Emit;
 using Calbetro.Common;
-using Literal = Calbetro.Logics.Raw.Literal;
-using MatcherResult = Calbetro.Logics.Impl.CompiledRule.Phase.MatcherResult;
-using Var = System.Collections.Generic.KeyValuePair<Calbetro.Logics.Formulae.QName, Calbetro.Logics.Formulae.QName>;
+using Literal = Calbetro.Logics.Literal;
+using MatcherResult = Calbetro.Logics.Formulae.Impl.CompiledRule.Phase.MatcherResult;
+using Var = System.Collections.Generic.KeyValuePair<Calbetro.Logics.QName, Calbetro.Logics.QName>;
 
 namespace Calbetro.Logics.Formulae
 {
     using Raw;
-    using Reasoning;
-    using Functors;
 
     internal sealed partial class Evaluator
     {
@@ -278,7 +275,7 @@ namespace Calbetro.Logics.Formulae
 
         }
 
-        public Evaluator(IEnumerable<QName> inputs, FunctorsManager functors)
+        public Evaluator(IEnumerable<QName> inputs, FunctorsManager functors = null)
             : this(inputs, Expression.Parameter(typeof(Context), "context"), functors)
         {
 
@@ -300,7 +297,7 @@ namespace Calbetro.Logics.Formulae
             query = true;
         }
 
-        public Evaluator(Matcher source, string name, FunctorsManager functors)
+        public Evaluator(Matcher source, string name, FunctorsManager functors = null)
             : this(source, Expression.Parameter(typeof(Context), "context"), name, functors)
         {
         }
@@ -543,7 +540,7 @@ namespace Calbetro.Logics.Formulae
             return (Result)(object)CompilerService.Emit(lambda(decomposeCall, rawSource, disposer, inputs), value);
         }
 
-        public Func<Matcher, DisposableList, KeyValuePair<QName, QName>[], IEnumerator<Statement>> Compile(Evaluatable value, Evaluatable constraints)
+        public Func<Matcher, DisposableList, KeyValuePair<QName, QName>[], IEnumerator<Statement>> Compile(Evaluatable value, Evaluatable constraints = null)
         {
             // Only deferred values are compiled to a delegate; any other value is consumed by a
             // fresh Evaluator each time the delegate is called, ignoring its arguments.

@@ -2,16 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using ExpressionVisitor = System.Linq.Expressions.ExpressionVisitor;
+using Expression = System.Linq.Expressions.Expression;
 using System.Text;
 using System.Collections;
 using System.Collections.Concurrent;
 
 using Calbetro.Logics;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Graphs;
 
 
-using Names = Calbetro.Logics.Synapse.Names;
+using Names = Calbetro.Logics.Names;
 
 using QueryResult = System.Collections.Generic.IEnumerable<Calbetro.Common.AutoDispose<Calbetro.Logics.Tuple>>;
 

@@ -9,10 +9,24 @@ namespace Calbetro.Logics.Formulae
 {
     public delegate IEnumerator<Statement> Query(Matcher source, IEnumerable<KeyValuePair<string, QName>> inputs);
 
+	/// <summary>
+	/// The statements a compiled query yields; disposing it releases the matcher it runs on.
+	/// </summary>
+	public interface QueryResult : IEnumerable<Statement>, IDisposable
+	{
+	}
+
 	public interface DisposableLiteral<ValueType, TargetType>: Literal<ValueType>
 		where TargetType : class
 	{
         AutoDispose<TargetType> Release();
+	}
+
+	/// <summary>
+	/// A formula whose statements are those of a model it holds.
+	/// </summary>
+	public interface ModelLiteral : Formula
+	{
 	}
 
 	/// <summary>

@@ -8,8 +8,6 @@ using System.Reflection;
 using Calbetro.Logics;
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.BuiltIn;
-using Calbetro.Formulae.Synta;
 
 namespace Calbetro.Logics.Formulae
 {
@@ -356,7 +354,7 @@ namespace Calbetro.Logics.Formulae
         }
 
         public static Evaluatable EqualTo(this Evaluatable scope, Evaluatable other) {
-            var deferred = MakeDeferredCall(null, typeof(Evaluator).GetMethod("EqualTo"), scope, other, interfereInputs: false);
+            var deferred = MakeDeferredCall(null, typeof(Evaluator).GetMethod("EqualTo"), scope, other, alwaysDeffer: false);
             if (deferred != null) return deferred; 
             // Comparing contants
             if (scope.Constant.Equals(other.Constant)) {

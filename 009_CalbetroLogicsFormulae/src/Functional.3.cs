@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Security.AccessControl;
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Calbetro.Util;
 using System.Collections.Concurrent;
 
 namespace Calbetro.Logics.Formulae

@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Linq.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 
 using Calbetro.Logics.Debug;
 using Calbetro.Logics.Synapse;
-using Calbetro.Logics.Unification;
-using Calbetro.Logics.Synapse.Native;
 
 namespace Calbetro.Logics.Formulae
 {
@@ -316,7 +315,7 @@ namespace Calbetro.Logics.Formulae
 			return socket.GroundSubscope(lambdaFormula, args, null, null);
 		}
 
-		public static Evaluatable GroundSubscope(this Evaluatable socket, Evaluatable lambdaFormula, IEnumerable<KeyValuePair<QName, QName>> args, Func<Evaluator, Expression> prologCreator, Func<Evaluator, Expression> epilogCreator)
+		public static Evaluatable GroundSubscope(this Evaluatable socket, Evaluatable lambdaFormula, IEnumerable<KeyValuePair<QName, QName>> args, Func<Evaluator, Expression> prologCreator = null, Func<Evaluator, Expression> epilogCreator = null)
 		{
 			IEnumerable<KeyValuePair<QName, QName>> outputs;
 			var inputs = socket.FilterInputs(args, out outputs);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Linq;
 using System.Linq.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 using System.Reflection;
 using Calbetro.Logics.Synapse;
 using Calbetro.Logics.Raw;
@@ -778,7 +779,7 @@ namespace Calbetro.Logics.Formulae
 					var valList = newEx.Value;
 					object res;
 
-					if (Utils.Converter.Convert(valList, tuple, out res))
+					if (ConvertList(valList, tuple, out res))
 					{
 						return Expression.Constant(res, tuple);
 					}

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 using System.Reflection;
 using Calbetro.Common;
 using Calbetro.Logics.Debug;
@@ -90,7 +91,7 @@ internal static partial class Functional
     /// <param name="perform">Действие, выполняющиеся при выполнении условия.</param>
     /// <param name="predicate">Предикат.</param>
     /// <returns>Результат условия и действия.</returns>
-    public static Evaluatable WhenStub<F>(bool combain, Evaluatable condition, F perform, string predicate)
+    public static Evaluatable WhenStub<F>(this bool combain, Evaluatable condition, F perform, string predicate)
     {
         // A deferred condition is known only at run time, so this branch builds an expression tree
         // that tests the condition and then runs the action. The branch after it handles

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Linq.Expressions;
+using ExpressionVisitor = System.Linq.Expressions.ExpressionVisitor;
 using System.Text;
 using Calbetro.Common;
 using Calbetro.Logics.Debug;

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 using System.Reflection;
 using Calbetro.Logics.Synapse;
 
@@ -10,60 +11,57 @@ namespace Calbetro.Logics.Formulae
 {
     internal static partial class Functional
     {
-        public static readonly ConstructorInfo SingleValueIteratorContructor = Reflection.GetConstructor<Evaluator.SingleValueIterator>(typeof(QName));
-        public static readonly IEnumerator<QName> emptyQNameEnumerator = Evaluator.EmptyQNameEnumerator;
-        public static QName scopeName = Names.CreateName("subscope");
+        public static readonly ConstructorInfo SingleValueIteratorContructor;
+        public static readonly IEnumerator<QName> emptyQNameEnumerator;
+        public static QName scopeName;
 
-        private static readonly MethodInfo OnceMethodBool = typeof(Evaluator).GetMethod("Once", new[] { typeof(Evaluator.Context), typeof(bool), typeof(bool) });
-        private static readonly MethodInfo OnceMethodGeneric = typeof(Evaluator).GetMethod("Once");
-        private static readonly MethodInfo OnceValueMethodBool = typeof(Evaluator).GetMethod("Once", new[] { typeof(Evaluator.Context), typeof(bool), typeof(IEnumerator<QName>) });
-        private static readonly MethodInfo OnceValueMethodGeneric = typeof(Evaluator).GetMethod("Once", new[] { typeof(Evaluator.Context), Reflection.IEnumeratorGenericType });
-        private static readonly MethodInfo OnceCheckMethodBool = typeof(Evaluator.Assert).GetMethod("OnceCheck", new[] { typeof(Evaluator.Context), typeof(IEnumerator<bool>) });
-        private static readonly Expression nullEnumeratorExression = Expression.Constant(Evaluator.NullEnumerator);
-        public static readonly IEnumerator endedEnumerator = new Evaluator.QNameCastIterator(Evaluator.EndedQNameEnumerator);
-        private static readonly Expression endedEnumeratorExression = Expression.New(Evaluator.QNameCastIterator.Contructor, Expression.Constant(Evaluator.EndedQNameEnumerator));
+        private static readonly MethodInfo OnceMethodBool;
+        private static readonly MethodInfo OnceMethodGeneric;
+        private static readonly MethodInfo OnceValueMethodBool;
+        private static readonly MethodInfo OnceValueMethodGeneric;
+        private static readonly MethodInfo OnceCheckMethodBool;
+        private static readonly Expression nullEnumeratorExression;
+        public static readonly IEnumerator endedEnumerator;
+        private static readonly Expression endedEnumeratorExression;
 
-        public static readonly MethodInfo ConjunctionDummmyMethod = typeof(Evaluator).GetMethod("ConjunctionDummy");
-        public static readonly MethodInfo QueryConjunctionDummmyMethod = typeof(SkySail.Query.Evaluator).GetMethod("QueryConjunctionDummy");
+        public static readonly MethodInfo ConjunctionDummmyMethod;
+        public static readonly MethodInfo QueryConjunctionDummmyMethod;
 
-        private static readonly MethodInfo ListMethod = typeof(Evaluator).GetMethod("List", new[] { typeof(Evaluator.Context), typeof(IEnumerator<QName>) });
-        private static readonly MethodInfo ApplyToMethod = Reflection.GetMethodDefinition<Evaluatable>(item => item.ApplyTo<QName>(default(Evaluatable)));
+        private static readonly MethodInfo ListMethod;
+        private static readonly MethodInfo ApplyToMethod;
 
-        internal static readonly PropertyInfo literalValueProperty = typeof(Literal).GetProperty("Value");
-        /// <summary>
-        /// The Literal indexer is taken as the first property with exactly one index parameter.
-        /// </summary>
-        internal static readonly PropertyInfo literalValueTProperty = typeof(Literal).GetProperties().First(item => item.GetIndexParameters().Length == 1);
-        internal static readonly MethodInfo tupleCorrelateBoolMethod = Reflection.GetMethodDefinitions(typeof(Tuple)).First(item => item.GetParameters().Last().ParameterType == typeof(Func<QName, QName, bool>) && item.ReturnType == typeof(bool));
-        private static readonly MethodInfo CreateStatementsLiteralMethod = typeof(IEnumerator<Statement>).GetMethod("ToLiteral");
-        private static readonly MethodInfo CreateListMethod = typeof(IEnumerator<QName>).GetMethod("ToList");
-        private static readonly MethodInfo CreateSequenceMethod = typeof(IEnumerator<QName>).GetMethod("Transform");
-        private static readonly ConstructorInfo LambdaEnumerableStatementsConstructor = typeof(ConversionHelper.LambdaEnumerable<Statement>).GetConstructors()[0];
-        private static readonly ConstructorInfo LambdaEnumerableQNameConstructor = typeof(ConversionHelper.LambdaEnumerable<QName>).GetConstructors()[0];
-        private static readonly MethodInfo CreateLiteralMethod = typeof(ComplexLiteralManager).GetMethod("CreateLiteralDefinition");
-        private static readonly FieldInfo autoDisposeTargetField = typeof(IEnumerator).GetField("autoDisposeTarget", BindingFlags.NonPublic | BindingFlags.Instance);
-        private static readonly MethodInfo IsValueEqual = Reflection.GetMethodDefinition((Tuple item) => item.IsValueEqual(item)).MakeGenericMethod(Reflection.GenericMethodDefinitionParam);
+        internal static readonly PropertyInfo literalValueProperty;
+        internal static readonly PropertyInfo literalValueTProperty;
+        internal static readonly MethodInfo tupleCorrelateBoolMethod;
+        private static readonly MethodInfo CreateStatementsLiteralMethod;
+        private static readonly MethodInfo CreateListMethod;
+        private static readonly MethodInfo CreateSequenceMethod;
+        private static readonly ConstructorInfo LambdaEnumerableStatementsConstructor;
+        private static readonly ConstructorInfo LambdaEnumerableQNameConstructor;
+        private static readonly MethodInfo CreateLiteralMethod;
+        private static readonly FieldInfo autoDisposeTargetField;
+        private static readonly MethodInfo IsValueEqual;
 
-        internal static readonly MethodInfo qnameEqualsMethod = typeof(QName).GetMethod("QNameEquals", new[] { typeof(QName), typeof(QName) });
-        internal static readonly MethodInfo emumerableGetEnumeratorMethod = typeof(IEnumerable).GetMethod("GetEnumerator");
-        internal static readonly MethodInfo emumerableQNameGetEnumeratorMethod = typeof(IEnumerable<QName>).GetMethod("GetEnumerator");
-        internal static readonly MethodInfo emumerableStatementGetEnumeratorMethod = typeof(IEnumerable<Statement>).GetMethod("GetEnumerator");
-        internal static readonly MethodInfo emumerableBoolGetEnumeratorMethod = typeof(IEnumerable<bool>).GetMethod("GetEnumerator");
-        internal static readonly MethodInfo emumeratorMoveNextMethod = typeof(IEnumerator).GetMethod("MoveNext");
-        internal static readonly MethodInfo emumeratorQNameCurrentMethod = typeof(IEnumerator<QName>).GetMethod("get_Current");
-        internal static readonly MethodInfo disposableDisposeMethod = typeof(IDisposable).GetMethod("Dispose");
-        internal static readonly MethodInfo objectEqualsMethod = typeof(object).GetMethod("Equals", new[] { typeof(object), typeof(object) });
-        internal static readonly Type IEquatableGenericInterface = typeof(IEquatable<>);
-        internal static readonly MethodInfo makeArrayGenericmethod = typeof(Array).GetMethods(BindingFlags.Static | BindingFlags.Public).First(item => item.Name == "CreateInstance" && item.ReturnType == typeof(Array) && item.GetParameters().Length == 2);
-        private static readonly MethodInfo getEqualsMethod = typeof(ReflectionEqualityComparer<>).MakeGenericType(Reflection.GenericMethodDefinitionParam).GetMethod("Equals");
+        internal static readonly MethodInfo qnameEqualsMethod;
+        internal static readonly MethodInfo emumerableGetEnumeratorMethod;
+        internal static readonly MethodInfo emumerableQNameGetEnumeratorMethod;
+        internal static readonly MethodInfo emumerableStatementGetEnumeratorMethod;
+        internal static readonly MethodInfo emumerableBoolGetEnumeratorMethod;
+        internal static readonly MethodInfo emumeratorMoveNextMethod;
+        internal static readonly MethodInfo emumeratorQNameCurrentMethod;
+        internal static readonly MethodInfo disposableDisposeMethod;
+        internal static readonly MethodInfo objectEqualsMethod;
+        internal static readonly Type IEquatableGenericInterface;
+        internal static readonly MethodInfo makeArrayGenericmethod;
+        private static readonly MethodInfo getEqualsMethod;
 
-        internal static readonly PropertyInfo tupleLengthProperty = typeof(Tuple).GetProperty("Length");
-        internal static readonly PropertyInfo tupleIndexer = typeof(Tuple).GetProperty("Item");
+        internal static readonly PropertyInfo tupleLengthProperty;
+        internal static readonly PropertyInfo tupleIndexer;
 
-        private static readonly QName ellipsis = Thesaurus.Names.Names.K.Literal.Ellipsis;
-        private static readonly MethodInfo IsListMember = Reflection.GetMethodDefinition((Tuple item) => item.IsListMember());
-        private static readonly MethodInfo IsListEquals = Reflection.GetMethodDefinition((Tuple item) => item.IsListEquals(item));
-        private static readonly MethodInfo MatchExactMethod = typeof(Evaluator).GetMethod("MatchExact");
+        private static readonly QName ellipsis;
+        private static readonly MethodInfo IsListMember;
+        private static readonly MethodInfo IsListEquals;
+        private static readonly MethodInfo MatchExactMethod;
 
         /// <summary>
         /// Covers System.Tuple arities 1 through 8. IsSystemTuple uses this set to choose
@@ -74,7 +72,7 @@ namespace Calbetro.Logics.Formulae
             typeof(System.Tuple<>), typeof(System.Tuple<,>), typeof(System.Tuple<,,>), typeof(System.Tuple<,,,>),
             typeof(System.Tuple<,,,,>), typeof(System.Tuple<,,,,,>), typeof(System.Tuple<,,,,,,>), typeof(System.Tuple<,,,,,,,>)
         };
-        public static readonly HashSet<Type> systemTuples = new HashSet<Type>(systemTuplesRaw);
+        public static readonly HashSet<Type> systemTuples;
 
         /// <summary>
         /// Always reports cost short.MaxValue. A target that accepts IEnumerator&lt;QName&gt; gets

@@ -54,7 +54,8 @@ namespace Calbetro.Logics.Synapse
         {
             Unavailable,
             True,
-            False
+            False,
+            ErrorProofViolation
         }
 
         /// <summary>
