@@ -271,11 +271,10 @@ namespace Calbetro.Common
                 // ahead of the interface method's own parameters.
                 var parameterTypes = new[] { typeof(Type) }.Concat (interfaceMethod.GetParameters ().Select (a => a.ParameterType));
 
-                // The call expression is built with default-valued arguments only so that the
-                // expression binder resolves the matching static overload by name and argument
-                // types. The resulting MethodInfo is all that is kept. If no method matches,
-                // Expression.Call throws.
-                MethodInfo exstensionMethod = Expression.Call (exstensionType, interfaceMethod.Name, null, parameterTypes.Select(p => Expression.Default(p)).ToArray()).Method;
+                // The matching static overload is found by name and argument types. Reflection is
+                // used rather than an expression binder, which rejects pointer types (void*) under
+                // Mono.
+                MethodInfo exstensionMethod = exstensionType.GetMethod (interfaceMethod.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.FlattenHierarchy, null, parameterTypes.ToArray (), null);
 
 				var emmitMethod = builder.DefineMethod (
 					interfaceMethod.Name,
@@ -286,6 +285,15 @@ namespace Calbetro.Common
 				);
 
 				var generator = emmitMethod.GetILGenerator ();
+
+                // An extension that leaves an interface method out (a constant that only makes its
+                // atom) gets a method that throws when called, so the rest of the type still builds.
+                if (exstensionMethod == null)
+                {
+                    generator.Emit (OpCodes.Newobj, typeof (NotSupportedException).GetConstructor (System.Type.EmptyTypes));
+                    generator.Emit (OpCodes.Throw);
+                    return;
+                }
 
                 // Starting at argument 0 loads this first, which feeds the extra leading
                 // parameter. Interface arguments 1..n follow. Example: an interface method with
@@ -310,7 +318,7 @@ namespace Calbetro.Common
 
                 // This resolves the instance method on the field's type in the same way, by name
                 // and default-valued arguments of the chosen parameter types.
-                interfaceImplementationMethod = Expression.Call (Expression.Default(fbuilder.FieldType), interfaceMethod.Name, null, parameterTypes.Select (a => Expression.Default (a)).ToArray ()).Method;
+                interfaceImplementationMethod = fbuilder.FieldType.GetMethod (interfaceMethod.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy, null, parameterTypes.ToArray (), null);
 
                 var emmitMethod = builder.DefineMethod (
                     interfaceMethod.Name,

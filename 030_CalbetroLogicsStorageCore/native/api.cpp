@@ -12,6 +12,7 @@
 #include <climits>
 #include <cstdlib>
 #include <cstring>
+#include <dlfcn.h>
 #include <fcntl.h>
 #include <sys/file.h>
 #include <sys/stat.h>
@@ -747,5 +748,11 @@ static const LSApi gApi = {
 };
 
 LS_API const LSApi* LS_CALL LSGetApi(void) { return &gApi; }
+
+/* What NativeMethods' kernel32 LoadLibrary/FreeLibrary preload maps to under Mono (see the assembly's
+   .dll.config): dlopen with the mode that LoadLibrary implies, and a FreeLibrary that is true on success. */
+LS_API void* LS_CALL LSLoadLibrary(const char* path) { return dlopen(path, RTLD_NOW | RTLD_GLOBAL); }
+
+LS_API int32_t LS_CALL LSFreeLibrary(void* handle) { return handle != nullptr && dlclose(handle) == 0; }
 
 }  // extern "C"

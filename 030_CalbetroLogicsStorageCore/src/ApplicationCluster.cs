@@ -1,4 +1,3 @@
-using Calbetro.Logics.Impl.Disk;
 using System;
 using System.Runtime.InteropServices;
 
@@ -16,7 +15,7 @@ namespace Calbetro.Logics.Storage.Core
     public struct ClusterNodeAddress
     {
         [MarshalAs(UnmanagedType.LPStr)]
-        public String address;
+        public string address;
         /// <summary>
         /// Port numbers range from 0 to 65535.
         /// </summary>

@@ -32,6 +32,14 @@ namespace Calbetro.Logics.Storage.Core
         }
 
         /// <summary>
+        /// A universal atom is not ephemeral: the value stands for itself in every site.
+        /// </summary>
+        public Atom MakeUniversal<Type>(long value)
+        {
+            return new Atom(value & ~AtomUtils.EphemeralMask);
+        }
+
+        /// <summary>
         /// Holds the provider's monitor from construction until Dispose. It is meant for a using
         /// block, and Dispose must run on the thread that entered.
         /// </summary>

@@ -3,6 +3,13 @@ using Calbetro.Logics.Raw;
 
 namespace Calbetro.Logics.Storage.Core
 {
+  /// <summary>
+  /// A site that both resolves and registers atoms.
+  /// </summary>
+  internal interface AtomProvider : AtomResolver, AtomRegistrar
+  {
+  }
+
   public interface ConstantProvider
   {
     /// <summary>
@@ -23,6 +30,6 @@ namespace Calbetro.Logics.Storage.Core
     /// </summary>
     void RegisterInverseOf (QName targetPredicate, QName inversePredicate);
     void UnregisterInverseOf (QName targetPredicate, QName inversePredicate);
-    void RegisterFunctor (Formula formula, Statement inference);
+    void RegisterFunctor (Logics.Formula formula, Statement inference);
   }
 }

@@ -2,7 +2,6 @@ namespace Calbetro.Logics.Storage.Core
 {
     using System;
 
-    using Tuple = Calbetro.Logics.Tuple;
     using System.Collections.Generic;
 
     using Calbetro.Logics.Raw;
@@ -37,14 +36,14 @@ namespace Calbetro.Logics.Storage.Core
             types = new Dictionary<RuntimeTypeHandle, EphemeralType>();
 
             types.Add(typeof(QName).TypeHandle, EphemeralType.Name);
-            types.Add(typeof(Blank).TypeHandle, EphemeralType.Blank);
-            types.Add(typeof(Tuple).TypeHandle, EphemeralType.Tuple);
-            types.Add(typeof(Formula).TypeHandle, EphemeralType.Formula);
-            types.Add(typeof(Literal<string>).TypeHandle, EphemeralType.String);
-            types.Add(typeof(Literal<Common.LocalizedString>).TypeHandle, EphemeralType.LocalizedString);
-            types.Add(typeof(Number).TypeHandle, EphemeralType.Number);
-            types.Add(typeof(Literal<DateTime>).TypeHandle, EphemeralType.DateTime);
-            types.Add(typeof(Literal<TimeSpan>).TypeHandle, EphemeralType.TimeSpan);
+            types.Add(typeof(Logics.Blank).TypeHandle, EphemeralType.Blank);
+            types.Add(typeof(Logics.Tuple).TypeHandle, EphemeralType.Tuple);
+            types.Add(typeof(Logics.Formula).TypeHandle, EphemeralType.Formula);
+            types.Add(typeof(Logics.Literal<string>).TypeHandle, EphemeralType.String);
+            types.Add(typeof(Logics.Literal<Common.LocalizedString>).TypeHandle, EphemeralType.LocalizedString);
+            types.Add(typeof(Logics.Number).TypeHandle, EphemeralType.Number);
+            types.Add(typeof(Logics.Literal<System.DateTime>).TypeHandle, EphemeralType.DateTime);
+            types.Add(typeof(Logics.Literal<TimeSpan>).TypeHandle, EphemeralType.TimeSpan);
         }
 
         public static EphemeralType GetAtomicType(RuntimeTypeHandle type)

@@ -1,5 +1,4 @@
 using System;
-using Calbetro.Logics.Storage.Core.Impl;
 using System.Runtime.InteropServices;
 using Calbetro.Logics.Raw;
 using Calbetro.Common;
@@ -83,7 +82,7 @@ namespace Calbetro.Logics.Storage.Core
         /// </summary>
         const int BufferSize = sizeof(uint) + sizeof(ushort) + sizeof(ushort) + 8 + sizeof(uint);
 
-        public unsafe static int FromBuffer(int length, void* data, out Blank result)
+        public unsafe static int FromBuffer(int length, void* data, out Logics.Blank result)
         {
             System.Guid session;
             uint id;

@@ -34,7 +34,7 @@ namespace Calbetro.Logics.Storage.Core
         public AutoDispose<Functor> CreateFunctor(IDictionary<Functor.Output, Atom> context, QName predicate, params Functor.Parameter[] parameters)
         {
             Atom predicateAtom;
-            if (!Resolve(predicate, out predicateAtom))
+            if (!Resolve((Atomic)predicate, out predicateAtom))
                 throw new Exception(LSResult.NotFound);
 
             return CreateFunctor(context, predicateAtom, parameters);
@@ -53,7 +53,7 @@ namespace Calbetro.Logics.Storage.Core
                                          Atom atom = new Atom();
                                          if (parameters[i].input != null)
                                          {
-                                             if (!Resolve(parameters[i].input, out atom))
+                                             if (!Resolve((Atomic)parameters[i].input, out atom))
                                                  throw new Exception(LSResult.NotFound);
                                          }
                                          else if (parameters[i].output != null)
@@ -346,7 +346,7 @@ namespace Calbetro.Logics.Storage.Core
         {
             private bool isRemoved;
             public readonly Connection connection;
-            private WeakReference<Item> itemRef;
+            private Calbetro.Common.WeakReference<Item> itemRef;
             private ListEntry prev;
             private ListEntry next;
 
@@ -354,7 +354,7 @@ namespace Calbetro.Logics.Storage.Core
             {
                 this.isRemoved = false;
                 this.connection = connection;
-                this.itemRef = new WeakReference<Item>(item);
+                this.itemRef = new Calbetro.Common.WeakReference<Item>(item);
                 // New entries are inserted right after the head, under the spin lock, because
                 // finalizers and other threads may unlink entries at the same time.
                 using (new UnresolvedSpinLockGuard(connection))
@@ -629,7 +629,7 @@ namespace Calbetro.Logics.Storage.Core
             if (ApplyValueFromAtom(atom, resolver, ConstantResolver.Apply))
                 return resolver.result;
 
-            return QNameExtensions.CreateConstant(Names.Internal.Unknown, "Const" + hash, hash);
+            return QNameExtensions.CreateConstant(Logics.Names.Internal.Unknown, "Const" + hash, hash);
         }
 
         class ConstantResolver
@@ -678,7 +678,7 @@ namespace Calbetro.Logics.Storage.Core
                 }
             }
             else
-                return HashUtils.Resolve(value.Value, constantResolver);
+                return (Atomic)HashUtils.Resolve(value.Value, constantResolver);
         }
 
         public Transaction BeginTransaction()
@@ -813,7 +813,7 @@ namespace Calbetro.Logics.Storage.Core
                 }
 
                 Atom var;
-                if (connection.Resolve(name, out var))
+                if (connection.Resolve((Atomic)name, out var))
                 {
                     value = var.Value;
                     return true;
@@ -833,7 +833,7 @@ namespace Calbetro.Logics.Storage.Core
                 this.Arity = lnames;
 
                 Atom predicate;
-                if (connection.Resolve(name, out predicate))
+                if (connection.Resolve((Atomic)name, out predicate))
                 {
                     var result = Connection.Functor.ExecuteCreateRaw(connection.lsConnection, predicate, pnames, lnames, out Handle);
                     if (result == LSResult.OK)
@@ -958,7 +958,7 @@ namespace Calbetro.Logics.Storage.Core
             public virtual bool Bind(Connection connection, QName subject, QName value)
             {
                 Atom subjectAtom, valueAtom;
-                if (connection.Resolve(subject, out subjectAtom) && connection.Resolve(value, out valueAtom))
+                if (connection.Resolve((Atomic)subject, out subjectAtom) && connection.Resolve((Atomic)value, out valueAtom))
                 {
                     var result = Functor.ExecuteTryRaw2(Handle, MatchTripleFunctorRaw.var0, subjectAtom.Value, MatchTripleFunctorRaw.var1, valueAtom.Value);
                     if (result == LSResult.OK)
@@ -975,7 +975,7 @@ namespace Calbetro.Logics.Storage.Core
             public virtual bool Bind<Context, Value>(Connection connection, QName subject, ref Determinant<Context, Value> value, out void* result, out long[] vars)
             {
                 Atom subjectAtom;
-                if (!connection.Resolve(subject, out subjectAtom))
+                if (!connection.Resolve((Atomic)subject, out subjectAtom))
                 {
                     vars = null;
                     result = null;
@@ -1001,7 +1001,7 @@ namespace Calbetro.Logics.Storage.Core
             public virtual bool Bind<Context, Value>(Connection connection, ref Determinant<Context, Value> subject, QName value, out void* result, out long[] vars)
             {
                 Atom valueAtom;
-                if (!connection.Resolve(value, out valueAtom))
+                if (!connection.Resolve((Atomic)value, out valueAtom))
                 {
                     vars = null;
                     result = null;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 using Calbetro.Logics;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 using Calbetro.Logics.Raw;
 
 namespace Calbetro.Logics.Storage.Core
@@ -76,7 +76,7 @@ namespace Calbetro.Logics.Storage.Core
     {
       public static void SerializeType (ref IntPtr buffer, QNameType type)
       {
-        Marshal.WriteInt32 (buffer, (int)type);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)type);
         buffer += 1;
       }
 
@@ -86,19 +86,19 @@ namespace Calbetro.Logics.Storage.Core
 
         // Slot count for the chars: 5 chars need 2 + 1 = 3 slots.
         int count = buf.Length / 2 + buf.Length % 2;
-        Marshal.WriteInt32 (buffer, count);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, count);
         buffer += 1;
 
         for (int i = 0; i < buf.Length >> 1; ++i)
         {
           int cmp = (int)buf[i] << (2 * 8) + buf[i + 1];
-          Marshal.WriteInt32 (buffer, cmp);
+          System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, cmp);
 
           buffer += 1;
         }
         if (buf.Length % 2 != 0)
         {
-          Marshal.WriteInt32 (buffer, (int)buf[buf.Length - 1]);
+          System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)buf[buf.Length - 1]);
 
           buffer += 1;
         }
@@ -111,10 +111,10 @@ namespace Calbetro.Logics.Storage.Core
 
         int lo = (int)(value & uint.MaxValue);
         int hi = (int)((value & 0xFFFFFFFF00000000) >> 32);
-        Marshal.WriteInt32 (buffer, lo);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
 
         buffer += 1;
-        Marshal.WriteInt32 (buffer, hi);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
       }
 
       public static void SerializeDate (ref IntPtr buffer, System.DateTime date)
@@ -125,10 +125,10 @@ namespace Calbetro.Logics.Storage.Core
 
         int lo = (int)(value & uint.MaxValue);
         int hi = (int)((value & 0xFFFFFFFF00000000) >> 32);
-        Marshal.WriteInt32 (buffer, lo);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
 
         buffer += 1;
-        Marshal.WriteInt32 (buffer, hi);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
       }
     }
 
@@ -166,7 +166,7 @@ namespace Calbetro.Logics.Storage.Core
           Serializer.SerializeString (ref buffer, name.LocalName);
         }
         // A zero slot marks the end of the name chain; EqualsFunc checks the last slot for it.
-        Marshal.WriteInt32 (buffer, 0);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, 0);
         return 0;
       }
 
@@ -229,15 +229,15 @@ namespace Calbetro.Logics.Storage.Core
       {
         Literal<TimeSpan> value = (Literal<TimeSpan>)GCHandle.FromIntPtr (data).Target;
 
-        Marshal.WriteInt32 (buffer, (int)QNameType.Duration);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)QNameType.Duration);
         buffer += 1;
 
         ulong bits = (ulong)value.Value.Ticks;
         int lo = (int)(bits & uint.MaxValue);
         int hi = (int)((bits & 0xFFFFFFFF00000000) >> 32);
-        Marshal.WriteInt32 (buffer, lo);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
         buffer += 1;
-        Marshal.WriteInt32 (buffer, hi);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
 
         return 0;
       }
@@ -282,15 +282,15 @@ namespace Calbetro.Logics.Storage.Core
       {
         Literal<System.DateTime> value = (Literal<System.DateTime>)GCHandle.FromIntPtr (data).Target;
 
-        Marshal.WriteInt32 (buffer, (int)QNameType.DateTime);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)QNameType.DateTime);
         buffer += 1;
 
         ulong bits = (ulong)value.Value.ToBinary ();
         int lo = (int)(bits & uint.MaxValue);
         int hi = (int)((bits & 0xFFFFFFFF00000000) >> 32);
-        Marshal.WriteInt32 (buffer, lo);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
         buffer += 1;
-        Marshal.WriteInt32 (buffer, hi);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
 
         return 0;
       }
@@ -334,13 +334,13 @@ namespace Calbetro.Logics.Storage.Core
       {
         Literal<decimal> value = (Literal<decimal>)GCHandle.FromIntPtr (data).Target;
 
-        Marshal.WriteInt32 (buffer, (int)QNameType.Decimal);
+        System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)QNameType.Decimal);
         buffer += 1;
 
         int[] bits = decimal.GetBits (value.Value);
         for (int i = 0; i < bits.Length; ++i)
         {
-          Marshal.WriteInt32 (buffer, bits[i]);
+          System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, bits[i]);
           buffer += 1;
         }
 

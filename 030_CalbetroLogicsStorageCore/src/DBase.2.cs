@@ -1,8 +1,7 @@
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Runtime.Calculations;
-using Calbetro.Logics.Storage.Core.Unmanaged;
 using Calbetro.Logics.Synapse;
+using Expression = System.Linq.Expressions.Expression;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -15,7 +14,6 @@ namespace Calbetro.Logics.Storage.Core
 {
 	using Code = Atom;
 	using Functor = QName;
-	using QLinq;
 	using Context = Transaction;
 	using StorageConnection = global::Calbetro.Logics.Storage.Core.Connection;
 	using static System.Linq.Expressions.Expression;
@@ -63,7 +61,7 @@ namespace Calbetro.Logics.Storage.Core
 		public static void Delete(string uri)
 		{
 			LSResult result = NativeMethods.LSDeleteDBase(uri);
-			if(result != LSResult.LSuccess)
+			if(result != LSResult.OK)
 			{
 				throw new DBaseDeleteException(result, uri);
 			}
@@ -76,7 +74,7 @@ namespace Calbetro.Logics.Storage.Core
 		{
 			void* dbase;
 			LSResult result = NativeMethods.LSOpenDBase(uri, flags, out dbase);
-			if(result != LSResult.LSuccess)
+			if(result != LSResult.OK)
 			{
 				throw new ConnectException(result, uri);
 			}
@@ -127,7 +125,7 @@ namespace Calbetro.Logics.Storage.Core
 		{
 			void* connection;
 			LSResult result = NativeMethods.LSConnect(dbase, flags, out connection);
-			if(result != LSResult.LSuccess)
+			if(result != LSResult.OK)
 			{
 				throw new Exception(result);
 			}
@@ -160,7 +158,7 @@ namespace Calbetro.Logics.Storage.Core
 			while(!vars.TryAdd(name, id));
 			return id;
 		}
-		private static IEnumerable<long> ToByteCode(Context ctx, long id, Tuple tuple, out IEnumerable<IEnumerable<long>> postCode)
+		private static IEnumerable<long> ToByteCode(Context ctx, long id, Logics.Tuple tuple, out IEnumerable<IEnumerable<long>> postCode)
 		{
 			var code = new List<long>();
 			code.Add(-8070450532247928832L);
@@ -207,12 +205,12 @@ namespace Calbetro.Logics.Storage.Core
 				return ResolveVariable(name);
 			}
 			postCode = null;
-			return ctx.Register(name).Value;
+			return ctx.Register((Atomic)name).Value;
 		}
 
 		public static IEnumerable<long> ToByteCode(Context ctx, QName name, int arity, params QName[] arguments)
 		{
-			yield return ctx.Register(name).Value;
+			yield return ctx.Register((Atomic)name).Value;
 
 			yield return arity;
 			
@@ -273,7 +271,7 @@ namespace Calbetro.Logics.Storage.Core
 			return func;
 		}
 
-		public void RegisterFunctor(Context ctx, Formula formula, Statement inference)
+		public void RegisterFunctor(Context ctx, Logics.Formula formula, Statement inference)
 		{
 			var code = new List<long>();
 			var func = CreateFunctorCode(new QName[] { inference.Subject, inference.Object });
@@ -345,13 +343,13 @@ namespace Calbetro.Logics.Storage.Core
 				var complex = name.AsList();
 				if(complex != null)
 				{
-					var tuple = Variable(typeof(Tuple), "tuple");
+					var tuple = Variable(typeof(Logics.Tuple), "tuple");
 					Visit(complex, tuple, out setter, out getter);
 					// A non-tuple value makes the binder return false instead of throwing. Matched
 					// nested binders run inside the same block and finish at the shared Returns
 					// label.
 					setter = Block(new[] { tuple },
-						Assign(tuple, TypeAs(value, typeof(Tuple))),
+						Assign(tuple, TypeAs(value, typeof(Logics.Tuple))),
 						IfThen(Equal(tuple, Constant(null)), Return(Returns, Constant(false))),
 					setter,
 					Label(Returns, Constant(true)));
@@ -400,7 +398,7 @@ namespace Calbetro.Logics.Storage.Core
 					Constant(true)
 				));
 			}
-			private void Visit(Tuple tuple, Expression value, out Expression setter, out Expression getter)
+			private void Visit(Logics.Tuple tuple, Expression value, out Expression setter, out Expression getter)
 			{
 				var inputs = new List<Expression>();
 				var outputs = new List<Expression>();

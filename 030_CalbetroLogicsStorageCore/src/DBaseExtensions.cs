@@ -1,4 +1,3 @@
-using Calbetro.Logics.ContainerStorage;
 
 namespace Calbetro.Logics.Storage.Core
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Calbetro.Common;
-using Calbetro.Logics.ContainersManagement;
 using System;
-using Calbetro.Logics.Reporting;
 using Calbetro.Logics.Raw;
 using Calbetro.Logics.Storage;
 

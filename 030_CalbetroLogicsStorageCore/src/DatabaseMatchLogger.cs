@@ -174,7 +174,7 @@ namespace Calbetro.Logics.Storage.Core
         {
             var dbasenames = new Dictionary<string, QName>();
             var queue = new Dictionary<DictionaryItem, ChangesetItem>();
-            var lastFlushTime = DateTime.UtcNow;
+            var lastFlushTime = System.DateTime.UtcNow;
 
             var forceFlush = false;
 
@@ -196,7 +196,7 @@ namespace Calbetro.Logics.Storage.Core
                     ChangesetItem origItem = default(ChangesetItem);
                     var existed = queue.TryGetValue(key, out origItem);
 
-                    Tuple query = ComplexLiteralManager.CreateLiteral(key.Query.Subject, key.Query.Predicate, key.Query.Object);
+                    Logics.Tuple query = ComplexLiteralManager.CreateLiteral(key.Query.Subject, key.Query.Predicate, key.Query.Object);
                     QName dbasename = null;
                     if (!dbasenames.TryGetValue(key.DbaseName, out dbasename))
                         dbasenames[key.DbaseName] = dbasename = DatabaseClass.CreateName(NormalizeDatabaseName(key.DbaseName));
@@ -207,7 +207,7 @@ namespace Calbetro.Logics.Storage.Core
 
                     queue[key] = new ChangesetItem
                     {
-                        Operation = ChangesetItem.OperationType.ADD,
+                        Operation = ChangesetItem.OperationType.Add,
                         Statement = new Statement(query, dbasename, value)
                     };
 
@@ -220,12 +220,12 @@ namespace Calbetro.Logics.Storage.Core
                     }
                 }
 
-                DateTime tnow = DateTime.UtcNow;
+                System.DateTime tnow = System.DateTime.UtcNow;
                 // A stop always forces a final flush, whatever time has passed since the last one.
                 if (stopped || (tnow - lastFlushTime).TotalMilliseconds > FlushTimeout)
                 {
                     // Each known database is also asserted as an instance of DatabaseClass.
-                    var changes = dbasenames.Values.Select(db => new ChangesetItem { Operation = ChangesetItem.OperationType.ADD,
+                    var changes = dbasenames.Values.Select(db => new ChangesetItem { Operation = ChangesetItem.OperationType.Add,
                         Statement = new Statement(db, Calbetro.Logics.Names.Common.A, DatabaseClass) });
 
                     // Counts are never reset after a flush, so every later flush writes the
@@ -295,7 +295,7 @@ namespace Calbetro.Logics.Storage.Core
 
                     }
 
-                    lastFlushTime = DateTime.UtcNow;
+                    lastFlushTime = System.DateTime.UtcNow;
                 }
 
             } while (!stopped);

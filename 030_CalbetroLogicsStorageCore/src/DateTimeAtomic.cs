@@ -3,9 +3,7 @@ using Calbetro.Logics.Raw;
 
 namespace Calbetro.Logics.Storage.Core
 {
-	using DateTime = Impl.DateTime;
-
-	[DynamicExtension(typeof(DateTime), typeof(Atomic))]
+	[DynamicExtension(typeof(Impl.DateTime), typeof(Atomic))]
 	static class DateTimeAtomic
 	{
 		/// <summary>
@@ -17,7 +15,7 @@ namespace Calbetro.Logics.Storage.Core
 		/// </summary>
 		const int requiredSize = sizeof(int) * 2;
 
-		public static unsafe int ToBuffer(DateTime name, AtomRegistrar provider, int bufferSize, void* buffer)
+		public static unsafe int ToBuffer(Impl.DateTime name, AtomRegistrar provider, int bufferSize, void* buffer)
 		{
 			return ToBuffer(name.value, bufferSize, buffer);
 		}
@@ -33,7 +31,7 @@ namespace Calbetro.Logics.Storage.Core
 			return requiredSize;
 		}
 
-		public static unsafe bool Equals(DateTime name, AtomResolver provider, int bufferSize, void* buffer)
+		public static unsafe bool Equals(Impl.DateTime name, AtomResolver provider, int bufferSize, void* buffer)
 		{
 			return Equals(name.value, bufferSize, buffer);
 		}
@@ -70,7 +68,7 @@ namespace Calbetro.Logics.Storage.Core
 				System.DateTimeKind.Utc));
 		}
 
-		static int GetHash(DateTime value)
+		static int GetHash(Impl.DateTime value)
 		{
 			var hash = unchecked((int)(value.value.Ticks << 32));
 			unchecked
@@ -80,7 +78,7 @@ namespace Calbetro.Logics.Storage.Core
 			return hash;
 		}
 
-		public static Atom MakeAtom(DateTime name, AtomResolver provider)
+		public static Atom MakeAtom(Impl.DateTime name, AtomResolver provider)
 		{
 			var ticks = name.value.Ticks;
 			// Every valid DateTime tick count fits in 61 bits, so the packed form is the normal

@@ -3,15 +3,13 @@ using Calbetro.Logics.Raw;
 
 namespace Calbetro.Logics.Storage.Core
 {
-	using DateTime = Impl.Duration;
-
-	[DynamicExtension(typeof(DateTime), typeof(Atomic))]
+	[DynamicExtension(typeof(Impl.Duration), typeof(Atomic))]
 	static class DurationAtomic
 	{
 		const long lowMask = 0x0000000FFFFFFFFL;
 		const int requiredSize = sizeof(int) * 2;
 
-		public static unsafe int ToBuffer(DateTime name, AtomRegistrar provider, int bufferSize, void* buffer)
+		public static unsafe int ToBuffer(Impl.Duration name, AtomRegistrar provider, int bufferSize, void* buffer)
 		{
 			return ToBuffer(name.value, bufferSize, buffer);
 		}
@@ -27,7 +25,7 @@ namespace Calbetro.Logics.Storage.Core
 			return requiredSize;
 		}
 
-		public static unsafe bool Equals(DateTime name, AtomResolver provider, int bufferSize, void* buffer)
+		public static unsafe bool Equals(Impl.Duration name, AtomResolver provider, int bufferSize, void* buffer)
 		{
 			return Equals(name.value, bufferSize, buffer);
 		}
@@ -67,7 +65,7 @@ namespace Calbetro.Logics.Storage.Core
 		}
 
 
-		static int GetHash(DateTime value)
+		static int GetHash(Impl.Duration value)
 		{
 			int hash = unchecked((int)(value.Value.Ticks << 32));
 			unchecked
@@ -82,7 +80,7 @@ namespace Calbetro.Logics.Storage.Core
 		/// becomes 0 with bit 60 set. Magnitudes of 2^60 or more fall back to an ephemeral hash
 		/// atom.
 		/// </summary>
-		public static Atom MakeAtom(DateTime name, AtomResolver provider)
+		public static Atom MakeAtom(Impl.Duration name, AtomResolver provider)
 		{
 			var ticks = name.value.Ticks;
 			var negative = ticks < 0;

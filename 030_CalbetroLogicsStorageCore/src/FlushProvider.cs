@@ -70,7 +70,7 @@ namespace Calbetro.Logics.Storage.Core
 		public GuardThenFlushStrategy(Model model)
         {
 			this.model = model;
-			flushProvider = this.model;
+			flushProvider = (FlushProvider)this.model;
 			guardContext = this.model.CreateAxiomsContext();
 		}
 

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Impl;
-using String = Impl.String;
-using Number = Impl.Number;
+using static Calbetro.Logics.Impl;
+using String = Calbetro.Logics.Impl.String;
+using Number = Calbetro.Logics.Impl.Number;
 
 namespace Calbetro.Logics.Storage.Core
 {
@@ -12,7 +12,7 @@ namespace Calbetro.Logics.Storage.Core
     {
         public static bool Equals(Impl.Formula name, AtomResolver provider, int size, void* data)
         {
-            return name.Name.Equals(provider, size, data);
+            return ((Atomic)name.Name).Equals(provider, size, data);
         }
 
         public static unsafe int ToBuffer(Impl.Formula name, AtomRegistrar provider, int size, void* data)
@@ -31,7 +31,7 @@ namespace Calbetro.Logics.Storage.Core
             int r = size;
             byte* begin = (byte*)data;
             {
-                int used = name.ToBuffer(provider, r, data);
+                int used = ((Atomic)name).ToBuffer(provider, r, data);
                 // A negative result from a writer means "needed this many", so its absolute value
                 // is still taken off the remaining space to add up the total size.
                 r -= used >= 0 ? used : -used;
@@ -48,13 +48,13 @@ namespace Calbetro.Logics.Storage.Core
                 {
                     // After space runs out, writers get a size of 0, so they only report their
                     // needs and write nothing.
-                    int used = provider.Write(item.Subject, r >= 0 ? r : 0, begin);
+                    int used = provider.Write((Atomic)item.Subject, r >= 0 ? r : 0, begin);
                     r -= used >= 0 ? used : -used;
                     begin += used;
-                    used = provider.Write(item.Predicate, r >= 0 ? r : 0, begin);
+                    used = provider.Write((Atomic)item.Predicate, r >= 0 ? r : 0, begin);
                     r -= used >= 0 ? used : -used;
                     begin += used;
-                    used = provider.Write(item.Object, r >= 0 ? r : 0, begin);
+                    used = provider.Write((Atomic)item.Object, r >= 0 ? r : 0, begin);
                     r -= used >= 0 ? used : -used;
                     begin += used;
                 }
@@ -69,10 +69,10 @@ namespace Calbetro.Logics.Storage.Core
                 int hold = r;
                 foreach (var item in metaData)
                 {
-                    int used = provider.Write(item.Key, r >= 0 ? r : 0, begin);
+                    int used = provider.Write((Atomic)item.Key, r >= 0 ? r : 0, begin);
                     r -= used >= 0 ? used : -used;
                     begin += used;
-                    used = provider.Write(item.Value, r >= 0 ? r : 0, begin);
+                    used = provider.Write((Atomic)item.Value, r >= 0 ? r : 0, begin);
                     r -= used >= 0 ? used : -used;
                     begin += used;
                 }

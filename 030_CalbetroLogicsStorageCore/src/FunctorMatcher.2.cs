@@ -7,7 +7,6 @@ using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Logics.Raw;
 using Calbetro.Logics.Synapse;
-using Calbetro.Logics.Synapse.Types;
 using Expression = System.Linq.Expressions.Expression;
 
 namespace Calbetro.Logics.Storage.Core
@@ -45,7 +44,7 @@ namespace Calbetro.Logics.Storage.Core
                 var functor = Synapse.Expression.Pattern<Framework>(CreateFunctorAssembler(resultParameter, predicate), call.Name, parameters).Pattern;
                 int cost;
                 var functorParameters = new List<ParameterExpression>();
-                var body = Expressions.MatchFunctor(framework, call, functor, out cost, CreateArgumentMatcher(cachedParameters, functorParameters, matchArgument));
+                Expression body = Expressions.MatchFunctor(framework, call, functor, out cost, CreateArgumentMatcher(cachedParameters, functorParameters, matchArgument));
                 if (body != null)
                 {
                     // The result dictionary is declared as a block variable, which the result and
@@ -57,6 +56,14 @@ namespace Calbetro.Logics.Storage.Core
                     yield return new FunctorExpression(framework, resultParameter, body, predicate, arguments);
                 }
             }
+        }
+
+        /// <summary>
+        /// Match never throws on a name or arity it cannot serve, so the safe form is the same.
+        /// </summary>
+        public IEnumerable<FunctorExpression<Framework>> TryMatch(Framework framework, Pattern call, Pattern.ArgumentMatcher<Framework> matchArgument = null)
+        {
+            return Match(framework, call, matchArgument);
         }
 
         #endregion

@@ -1,5 +1,5 @@
 using Calbetro.Common;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 
 namespace Calbetro.Logics.Storage.Core
 {
@@ -8,7 +8,7 @@ namespace Calbetro.Logics.Storage.Core
 		/// <summary>
 		/// Returns null when the transaction target is not a FunctorRegistrator.
 		/// </summary>
-		public static FunctorRegistrator AsFunctorRegistrator(this Transaction transaction)
+		public static FunctorRegistrator AsFunctorRegistrator(this Logics.Transaction transaction)
 		{
 			var target = transaction.AsTransactionTarget();
 			return target as FunctorRegistrator;

@@ -15,7 +15,7 @@ namespace Calbetro.Logics.Storage.Core
             var errNo = ExecuteCreate(transaction, predicate, out writer);
             switch (errNo)
             {
-            case LSResult.Ok:
+            case LSResult.OK:
                 break;
             default:
                 throw new Exception(errNo, null);

@@ -6,6 +6,7 @@ namespace Calbetro.Logics.Storage.Core
 	using System.Threading;
 	using Calbetro.Common;
 	using Calbetro.Logics.Raw;
+	using Impl = Calbetro.Logics.Impl;
 
 	/// <summary>
 	/// The constant.
@@ -409,7 +410,7 @@ namespace Calbetro.Logics.Storage.Core
 
 		public QName Parent
 		{
-			get { return Names.Internal.ListNode; }
+			get { return Logics.Names.Internal.ListNode; }
 		}
 
 		#endregion
@@ -458,14 +459,14 @@ namespace Calbetro.Logics.Storage.Core
 			}
 
 			Resolve();
-			return TupleExtensions.IsEqual(tuple, this);
+			return Logics.TupleExtensions.IsEqual(tuple, this);
 		}
 
 		#endregion
 
 		public override string ToString()
 		{
-			return ComplexLiteralManager.CreateLiteral(this).ToString();
+			return ComplexLiteralManager.CreateLiteral((IEnumerable<QName>)this).ToString();
 		}
 
 		#region IEnumerator Members
@@ -805,7 +806,7 @@ namespace Calbetro.Logics.Storage.Core
 
 		public override string ToString()
 		{
-			return ComplexLiteralManager.CreateLiteral(this).ToString();
+			return ComplexLiteralManager.CreateLiteral((IEnumerable<Statement>)this).ToString();
 		}
 	}
 
@@ -978,6 +979,17 @@ namespace Calbetro.Logics.Storage.Core
 			Resolve();
 			return NumberAtomic.ToBuffer(provider, this.value, size, data);
 		}
+
+		double Logics.Literal<double>.Value { get { return System.Convert.ToDouble(this.Value); } }
+		float Logics.Literal<float>.Value { get { return System.Convert.ToSingle(this.Value); } }
+		byte Logics.Literal<byte>.Value { get { return System.Convert.ToByte(this.Value); } }
+		sbyte Logics.Literal<sbyte>.Value { get { return System.Convert.ToSByte(this.Value); } }
+		short Logics.Literal<short>.Value { get { return System.Convert.ToInt16(this.Value); } }
+		ushort Logics.Literal<ushort>.Value { get { return System.Convert.ToUInt16(this.Value); } }
+		int Logics.Literal<int>.Value { get { return System.Convert.ToInt32(this.Value); } }
+		uint Logics.Literal<uint>.Value { get { return System.Convert.ToUInt32(this.Value); } }
+		long Logics.Literal<long>.Value { get { return System.Convert.ToInt64(this.Value); } }
+		ulong Logics.Literal<ulong>.Value { get { return System.Convert.ToUInt64(this.Value); } }
 	}
 
 	sealed class DateTime : Literal<System.DateTime>

@@ -2,7 +2,7 @@ using System;
 using System.Security.Cryptography;
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 
 namespace Calbetro.Logics.Storage.Core
 {
@@ -16,7 +16,7 @@ namespace Calbetro.Logics.Storage.Core
 
     public unsafe bool Equals (Impl.Name name, AtomResolver provider, int bufferSize, void* buffer)
     {
-      return Equals (provider, name.parent, name.name, bufferSize, buffer);
+      return Equals (provider, (Atomic)name.parent, name.name, bufferSize, buffer);
     }
 
     /// <summary>
@@ -44,7 +44,23 @@ namespace Calbetro.Logics.Storage.Core
 
     public unsafe int ToBuffer (Impl.Name name, AtomRegistrar provider, int bufferSize, void* buffer)
     {
-      return ToBuffer (provider, name.parent, name.name, bufferSize, buffer);
+      return ToBuffer (provider, (Atomic)name.parent, name.name, bufferSize, buffer);
+    }
+
+    /// <summary>
+    /// Writes the parent's atom followed by the raw name bytes, the layout Equals reads. When they
+    /// do not fit it writes nothing more and returns the negative of the total size needed.
+    /// </summary>
+    public unsafe static int ToBuffer (AtomRegistrar provider, Atomic parent, byte[] name, int bufferSize, void* buffer)
+    {
+      int size = provider.Write (parent, bufferSize, buffer);
+      int used = size < 0 ? -size : size;
+      int total = used + name.Length;
+      if (size < 0 || total > bufferSize)
+        return -total;
+      fixed (byte* p = name)
+        Memory.Copy ((byte*)buffer + used, p, name.Length);
+      return total;
     }
 
     public Atom MakeAtom(Impl.Name name, AtomResolver provider)
@@ -142,7 +158,7 @@ namespace Calbetro.Logics.Storage.Core
     /// </summary>
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple> (name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple> (name.GetHashCode ());
     }
 
     public unsafe static bool Equals (TupleBase name, AtomResolver provider, int bufferSize, void* buffer)
@@ -168,7 +184,7 @@ namespace Calbetro.Logics.Storage.Core
           Atom atom;
           int len = Atom.Read (size, vbuf, out atom);
           vbuf += len; size -= len;
-          if (false == provider.Equals (atom, iter.Current))
+          if (false == provider.Equals (atom, (Atomic)iter.Current))
             return false;
         }
         return size == 0;
@@ -193,7 +209,7 @@ namespace Calbetro.Logics.Storage.Core
       {
         // A negative result from Write means that item did not fit, and its size is the needed
         // length. The loop keeps going so the full total is known.
-        len = provider.Write (name, capacity > 0 ? capacity : 0, data);
+        len = provider.Write ((Atomic)name, capacity > 0 ? capacity : 0, data);
         data += len;
         capacity -= (len > 0 ? len : -len);
       }
@@ -211,7 +227,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)
@@ -231,7 +247,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)
@@ -251,7 +267,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)
@@ -271,7 +287,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)
@@ -291,7 +307,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)
@@ -311,7 +327,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)
@@ -331,7 +347,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)
@@ -351,7 +367,7 @@ namespace Calbetro.Logics.Storage.Core
   {
     public static Atom MakeAtom (TupleBase name, AtomResolver provider)
     {
-      return provider.MakeEphemeral<Tuple>(name.GetHashCode ());
+      return provider.MakeEphemeral<Logics.Tuple>(name.GetHashCode ());
     }
 
     public unsafe static int ToBuffer (TupleBase name, AtomRegistrar provider, int size, void* buffer)

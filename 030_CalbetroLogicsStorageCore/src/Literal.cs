@@ -1,6 +1,6 @@
 namespace Calbetro.Logics.Storage.Core {
     using Calbetro.Common;
-    using Calbetro.Logics.Impl;
+    using static Calbetro.Logics.Impl;
     using Calbetro.Logics.Raw;
 
     internal abstract class Literal<Type> : Connection.Item, Calbetro.Logics.Literal<Type> {

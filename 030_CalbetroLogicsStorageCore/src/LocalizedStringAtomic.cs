@@ -32,7 +32,7 @@ namespace Calbetro.Logics.Storage.Core
 		/// Layout: an int LCID followed by UTF-8 text. The exact byte count is computed only when
 		/// the buffer is below the worst case. Returns a negative size when it does not fit.
 		/// </summary>
-		public unsafe static int ToBuffer(AtomRegistrar provider, LocalizedString name, int bufferSize, void* buffer)
+		public unsafe static int ToBuffer(AtomRegistrar provider, Common.LocalizedString name, int bufferSize, void* buffer)
 		{
 			int bytesPerfect = sizeof(int) + Utf8.GetMaxByteCount(name.Value.Length);
 			if (bufferSize < bytesPerfect)
@@ -60,7 +60,7 @@ namespace Calbetro.Logics.Storage.Core
 		/// Buffers shorter than the LCID never match. The text is compared as UTF-8 against the
 		/// rest of the buffer.
 		/// </summary>
-		public unsafe static bool Equals(AtomResolver provider, LocalizedString name, int bufferSize, void* buffer)
+		public unsafe static bool Equals(AtomResolver provider, Common.LocalizedString name, int bufferSize, void* buffer)
 		{
 			if (bufferSize < sizeof(int))
 				return false;

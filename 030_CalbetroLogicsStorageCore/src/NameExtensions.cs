@@ -1,6 +1,6 @@
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Impl;
+using static Calbetro.Logics.Impl;
 using System;
 
 namespace Calbetro.Logics.Storage.Core

@@ -1,5 +1,4 @@
 using System;
-using Calbetro.Logics.Storage.Core.Impl;
 
 namespace Calbetro.Logics.Storage.Core
 {

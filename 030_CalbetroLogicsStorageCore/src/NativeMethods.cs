@@ -141,8 +141,8 @@ namespace Calbetro.Logics.Storage.Core
 		static NativeMethods()
 		{
 			// CodeBase is a file URI, so it goes through Uri.LocalPath to become a plain
-			// file-system path.
-			var path = new Uri( Path.GetDirectoryName( Assembly.GetCallingAssembly().CodeBase ) ).LocalPath;
+			// file-system path before its folder is taken.
+			var path = Path.GetDirectoryName( new Uri( Assembly.GetCallingAssembly().CodeBase ).LocalPath );
 			// IntPtr.Size is 8 in a 64-bit process and 4 in a 32-bit one. For example, an assembly
 			// in C:\app gets C:\app\x64\Calbetro.Storage.Core.dll in a 64-bit process.
 			path = Path.Combine( path, IntPtr.Size == 8 ? "x64" : "x86" );

@@ -1,12 +1,10 @@
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Impl;
+using static Calbetro.Logics.Impl;
 
 namespace Calbetro.Logics.Storage.Core
 {
-	using Number = Impl.Number;
-
-	[DynamicExtension(typeof(Number), typeof(Atomic))]
+	[DynamicExtension(typeof(Impl.Number), typeof(Atomic))]
 	unsafe static class NumberAtomic
 	{
 		/// <summary>
@@ -17,7 +15,7 @@ namespace Calbetro.Logics.Storage.Core
 		/// <summary>
 		/// Returns 16, or -16 when the buffer is too small.
 		/// </summary>
-		public static unsafe int ToBuffer(Number name, AtomRegistrar provider, int bufferSize, void* buffer)
+		public static unsafe int ToBuffer(Impl.Number name, AtomRegistrar provider, int bufferSize, void* buffer)
 		{
 			return ToBuffer(provider, name.value, bufferSize, buffer);
 		}
@@ -26,7 +24,7 @@ namespace Calbetro.Logics.Storage.Core
 		{
 			if (requiredSize > bufferSize)
 				return -requiredSize;
-			var bits = new Number.DecimalBits(value);
+			var bits = new Impl.Number.DecimalBits(value);
 			var cursor = (int*)buffer;
 			// becarefull! order is matter
 			*cursor++ = bits.flags;
@@ -36,7 +34,7 @@ namespace Calbetro.Logics.Storage.Core
 			return requiredSize;
 		}
 
-		public static unsafe bool Equals(Number name, AtomResolver provider, int bufferSize, void* buffer)
+		public static unsafe bool Equals(Impl.Number name, AtomResolver provider, int bufferSize, void* buffer)
 		{
 			return Equals(provider, name.value, bufferSize, buffer);
 		}
@@ -45,7 +43,7 @@ namespace Calbetro.Logics.Storage.Core
 		{
 			if (requiredSize > bufferSize)
 				return false;
-			var bits = new Number.DecimalBits(value);
+			var bits = new Impl.Number.DecimalBits(value);
 			var cursor = (int*)buffer;
 			// becarefull! order is matter
 			if (bits.flags != *cursor++)
@@ -62,15 +60,15 @@ namespace Calbetro.Logics.Storage.Core
 		/// <summary>
 		/// On a short buffer, gives default bits and returns false.
 		/// </summary>
-		internal static unsafe bool FromBuffer(int bufferSize, void* buffer, out Number.DecimalBits result)
+		internal static unsafe bool FromBuffer(int bufferSize, void* buffer, out Impl.Number.DecimalBits result)
 		{
 			if (requiredSize > bufferSize)
 			{
-				result = new Number.DecimalBits();
+				result = new Impl.Number.DecimalBits();
 				return false;
 			}
 			var cursor = (int*)buffer;
-			var bits = new Number.DecimalBits();
+			var bits = new Impl.Number.DecimalBits();
 			// becarefull! order is matter
 			bits.flags = *cursor++;
 			bits.lo = *cursor++;
@@ -118,9 +116,9 @@ namespace Calbetro.Logics.Storage.Core
 			}
 		}
 
-		static int GetHash(Number value)
+		static int GetHash(Impl.Number value)
 		{
-			var bits = new Number.DecimalBits(value.value);
+			var bits = new Impl.Number.DecimalBits(value.value);
 			int hash = bits.flags;
 			hash ^= unchecked(0x109910B7 + bits.lo);
 			hash ^= unchecked(0x0310E840 + bits.mid);
@@ -132,9 +130,9 @@ namespace Calbetro.Logics.Storage.Core
 		/// Packs a small decimal into the atom. Integers need hi 0 and mid below 2^27; fractions
 		/// need hi 0 and mid below 2^19. Any other value falls back to an ephemeral hash atom.
 		/// </summary>
-		public static Atom MakeAtom(Number name, AtomResolver provider)
+		public static Atom MakeAtom(Impl.Number name, AtomResolver provider)
 		{
-			var value = new Number.DecimalBits(name.value);
+			var value = new Impl.Number.DecimalBits(name.value);
 			if ((value.flags & decimalFractMask) == 0)
 			{
 				if (value.hi == 0 && ((uint)value.mid) < maxHashValueIntMid)

@@ -1,7 +1,7 @@
 using Calbetro.Common;
 using Calbetro.Logics.Raw;
-using Impl;
-using String = Impl.String;
+using static Calbetro.Logics.Impl;
+using String = Calbetro.Logics.Impl.String;
 
 namespace Calbetro.Logics.Storage.Core
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Storage.Core.Impl;
 
 namespace Calbetro.Logics.Storage.Core
 {
@@ -147,14 +146,14 @@ namespace Calbetro.Logics.Storage.Core
                 Statement statement = ti.Statement;
                 switch (ti.Operation)
                 {
-                    case ChangesetItem.OperationType.ADD:
+                    case ChangesetItem.OperationType.Add:
                         AddStatement(statement.Subject, statement.Predicate, statement.Object);
                         object dummy;
                         // A predicate that has just been written is no longer absent, so its
                         // cached absent entry is dropped.
                         connection.AbcentPredicatesCache.TryRemove(statement.Predicate, out dummy);
                         break;
-                    case ChangesetItem.OperationType.REMOVE:
+                    case ChangesetItem.OperationType.Remove:
                         {
                             QName value = statement.Object;
                             // A removal with a null object is skipped and does not count toward

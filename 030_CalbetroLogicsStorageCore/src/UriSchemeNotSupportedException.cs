@@ -1,4 +1,3 @@
-using Calbetro.Logics.Exceptions;
 
 namespace Calbetro.Logics.Storage.Core
 {

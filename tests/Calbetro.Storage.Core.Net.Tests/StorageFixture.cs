@@ -1,0 +1,37 @@
+using System;
+using System.IO;
+using Calbetro.Logics;
+
+namespace Calbetro.Logics.Storage.Core.Tests
+{
+    /// <summary>
+    /// A fresh database folder under the temp directory for each test, removed afterwards. The
+    /// storage assembly is loaded before any name is made, as the server does, so that Impl's
+    /// names are woven with its Atomic extensions.
+    /// </summary>
+    public abstract class StorageFixture : IDisposable
+    {
+        static StorageFixture()
+        {
+            AppDomain.CurrentDomain.Load("Calbetro.Storage.Core.Net");
+            Initializer.Initialize();
+            Logics.Storage.Core.ModelManager.Initialize();
+        }
+
+        protected static readonly QName Alice = Logics.Names.CreateName("alice");
+        protected static readonly QName Bob = Logics.Names.CreateName("bob");
+        protected static readonly QName Knows = Logics.Names.CreateName("knows");
+        protected static readonly QName Age = Logics.Names.CreateName("age");
+        protected static readonly QName Label = Logics.Names.CreateName("label");
+
+        protected readonly string Folder = Path.Combine(Path.GetTempPath(), "lsdb" + Guid.NewGuid().ToString("N"));
+
+        protected QName Uri { get { return ((QNameCreator)Logics.Names.Internal.Uri).CreateName(Folder); } }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(Folder))
+                Directory.Delete(Folder, true);
+        }
+    }
+}
