@@ -36,7 +36,7 @@ namespace Calbetro.Platform.Infrastructure
         protected override JsonDictionaryContract CreateDictionaryContract(Type objectType)
         {
             var jsonDictionaryContract = base.CreateDictionaryContract(objectType);
-            jsonDictionaryContract.PropertyNameResolver = propertyName => propertyName;
+            jsonDictionaryContract.DictionaryKeyResolver = propertyName => propertyName;
             return jsonDictionaryContract;
         }
     }

@@ -172,10 +172,9 @@ namespace Calbetro.Platform.Infrastructure
 
             public QName Parse(QNameCreator root, string source)
             {
-                // The "dalnono." prefix, four characters, marks names under the logic root; the rest
-                // is parsed from there.
+                // The "dalnono." prefix marks names under the logic root; the rest is parsed from there.
                 if (source.StartsWith($"dalnono{separator}"))
-                    return SeparatedNameFormatter.Parse(Calbetro.Logics.Names.Root, source.Substring(4), separator, false);
+                    return SeparatedNameFormatter.Parse(Calbetro.Logics.Names.Root, source.Substring(8), separator, false);
 
                 return SeparatedNameFormatter.Parse(UserRoot, source, separator, false);
             }

@@ -12,6 +12,7 @@ namespace Calbetro.Texts.Tests
         [InlineData(typeof(Calbetro.Texts.Text.Dalnono.Platform.Expressions.FunctionsResources), "Lesseq")]
         [InlineData(typeof(Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.CoreResources), "DateTime")]
         [InlineData(typeof(Calbetro.Platform.Core.Text.Dalnono.Platform.Expressions.FunctionsResources), "Equals2")]
+        [InlineData(typeof(Calbetro.Platform.Web.Text.Dalnono.UiResources), "Js")]
         [InlineData(typeof(Calbetro.Project.Web.Text.Dalnono.Platform.ExpressionsResources), "Functions")]
         [InlineData(typeof(Calbetro.SharepointSync.Core.Text.DalnonoResources), "SharepointSync")]
         public void PropertyReturnsItsNameThroughLocalizationManager(Type resources, string property)

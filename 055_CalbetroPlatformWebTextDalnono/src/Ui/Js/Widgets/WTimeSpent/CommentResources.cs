@@ -1,7 +1,6 @@
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Text;
-using Calbetro.Platform.Web.Text.Properties;
 
 namespace Calbetro.Platform.Web.Text.Dalnono.Ui.Js.Widgets.WTimeSpent {
 	/// <summary>
