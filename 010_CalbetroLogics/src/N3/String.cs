@@ -5,7 +5,6 @@ namespace Calbetro.Logics.N3
     using Calbetro.Logics.NTriples;
     using Calbetro.Logics.Raw;
     using Calbetro.Common;
-    using Calbetro.Logics.Builtins;
 
 	using System;
 	using System.Collections.Generic;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Calbetro.Logics;
 using Calbetro.Logics.N3;
-using Calbetro.Logics.Names;
+using static Calbetro.Logics.Names;
 using Calbetro.Logics.NTriples;
 
 namespace N3Language

@@ -254,7 +254,7 @@ namespace Calbetro.Logics.NTriples
          }
       }
 
-      public static string EscapeString(string from, bool toUTF8)
+      public static string EscapeString(this string from, bool toUTF8)
       {
          StringBuilder sb = new StringBuilder();
          for (int i = 0; i < from.Length; i++)

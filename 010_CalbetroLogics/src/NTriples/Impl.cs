@@ -67,45 +67,45 @@ namespace Calbetro.Logics.NTriples
                 n3Alias[N3.SameAs] = "=";
                 n3Alias[N3.A] = "a";
 
-                n3WidePunctuation[StatementsFormatter.Punctuations.OpenBracket] = "(";
-                n3WidePunctuation[StatementsFormatter.Punctuations.CloseBracket] = ")";
-                n3WidePunctuation[StatementsFormatter.Punctuations.WhiteSpace] = " ";
-                n3WidePunctuation[StatementsFormatter.Punctuations.OpenBrace] = "{";
-                n3WidePunctuation[StatementsFormatter.Punctuations.CloseBrace] = "}";
-                n3WidePunctuation[StatementsFormatter.Punctuations.NewLine] = "\n";
-                n3WidePunctuation[StatementsFormatter.Punctuations.Space] = " ";
-                n3WidePunctuation[StatementsFormatter.Punctuations.DocPrefix] = string.Empty;
-                n3WidePunctuation[StatementsFormatter.Punctuations.DocPostfix] = "\n\n";
-                n3WidePunctuation[StatementsFormatter.Punctuations.Postfix] = "\n";
-                n3WidePunctuation[StatementsFormatter.Punctuations.Prefix] = string.Empty;
-                n3WidePunctuation[StatementsFormatter.Punctuations.StatementPrefix] = string.Empty;
-                n3WidePunctuation[StatementsFormatter.Punctuations.StatementDelimiter] = " ";
-                n3WidePunctuation[StatementsFormatter.Punctuations.StatementPostfix] = ".";
-                n3WidePunctuation[StatementsFormatter.Punctuations.OpenSquareBracket] = "[";
-                n3WidePunctuation[StatementsFormatter.Punctuations.InnerStatementsDelimiter] =
+                n3WidePunctuation[StatementsFormatter.Punctuations.ListBegin] = "(";
+                n3WidePunctuation[StatementsFormatter.Punctuations.ListEnd] = ")";
+                n3WidePunctuation[StatementsFormatter.Punctuations.ListItemSeparator] = " ";
+                n3WidePunctuation[StatementsFormatter.Punctuations.FormulaBegin] = "{";
+                n3WidePunctuation[StatementsFormatter.Punctuations.FormulaEnd] = "}";
+                n3WidePunctuation[StatementsFormatter.Punctuations.StatementInFormulaSeparator] = "\n";
+                n3WidePunctuation[StatementsFormatter.Punctuations.StatementItemInFormulaSeparator] = " ";
+                n3WidePunctuation[StatementsFormatter.Punctuations.DocumentBegin] = string.Empty;
+                n3WidePunctuation[StatementsFormatter.Punctuations.DocumentEnd] = "\n\n";
+                n3WidePunctuation[StatementsFormatter.Punctuations.StatementSeparator] = "\n";
+                n3WidePunctuation[StatementsFormatter.Punctuations.MetaSeparator] = string.Empty;
+                n3WidePunctuation[StatementsFormatter.Punctuations.StatementBegin] = string.Empty;
+                n3WidePunctuation[StatementsFormatter.Punctuations.StatementItemSeparator] = " ";
+                n3WidePunctuation[StatementsFormatter.Punctuations.StatementEnd] = ".";
+                n3WidePunctuation[StatementsFormatter.Punctuations.BlankBegin] = "[";
+                n3WidePunctuation[StatementsFormatter.Punctuations.BlankItemSeparator] =
                     ";";
-                n3WidePunctuation[StatementsFormatter.Punctuations.InnerStatementsEndpoint] = " ";
-                n3WidePunctuation[StatementsFormatter.Punctuations.CloseSquareBracket] = "]";
+                n3WidePunctuation[StatementsFormatter.Punctuations.BlankItemItemsSeparator] = " ";
+                n3WidePunctuation[StatementsFormatter.Punctuations.BlankEnd] = "]";
 
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.OpenBracket] = "(";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.CloseBracket] = ")";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.WhiteSpace] = " ";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.OpenBrace] = "{";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.CloseBrace] = "}";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.NewLine] = " ";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.Space] = " ";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.DocPrefix] = string.Empty;
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.DocPostfix] = " ";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.Postfix] = " ";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.Prefix] = string.Empty;
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementDelimiter] = " ";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementPostfix] = ".";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementPrefix] = string.Empty;
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.OpenSquareBracket] = "[";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.InnerStatementsDelimiter] =
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.ListBegin] = "(";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.ListEnd] = ")";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.ListItemSeparator] = " ";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.FormulaBegin] = "{";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.FormulaEnd] = "}";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementInFormulaSeparator] = " ";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementItemInFormulaSeparator] = " ";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.DocumentBegin] = string.Empty;
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.DocumentEnd] = " ";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementSeparator] = " ";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.MetaSeparator] = string.Empty;
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementItemSeparator] = " ";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementEnd] = ".";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.StatementBegin] = string.Empty;
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.BlankBegin] = "[";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.BlankItemSeparator] =
                     ";";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.InnerStatementsEndpoint] = " ";
-                n3NarrowPunctuation[StatementsFormatter.Punctuations.CloseSquareBracket] = "]";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.BlankItemItemsSeparator] = " ";
+                n3NarrowPunctuation[StatementsFormatter.Punctuations.BlankEnd] = "]";
                 initialized = true;
             }
         }
@@ -342,10 +342,10 @@ namespace Calbetro.Logics.NTriples
 
                 this.punctuationHandler.Narrow = other.punctuationHandler.Narrow;
 
-                // Indent depth equals the number of InnerStatements frames on the shared context.
+                // Indent depth equals the number of Formula frames on the shared context.
                 // WriteFormula pushes a frame before creating the child, so each formula level
                 // adds one singleIndent.
-                for (int i = 0; i < this.context.Count(e => e.Equals(State.InnerStatements)); i++)
+                for (int i = 0; i < this.context.Count(e => e.Equals(State.Formula)); i++)
                 {
                     this.indent += singleIndent;
                 }
@@ -375,7 +375,7 @@ namespace Calbetro.Logics.NTriples
                 // this writer.
                 this.formulas = formulas ?? new HashSet<Blank>();
                 this.pendingFormulas = new HashSet<Formula>();
-                for (int i = 0; i < this.context.Count(e => e.Equals(State.InnerStatements)); i++)
+                for (int i = 0; i < this.context.Count(e => e.Equals(State.Formula)); i++)
                 {
                     this.indent += singleIndent;
                 }
@@ -410,15 +410,15 @@ namespace Calbetro.Logics.NTriples
                     if (formulaName != null)
                     {
                         this.VisitResource((QName)formulaName);
-                        this.stream.Write(this.punctuation[Punctuations.StatementDelimiter]);
+                        this.stream.Write(this.punctuation[Punctuations.StatementItemSeparator]);
                         this.stream.Write(":-");
-                        this.stream.Write(this.punctuation[Punctuations.StatementDelimiter]);
+                        this.stream.Write(this.punctuation[Punctuations.StatementItemSeparator]);
 
                         this.WriteFormula(pendingFormula);
 
                         this.formulas.Add(formulaName);
-                        this.stream.Write(this.punctuation[Punctuations.StatementPostfix]);
-                        this.stream.Write(this.punctuation[Punctuations.DocPostfix]);
+                        this.stream.Write(this.punctuation[Punctuations.StatementEnd]);
+                        this.stream.Write(this.punctuation[Punctuations.DocumentEnd]);
                     }
                 }
 
@@ -447,7 +447,7 @@ namespace Calbetro.Logics.NTriples
 
                 this.context.Push(State.Blank);
 
-                this.stream.Write(this.punctuation[Punctuations.OpenSquareBracket]);
+                this.stream.Write(this.punctuation[Punctuations.BlankBegin]);
 
                 var dp = new BlankWriter(this, name);
 
@@ -503,11 +503,11 @@ namespace Calbetro.Logics.NTriples
                         }
 
                         this.stream.Write("].");
-                        this.stream.Write(this.punctuation[Punctuations.Postfix]);
+                        this.stream.Write(this.punctuation[Punctuations.StatementSeparator]);
                     }
                 }
 
-                this.stream.Write(this.punctuation[Punctuations.OpenBrace]);
+                this.stream.Write(this.punctuation[Punctuations.FormulaBegin]);
 
                 if (!narrow)
                 {
@@ -517,7 +517,7 @@ namespace Calbetro.Logics.NTriples
                 // Pushed before the child is built so the child derives one more indent level and
                 // omits the document-level postfix. Popped before the closing brace so the brace
                 // aligns with the outer indent.
-                this.context.Push(State.InnerStatements);
+                this.context.Push(State.Formula);
                 {
                     Impl.StatementsProcessor subWriter = new Impl.StatementsProcessor(this);
 
@@ -535,7 +535,7 @@ namespace Calbetro.Logics.NTriples
                         this.stream.Write(this.indent);
                     }
 
-                    this.stream.Write(this.punctuation[Punctuations.CloseBrace]);
+                    this.stream.Write(this.punctuation[Punctuations.FormulaEnd]);
 
                     return true;
                 }
@@ -610,7 +610,7 @@ namespace Calbetro.Logics.NTriples
                     return true;
                 }
 
-                this.context.Push(State.Predicate);
+                this.context.Push(State.Statement);
 
                 if (!this.punctuationHandler.SkipSubject)
                 {
@@ -643,7 +643,7 @@ namespace Calbetro.Logics.NTriples
             /// </summary>
             private bool Process()
             {
-                this.context.Push(State.DocInitialized);
+                this.context.Push(State.Statements);
 
                 bool empty = true;
                 TextWriter tempStream = null;
@@ -743,7 +743,7 @@ namespace Calbetro.Logics.NTriples
             /// </summary>
             public override bool Flush()
             {
-                if (this.context.Count <= 0 || !this.context.Peek().Equals(State.InnerStatements))
+                if (this.context.Count <= 0 || !this.context.Peek().Equals(State.Formula))
                 {
                     this.stream.Write(this.punctuationHandler.DocPostfix);
                 }
@@ -1111,7 +1111,7 @@ namespace Calbetro.Logics.NTriples
 
                     // The first statement about another subject closes the bracket. Returning
                     // false makes Process push the statement back for the parent.
-                    this.stream.Write(this.punctuation[Punctuations.CloseSquareBracket]);
+                    this.stream.Write(this.punctuation[Punctuations.BlankEnd]);
 
                     return false;
                 }
@@ -1122,7 +1122,7 @@ namespace Calbetro.Logics.NTriples
                 /// </summary>
                 public override bool Flush()
                 {
-                    this.stream.Write(this.punctuation[Punctuations.CloseSquareBracket]);
+                    this.stream.Write(this.punctuation[Punctuations.BlankEnd]);
                     return true;
                 }
             }
@@ -1186,7 +1186,7 @@ namespace Calbetro.Logics.NTriples
                         }
                     }
 
-                    bool dalnonoStyle = context.Any(e => e.Equals(State.InnerStatements));
+                    bool dalnonoStyle = context.Any(e => e.Equals(State.Formula));
 
                     if (!this.prev.IsDefault)
                     {

@@ -24,7 +24,7 @@ namespace Calbetro.Logics.NTriples
 		/// </summary>
 		public static void ReadN3(this Model model, TextReader reader)
 		{
-			using (Transaction ctx = model.CreateModifyContext())
+			using (Raw.Transaction ctx = model.CreateModifyContext())
 			{
 				N3Parser.Tools.Parse(reader, N3Parser.Tools.CreateHandler(ctx), true);
 

@@ -5,7 +5,7 @@ using System.IO;
 
 using Calbetro.Logics.Debug;
 using Calbetro.Logics.NTriples.N3Parser;
-using Calbetro.Logics.NTriples.N3Parser.Impl;
+using static Calbetro.Logics.NTriples.N3Parser.Impl;
 
 namespace Calbetro.Logics.NTriples
 {

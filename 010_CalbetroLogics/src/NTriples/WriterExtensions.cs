@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Calbetro.Logics.NTriples.N3Parser.Impl;
+using static Calbetro.Logics.NTriples.N3Parser.Impl;
 
 namespace Calbetro.Logics.NTriples
 {

@@ -262,7 +262,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
 				get { return Names.Common.This; }
 			}
 
-			private static SeparatedNameFormatter.BlankResolver resolver = new SeparatedNameFormatter.BlankResolver();
+			private static Primitives.SeparatedNameFormatter.BlankResolver resolver = new Primitives.SeparatedNameFormatter.BlankResolver();
 
 			protected virtual Formula CreateFormula(IEnumerable<Statement> triples, QName fname, IDictionary<QName, QName> metaData, FormulaDebugInfo di)
 			{

@@ -49,7 +49,7 @@ public partial class NTriplesParser : Parser
     	    adaptor.AddChild(root_0, From80_tree);
     	    PushFollow(Follow._formula_in_fromStatement1126);
     	    formula81 = formula();
-    	    state.followingStackPointer--;
+    	    PopFollow();
     	    adaptor.AddChild(root_0, formula81.Tree);
     	    Select82=(IToken)Match(input,Select,Follow._Select_in_fromStatement1128);
     	    Select82_tree = (object)adaptor.Create(Select82);
@@ -93,12 +93,12 @@ public partial class NTriplesParser : Parser
     	    {
     	        case 1 :
     	            {
-    	            	// Each PushFollow is paired with the decrement of
-    	            	// state.followingStackPointer after the sub-rule returns. Dropping either
+    	            	// Each PushFollow is paired with a PopFollow after the sub-rule
+    	            	// returns. Dropping either
     	            	// one unbalances the follow sets used for error recovery.
     	            	PushFollow(Follow._formula_in_fromStatement1133);
     	            	formula83 = formula();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, formula83.Tree);
     	            }
     	            break;
@@ -106,7 +106,7 @@ public partial class NTriplesParser : Parser
     	            {
     	            	PushFollow(Follow._list_in_fromStatement1139);
     	            	list84 = list();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, list84.Tree);
     	            }
     	            break;
@@ -114,7 +114,7 @@ public partial class NTriplesParser : Parser
     	            {
     	            	PushFollow(Follow._variable_in_fromStatement1145);
     	            	variable85 = variable();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, variable85.Tree);
     	            }
     	            break;
@@ -125,7 +125,7 @@ public partial class NTriplesParser : Parser
     	    adaptor.AddChild(root_0, Bind86_tree);
     	    PushFollow(Follow._variable_in_fromStatement1154);
     	    variable87 = variable();
-    	    state.followingStackPointer--;
+    	    PopFollow();
     	    adaptor.AddChild(root_0, variable87.Tree);
 
     	    // The triple is built only after every token has matched. A mismatch earlier throws
@@ -231,13 +231,13 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._subject_in_statement1340);
     	            	subject88 = subject();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, subject88.Tree);
     	            	PushFollow(Follow._facts_in_statement1342);
     	            	// The statement's target context and the parsed subject name are passed
     	            	// down, so each fact below adds triples against this subject.
     	            	facts89 = facts(context, (subject88 != null ? subject88.name : default(QName)));
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, facts89.Tree);
     	            	EndContext(ctx);
 
@@ -249,7 +249,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._keywordStatement_in_statement1357);
     	            	keywordStatement90 = keywordStatement();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, keywordStatement90.Tree);
     	            	EndContext(ctx);
 
@@ -332,7 +332,7 @@ public partial class NTriplesParser : Parser
     	            	adaptor.AddChild(root_0, NameKey91_tree);
     	            	PushFollow(Follow._item_in_facts1386);
     	            	item92 = item();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, item92.Tree);
     	            	int alt38 = 2;
     	            	int LA38_0 = input.LA(1);
@@ -354,7 +354,7 @@ public partial class NTriplesParser : Parser
     	            	        	// Here the subject is the item's name, not subj, so these
     	            	        	// facts describe the named node.
     	            	        	facts_93 = facts_(context, (item92 != null ? item92.name : default(QName)));
-    	            	        	state.followingStackPointer--;
+    	            	        	PopFollow();
     	            	        	adaptor.AddChild(root_0, facts_93.Tree);
 
     	            	        }
@@ -374,7 +374,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._facts__in_facts1402);
     	            	facts_95 = facts_(context, subj);
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, facts_95.Tree);
 
     	            }
@@ -423,7 +423,7 @@ public partial class NTriplesParser : Parser
 
     	    	PushFollow(Follow._fact_in_facts_1422);
     	    	fact96 = fact(context, subj);
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, fact96.Tree);
     	    	while (true) 
     	    	{
@@ -453,7 +453,7 @@ public partial class NTriplesParser : Parser
     	    	    adaptor.AddChild(root_0, Semicolon97_tree);
     	    	    PushFollow(Follow._fact_in_facts_1428);
     	    	    fact98 = fact(context, subj);
-    	    	    state.followingStackPointer--;
+    	    	    PopFollow();
     	    	    adaptor.AddChild(root_0, fact98.Tree);
     	    	}
 
@@ -500,13 +500,13 @@ public partial class NTriplesParser : Parser
 
     	    	PushFollow(Follow._predicate_in_fact1457);
     	    	predicate99 = predicate();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, predicate99.Tree);
     	    	PushFollow(Follow._objects_in_fact1459);
     	    	// The predicate's name is passed down so that every object separated in the list
     	    	// shares the same subject and predicate.
     	    	objects100 = objects(context, subj, (predicate99 != null ? predicate99.name : default(QName)));
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, objects100.Tree);
 
     	    }
@@ -548,7 +548,7 @@ public partial class NTriplesParser : Parser
 
     	    	PushFollow(Follow._expression_in_subject1489);
     	    	expression101 = expression();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, expression101.Tree);
     	    	// The subject's source span is recorded as soon as the expression is parsed,
     	    	// before any of its facts are added.
@@ -593,7 +593,7 @@ public partial class NTriplesParser : Parser
 
     	    	PushFollow(Follow._verb_in_predicate1524);
     	    	verb102 = verb();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, verb102.Tree);
     	    	// The predicate position covers the verb's tokens only.
     	    	retval.name = (verb102 != null ? verb102.name : default(QName)); SetCursor(verb102.Start, verb102.Stop, (verb102 != null ? verb102.name : default(QName)), N3Grammar.GrammarPosition.Predicate);
@@ -643,7 +643,7 @@ public partial class NTriplesParser : Parser
 
     	    	PushFollow(Follow._object__in_objects1553);
     	    	object_103 = object_(context, subj, pred);
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, object_103.Tree);
     	    	while (true) 
     	    	{
@@ -666,7 +666,7 @@ public partial class NTriplesParser : Parser
     	    	    adaptor.AddChild(root_0, T__8604_tree);
     	    	    PushFollow(Follow._object__in_objects1559);
     	    	    object_105 = object_(context, subj, pred);
-    	    	    state.followingStackPointer--;
+    	    	    PopFollow();
     	    	    adaptor.AddChild(root_0, object_105.Tree);
     	    	}
 
@@ -710,7 +710,7 @@ public partial class NTriplesParser : Parser
 
     	    	PushFollow(Follow._expression_in_object_1588);
     	    	expression106 = expression();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, expression106.Tree);
     	    	// The object's position is recorded before the triple is added, using the
     	    	// expression's own token span.
@@ -783,7 +783,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._list_in_smartVar1177);
     	            	list109 = list();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, list109.Tree);
     	            	retval.name = (list109 != null ? list109.name : default(QName));
 
@@ -795,7 +795,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._variable_in_smartVar1187);
     	            	variable110 = variable();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, variable110.Tree);
     	            	retval.name = (variable110 != null ? variable110.name : default(QName));
 
@@ -860,22 +860,22 @@ public partial class NTriplesParser : Parser
     	    	adaptor.AddChild(root_0, Functor111_tree);
     	    	PushFollow(Follow._symbol_in_functorStatement1214);
     	    	symbol112 = symbol();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, symbol112.Tree);
     	    	PushFollow(Follow._smartVar_in_functorStatement1220);
     	    	smartVar113 = smartVar();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, smartVar113.Tree);
     	    	Bind114=(IToken)Match(input,Bind,Follow._Bind_in_functorStatement1224);
     	    	Bind114_tree = (object)adaptor.Create(Bind114);
     	    	adaptor.AddChild(root_0, Bind114_tree);
     	    	PushFollow(Follow._smartVar_in_functorStatement1228);
     	    	smartVar115 = smartVar();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, smartVar115.Tree);
     	    	PushFollow(Follow._formula_in_functorStatement1232);
     	    	formula116 = formula();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, formula116.Tree);
     	    	{
     	    	  // The inner statement context is nested inside ctx and must be ended before ctx
@@ -949,7 +949,7 @@ public partial class NTriplesParser : Parser
     	    	adaptor.AddChild(root_0, Once117_tree);
     	    	PushFollow(Follow._formula_in_cutStatement1254);
     	    	formula118 = formula();
-    	    	state.followingStackPointer--;
+    	    	PopFollow();
     	    	adaptor.AddChild(root_0, formula118.Tree);
     	    	{
     	    	  // All three positions point at the Once token, because the predicate and object
@@ -1058,7 +1058,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._iffStatement_in_keywordStatement1271);
     	            	iffStatement119 = iffStatement();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, iffStatement119.Tree);
 
     	            }
@@ -1069,7 +1069,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._notStatement_in_keywordStatement1279);
     	            	notStatement120 = notStatement();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, notStatement120.Tree);
 
     	            }
@@ -1080,7 +1080,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._fromStatement_in_keywordStatement1288);
     	            	fromStatement121 = fromStatement();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, fromStatement121.Tree);
 
     	            }
@@ -1091,7 +1091,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._orStatement_in_keywordStatement1296);
     	            	orStatement122 = orStatement();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, orStatement122.Tree);
 
     	            }
@@ -1102,7 +1102,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._functorStatement_in_keywordStatement1302);
     	            	functorStatement123 = functorStatement();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, functorStatement123.Tree);
 
     	            }
@@ -1113,7 +1113,7 @@ public partial class NTriplesParser : Parser
 
     	            	PushFollow(Follow._cutStatement_in_keywordStatement1307);
     	            	cutStatement124 = cutStatement();
-    	            	state.followingStackPointer--;
+    	            	PopFollow();
     	            	adaptor.AddChild(root_0, cutStatement124.Tree);
 
     	            }

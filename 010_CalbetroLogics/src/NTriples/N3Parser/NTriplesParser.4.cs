@@ -2,7 +2,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
 {
 using System;
 using System.Collections.Generic;
-using Calbetro.Logics.Literals;
+using static Calbetro.Logics.Literals;
 using Calbetro.Logics.Formulae;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;

@@ -4,10 +4,6 @@ using System.Globalization;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Calbetro.Logics.Base.Linq;
-using Calbetro.Logics.Sets;
-using Calbetro.Logics.NumberOperations;
-using Calbetro.Logics.Base;
 namespace  Calbetro.Logics.NTriples.N3Parser 
 {
 public partial class NTriplesParser : Parser
@@ -818,8 +814,9 @@ public partial class NTriplesParser : Parser
             	PopFollow();
             	adaptor.AddChild(root_0, exponent29.Tree);
             	// The integer and fraction parts are added before scaling, so the exponent applies
-            	// to the whole mantissa and not just the integer part.
-            	decimal num = (integer26!=null?integer26.value:default(decimal)) + (fractPath27!=null?fractPath27.value:default(decimal));
+            	// to the whole mantissa and not just the integer part. The fraction takes the
+            	// integer's sign, so -1.5 is -1 - 0.5.
+            	decimal num = (integer26!=null?integer26.value:default(decimal)) + ((integer26!=null && integer26.Start.Text.StartsWith("-")) ? -1 : 1) * (fractPath27!=null?fractPath27.value:default(decimal));
             	// Worked example: integer 1, fraction "25", sign '+', exponent "2" give 1.25 * 100
             	// = 125. With sign '-' the same parts give 1.25 / 100 = 0.0125. With no sign
             	// token, sign() returns 1, so the value is multiplied.
@@ -872,7 +869,7 @@ public partial class NTriplesParser : Parser
             	// The Number token is matched just above. If that match had failed, the handler
             	// would have been entered, so this null check guards only tokens without text.
             	if ((Number30!=null?Number30.Text:null) != null)
-            	    retval.value = (decimal)(int.Parse((Number30!=null?Number30.Text:null)) / Math.Pow(10, (Number30!=null?Number30.Text:null).Length));
+            	    retval.value = decimal.Parse("0." + (Number30!=null?Number30.Text:null), CultureInfo.InvariantCulture);
             	else
             	    retval.value = new decimal(0);
 
@@ -1240,7 +1237,7 @@ public partial class NTriplesParser : Parser
             	// A text token followed by a datatype is resolved together with that type.
             	// Otherwise it goes through the untyped ResolveLiteral overload.
             	if (datatype35 != null)
-            	    retval.name = ResolveLiteral((Text34!=null?Text34.Text:null), (datatype35!=null?datatype35.type:default(DataType)));
+            	    retval.name = ResolveLiteral((Text34!=null?Text34.Text:null), (datatype35!=null?datatype35.type:default(QName)));
             	else
             	    retval.name = this.ResolveLiteral((Text34!=null?Text34.Text:null));
 

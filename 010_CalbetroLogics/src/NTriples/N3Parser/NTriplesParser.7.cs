@@ -3,7 +3,6 @@ using a = Antlr.Runtime;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -11,8 +10,6 @@ using Hashtable 	= System.Collections.Hashtable;
 using Calbetro.Logics.NTriples.N3Parser;
 
 namespace Calbetro.Logics.NTriples.N3Parser {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("ANTLR", "3.3 Nov 30, 2010 12:50:56")]
-	[System.CLSCompliant(false)]
 	public partial class NTriplesParser : Parser 
    	{
 		private static partial class Follow

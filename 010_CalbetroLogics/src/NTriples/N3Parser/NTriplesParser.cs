@@ -818,7 +818,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
                     adaptor.AddChild(root_0, Forall23_tree);
 
                     PushFollow(Follow._symbols_in_forAll313);
-                    symbols24 = symbols(symbols);
+                    symbols24 = this.symbols(symbols);
 
                     PopFollow();
 
@@ -871,7 +871,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
                     adaptor.AddChild(root_0, Forsome25_tree);
 
                     PushFollow(Follow._symbols_in_forSome356);
-                    symbols26 = symbols(symbols);
+                    symbols26 = this.symbols(symbols);
 
                     PopFollow();
 
@@ -935,7 +935,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
                         case 1:
                             {
                                 PushFollow(Follow._symbols_in_axis400);
-                                symbols28 = symbols(symbols);
+                                symbols28 = this.symbols(symbols);
 
                                 PopFollow();
 
@@ -1055,7 +1055,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
                         case 1:
                             {
                                 PushFollow(Follow._symbols_in_useExternal462);
-                                symbols33 = symbols(symbols);
+                                symbols33 = this.symbols(symbols);
 
                                 PopFollow();
 
