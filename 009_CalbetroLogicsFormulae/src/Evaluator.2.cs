@@ -351,6 +351,18 @@ namespace Calbetro.Logics.Formulae
             return new ModelLiteral(value, context.disposer, slot);
         }
 
+        /// <summary>
+        /// An owned matcher (a model's query context) is registered with the context's disposer,
+        /// so it lives as long as the rule's run; the matcher itself is returned.
+        /// </summary>
+        public static Raw.Matcher ExtractMatcher(Context context, AutoDispose<Raw.Matcher> value)
+        {
+            bool disposable;
+            var matcher = value.Release(out disposable);
+            if (disposable) ((IList)context.disposer).Add(matcher);
+            return matcher;
+        }
+
         #region Compare
 
         public static bool CompareArraya(QName[] left, QName[] values)

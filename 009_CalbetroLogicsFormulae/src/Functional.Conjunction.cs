@@ -100,7 +100,10 @@ namespace Calbetro.Logics.Formulae
 			var statements = right.Statements();
 			if (statements == null)
 				throw new FormuleaExpressionExpected();
-			var root = new Evaluator(left.Root, left.MatcherExpression());
+			var matcher = left.MatcherExpression();
+			if (matcher.IsAutoDispose())
+				matcher = Expression.Call(typeof(Evaluator), "ExtractMatcher", null, left.Context, matcher);
+			var root = new Evaluator(left.Root, matcher);
 			var result = new IncludesBuilder(new Evaluatable(root, left)).Visit(statements);
 			left.Root.BindFrom(root);
 			return result;

@@ -2,7 +2,6 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using Calbetro.Texts.Text;
 using Calbetro.Logics;
-using Parsing = Calbetro.Logics.N3.Parser;
 
 namespace Calbetro.Platform.Expression
 {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System;
 using Calbetro.Texts.Text;
 using Calbetro.Logics;
-using Parsing = Calbetro.Logics.N3.Parser;
 
 namespace Calbetro.Platform.Expression
 {
@@ -43,12 +42,12 @@ namespace Calbetro.Platform.Expression
 			return Compile(linqExpression, null, parameters);
 		}
 
-		public CompilationResult CompileQuery(Expression expression, IEnumerable<string> parameters)
+		public CompilationResult CompileQuery(System.Linq.Expressions.Expression expression, IEnumerable<string> parameters)
 		{
 			return Compile(expression, null, parameters);
 		}
 
-		public CompilationResult CompileQuery(Expression expression, SourceExpression sourceExpression, IEnumerable<string> parameters)
+		public CompilationResult CompileQuery(System.Linq.Expressions.Expression expression, SourceExpression sourceExpression, IEnumerable<string> parameters)
 		{
 			return Compile(expression, sourceExpression, parameters);
 		}
@@ -57,7 +56,7 @@ namespace Calbetro.Platform.Expression
 		/// A fresh translator is created for every call, so formulas and selectors from earlier
 		/// compilations never carry over.
 		/// </summary>
-		CompilationResult Compile(Expression expression, SourceExpression sourceExpression, IEnumerable<string> parameters)
+		CompilationResult Compile(System.Linq.Expressions.Expression expression, SourceExpression sourceExpression, IEnumerable<string> parameters)
 		{
 			var compiler = new LinqCompiler(this.FunctionProvider, this.NameResolver, SecurityPredicate);
 			var result = compiler.Translate(expression, parameters, sourceExpression, AllowConstants);

@@ -226,7 +226,7 @@ public class QueryWalker : TreeParser
     protected virtual void Leave_query() {}
 
     // $ANTLR start "query"
-    // query returns [QueryItem value] : 'from' r1= IDENTIFIER 'in' s= expression c= query_body_clause ( 'select' q= expression | 'group' f= expression 'by' g= expression ) 'into' r2= IDENTIFIER t= query ;
+    // query returns [QueryItem value] : 'from' r1= IDENTIFIER 'in' s= expression c= query_body_clause ( 'select' q= expression | 'group' f= expression 'by' g= expression ) ( 'into' r2= IDENTIFIER t= query )? ;
     [GrammarRule("query")]
     public QueryWalker.query_return query() {
         QueryWalker.query_return retval = new QueryWalker.query_return();
@@ -311,11 +311,15 @@ public class QueryWalker : TreeParser
 
             	}
 
+            	// ( 'into' r2= IDENTIFIER t= query )?
+            	if ( input.LA(1) == 73 )
+            	{
             	Match(input,73,Follow._73_in_query141); 
             	r2=(CommonTree)Match(input,IDENTIFIER,Follow._IDENTIFIER_in_query145); 
             	PushFollow(Follow._query_in_query149);
             	t = query();
             	PopFollow();
+            	}
 
             }
 

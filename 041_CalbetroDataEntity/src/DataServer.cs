@@ -3,6 +3,8 @@ using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Data.Entity;
+using System.Data.Entity.Core.Common;
+using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Reflection;
 
@@ -62,7 +64,7 @@ namespace Calbetro.Data.Entity
                 data_Table.Rows.Add("Calbetro.Entity", "", "Calbetro.Data.Entity.Client",typeof(ProviderFactory).AssemblyQualifiedName);
             
             // internal workaround for the issue from MS
-            Type internalConfigurationType = typeof(DbSet).Assembly.GetType("System.Data.Entity.Config.InternalConfiguration");
+            Type internalConfigurationType = typeof(DbSet).Assembly.GetType("System.Data.Entity.Infrastructure.DependencyResolution.InternalConfiguration");
 
             // If this Entity Framework build lacks the internal configuration type, the provider
             // is registered only in the factories table.
@@ -71,8 +73,8 @@ namespace Calbetro.Data.Entity
             PropertyInfo instanceProperty = internalConfigurationType.GetProperty("Instance", BindingFlags.Static | BindingFlags.Public);
             object instance = instanceProperty.GetValue(null, null);
 
-            // Single throws unless exactly one RegisterSingleton method exists.
-            MethodInfo methodInfo = internalConfigurationType.GetMethods().Single(m => m.Name == "RegisterSingleton");
+            // The overload that takes the instance and its key.
+            MethodInfo methodInfo = internalConfigurationType.GetMethods().Single(m => m.Name == "RegisterSingleton" && m.GetParameters().Length == 2 && m.GetParameters()[1].ParameterType == typeof(object));
             MethodInfo genericMethod = methodInfo.MakeGenericMethod(typeof(DbProviderServices));
 
             // The configuration refuses new registrations once locked, so the lock is lifted
@@ -80,6 +82,10 @@ namespace Calbetro.Data.Entity
             FieldInfo isLockedField = internalConfigurationType.GetField("_isLocked", BindingFlags.Instance | BindingFlags.NonPublic);
             isLockedField.SetValue(instance, false);
             genericMethod.Invoke(instance, new object[] { Calbetro.Data.Entity.Client.ProviderServices.Instance, "Calbetro.Data.Entity.Client" });
+            // Mono reads the factories table afresh from its config files, so the row added above
+            // is not seen there: the factory and its invariant name are registered here as well.
+            methodInfo.MakeGenericMethod(typeof(DbProviderFactory)).Invoke(instance, new object[] { ProviderFactory.Instance, "Calbetro.Data.Entity.Client" });
+            methodInfo.MakeGenericMethod(typeof(IProviderInvariantName)).Invoke(instance, new object[] { new ProviderInvariantName(), ProviderFactory.Instance });
 
             var defaultSpatialServicesType = typeof(DbSet).Assembly.GetType("System.Data.Entity.Spatial.DefaultSpatialServices");
             FieldInfo instanceField = defaultSpatialServicesType.GetField("Instance", BindingFlags.Static | BindingFlags.NonPublic);

@@ -1,8 +1,8 @@
 using System.Data;
-using System.Data.Common.CommandTrees;
+using System.Data.Entity.Core.Common.CommandTrees;
 using System;
-using System.Data.Common.CommandTrees.ExpressionBuilder;
-using System.Data.Mapping;
+using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
+using System.Data.Entity.Core.Mapping;
 using Calbetro.Logics;
 
 namespace Calbetro.Data.Entity

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.Metadata.Edm;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Logics.NTriples;

@@ -245,7 +245,8 @@ namespace Calbetro.Logics.Think
 
 			/// <summary>
 			/// Only routines that reached Proved or Deduced count as conclusions; rules and running
-			/// routines are skipped.
+			/// routines are skipped, and so are the empty slots a cloned storage leaves on its
+			/// last shared page.
 			/// </summary>
 			IEnumerable<Statement> ConclusionsProvider.Conclusions
 			{
@@ -254,7 +255,7 @@ namespace Calbetro.Logics.Think
 					for (int i = 0; i < this.storage.Count; i++)
 					{
 						Brain.Routine t = this.storage[i];
-						if (t.state == Routine.State.Proved || t.state == Routine.State.Deduced)
+						if ((t.state == Routine.State.Proved || t.state == Routine.State.Deduced) && !t.key.IsDefault)
 						{
 							yield return t.key;
 						}

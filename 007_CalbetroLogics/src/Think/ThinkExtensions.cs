@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System;
 
 using Calbetro.Logics.Formulae;
-using Calbetro.Logics.Impl;
+using static Calbetro.Logics.Impl;
 using Calbetro.Logics.Raw;
 using Calbetro.Logics.Think;
 using Calbetro.Common;
@@ -61,7 +61,7 @@ namespace Calbetro.Logics.Think
         /// Compiles the formula once; each run of the returned delegate makes a new QueryResult
         /// over the given brain.
         /// </summary>
-        public static ContextableQuery MakeContextableQuery(this Statement formula, params String[] inputDefs)
+        public static ContextableQuery MakeContextableQuery(this Statement formula, params string[] inputDefs)
         {
             var query = SimpleEvaluator.Compile(formula, inputDefs);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using Calbetro.Common;
 using Calbetro.Logics.N3;
 using Calbetro.Logics.Raw;
 

@@ -199,7 +199,9 @@ namespace Calbetro.Logics.NTriples
             public StatementsWriter(NamespaceManager manager, WriterExtensions.Options options)
             {
                 this.namespaceManager = manager;
-                this.options = options;
+                this.options = (options & WriterExtensions.Options.UseAutoIndent) == WriterExtensions.Options.UseAutoIndent
+                                   ? options & ~WriterExtensions.Options.Narrow
+                                   : options;
             }
 
             public void Write(IEnumerable<Statement> statements, TextWriter outStream)
@@ -732,6 +734,11 @@ namespace Calbetro.Logics.NTriples
 
             protected override bool VisitStatements(IEnumerable<Statement> statements)
             {
+                if ((this.options & WriterExtensions.Options.SkipDuplicatedValue) == WriterExtensions.Options.SkipDuplicatedValue)
+                {
+                    statements = statements.Distinct();
+                }
+
                 this.source = new StatementProvider(statements, (this.options & WriterExtensions.Options.DoNotOptimize) != WriterExtensions.Options.DoNotOptimize);
 
                 return this.Process();

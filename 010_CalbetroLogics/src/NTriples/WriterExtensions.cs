@@ -23,7 +23,16 @@ namespace Calbetro.Logics.NTriples
 			CommonHeader = 64,
 			SkipCalbetroExtensions = 128,
 			BlankAsUri = 256,
-			DoNotOptimize = 512
+			DoNotOptimize = 512,
+			/// <summary>Each distinct statement is written once.</summary>
+			SkipDuplicatedValue = 1024,
+			/// <summary>The wide layout, which indents nested formulae, even when Narrow is given too.</summary>
+			UseAutoIndent = 2048,
+			/// <summary>
+			/// Names are written with namespace prefixes, generated where the manager has none; the
+			/// common prefixes are declared in a header and the others before their first use.
+			/// </summary>
+			UseNamespaces = GeneratePrefixes | InlinePrefix | PrefixHeader
 		}
 
 		public static String Format(this IEnumerable<Statement> statements)
@@ -65,7 +74,7 @@ namespace Calbetro.Logics.NTriples
 			return new Impl.StatementsWriter(manager, Options.GeneratePrefixes);
 		}
 
-		public static StatementsWriter CreateWriter(NamespaceManager manager, Options options)
+		public static StatementsWriter CreateWriter(this NamespaceManager manager, Options options)
 		{
 			return new Impl.StatementsWriter(manager, options);
 		}

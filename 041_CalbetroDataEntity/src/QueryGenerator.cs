@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Globalization;
+using System.Linq;
+using Calbetro.Logics;
+
+namespace Calbetro.Data.Entity
+{
+    using Row = IDictionary<string, object>;
+    using Rows = Func<N3Scope, Binding, IEnumerable<IDictionary<string, object>>>;
+    using Scalar = Func<N3Scope, Binding, object>;
+
+    /// <summary>
+    /// Turns a query tree into a row pipeline over a model. An entity set's rows are the
+    /// subjects of its class, with the key column holding the subject and each other column the
+    /// value of its property (null when the subject has none); filters, projections, sorts and
+    /// limits run over those rows. Logic has three values as in SQL: a comparison with null is
+    /// unknown (null), and a filter keeps only the rows that are true. Other expressions are not
+    /// supported.
+    /// </summary>
+    internal sealed class QueryGenerator : N3Generator
+    {
+        private static readonly IComparer<object> comparer = Comparer<object>.Create(Compare);
+
+        public override N3Expression GenerateN3(DbCommandTree commandTree)
+        {
+            var tree = commandTree as DbQueryCommandTree;
+            if (tree == null)
+                throw new NotSupportedException("The N3 provider only reads; " + commandTree.CommandTreeKind + " commands are not supported");
+            var row = ((CollectionType)tree.Query.ResultType.EdmType).TypeUsage.EdmType as RowType;
+            if (row == null)
+                throw new NotSupportedException("Queries must return rows");
+            return new N3Expression
+            {
+                Rows = RowsOf(tree.Query),
+                Columns = row.Properties.Select(p => p.Name).ToArray(),
+                Types = row.Properties.Select(p => N3Types.EdmToClrType(p.TypeUsage.EdmType)).ToArray(),
+            };
+        }
+
+        private static Rows RowsOf(DbExpression e)
+        {
+            switch (e.ExpressionKind)
+            {
+                case DbExpressionKind.Scan:
+                    var set = ((DbScanExpression)e).Target;
+                    return (s, b) => Scan(s, set);
+                case DbExpressionKind.Filter:
+                {
+                    var filter = (DbFilterExpression)e;
+                    var input = RowsOf(filter.Input.Expression);
+                    var predicate = ValueOf(filter.Predicate);
+                    var name = filter.Input.VariableName;
+                    return (s, b) => input(s, b).Where(r => true.Equals(predicate(s, new Binding(name, r, b))));
+                }
+                case DbExpressionKind.Project:
+                {
+                    var project = (DbProjectExpression)e;
+                    var input = RowsOf(project.Input.Expression);
+                    var projection = ValueOf(project.Projection);
+                    var name = project.Input.VariableName;
+                    return (s, b) => input(s, b).Select(r => (Row)projection(s, new Binding(name, r, b)));
+                }
+                case DbExpressionKind.Limit:
+                {
+                    var limit = (DbLimitExpression)e;
+                    var input = RowsOf(limit.Argument);
+                    var count = ValueOf(limit.Limit);
+                    return (s, b) => input(s, b).Take(System.Convert.ToInt32(count(s, b), CultureInfo.InvariantCulture));
+                }
+                case DbExpressionKind.Sort:
+                {
+                    var sort = (DbSortExpression)e;
+                    var input = RowsOf(sort.Input.Expression);
+                    var name = sort.Input.VariableName;
+                    var keys = sort.SortOrder.Select(c => System.Tuple.Create(ValueOf(c.Expression), c.Ascending)).ToArray();
+                    return (s, b) =>
+                    {
+                        var rows = input(s, b);
+                        IOrderedEnumerable<Row> ordered = null;
+                        foreach (var k in keys)
+                        {
+                            Func<Row, object> key = r => k.Item1(s, new Binding(name, r, b));
+                            ordered = ordered == null
+                                ? (k.Item2 ? rows.OrderBy(key, comparer) : rows.OrderByDescending(key, comparer))
+                                : (k.Item2 ? ordered.ThenBy(key, comparer) : ordered.ThenByDescending(key, comparer));
+                        }
+                        return ordered ?? rows;
+                    };
+                }
+            }
+            throw new NotSupportedException("The N3 provider does not support " + e.ExpressionKind + " expressions");
+        }
+
+        private static Scalar ValueOf(DbExpression e)
+        {
+            switch (e.ExpressionKind)
+            {
+                case DbExpressionKind.Constant:
+                    var constant = ((DbConstantExpression)e).Value;
+                    return (s, b) => constant;
+                case DbExpressionKind.Null:
+                    return (s, b) => null;
+                case DbExpressionKind.ParameterReference:
+                    var parameter = ((DbParameterReferenceExpression)e).ParameterName;
+                    return (s, b) => s.Parameters[parameter];
+                case DbExpressionKind.VariableReference:
+                    var variable = ((DbVariableReferenceExpression)e).VariableName;
+                    return (s, b) => Binding.Find(b, variable);
+                case DbExpressionKind.Property:
+                {
+                    var property = (DbPropertyExpression)e;
+                    var instance = ValueOf(property.Instance);
+                    var name = property.Property.Name;
+                    return (s, b) => ((Row)instance(s, b))[name];
+                }
+                case DbExpressionKind.NewInstance:
+                {
+                    var row = e.ResultType.EdmType as RowType;
+                    if (row == null)
+                        break;
+                    var names = row.Properties.Select(p => p.Name).ToArray();
+                    var values = ((DbNewInstanceExpression)e).Arguments.Select(ValueOf).ToArray();
+                    return (s, b) =>
+                    {
+                        var result = new Dictionary<string, object>();
+                        for (var i = 0; i < names.Length; i++)
+                            result[names[i]] = values[i](s, b);
+                        return result;
+                    };
+                }
+                case DbExpressionKind.Cast:
+                {
+                    var argument = ValueOf(((DbCastExpression)e).Argument);
+                    var type = N3Types.EdmToClrType(e.ResultType.EdmType);
+                    return (s, b) => Convert(argument(s, b), type);
+                }
+                case DbExpressionKind.IsNull:
+                {
+                    var argument = ValueOf(((DbIsNullExpression)e).Argument);
+                    return (s, b) => argument(s, b) == null;
+                }
+                case DbExpressionKind.Not:
+                {
+                    var argument = ValueOf(((DbNotExpression)e).Argument);
+                    return (s, b) =>
+                    {
+                        var value = argument(s, b);
+                        return value == null ? null : (object)!(bool)value;
+                    };
+                }
+                case DbExpressionKind.And:
+                case DbExpressionKind.Or:
+                {
+                    var binary = (DbBinaryExpression)e;
+                    var left = ValueOf(binary.Left);
+                    var right = ValueOf(binary.Right);
+                    // The value that decides (false for And, true for Or) wins over unknown.
+                    var decisive = e.ExpressionKind == DbExpressionKind.Or;
+                    return (s, b) =>
+                    {
+                        var l = left(s, b);
+                        var r = right(s, b);
+                        if (decisive.Equals(l) || decisive.Equals(r))
+                            return decisive;
+                        return l == null || r == null ? null : (object)!decisive;
+                    };
+                }
+                case DbExpressionKind.Equals:
+                case DbExpressionKind.NotEquals:
+                case DbExpressionKind.LessThan:
+                case DbExpressionKind.LessThanOrEquals:
+                case DbExpressionKind.GreaterThan:
+                case DbExpressionKind.GreaterThanOrEquals:
+                {
+                    var binary = (DbBinaryExpression)e;
+                    var left = ValueOf(binary.Left);
+                    var right = ValueOf(binary.Right);
+                    var kind = e.ExpressionKind;
+                    return (s, b) =>
+                    {
+                        var l = left(s, b);
+                        var r = right(s, b);
+                        return l == null || r == null ? null : (object)Holds(kind, Compare(l, r));
+                    };
+                }
+            }
+            throw new NotSupportedException("The N3 provider does not support " + e.ExpressionKind + " expressions");
+        }
+
+        private static bool Holds(DbExpressionKind kind, int order)
+        {
+            switch (kind)
+            {
+                case DbExpressionKind.Equals: return order == 0;
+                case DbExpressionKind.NotEquals: return order != 0;
+                case DbExpressionKind.LessThan: return order < 0;
+                case DbExpressionKind.LessThanOrEquals: return order <= 0;
+                case DbExpressionKind.GreaterThan: return order > 0;
+                default: return order >= 0;
+            }
+        }
+
+        /// <summary>
+        /// Nulls sort first; a value of another type is converted to the left one's type.
+        /// </summary>
+        private static int Compare(object left, object right)
+        {
+            if (left == null || right == null)
+                return left == null ? (right == null ? 0 : -1) : 1;
+            if (left.GetType() != right.GetType())
+                right = Convert(right, left.GetType());
+            var text = left as string;
+            return text != null ? string.CompareOrdinal(text, (string)right) : ((IComparable)left).CompareTo(right);
+        }
+
+        private static IEnumerable<Row> Scan(N3Scope scope, EntitySetBase set)
+        {
+            var extent = scope.Metadata.GetExtent(set, scope.Names, scope.CapitalLetterProperties);
+            var model = scope.Model;
+            foreach (var subject in model.GetSubjects(Calbetro.Logics.Names.Common.A, extent.Class).Distinct().ToArray())
+            {
+                if (scope.Security && !model.HasFact(subject, Names.Security.ReadPermitted, Literals.True))
+                    continue;
+                var row = new Dictionary<string, object>();
+                for (var i = 0; i < extent.Columns.Length; i++)
+                {
+                    var value = extent.Predicates[i] == null ? subject : model.GetFact(subject, extent.Predicates[i]);
+                    row[extent.Columns[i]] = value == null || value.IsNull() ? null
+                        : Convert(value is Literal ? ((Literal)value).Value : scope.Names.ToString(value), extent.Types[i]);
+                }
+                yield return row;
+            }
+        }
+
+        private static object Convert(object value, Type type)
+        {
+            if (value == null || type.IsInstanceOfType(value))
+                return value;
+            if (type == typeof(string))
+                return System.Convert.ToString(value, CultureInfo.InvariantCulture);
+            return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+    }
+}

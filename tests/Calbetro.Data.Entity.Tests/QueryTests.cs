@@ -1,0 +1,93 @@
+using System;
+using System.Data.Entity.Core;
+using System.Data.Entity.Infrastructure;
+using System.Linq;
+using Calbetro.Logics;
+using Xunit;
+using static Calbetro.Data.Entity.Tests.Fixture;
+
+namespace Calbetro.Data.Entity.Tests
+{
+    /// <summary>Job: query N3 data through the Entity Framework provider.</summary>
+    public class QueryTests
+    {
+        static QueryTests() { Init(); }
+
+        [Fact]
+        public void AContextReadsEntitiesFromTheStatementsOfAModel()
+        {
+            string database;
+            using (ModelOf(People, out database))
+            using (var context = new PeopleContext(Connection(database)))
+            {
+                var people = context.People.OrderBy(p => p.Name).ToList();
+
+                // Subjects of ex:Person only; a missing property reads as null, and nulls sort first.
+                Assert.Equal(new[] { Ex + "eve", Ex + "ann", Ex + "bob" }, people.Select(p => p.Id));
+                Assert.Equal(new int?[] { 41, 34, 27 }, people.Select(p => p.Age));
+                Assert.Null(people[0].Name);
+            }
+        }
+
+        [Fact]
+        public void FiltersParametersAndLimitsRunOverTheRows()
+        {
+            string database;
+            using (ModelOf(People, out database))
+            using (var context = new PeopleContext(Connection(database)))
+            {
+                var min = 30;
+                Assert.Equal(new[] { "ann", "eve" }, context.People.Where(p => p.Age >= min).OrderBy(p => p.Id).Select(p => p.Id).ToArray().Select(Local));
+                // A comparison with a missing value is false, as in SQL (once EF stops compensating).
+                context.Configuration.UseDatabaseNullSemantics = true;
+                Assert.Equal(new[] { "ann" }, context.People.Where(p => p.Name != "Bob").Select(p => p.Id).ToArray().Select(Local));
+                Assert.Equal("eve", Local(context.People.Where(p => p.Name == null).Single().Id));
+                Assert.Equal("Bob", context.People.OrderByDescending(p => p.Name).First().Name);
+                Assert.Equal(34, context.People.Find(Ex + "ann").Age);
+            }
+        }
+
+        [Fact]
+        public void ColumnsReadThePropertiesOfTheClassNamespace()
+        {
+            string database;
+            using (ModelOf(People, out database))
+            {
+                // Without capitalLetterProperties the column Name reads ex:Name, which nobody has.
+                using (var context = new PeopleContext(Connection(database, "capitalLetterProperties=false")))
+                    Assert.All(context.People.ToList(), p => Assert.Null(p.Name));
+
+                // A registered system name is read wherever its local name is a column.
+                var names = DataServer.Instance.NameManager;
+                names.RegisterSystemQName(Logics.Names.Internal.Uri.CreateName("http://example.org/other#").CreateName("name"));
+                try
+                {
+                    DataServer.Instance.DynamicMetadataManager.Clear();
+                    using (var context = new PeopleContext(Connection(database)))
+                        Assert.All(context.People.ToList(), p => Assert.Null(p.Name));
+                }
+                finally
+                {
+                    names.ClearSystemNames();
+                    DataServer.Instance.DynamicMetadataManager.Clear();
+                }
+            }
+        }
+
+        [Fact]
+        public void WhatTheProviderCannotRunIsRefused()
+        {
+            string database;
+            using (ModelOf(People, out database))
+            using (var context = new PeopleContext(Connection(database)))
+            {
+                var count = Assert.Throws<EntityCommandCompilationException>(() => context.People.Count());
+                Assert.IsType<NotSupportedException>(count.InnerException);
+
+                context.People.Add(new Person { Id = Ex + "new", Name = "New" });
+                var save = Assert.Throws<DbUpdateException>(() => context.SaveChanges());
+                Assert.IsType<NotSupportedException>(save.GetBaseException());
+            }
+        }
+    }
+}
