@@ -86,7 +86,8 @@ namespace Calbetro.Logics
 				var result = (QName)root;
 				foreach (var segment in source.Substring(ontology.Length, hash - ontology.Length).Split('/'))
 					result = result.CreateName(Uri.UnescapeDataString(segment));
-				return result.CreateName(Uri.UnescapeDataString(source.Substring(hash + 1)));
+				// A namespace URI (".../security#") ends at the hash and names the path itself.
+				return hash == source.Length - 1 ? result : result.CreateName(Uri.UnescapeDataString(source.Substring(hash + 1)));
 			}
 
 			var split = source.LastIndexOf(separator);

@@ -15,7 +15,7 @@ namespace Calbetro.Logics.CompilerExt
 {
 	public static class Extensions
 	{
-		public static Query MakeSimpleQuery(this Statement implication, params string[] inputs)
+		public static Formulae.Query MakeSimpleQuery(this Statement implication, params string[] inputs)
 		{
 			return CachingCompiler.Compile(implication, inputs);
 		}
@@ -40,8 +40,8 @@ namespace Calbetro.Logics.CompilerExt
 		{
 			const WriterExtensions.Options formattterOptions = WriterExtensions.Options.LogicIs | WriterExtensions.Options.ExplicitTrue | WriterExtensions.Options.FullNotFormula;
 
-			private static readonly ConcurrentDictionary<string, Query> implicationQueries = new ConcurrentDictionary<string, Query>();
-			public static Query Compile(Statement implication, params string[] inputs)
+			private static readonly ConcurrentDictionary<string, Formulae.Query> implicationQueries = new ConcurrentDictionary<string, Formulae.Query>();
+			public static Formulae.Query Compile(Statement implication, params string[] inputs)
 			{
 				inputs = inputs ?? new string[0];
 				// Sorting makes the cache key independent of input order, so ["b","a"] and
@@ -50,7 +50,7 @@ namespace Calbetro.Logics.CompilerExt
 				Array.Sort(inputs);
 
 				string key = string.Format("Formula: {0}; Inputs: {1}", Enumerable.Repeat(implication, 1).Format(formattterOptions), string.Join(", ", inputs));
-				Query result = null;
+				Formulae.Query result = null;
 				// Two threads missing together may both compile; TryAdd keeps the first entry, and
 				// the loser still returns its own equivalent query.
 				if (!implicationQueries.TryGetValue(key, out result))

@@ -57,10 +57,10 @@ namespace Calbetro.Logics.Ontology
         static Serializer()
         {
             var q = @"{ ?s ?p ?o } => {?s ?p ?o}."; ;
-            getFactQuery = N3.Parse(q).Single().MakeContextableQuery("s", "p");
+            getFactQuery = NTriples.N3.Parse(q).Single().MakeContextableQuery("s", "p");
 
             var q2 = @"{ ?s ?predicate ?x. ?x ?p ?o } => {?x ?p ?o}."; ;
-            getObjectByPredicateQuery = N3.Parse(q2).Single().MakeContextableQuery("s", "predicate", "p");
+            getObjectByPredicateQuery = NTriples.N3.Parse(q2).Single().MakeContextableQuery("s", "predicate", "p");
         }
 
         public Serializer(INameFormatter nameFormatter)

@@ -106,6 +106,17 @@ namespace Calbetro.Logics.N3.Tests
         }
 
         [Fact]
+        public void AnOntologyPrefixNamesThePathItEndsOn()
+        {
+            var names = NTriples.N3.ParseString("@prefix sec: <http://calbetro.example/ontology/security#>.\n" +
+                "sec:a sec:readPermitted <http://calbetro.example/ontology/security#readPermitted>.").Single(s => !s.Predicate.Equals(Names.Internal.XmlNs));
+
+            var readPermitted = Names.CreateName("security").CreateName("readPermitted");
+            Assert.Equal(readPermitted, names.Predicate);
+            Assert.Equal(readPermitted, names.Object);
+        }
+
+        [Fact]
         public void UsingReadsTheFileItNamesBesideTheText()
         {
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "n3" + System.Guid.NewGuid().ToString("N")));

@@ -28,6 +28,8 @@ namespace Calbetro.Logics.NTriples
 
         private static Dictionary<QName, string> n3Alias = new Dictionary<QName, string>();
 
+        private static Dictionary<QName, string> n3LogicAlias;
+
         private static bool initialized = false;
 
         /// <summary>
@@ -66,6 +68,10 @@ namespace Calbetro.Logics.NTriples
                 n3Alias[N3.Implies] = "=>";
                 n3Alias[N3.SameAs] = "=";
                 n3Alias[N3.A] = "a";
+
+                n3LogicAlias = new Dictionary<QName, string>(n3Alias);
+                n3LogicAlias[N3.EqualTo] = "==";
+                n3LogicAlias[N3.NotEqualTo] = "!=";
 
                 n3WidePunctuation[StatementsFormatter.Punctuations.ListBegin] = "(";
                 n3WidePunctuation[StatementsFormatter.Punctuations.ListEnd] = ")";
@@ -363,6 +369,10 @@ namespace Calbetro.Logics.NTriples
                 Impl.Init();
                 this.nsManager = manager;
                 this.options = options;
+                if (this.options.HasFlag(WriterExtensions.Options.LogicIs))
+                {
+                    this.alias = n3LogicAlias;
+                }
 
                 this.punctuationHandler = new PunctuationHandler(this);
                 if ((this.options & WriterExtensions.Options.Narrow) == WriterExtensions.Options.Narrow)
@@ -612,6 +622,13 @@ namespace Calbetro.Logics.NTriples
                     return true;
                 }
 
+                if (this.options.HasFlag(WriterExtensions.Options.FullNotFormula) && !this.punctuationHandler.SkipSubject
+                    && stm.Predicate.Equals(Names.N3.Assert.False) && Literals.True.Equals(stm.Object) && stm.Subject is Formula)
+                {
+                    this.stream.Write("@not ");
+                    return this.VisitQName(stm.Subject);
+                }
+
                 this.context.Push(State.Statement);
 
                 if (!this.punctuationHandler.SkipSubject)
@@ -764,6 +781,14 @@ namespace Calbetro.Logics.NTriples
             /// </summary>
             protected override bool VisitLiteral(Literal literal)
             {
+                if (this.options.HasFlag(WriterExtensions.Options.ExplicitTrue) && literal.Value is bool)
+                {
+                    string prefix;
+                    this.stream.Write("\"" + ((bool)literal.Value ? "true" : "false") + "\"^^"
+                                      + (this.nsManager.TryGetRegisteredPrefix(N3.Xsd.Ns, out prefix) ? prefix + ":boolean" : "<" + N3.Xsd.Ns.LocalName + "boolean>"));
+                    return true;
+                }
+
                 if (this.punctuationHandler.Narrow)
                 {
                     if (literal.IsLiteral<string>())

@@ -28,6 +28,12 @@ namespace Calbetro.Logics.NTriples
 			SkipDuplicatedValue = 1024,
 			/// <summary>The wide layout, which indents nested formulae, even when Narrow is given too.</summary>
 			UseAutoIndent = 2048,
+			/// <summary>log:equalTo and log:notEqualTo are written as the "==" and "!=" verbs.</summary>
+			LogicIs = 4096,
+			/// <summary>true and false are written as typed xsd:boolean literals, not bare.</summary>
+			ExplicitTrue = 8192,
+			/// <summary>A "{...} assert:false true" statement is written as the "@not {...}" form.</summary>
+			FullNotFormula = 16384,
 			/// <summary>
 			/// Names are written with namespace prefixes, generated where the manager has none; the
 			/// common prefixes are declared in a header and the others before their first use.
