@@ -25,7 +25,7 @@ namespace Calbetro.Localization.Lib
             }
 
             var args = new List<QName>();
-            for (var r = Resource.Load(left.Parent); r != root; r = r.CreateParent())
+            for (var r = Resource.Load(left.Parent, null, true); r != root; r = r.CreateParent())
             {
                 args.Add(r.ToString().ToQName());
             }

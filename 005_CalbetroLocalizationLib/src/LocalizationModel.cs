@@ -56,6 +56,7 @@ namespace Calbetro.Localization.Lib
             public static readonly QName ModificationDate = Root.CreateName("modificationDate");
             public static readonly QName Deleted = Root.CreateName("deleted");
             public static readonly QName Category = Root.CreateName("category");
+            public static readonly QName Categories = Root.CreateName("categories");
         }
 
         /// <summary>
@@ -298,7 +299,7 @@ namespace Calbetro.Localization.Lib
             IEnumerable<Resource> result;
             using (var transaction = main.BeginTransaction(Calbetro.Logics.Names.Root.CreateName("l10n")))
             {
-                var subjects = transaction.GetSubjects(Calbetro.Logics.Names.Common.A, Names.Resource);
+                var subjects = ModelExtension.GetSubjects(transaction, Calbetro.Logics.Names.Common.A, Names.Resource);
                 // Resources marked as deleted are left out of every export and save that goes
                 // through Read.
                 result = subjects.Select(

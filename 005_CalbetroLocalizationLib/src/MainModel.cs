@@ -3,6 +3,7 @@ using Calbetro.Logics;
 using Calbetro.Logics.N3;
 using Calbetro.Logics.NTriples;
 using Calbetro.Logics.Think;
+using Model = Calbetro.Logics.Model;
 
 namespace Calbetro.Localization.Lib
 {

@@ -261,7 +261,7 @@ namespace Calbetro.Localization.Lib
 
             // Subjects under the model root, such as language and category declarations, are not
             // resources and are skipped here.
-            foreach (Triplet triplet in data.Where(t => !t.Key.StartsWith(LocalizationModel.Names.Root)).Select(k => k.Value))
+            foreach (Triplet triplet in data.Where(t => !LocalizationModel.Names.Root.Equals(t.Key.ToQName().Parent)).Select(k => k.Value))
             {
                 // The short name is the part after the last '#'. For example, "a/b#Title" gives
                 // "Title".
@@ -371,7 +371,7 @@ namespace Calbetro.Localization.Lib
             var rs = new ResourceStorage(resources);
             {
                 Triplet categories;
-                if (data.TryGetValue(LocalizationModel.Names.Categories, out categories))
+                if (data.TryGetValue(new UriNameFormatter().Format(LocalizationModel.Names.Categories), out categories))
                     rs.Categories = categories.Axioms.Select(a => a.Object).ToArray();
             }
             return rs;

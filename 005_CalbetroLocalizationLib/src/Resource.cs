@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using Calbetro.Logics;
 using Calbetro.Logics.Formulae;
+using Exception = System.Exception;
 
 namespace Calbetro.Localization.Lib
 {

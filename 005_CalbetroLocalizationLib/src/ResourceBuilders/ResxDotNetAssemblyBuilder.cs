@@ -74,9 +74,8 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
 
         protected override string EscapeText(string text)
         {
-            // Generated text is emitted inside verbatim string literals, where a quote is written
-            // by doubling it.
-            return text.Replace("\"", "\"\"");
+            // The texts go only into the .resources files, which hold them as they are.
+            return text;
         }
 
         private static void CreateLocalizationManager(CodeCompileUnit compileUnit, string @namespace)
