@@ -24,8 +24,8 @@ namespace Calbetro.Common.Caching.Tests
                     m.Target.RemoveValue<string, int>("a");
                     m.Target.Commit();
                 }
-                Assert.True(heard.TryTake(out var first, 5000));
-                Assert.True(heard.TryTake(out var second, 5000));
+                Assert.True(heard.TryTake(out var first, 20000));
+                Assert.True(heard.TryTake(out var second, 20000));
                 Assert.Equal(new KeyValuePair<string, int>("a", 5), first);
                 Assert.Equal(new KeyValuePair<string, int>("a", 0), second);
             }

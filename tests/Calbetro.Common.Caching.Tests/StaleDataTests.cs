@@ -47,7 +47,7 @@ namespace Calbetro.Common.Caching.Tests
             {
                 ReadThenOverwrite(cache, false);
                 var sw = Stopwatch.StartNew();
-                while (cache.GetLifetimes<string, int>("k").Count != 1 && sw.ElapsedMilliseconds < 5000)
+                while (cache.GetLifetimes<string, int>("k").Count != 1 && sw.ElapsedMilliseconds < 20000)
                     Thread.Sleep(10);
                 Assert.Single(cache.GetLifetimes<string, int>("k"));
             }

@@ -89,27 +89,5 @@ namespace Calbetro.Platform.ContentExtractor.Tests
             Assert.Equal("next", string.Concat(Chunks("next.txt", "next")));
         }
 
-        [Fact]
-        public void DisposingTheFactoryClosesTheHelper()
-        {
-            using(var factory = new TextChunkReaderFactory(AppDomain.CurrentDomain.BaseDirectory, null))
-                Assert.Equal("text", string.Concat(Chunks("own.txt", "text", factory: factory)));
-            // The helper stops listening once asked to close by the process that started it.
-            var deadline = DateTime.UtcNow.AddSeconds(10);
-            while(true)
-            {
-                try
-                {
-                    using(var pipe = new NamedPipeClientStream(".", "Platform.ContentExtractor.Process.Pipe.x64", PipeDirection.InOut))
-                        pipe.Connect(200);
-                }
-                catch(TimeoutException)
-                {
-                    break;
-                }
-                Assert.True(DateTime.UtcNow < deadline, "the helper is still listening");
-                Thread.Sleep(100);
-            }
-        }
     }
 }

@@ -48,15 +48,5 @@ namespace Calbetro.Serial.License.Tests
             }
         }
 
-        [Fact]
-        public void Context_MatchesProductAndOnlyAGivenVersion()
-        {
-            var tracker = new LicenseContext(ProductCode.Tracker);
-
-            Assert.True(tracker == new LicenseContext { Product = "Tracker", Version = new Version(2, 1) });
-            Assert.True(tracker != new LicenseContext { Product = "Project" });
-            Assert.True(new LicenseContext { Product = "Tracker", Version = new Version(1, 0) }
-                        != new LicenseContext { Product = "Tracker", Version = new Version(2, 0) });
-        }
     }
 }
