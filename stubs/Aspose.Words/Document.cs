@@ -13,13 +13,13 @@ using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Aspose.Words
 {
-    public enum NodeType { Any, Document, Paragraph, Run }
+    public enum NodeType { Any, Paragraph, Run }
 
     public enum SaveFormat { Docx }
 
     public enum StyleIdentifier { Normal, Hyperlink }
 
-    public enum ReplaceAction { Replace, Skip, Stop }
+    public enum ReplaceAction { Replace, Skip }
 
     public interface IReplacingCallback
     {
@@ -179,8 +179,6 @@ namespace Aspose.Words
                         start += length;
                     }
                     var action = handler.Replacing(args);
-                    if (action == ReplaceAction.Stop)
-                        return count;
                     if (action == ReplaceAction.Replace)
                     {
                         ReplaceText(paragraph, match.Index, match.Length, args.Replacement ?? string.Empty);
