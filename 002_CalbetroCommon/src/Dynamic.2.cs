@@ -317,7 +317,7 @@ namespace Calbetro.Common
                 var parameterTypes = recall ? new[] { typeof(Type) }.Concat (interfaceMethod.GetParameters ().Select (p => p.ParameterType)) : interfaceMethod.GetParameters ().Select (p => p.ParameterType);
 
                 // This resolves the instance method on the field's type in the same way, by name
-                // and default-valued arguments of the chosen parameter types.
+                // and the chosen parameter types.
                 interfaceImplementationMethod = fbuilder.FieldType.GetMethod (interfaceMethod.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy, null, parameterTypes.ToArray (), null);
 
                 var emmitMethod = builder.DefineMethod (

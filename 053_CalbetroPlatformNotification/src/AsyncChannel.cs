@@ -41,9 +41,7 @@ namespace Calbetro.Platform.Notification {
         /// the wrapped channel.
         /// </summary>
         public override void Dispose() {
-            var sw = new SpinWait();
-            while (notifications.Count != 0 || activeNotificationWorkers != 0)
-                sw.SpinOnce();
+            Flush();
             bool unused;
             Instances.TryRemove(this, out unused);
             channel.Dispose();

@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 using Calbetro.Serial.License;
 using Xunit;
 
@@ -18,18 +17,12 @@ namespace Calbetro.Serial.License.Tests
             var crypted = crypt.Encrypt("pässword");
 
             Assert.NotEqual("pässword", crypted);
+            // Each encryption is salted, so the same text encrypts differently every time.
+            Assert.NotEqual(crypted, crypt.Encrypt("pässword"));
             Assert.Equal("pässword", new AesCrypt(iv, key).Decrypt(crypted));
-            string other;
-            try
-            {
-                other = new AesCrypt().Decrypt(crypted);
-            }
-            catch (CryptographicException)
-            {
-                other = null;
-            }
-
-            Assert.NotEqual("pässword", other);
+            // Text that does not decrypt (another key, or a value stored before encryption) comes back as it was given.
+            Assert.NotEqual("pässword", new AesCrypt().Decrypt(crypted));
+            Assert.Equal("plain", crypt.Decrypt("plain"));
         }
     }
 }

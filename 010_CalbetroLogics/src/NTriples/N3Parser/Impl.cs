@@ -6,7 +6,6 @@ using System.Threading;
 using Antlr.Runtime;
 using Calbetro.Common;
 using Calbetro.Logics.Debug;
-using Calbetro.Logics.Primitives;
 using Calbetro.Logics.Raw;
 
 namespace Calbetro.Logics.NTriples.N3Parser
@@ -262,7 +261,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
 				get { return Names.Common.This; }
 			}
 
-			private static Primitives.SeparatedNameFormatter.BlankResolver resolver = new Primitives.SeparatedNameFormatter.BlankResolver();
+			private static SeparatedNameFormatter.BlankResolver resolver = new SeparatedNameFormatter.BlankResolver();
 
 			protected virtual Formula CreateFormula(IEnumerable<Statement> triples, QName fname, IDictionary<QName, QName> metaData, FormulaDebugInfo di)
 			{
