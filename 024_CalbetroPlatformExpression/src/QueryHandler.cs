@@ -94,12 +94,12 @@ namespace Calbetro.Platform.Expression
 
         public ClauseItem From(string id, ExpressionItem source)
         {
-            return new ClauseItem { MethodName = "SelectMany", Expression = source.Expression };
+            throw new NotSupportedException("A second 'from' is not supported by the LINQ compiler.");
         }
 
         public ClauseItem Let(string id, ExpressionItem value)
         {
-            return new ClauseItem { MethodName = "Let", Expression = value.Expression };
+            throw new NotSupportedException("'let' is not supported by the LINQ compiler.");
         }
 
         public ClauseItem Where(ExpressionItem condition)
@@ -109,16 +109,12 @@ namespace Calbetro.Platform.Expression
 
         public ClauseItem Join(string id, ExpressionItem inner, ExpressionItem outerKey, ExpressionItem innerKey, string into)
         {
-            return new ClauseItem { MethodName = into == null ? "Join" : "GroupJoin", Expression = inner.Expression };
+            throw new NotSupportedException("'join' is not supported by the LINQ compiler.");
         }
 
-        /// <summary>
-        /// Orders by the first key (a bare 'descending' has none).
-        /// </summary>
         public ClauseItem OrderBy(IList orderings)
         {
-            var first = (OrderItem)orderings[0];
-            return new ClauseItem { MethodName = first.Descending ? "OrderByDescending" : "OrderBy", Expression = first.Expression };
+            throw new NotSupportedException("'orderby' is not supported by the LINQ compiler.");
         }
 
         public OrderItem Ordering(ExpressionItem key, bool descending)
