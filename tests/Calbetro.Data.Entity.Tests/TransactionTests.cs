@@ -12,8 +12,10 @@ namespace Calbetro.Data.Entity.Tests
     {
         static TransactionTests() { Init(); }
 
-        private static readonly QName Dan = Logics.Names.Internal.Uri.CreateName(Ex).CreateName("dan");
-        private static readonly QName Person = Logics.Names.Internal.Uri.CreateName(Ex).CreateName("Person");
+        // Made on use, not in the type initializer: touching Names there can run its initializer
+        // before Init loads the store assembly, and every name would then lack the store's Atomic.
+        private static QName Dan => Logics.Names.Internal.Uri.CreateName(Ex).CreateName("dan");
+        private static QName Person => Logics.Names.Internal.Uri.CreateName(Ex).CreateName("Person");
 
         [Fact]
         public void AQueryInATransactionSeesItsStatementsUntilRollback()

@@ -18,11 +18,12 @@ namespace Calbetro.Logics.Storage.Core.Tests
             Logics.Storage.Core.ModelManager.Initialize();
         }
 
-        protected static readonly QName Alice = Logics.Names.CreateName("alice");
-        protected static readonly QName Bob = Logics.Names.CreateName("bob");
-        protected static readonly QName Knows = Logics.Names.CreateName("knows");
-        protected static readonly QName Age = Logics.Names.CreateName("age");
-        protected static readonly QName Label = Logics.Names.CreateName("label");
+        // Made on use: touching Names in a type initializer can run it before the store assembly loads.
+        protected static QName Alice => Logics.Names.CreateName("alice");
+        protected static QName Bob => Logics.Names.CreateName("bob");
+        protected static QName Knows => Logics.Names.CreateName("knows");
+        protected static QName Age => Logics.Names.CreateName("age");
+        protected static QName Label => Logics.Names.CreateName("label");
 
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "lsdb" + Guid.NewGuid().ToString("N"));
 
