@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Outlook.AddIn.Remote
 {

@@ -1,6 +1,7 @@
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Outlook.AddIn.Remote
 {

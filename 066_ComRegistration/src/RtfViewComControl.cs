@@ -231,7 +231,8 @@ namespace RtfViewComControl
             {
                 CreateParams cp = base.CreateParams;
                 // load the library
-                IntPtr dll = LoadLibrary("msftedit.dll");
+                // Mono has no kernel32 nor msftedit.dll; its own box stays.
+                IntPtr dll = Environment.OSVersion.Platform == PlatformID.Win32NT ? LoadLibrary("msftedit.dll") : IntPtr.Zero;
                 // The RICHEDIT50W window class comes from msftedit.dll, so it is used only when
                 // that library loads; otherwise the base class name stays.
                 if (dll != IntPtr.Zero)
@@ -252,9 +253,9 @@ namespace RtfViewComControl
         {
             switch (m.Msg)
             {
-                // WM_SETFOCUS is consumed here and never reaches the base window procedure; every
-                // other message is passed on.
-                case WM_SETFOCUS:
+                // On Windows WM_SETFOCUS is consumed here and never reaches the base window
+                // procedure (Mono has no user32); every other message is passed on.
+                case WM_SETFOCUS when Environment.OSVersion.Platform == PlatformID.Win32NT:
                     HideCaret(m.LParam);
                     return;
                 default:

@@ -1111,7 +1111,9 @@ namespace AttachComControl
             Encoding encoding = Encoding.Default;
             CultureInfo ci = CultureInfo.CurrentCulture;
 
-            rtfHeader.Append(@"{\rtf1\ansi\ansicpg" + encoding.WindowsCodePage.ToString() + @"\deff0\deflang" + ci.LCID.ToString());
+            // The culture's ANSI code page: under Mono Encoding.Default is UTF-8, whose code page
+            // (1200) turns the plain brackets and spaces into unreadable characters.
+            rtfHeader.Append(@"{\rtf1\ansi\ansicpg" + ci.TextInfo.ANSICodePage.ToString() + @"\deff0\deflang" + ci.LCID.ToString());
             rtfHeader.Append(@"\viewkind4");
 
             rtfHeader.Append(@"{\colortbl ;" + @"\red" + textColor.R.ToString() + @"\green" + textColor.G.ToString() + @"\blue" + textColor.B.ToString() + ";" +
