@@ -58,7 +58,7 @@ namespace Calbetro.Logics.Storage.Core
 		}
 
 		/// <summary>
-		/// A read-only model over a connection; disposing it closes the connection and gives the
+		/// A model over a connection, writing through it; disposing it closes the connection and gives the
 		/// database reference back.
 		/// </summary>
 		private sealed class PersistentModel : WrappedModel
@@ -66,7 +66,7 @@ namespace Calbetro.Logics.Storage.Core
 			private readonly DBaseManager.DBase dbase;
 
 			public PersistentModel(QName name, DBaseManager.DBase dbase, Connection connection)
-				: base(name, null, ((Matcher)connection).AutoDispose(), default(AutoDispose<ModelBuilder>))
+				: base(name, null, ((Matcher)connection).AutoDispose(), new Writer(connection).AutoDispose<ModelBuilder>())
 			{
 				this.dbase = dbase;
 			}
@@ -75,6 +75,38 @@ namespace Calbetro.Logics.Storage.Core
 			{
 				base.DisposeManage();
 				dbase.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// Writes through the model's connection, each change set in one store transaction.
+		/// </summary>
+		private sealed class Writer : ModelBuilder
+		{
+			private readonly Connection connection;
+
+			public Writer(Connection connection)
+			{
+				this.connection = connection;
+			}
+
+			public void AddStatement(QName subject, QName predicate, QName value)
+			{
+				ApplyChangeset(new[] { new ChangesetItem { Operation = ChangesetItem.OperationType.Add, Statement = new Statement(subject, predicate, value) } }, null);
+			}
+
+			public bool RemoveStatement(QName subject, QName predicate, QName value)
+			{
+				return connection.ApplyChanges(new[] { new ChangesetItem { Operation = ChangesetItem.OperationType.Remove, Statement = new Statement(subject, predicate, value) } }, null);
+			}
+
+			public void ApplyChangeset(IEnumerable<ChangesetItem> changeset, TransactionContext context)
+			{
+				connection.ApplyChanges(changeset, context);
+			}
+
+			public void Dispose()
+			{
 			}
 		}
 	}

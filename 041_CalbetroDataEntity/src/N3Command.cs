@@ -7,8 +7,9 @@ using System.Linq;
 namespace Calbetro.Data.Entity
 {
     /// <summary>
-    /// Runs a query generated from an Entity Framework command tree over the connection's model
-    /// and hands its rows back in a table reader. The provider only reads.
+    /// Runs a command generated from an Entity Framework command tree over the connection's
+    /// model: a query hands its rows back in a table reader, a modification writes the model (its
+    /// transaction's, inside one) and hands back the rows it changed.
     /// </summary>
     internal sealed class N3Command : DbCommand, ICloneable
     {
@@ -31,6 +32,21 @@ namespace Calbetro.Data.Entity
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
+            var rows = Run();
+            var table = new DataTable();
+            for (var i = 0; i < expression.Columns.Length; i++)
+                table.Columns.Add(expression.Columns[i], expression.Types[i]);
+            foreach (var row in rows)
+                table.Rows.Add(expression.Columns.Select(c => row[c] ?? DBNull.Value).ToArray());
+            return table.CreateDataReader();
+        }
+
+        /// <summary>
+        /// Commands read the view of the model with the request's statements and, with the rule
+        /// engine, the rules' conclusions; a modification writes the model itself.
+        /// </summary>
+        private List<IDictionary<string, object>> Run()
+        {
             if (expression == null)
                 throw new InvalidOperationException("The command holds no query");
             var connection = DbConnection as N3Connection;
@@ -38,24 +54,20 @@ namespace Calbetro.Data.Entity
                 throw new InvalidOperationException("The command needs an open N3 connection");
 
             var server = DataServer.Instance;
-            var table = new DataTable();
-            for (var i = 0; i < expression.Columns.Length; i++)
-                table.Columns.Add(expression.Columns[i], expression.Types[i]);
             using (var view = server.ModelManager.CreateView(connection.Model, connection.ContextStatements, connection.Settings.UseRuleEngine))
             {
                 var scope = new N3Scope
                 {
                     Model = view.Target,
+                    Target = connection.Model,
                     Parameters = parameters.Cast<DbParameter>().ToDictionary(p => p.ParameterName, p => p.Value is DBNull ? null : p.Value),
                     Security = connection.Settings.HasSecurity,
                     CapitalLetterProperties = connection.Settings.CapitalLetterProperties,
                     Names = server.NameManager,
                     Metadata = server.DynamicMetadataManager,
                 };
-                foreach (var row in expression.Rows(scope, null))
-                    table.Rows.Add(expression.Columns.Select(c => row[c] ?? DBNull.Value).ToArray());
+                return expression.Rows(scope, null).ToList();
             }
-            return table.CreateDataReader();
         }
 
         public override object ExecuteScalar()
@@ -66,7 +78,7 @@ namespace Calbetro.Data.Entity
 
         public override int ExecuteNonQuery()
         {
-            throw new NotSupportedException("The N3 provider only reads");
+            return Run().Count;
         }
 
         protected override DbParameter CreateDbParameter()

@@ -11,8 +11,9 @@ namespace Calbetro.Data.Entity
     }
 
     /// <summary>
-    /// A generated query: the rows it draws from a scope, each a column-to-value map, and the
-    /// columns and value types of its result.
+    /// A generated command: the rows it draws from a scope, each a column-to-value map, and the
+    /// columns and value types of its result. A command that modifies writes the scope's target
+    /// as its rows are drawn, and its rows are the ones it changed.
     /// </summary>
     internal sealed class N3Expression
     {
@@ -22,11 +23,13 @@ namespace Calbetro.Data.Entity
     }
 
     /// <summary>
-    /// What one run of a query reads: the model, the parameter values and the connection's rules.
+    /// What one run of a command reads: the model as queries see it, the parameter values and the
+    /// connection's rules; and the model that it writes, the connection's own.
     /// </summary>
     internal sealed class N3Scope
     {
         public Model Model;
+        public Model Target;
         public IDictionary<string, object> Parameters;
         public bool Security;
         public bool CapitalLetterProperties;

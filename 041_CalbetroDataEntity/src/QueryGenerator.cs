@@ -28,7 +28,7 @@ namespace Calbetro.Data.Entity
         {
             var tree = commandTree as DbQueryCommandTree;
             if (tree == null)
-                throw new NotSupportedException("The N3 provider only reads; " + commandTree.CommandTreeKind + " commands are not supported");
+                throw new NotSupportedException(commandTree.CommandTreeKind + " commands are not queries");
             var row = ((CollectionType)tree.Query.ResultType.EdmType).TypeUsage.EdmType as RowType;
             if (row == null)
                 throw new NotSupportedException("Queries must return rows");
@@ -94,7 +94,7 @@ namespace Calbetro.Data.Entity
             throw new NotSupportedException("The N3 provider does not support " + e.ExpressionKind + " expressions");
         }
 
-        private static Scalar ValueOf(DbExpression e)
+        internal static Scalar ValueOf(DbExpression e)
         {
             switch (e.ExpressionKind)
             {
@@ -224,15 +224,20 @@ namespace Calbetro.Data.Entity
             {
                 if (scope.Security && !model.HasFact(subject, Names.Security.ReadPermitted, Literals.True))
                     continue;
-                var row = new Dictionary<string, object>();
-                for (var i = 0; i < extent.Columns.Length; i++)
-                {
-                    var value = extent.Predicates[i] == null ? subject : model.GetFact(subject, extent.Predicates[i]);
-                    row[extent.Columns[i]] = value == null || value.IsNull() ? null
-                        : Convert(value is Literal ? ((Literal)value).Value : scope.Names.ToString(value), extent.Types[i]);
-                }
-                yield return row;
+                yield return RowOf(scope, extent, subject);
             }
+        }
+
+        internal static Row RowOf(N3Scope scope, DynamicMetadataManager.Extent extent, QName subject)
+        {
+            var row = new Dictionary<string, object>();
+            for (var i = 0; i < extent.Columns.Length; i++)
+            {
+                var value = extent.Predicates[i] == null ? subject : scope.Model.GetFact(subject, extent.Predicates[i]);
+                row[extent.Columns[i]] = value == null || value.IsNull() ? null
+                    : Convert(value is Literal ? ((Literal)value).Value : scope.Names.ToString(value), extent.Types[i]);
+            }
+            return row;
         }
 
         private static object Convert(object value, Type type)

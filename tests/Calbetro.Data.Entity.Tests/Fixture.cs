@@ -61,6 +61,7 @@ namespace Calbetro.Data.Entity.Tests
         public string Id { get; set; }
         public string Name { get; set; }
         public int? Age { get; set; }
+        public string Friend { get; set; }
     }
 
     public class PeopleContext : DbContext
@@ -76,5 +77,25 @@ namespace Calbetro.Data.Entity.Tests
         }
 
         public DbSet<Person> People { get; set; }
+    }
+
+    /// <summary>People whose identities the store gives, with the age as a concurrency token.</summary>
+    public class NewPeopleContext : PeopleContext
+    {
+        static NewPeopleContext()
+        {
+            Database.SetInitializer<NewPeopleContext>(null);
+        }
+
+        public NewPeopleContext(string connectionString)
+            : base(connectionString)
+        {
+        }
+
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity<Person>().Property(p => p.Id).HasDatabaseGeneratedOption(DatabaseGeneratedOption.Identity);
+            modelBuilder.Entity<Person>().Property(p => p.Age).IsConcurrencyToken();
+        }
     }
 }

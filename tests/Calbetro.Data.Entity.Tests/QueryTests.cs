@@ -1,6 +1,5 @@
 using System;
 using System.Data.Entity.Core;
-using System.Data.Entity.Infrastructure;
 using System.Linq;
 using Calbetro.Logics;
 using Xunit;
@@ -83,10 +82,6 @@ namespace Calbetro.Data.Entity.Tests
             {
                 var count = Assert.Throws<EntityCommandCompilationException>(() => context.People.Count());
                 Assert.IsType<NotSupportedException>(count.InnerException);
-
-                context.People.Add(new Person { Id = Ex + "new", Name = "New" });
-                var save = Assert.Throws<DbUpdateException>(() => context.SaveChanges());
-                Assert.IsType<NotSupportedException>(save.GetBaseException());
             }
         }
     }

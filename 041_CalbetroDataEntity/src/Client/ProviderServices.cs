@@ -5,8 +5,9 @@ using System.Data.Entity.Core.Common.CommandTrees;
 namespace Calbetro.Data.Entity.Client
 {
     /// <summary>
-    /// Entity Framework services of the "Calbetro.Data.Entity.Client" provider: query trees
-    /// become N3 commands, and store types are the XSD types of the literals.
+    /// Entity Framework services of the "Calbetro.Data.Entity.Client" provider: query, insert,
+    /// update and delete trees become N3 commands, and store types are the XSD types of the
+    /// literals.
     /// </summary>
     public sealed class ProviderServices : DbProviderServices
     {
@@ -14,7 +15,8 @@ namespace Calbetro.Data.Entity.Client
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
-            var generator = commandTree is DbFunctionCommandTree ? (N3Generator)new FunctionGenerator() : new QueryGenerator();
+            var generator = commandTree is DbFunctionCommandTree ? new FunctionGenerator()
+                : commandTree is DbModificationCommandTree ? new ModificationGenerator() : (N3Generator)new QueryGenerator();
             var command = new N3Command(generator.GenerateN3(commandTree));
             foreach (var parameter in commandTree.Parameters)
                 command.Parameters.Add(new N3Parameter { ParameterName = parameter.Key });

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Linq;
+using Calbetro.Logics;
+
+namespace Calbetro.Data.Entity
+{
+    using Row = IDictionary<string, object>;
+    using Scalar = Func<N3Scope, Binding, object>;
+
+    /// <summary>
+    /// Turns an insert, update or delete tree into a write of the statements that make up a row
+    /// (see QueryGenerator for how rows are read). An insert whose key is not given gets a new
+    /// identity; an update or delete finds its row by the key that its predicate compares, and
+    /// changes it only if the whole predicate holds for the row as queries read it. The command's
+    /// rows are the rows it changed, projected by the tree's Returning clause, so that
+    /// store-generated values reach Entity Framework.
+    /// </summary>
+    internal sealed class ModificationGenerator : N3Generator
+    {
+        public override N3Expression GenerateN3(DbCommandTree commandTree)
+        {
+            var tree = (DbModificationCommandTree)commandTree;
+            var set = ((DbScanExpression)tree.Target.Expression).Target;
+            var name = tree.Target.VariableName;
+            var key = set.ElementType.KeyMembers.Single().Name;
+            IEnumerable<DbModificationClause> clauses = Enumerable.Empty<DbModificationClause>();
+            DbExpression predicate = null, returning = null;
+            switch (tree.CommandTreeKind)
+            {
+                case DbCommandTreeKind.Insert:
+                    clauses = ((DbInsertCommandTree)tree).SetClauses;
+                    returning = ((DbInsertCommandTree)tree).Returning;
+                    break;
+                case DbCommandTreeKind.Update:
+                    clauses = ((DbUpdateCommandTree)tree).SetClauses;
+                    returning = ((DbUpdateCommandTree)tree).Returning;
+                    predicate = ((DbUpdateCommandTree)tree).Predicate;
+                    break;
+                default:
+                    predicate = ((DbDeleteCommandTree)tree).Predicate;
+                    break;
+            }
+
+            var columns = clauses.Cast<DbSetClause>().Select(c => ((DbPropertyExpression)c.Property).Property.Name).ToArray();
+            var values = clauses.Cast<DbSetClause>().Select(c => QueryGenerator.ValueOf(c.Value)).ToArray();
+            Scalar keyValue = null, filter = null;
+            if (predicate != null)
+            {
+                var keyExpression = KeyOf(predicate, name, key);
+                if (keyExpression == null)
+                    throw new NotSupportedException("An update or delete must compare the key of its row");
+                keyValue = QueryGenerator.ValueOf(keyExpression);
+                filter = QueryGenerator.ValueOf(predicate);
+            }
+            var projection = returning == null ? null : QueryGenerator.ValueOf(returning);
+            var row = returning == null ? new EdmProperty[0] : ((RowType)returning.ResultType.EdmType).Properties.ToArray();
+            var kind = tree.CommandTreeKind;
+
+            return new N3Expression
+            {
+                Rows = (s, b) => Modify(s, kind, set, name, key, columns, values, keyValue, filter, projection),
+                Columns = row.Select(p => p.Name).ToArray(),
+                Types = row.Select(p => N3Types.EdmToClrType(p.TypeUsage.EdmType)).ToArray(),
+            };
+        }
+
+        /// <summary>
+        /// The value compared with the key column in the predicate's conjunction.
+        /// </summary>
+        private static DbExpression KeyOf(DbExpression predicate, string name, string key)
+        {
+            var and = predicate as DbAndExpression;
+            if (and != null)
+                return KeyOf(and.Left, name, key) ?? KeyOf(and.Right, name, key);
+            var equals = predicate as DbComparisonExpression;
+            if (equals == null || equals.ExpressionKind != DbExpressionKind.Equals)
+                return null;
+            var property = equals.Left as DbPropertyExpression;
+            var variable = property == null ? null : property.Instance as DbVariableReferenceExpression;
+            return variable != null && variable.VariableName == name && property.Property.Name == key ? equals.Right : null;
+        }
+
+        private static IEnumerable<Row> Modify(N3Scope scope, DbCommandTreeKind kind, EntitySetBase set, string name, string key,
+            string[] columns, Scalar[] values, Scalar keyValue, Scalar filter, Scalar projection)
+        {
+            var server = DataServer.Instance;
+            var extent = scope.Metadata.GetExtent(set, scope.Names, scope.CapitalLetterProperties);
+            var model = scope.Target;
+            var given = new Dictionary<string, object>();
+            for (var i = 0; i < columns.Length; i++)
+                given[columns[i]] = values[i](scope, null);
+
+            QName subject;
+            if (kind == DbCommandTreeKind.Insert)
+            {
+                object id;
+                subject = given.TryGetValue(key, out id) && id != null ? scope.Names.ToQName((string)id)
+                    : server.InstanceEditor.CreateId(model, extent.Class, scope.Names, server.CounterManager);
+                server.InstanceEditor.Insert(model, extent, subject, given, scope.Names);
+            }
+            else
+            {
+                var id = keyValue(scope, null) as string;
+                subject = id == null ? null : scope.Names.ToQName(id);
+                // A row that queries do not find (their security aside), or no longer find as the
+                // predicate expects, is not changed.
+                if (subject == null || !scope.Model.HasFact(subject, Calbetro.Logics.Names.Common.A, extent.Class)
+                    || !true.Equals(filter(scope, new Binding(name, QueryGenerator.RowOf(scope, extent, subject), null))))
+                    return new Row[0];
+                if (kind == DbCommandTreeKind.Update)
+                    server.InstanceEditor.Update(model, extent, subject, given, scope.Names);
+                else
+                    server.InstanceEditor.Delete(model, subject);
+            }
+            return new[] { projection == null ? new Dictionary<string, object>() : (Row)projection(scope, new Binding(name, QueryGenerator.RowOf(scope, extent, subject), null)) };
+        }
+    }
+}
