@@ -13,11 +13,11 @@ namespace Calbetro.Outlook.AddIn.Raw
             this.comObject = comObject;
             if (this.comObject != null)
             {
-                if (addRef)
+                if (addRef && Marshal.IsComObject(comObject))
                 {
                     // Takes a reference of its own: the pointer's count is dropped at once,
                     // leaving the wrapper obtained from it as the reference Dispose later
-                    // releases.
+                    // releases. A plain .NET object (such as a stand-in's) has no count to take.
                     var ptr = Marshal.GetIUnknownForObjectInContext(comObject);
                     this.comObject = (T)Marshal.GetObjectForIUnknown(ptr);
                     Marshal.Release(ptr);
@@ -45,7 +45,9 @@ namespace Calbetro.Outlook.AddIn.Raw
         {
             if (this.comObject != null)
             {
-                Marshal.ReleaseComObject(this.comObject);
+                // Only a COM object has a reference to release; a plain .NET object is just let go.
+                if (Marshal.IsComObject(this.comObject))
+                    Marshal.ReleaseComObject(this.comObject);
                 this.comObject = null;
             }
         }

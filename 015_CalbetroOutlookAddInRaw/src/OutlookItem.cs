@@ -244,6 +244,27 @@ namespace Calbetro.Outlook.AddIn.Raw
 			outlookItemType.InvokeMember("Save", System.Reflection.BindingFlags.InvokeMethod, null, outlookItem, null);
 		}
 
+		/// <summary>
+		/// Outlook moves a deleted item into Deleted Items; a permanent delete moves it there and
+		/// deletes it again, which removes it. Storage items cannot be moved and go at once.
+		/// </summary>
+		public void Delete(Boolean permanent = false)
+		{
+			if (!permanent || outlookItem is StorageItem)
+			{
+				outlookItemType.InvokeMember("Delete", System.Reflection.BindingFlags.InvokeMethod, null, outlookItem, null);
+				return;
+			}
+			using (var folder = this.Folder)
+			using (var store = new ComObject<Store>(folder.Value.Store, false))
+			using (var trash = store.Value.GetFolderDefault(OlDefaultFolders.olFolderDeletedItems))
+			{
+				var moved = outlookItemType.InvokeMember("Move", System.Reflection.BindingFlags.InvokeMethod, null, outlookItem, new Object[] { trash.Value });
+				using (new ComObject(moved, false))
+					moved.GetType().InvokeMember("Delete", System.Reflection.BindingFlags.InvokeMethod, null, moved, null);
+			}
+		}
+
 		private Boolean IsInFolder(MAPIFolder folder)
 		{
 			using (var thePareEnt = this.Folder)

@@ -143,7 +143,7 @@ namespace Calbetro.Outlook.AddIn.Config.Impl
         public override IEnumerable<Config.SyncConfig> GetItems(Account account)
         {
             using (var storageItem = GetStorageItem(account))
-            using (var configList = storageItem.Property(OutlookProperty.String, SyncConfigList))
+            using (var configList = storageItem.GetProperty(SyncConfigList))
             {
                 foreach (var cfg in configList.EnumerateStringValues().Where(value => !string.IsNullOrEmpty(value)))
                     yield return new SyncConfig(account, cfg);
@@ -195,7 +195,7 @@ namespace Calbetro.Outlook.AddIn.Config.Impl
         public override IEnumerable<Config.CleanupConfig> GetCleanupItems(Account account)
         {
             using (var storageItem = GetStorageItem(account))
-            using (var configList = storageItem.Property(OutlookProperty.String, SyncCleanupConfigList))
+            using (var configList = storageItem.GetProperty(SyncCleanupConfigList))
             {
                 foreach (var cfg in configList.EnumerateStringValues().Where(value => !string.IsNullOrEmpty(value)))
                     yield return new CleanupConfig(account, cfg);
