@@ -6,6 +6,7 @@ namespace Calbetro.OutlookAddin.UI
     using Calbetro.OutlookAddin.Core.Data.Model;
     using Calbetro.OutlookAddin.Core.Util;
     using Calbetro.OutlookAddin.UI.Annotations;
+    using Calbetro.OutlookAddin.UI.Controls.UserObject;
     using Calbetro.OutlookAddin.UI.Controls.UserObject.Comments;
     using Calbetro.OutlookAddin.UI.Util;
 

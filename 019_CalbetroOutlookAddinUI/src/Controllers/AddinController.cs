@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using Calbetro.OutlookAddin.Core.Data.Model;
 using Calbetro.OutlookAddin.UI.Framework;
-using Calbetro.OutlookAddin.UI.Framework.ViewCollection;
 using System.ComponentModel;
 
 using Calbetro.OutlookAddin.Core.Util;
@@ -13,11 +12,7 @@ using Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.Common;
 using Calbetro.OutlookAddin.UI.Messages;
 using Calbetro.OutlookAddin.UI.Forms.UserObject;
 using Calbetro.OutlookAddin.UI.Controls.SelectContainer;
-using Calbetro.OutlookAddin.Core.Data.Requests.Tasks;
-using Calbetro.OutlookAddin.UI.Controls.Tasks;
-using Calbetro.OutlookAddin.UI.Forms.Tasks;
 using Calbetro.OutlookAddin.Core.Model;
-using Calbetro.OutlookAddin.Core.Data.Requests.Records;
 
 namespace Calbetro.OutlookAddin.UI.Controllers
 {

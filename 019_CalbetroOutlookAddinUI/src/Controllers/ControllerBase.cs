@@ -11,7 +11,7 @@ namespace Calbetro.OutlookAddin.UI.Controllers
         protected readonly IEventAggregator EventAggregator;
         protected readonly IUserMessageService MessageService;
 
-        public ControllerBase(IUserMessageService messageService, IEventAggregator eventAggregator)
+        public ControllerBase(IUserMessageService messageService, IEventAggregator eventAggregator = null)
         {
             EventAggregator = eventAggregator;
             

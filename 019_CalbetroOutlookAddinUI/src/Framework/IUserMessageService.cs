@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Calbetro.OutlookAddin.UI.Controls.UserObject;
 using Calbetro.OutlookAddin.UI.Util.ExtendedMessageBox;
 
 namespace Calbetro.OutlookAddin.UI.Framework

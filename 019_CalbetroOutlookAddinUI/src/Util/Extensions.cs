@@ -1,5 +1,8 @@
 using System.Drawing;
+using System.Linq;
+using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
+using DevExpress.XtraRichEdit;
 
 namespace Calbetro.OutlookAddin.UI.Util
 {
@@ -18,6 +21,14 @@ namespace Calbetro.OutlookAddin.UI.Util
 			// The control takes its smallest content size; width can then grow, height stays
 			// within the root's maximum.
 			layoutControl.Size = layoutControl.MinimumSize;
+		}
+
+		/// <summary>
+		/// The editor's vertical scroll bar, which stands among its child controls; null if it has none.
+		/// </summary>
+		public static ScrollBarBase VerticalScrollBar(this RichEditControl richEdit)
+		{
+			return richEdit.Controls.OfType<ScrollBarBase>().FirstOrDefault(s => s.ScrollBarType == ScrollBarType.Vertical);
 		}
 	}
 }

@@ -4,7 +4,6 @@ namespace Calbetro.OutlookAddin.Project.UI.Services
 
     using Calbetro.OutlookAddin.Project.Core.Data;
     using Calbetro.OutlookAddin.Project.Core.Data.Model;
-    using Calbetro.OutlookAddin.Project.Core.Properties;
     using Calbetro.OutlookAddin.Project.Core.Services;
     using Calbetro.OutlookAddin.Project.UI.Annotations;
     using Calbetro.OutlookAddin.Project.UI.ViewModels.Shared;

@@ -31,6 +31,6 @@ namespace Calbetro.OutlookAddin.Project.UI.Services
         /// </summary>
         void DisplayTask(string taskId);
         void DisplayTask(IReference task);
-        void DisplayNewTaskWindow(TaskData initialData, string[] attachments, bool allowImmediateSave);
+        void DisplayNewTaskWindow(TaskData initialData, string[] attachments, bool allowImmediateSave = false);
     }
 }

@@ -238,7 +238,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.Attachment
             var fileName = path.Last();
             fileName = CheckAndFixNameAttachment(fileName);
 
-            var attachment = new Calbetro.OutlookAddin.Core.Data.Model.Attachment
+            var attachment = new Calbetro.OutlookAddin.Core.Model.Attachment
             {
                 ActualRevision = new AttachmentRevision
                 {

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Calbetro.OutlookAddin.Core.Dispatcher;
 using Ninject;
 using Calbetro.OutlookAddin.Core.Model;
 using Calbetro.OutlookAddin.Core.Util;
@@ -32,7 +31,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
         /// </summary>
         private const int widthForIcon = 30;
         private DataSetViewController controller;
-        private Core.IOutlook outlook;
+        private IOutlook outlook;
         private static Dictionary<string, GridColumn> sysColumns;
         [Localizable(false)]
         public DataSetViewControl(IOutlook outlook)

@@ -5,7 +5,6 @@ namespace Calbetro.OutlookAddin.UI.Controls.SelectContainer
 	using System.ComponentModel;
 	using System.Drawing;
 	using Calbetro.OutlookAddin.Core.Data.Model;
-	using Calbetro.OutlookAddin.Core.Localization;
 	using Calbetro.OutlookAddin.Core.Text;
 	using Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules;
 	using Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Modules.ItemGroup.CreateContainerDialog;

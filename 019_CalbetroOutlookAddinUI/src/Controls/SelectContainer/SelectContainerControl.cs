@@ -6,7 +6,6 @@ namespace Calbetro.OutlookAddin.UI.Controls.SelectContainer
 	using System.Linq;
 	using System.Windows.Forms;
 	using Calbetro.OutlookAddin.Core.Data.Model;
-	using Calbetro.OutlookAddin.Core.Localization;
 	using Calbetro.OutlookAddin.Core.Text;
 	using Calbetro.OutlookAddin.Core.Util;
 	using Calbetro.OutlookAddin.UI.Annotations;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using DevExpress.XtraLayout;
 
 namespace Calbetro.OutlookAddin.UI.Controls.UserObject

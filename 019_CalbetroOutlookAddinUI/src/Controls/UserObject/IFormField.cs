@@ -1,5 +1,5 @@
 using System;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using DevExpress.XtraLayout;
 
 namespace Calbetro.OutlookAddin.UI.Controls.UserObject

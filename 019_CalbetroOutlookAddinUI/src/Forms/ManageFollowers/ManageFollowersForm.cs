@@ -21,7 +21,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.ManageFollowers
         {
             InitializeComponent();
 
-            this.Text = Resources.ManageFollowersFormResources.Text;
+            this.Text = Core.Text.OutlookAddin.Resources.ManageFollowersFormResources.Text;
         }
 
         private enum AccountList

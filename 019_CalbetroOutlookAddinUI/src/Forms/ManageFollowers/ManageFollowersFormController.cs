@@ -49,7 +49,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.ManageFollowers
                         // closes.
                         this.Follow = selectedAccounts.Any(a => a.Id == dataProvider.AccountId);
                     },
-                t => view.Close(),
+                t => view.Close(true),
                 ex =>
                     {
                         view.UpdateBusyState(false);

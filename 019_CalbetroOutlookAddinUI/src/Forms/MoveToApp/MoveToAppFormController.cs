@@ -48,7 +48,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.MoveToApp
                 var dataProvider = dataManager.CurrentDataProvider;
                 Groups = dataProvider.ListContainers().Where(
                     c => c.PrototypeId == container.PrototypeId 
-                        && c.HasAllPrivileges(EffectivePrivilege.CanRead | EffectivePrivilege.CanCreate) 
+                        && c.HasAllPrivileges(EffectivePrivilege.CanViewItems | EffectivePrivilege.CanCreateItems) 
                         && c.Id != container.Id).Select(
                     c => new Reference(c.Id, c.Name)).ToArray();
             }, t =>

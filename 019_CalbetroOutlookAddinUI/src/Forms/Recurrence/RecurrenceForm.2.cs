@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Calbetro.OutlookAddin.Core.Data.Model.TaskSchedule;
+using static Calbetro.OutlookAddin.Core.Data.Model.TaskSchedule;
 using Calbetro.OutlookAddin.Core.Util;
 using DevExpress.XtraLayout;
 using Calbetro.OutlookAddin.UI.Framework;
@@ -21,10 +21,10 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
         {
             var panels = new Dictionary<TaskScheduleType, PanelControl>
                              {
-                                 { TaskScheduleType.Day, dailyPatternPanel },
-                                 { TaskScheduleType.Week, weeklyPatternPanel },
-                                 { TaskScheduleType.Month, monthlyPatternPanel },
-                                 { TaskScheduleType.Year, yearlyPatternPanel }
+                                 { TaskScheduleType.Daily, dailyPatternPanel },
+                                 { TaskScheduleType.Weekly, weeklyPatternPanel },
+                                 { TaskScheduleType.Monthly, monthlyPatternPanel },
+                                 { TaskScheduleType.Yearly, yearlyPatternPanel }
                              };
 
             TaskScheduleType key = (TaskScheduleType) patternTypeRadioGroup.EditValue;

@@ -3,7 +3,6 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
 	using System.Windows.Forms;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraScheduler.UI;
-	using DevExpress.XtraScheduler.UI.Internal;
 	using Core.Util;
 	using Framework;
 

@@ -44,131 +44,6 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
 
         private IDisposable busyStateTimer;
 
-        private System.ComponentModel.IContainer components;
-        private PanelControl loadingPanelControl;
-        private CheckEdit waitCompleteCheckEdit;
-        private CheckEdit cloneCommentsCheckEdit;
-        private CheckEdit cloneAttachmentsCheckEdit;
-        private DateEdit rangeBeginDateEdit;
-        private DateEdit rangeEndDateEdit;
-        private SpinEdit rangeEndAfterSpinEdit;
-        private SimpleButton okButton;
-        private SimpleButton cancelButton;
-        private SimpleButton removeRecurrenceButton;
-        private CheckEdit rangeNoEndDateRadioEdit;
-        private CheckEdit rangeEndAfterRadioEdit;
-        private CheckEdit rangeEndByRadioEdit;
-        private LayoutControl rootLayoutControl;
-        private PanelControl dailyPatternPanel;
-        private RadioGroup patternTypeRadioGroup;
-        private LayoutControlGroup layoutControlGroup4;
-        private LayoutControlGroup layoutControlGroup5;
-        private LayoutControlGroup recurrencePatternControlGroup;
-        private LayoutControlGroup layoutControlGroup7;
-        private LayoutControlItem layoutControlItem15;
-        private LayoutControlItem layoutControlItem16;
-        private LayoutControlItem occurrencesControlItem;
-        private LayoutControlItem layoutControlItem18;
-        private LayoutControlGroup rangeOfRecurrenceControlGroup;
-        private EmptySpaceItem emptySpaceItem1;
-        private LayoutControlItem startDateControlItem;
-        private LayoutControlItem layoutControlItem2;
-        private LayoutControlGroup optionsControlGroup;
-        private LayoutControlItem layoutControlItem3;
-        private LayoutControlItem layoutControlItem4;
-        private LayoutControlItem layoutControlItem5;
-        private LayoutControlItem layoutControlItem6;
-        private LayoutControlItem layoutControlItem7;
-        private LayoutControlItem layoutControlItem8;
-        private EmptySpaceItem emptySpaceItem2;
-        private EmptySpaceItem emptySpaceItem3;
-        private LayoutControlItem layoutControlItem9;
-        private PanelControl weeklyPatternPanel;
-        private PanelControl monthlyPatternPanel;
-        private PanelControl recurrencePatternPanel;
-        private PanelControl yearlyPatternPanel;
-        private LayoutControl layoutControl1;
-        private CheckEdit dailyWeekdayRadioEdit;
-        private SpinEdit dailyRegenerationIntervalSpinEdit;
-        private SpinEdit dailyIntervalSpinEdit;
-        private CheckEdit dailyRegenerationIntervalRadioEdit;
-        private CheckEdit dailyIntervalRadioEdit;
-        private LayoutControlGroup layoutControlGroup2;
-        private LayoutControlItem layoutControlItem10;
-        private LayoutControlItem daysLabelControlItem;
-        private LayoutControlItem layoutControlItem12;
-        private LayoutControlItem layoutControlItem13;
-        private LayoutControlItem dailyRegenerationControlItem;
-        private EmptySpaceItem emptySpaceItem4;
-        private EmptySpaceItem emptySpaceItem6;
-        private EmptySpaceItem emptySpaceItem5;
-        private LayoutControl layoutControl2;
-        private SpinEdit weeklyIntervalSpinEdit;
-        private CheckEdit weeklyRegenerationIntervalRadioEdit;
-        private CheckEdit weeklyIntervalRadioEdit;
-        private WeekDaysCheckEdit weeklyWeekDaysCheckEdit;
-        private SpinEdit weeklyRegenerationIntervalSpinEdit;
-        private EmptySpaceItem emptySpaceItem10;
-        private LayoutControl layoutControl3;
-        private WeekDaysEdit monthlyDayOfWeekEdit;
-        private SpinEdit monthlyWeekIntervalSpinEdit;
-        private WeekOfMonthEdit monthlyWeekOfMonthEdit;
-        private SpinEdit monthlyIntervalSpinEdit;
-        private SpinEdit monthlyRegenerationIntervalSpinEdit;
-        private SpinEdit monthlyDayOfMonthSpinEdit;
-        private CheckEdit monthlyRegenerationIntervalRadioEdit;
-        private CheckEdit monthlyWeekIntervalRadioEdit;
-        private CheckEdit monthlyIntervalRadioEdit;
-        private LayoutControlGroup layoutControlGroup9;
-        private LayoutControlItem layoutControlItem24;
-        private LayoutControlItem monthlyOfEvery2ControlItem;
-        private LayoutControlItem montlyMonthsControlItem;
-        private LayoutControlItem layoutControlItem27;
-        private LayoutControlItem layoutControlItem28;
-        private LayoutControlItem monthlyRegenerationControlItem;
-        private LayoutControlItem layoutControlItem30;
-        private LayoutControlItem monthlyOfEveryControlItem;
-        private LayoutControlItem monthsLabelControlItem;
-        private EmptySpaceItem emptySpaceItem11;
-        private EmptySpaceItem emptySpaceItem12;
-        private EmptySpaceItem emptySpaceItem13;
-        private EmptySpaceItem emptySpaceItem14;
-        private LayoutControl layoutControl4;
-        private CheckEdit yearlyIntervalRadioEdit;
-        private SpinEdit yearlyRegenerationIntervalSpinEdit;
-        private CheckEdit yearlyRegenerationIntervalRadioEdit;
-        private CheckEdit yearlyWeekIntervalRadioEdit;
-        private LayoutControlGroup layoutControlGroup10;
-        private LayoutControlItem layoutControlItem34;
-        private LayoutControlItem layoutControlItem33;
-        private LayoutControlItem layoutControlItem35;
-        private LayoutControlItem yearlyRegenerationControlItem;
-        private EmptySpaceItem emptySpaceItem15;
-        private EmptySpaceItem emptySpaceItem16;
-        private MonthEdit yearlyMonthEdit;
-        private SpinEdit yearlyIntervalSpinEdit;
-        private LayoutControlItem layoutControlItem37;
-        private LayoutControlItem layoutControlItem38;
-        private EmptySpaceItem emptySpaceItem17;
-        private MonthEdit yearlyMonthWeekEdit;
-        private WeekDaysEdit yearlyWeekDaysEdit;
-        private WeekOfMonthEdit yearlyWeekOfMonthEdit;
-        private LayoutControlItem layoutControlItem39;
-        private LayoutControlItem layoutControlItem40;
-        private LayoutControlItem ofControlItem;
-        private EmptySpaceItem emptySpaceItem18;
-        private LayoutControlItem layoutControlItem42;
-        private System.Windows.Forms.TableLayoutPanel loadingLayoutPanel;
-        private ProgressPanel myProgressPanel;
-        private LayoutControlItem weeklyWeekDaysCheckItem;
-        private LabelControl monthlyRegenerationIntervalLabel;
-        private LayoutControlItem monthlyRegenerationIntervalLabelItem;
-        private LabelControl weeklyRegenerationIntervalLabel;
-        private LayoutControlItem weeklyRegenerationIntervalLabelItem;
-        private LabelControl dailyRegenerationIntervalLabel;
-        private LayoutControlItem dailyRegenerationIntervalLabelItem;
-        private LabelControl yearlyRegenerationIntervalLabel;
-        private LayoutControlItem yearlyRegenerationIntervalLabelItem;
 
         /// <summary>
         /// Any pending timer is disposed first. Without that, a callback from an earlier busy call
@@ -217,14 +92,14 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
             {
                 // A Range of End is shown as the "no end date" choice. Collect maps that choice
                 // back to End.
-                case TaskSchedule.TaskScheduleRange.End:
+                case TaskSchedule.TaskScheduleRange.NoDate:
                     rangeNoEndDateRadioEdit.Checked = true;
                     break;
-                case TaskSchedule.TaskScheduleRange.EndBy:
+                case TaskSchedule.TaskScheduleRange.EndDate:
                     rangeEndByRadioEdit.Checked = true;
                     rangeEndDateEdit.EditValue = schedule.RangeEndDate;
                     break;
-                case TaskSchedule.TaskScheduleRange.EndAfter:
+                case TaskSchedule.TaskScheduleRange.Occurences:
                     rangeEndAfterRadioEdit.Checked = true;
                     rangeEndAfterSpinEdit.EditValue = schedule.RangeOccurences;
                     break;
@@ -240,7 +115,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                             dailyIntervalRadioEdit.Checked = true;
                             dailyIntervalSpinEdit.EditValue = schedule.Interval;
                             break;
-                        case TaskSchedule.DailyTypeMode.Weekday:
+                        case TaskSchedule.DailyTypeMode.WeekDay:
                             dailyWeekdayRadioEdit.Checked = true;
                             break;
                         case TaskSchedule.DailyTypeMode.RegenerationInterval:
@@ -259,7 +134,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                             weeklyIntervalSpinEdit.EditValue = schedule.Interval;
                             weeklyWeekDaysCheckEdit.WeekDays = schedule.DayOfWeek;
                             break;
-                        case TaskSchedule.WeeklyTypeMode.WeekdayInterval:
+                        case TaskSchedule.WeeklyTypeMode.RegenerationInterval:
                             weeklyRegenerationIntervalRadioEdit.Checked = true;
                             weeklyRegenerationIntervalSpinEdit.EditValue = schedule.RegenerationInterval;
                             break;
@@ -275,7 +150,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                             monthlyIntervalSpinEdit.EditValue = schedule.Interval;
                             monthlyDayOfMonthSpinEdit.EditValue = schedule.DayOfMonth;
                             break;
-                        case TaskSchedule.MonthlyTypeMode.IntervalMonths:
+                        case TaskSchedule.MonthlyTypeMode.IntervalWithWeek:
                             monthlyWeekIntervalRadioEdit.Checked = true;
                             monthlyWeekIntervalSpinEdit.EditValue = schedule.Interval;
                             monthlyWeekOfMonthEdit.EditValue = schedule.WeekOfMonth;
@@ -299,7 +174,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                             yearlyIntervalSpinEdit.EditValue = schedule.DayOfMonth;
                             yearlyMonthEdit.EditValue = schedule.MonthOfYear;
                             break;
-                        case TaskSchedule.YearlyTypeMode.IntervalMonths:
+                        case TaskSchedule.YearlyTypeMode.IntervalWithWeek:
                             yearlyWeekIntervalRadioEdit.Checked = true;
                             yearlyWeekDaysEdit.EditValue = schedule.DayOfWeek;
                             yearlyWeekOfMonthEdit.EditValue = schedule.WeekOfMonth;
@@ -334,19 +209,19 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
             // falls back to End, which is what Render shows as "no end date".
             if (rangeEndAfterRadioEdit.Checked)
             {
-                schedule.Range = TaskSchedule.TaskScheduleRange.EndAfter;
+                schedule.Range = TaskSchedule.TaskScheduleRange.Occurences;
                 // SpinEdit.Value is a decimal, and the cast drops any fraction. For example, 3.7
                 // becomes 3.
                 schedule.RangeOccurences = (int)rangeEndAfterSpinEdit.Value;
             }
             else if (rangeEndByRadioEdit.Checked)
             {
-                schedule.Range = TaskSchedule.TaskScheduleRange.EndBy;
+                schedule.Range = TaskSchedule.TaskScheduleRange.EndDate;
                 schedule.RangeEndDate = rangeEndDateEdit.DateTime;
             }
             else
             {
-                schedule.Range = TaskSchedule.TaskScheduleRange.End;
+                schedule.Range = TaskSchedule.TaskScheduleRange.NoDate;
             }
             // The radio group's EditValue holds the enum as an int, matching the cast written by
             // Render. The group's item values must stay equal to the TaskScheduleType numbers.
@@ -366,9 +241,9 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                     }
                     else
                     {
-                        // Weekday is the fallback when neither of the other two daily radios is
+                        // WeekDay is the fallback when neither of the other two daily radios is
                         // checked.
-                        schedule.DailyType = TaskSchedule.DailyTypeMode.Weekday;
+                        schedule.DailyType = TaskSchedule.DailyTypeMode.WeekDay;
                     }
                     break;
                 case TaskSchedule.TaskScheduleType.Weekly:
@@ -381,8 +256,8 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                     else
                     {
                         // Any weekly state other than the interval radio is saved as
-                        // WeekdayInterval with a regeneration interval.
-                        schedule.WeeklyType = TaskSchedule.WeeklyTypeMode.WeekdayInterval;
+                        // RegenerationInterval.
+                        schedule.WeeklyType = TaskSchedule.WeeklyTypeMode.RegenerationInterval;
                         schedule.RegenerationInterval = (int)weeklyRegenerationIntervalSpinEdit.Value;
                     }
                     break;
@@ -395,7 +270,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                     }
                     else if (monthlyWeekIntervalRadioEdit.Checked)
                     {
-                        schedule.MonthlyType = TaskSchedule.MonthlyTypeMode.IntervalMonths;
+                        schedule.MonthlyType = TaskSchedule.MonthlyTypeMode.IntervalWithWeek;
                         schedule.WeekOfMonth = monthlyWeekOfMonthEdit.WeekOfMonth;
                         schedule.DayOfWeek = monthlyDayOfWeekEdit.DayOfWeek;
                         schedule.Interval = (int)monthlyWeekIntervalSpinEdit.Value;
@@ -417,7 +292,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Recurrence
                     }
                     else if (yearlyWeekIntervalRadioEdit.Checked)
                     {
-                        schedule.YearlyType = TaskSchedule.YearlyTypeMode.IntervalMonths;
+                        schedule.YearlyType = TaskSchedule.YearlyTypeMode.IntervalWithWeek;
                         schedule.WeekOfMonth = yearlyWeekOfMonthEdit.WeekOfMonth;
                         schedule.DayOfWeek = yearlyWeekDaysEdit.DayOfWeek;
                         schedule.MonthOfYear = yearlyMonthWeekEdit.Month;                        

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.Core.Model;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
 using Calbetro.OutlookAddin.UI.Controllers;

@@ -5,6 +5,7 @@ using Calbetro.OutlookAddin.Project.UI.Framework.Mvc;
 
 namespace Calbetro.OutlookAddin.Project.UI.Controls.Settings
 {
+    using ConnectionParameters = Calbetro.OutlookAddin.Project.Core.Data.ConnectionParameters;
   
     /// <summary>
     /// Settings view; the Render overloads fill it from different sources, and Collect writes the

@@ -9,9 +9,12 @@ using Calbetro.OutlookAddin.Project.UI.Framework.Mvc;
 using DevExpress.Skins;
 using DevExpress.XtraLayout.Utils;
 using Ninject;
+using PropertyPageFormControl = Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.Ui.Forms.PropertyPageFormControl;
 
 namespace Calbetro.OutlookAddin.Project.UI.Controls.Settings
 {
+    using ConnectionParameters = Calbetro.OutlookAddin.Project.Core.Data.ConnectionParameters;
+
     /// <summary>
     ///   Summary description for SettingsControl.
     /// </summary>

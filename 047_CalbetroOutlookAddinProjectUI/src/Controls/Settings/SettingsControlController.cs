@@ -173,7 +173,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Controls.Settings
 			{
 				var dataProvider = await this.dataService.GetCurrentDataProviderAsync();
 				// Any role other than RegularUser counts as admin.
-				bool isAdmin = dataProvider.User.Role != UserRole.RegularUser;
+				bool isAdmin = dataProvider.User.Role != UserRole.User;
 				this.View.Render(isAdmin);
 			}
 			catch (Exception exception)

@@ -6,6 +6,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf
     using System.Windows.Documents;
 
     using Calbetro.OutlookAddin.Project.Core.Util;
+    using Calbetro.OutlookAddin.Project.UI.Util.Wpf.Behaviors;
 
     /// <summary>
     /// Поведение для установки содержимого текстблока

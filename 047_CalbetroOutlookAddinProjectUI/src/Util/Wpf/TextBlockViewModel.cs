@@ -1,4 +1,4 @@
-namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf
+namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf.Behaviors
 {
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

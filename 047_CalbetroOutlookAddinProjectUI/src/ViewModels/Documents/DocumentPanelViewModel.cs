@@ -292,7 +292,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
             try
             {
                 // Nothing is changed unless the user confirms; Yes is the preselected answer.
-                if (!MessageService.AskYesNo(DocumentsResources.DeleteDocumentConfirmation, defaultResult: true)) return;
+                if (!MessageService.AskYesNo(DocumentsResources.DeleteDocumentConfirmation, defaultValue: true)) return;
                 IsLoading = true;
                 // The id is captured before the awaits so the published message names the document
                 // that was removed.
@@ -357,7 +357,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
                     // The old preview is cleared first so a document without a preview never shows
                     // the previous document's image.
                     Preview = null;
-                    if (Data.DocumentData.HasPreview && Data.Type == DocumentType.Document)
+                    if (Data.DocumentData.HasPreview && (Data.Type == DocumentType.Word || Data.Type == DocumentType.Pdf || Data.Type == DocumentType.Txt || Data.Type == DocumentType.Excel || Data.Type == DocumentType.Powerpoint))
                     {
                         // Started without awaiting, so the panel finishes loading while the image
                         // arrives later and sets Preview when ready.

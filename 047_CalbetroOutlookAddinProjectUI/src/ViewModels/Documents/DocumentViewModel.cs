@@ -164,17 +164,16 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
                 {
                     case DocumentType.Word:
                     case DocumentType.Pdf:
-                    case DocumentType.Text:
-                    case DocumentType.Spreadsheet:
-                    case DocumentType.Presentation:
+                    case DocumentType.Txt:
+                    case DocumentType.Excel:
+                    case DocumentType.Powerpoint:
                         return DocumentTypeResources.Documents;
-                    case DocumentType.Svg:
+                    case DocumentType.Images:
                     case DocumentType.Image:
                         return DocumentTypeResources.Images;
                     case DocumentType.Multimedia:
                         return DocumentTypeResources.Multimedia;
-                    case DocumentType.Others:
-                    case DocumentType.Html:
+                    case DocumentType.Unknown:
                     case DocumentType.Archive:
                         return DocumentTypeResources.Others;
                 }

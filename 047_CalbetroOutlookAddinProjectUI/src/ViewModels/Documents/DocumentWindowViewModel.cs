@@ -43,7 +43,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
         {
             get
             {
-                string productName = CommonResources.ProductName;
+                string productName = Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.CommonResources.ProductName;
                 // With no display name, a new document gets the "new" title and an existing one
                 // shows only the product name. Otherwise the title is "Name - Product", e.g.
                 // "Report - " followed by the product name.
@@ -84,7 +84,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
             try
             {
                 // Validation failure returns quietly and keeps the window open for correction.
-                if (!this.DoValidate()) return;
+                if (!ValidationBehavior.DoValidate(this)) return;
 
                 await DocumentPanel.SaveAsync();
                 // Close only after the save completes. A failed save throws past this line and

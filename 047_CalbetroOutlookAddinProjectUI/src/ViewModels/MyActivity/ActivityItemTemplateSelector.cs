@@ -46,9 +46,9 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
                         return FindTemplate(element, "DocumentActivityItemTemplate");
                     case ActivityStreamItemType.Discussion:
                         return FindTemplate(element, "DiscussionActivityItemTemplate");
-                    case ActivityStreamItemType.Message:
+                    case ActivityStreamItemType.Dialog:
                         return FindTemplate(element, "DialogActivityItemTemplate");
-                    case ActivityStreamItemType.Project:
+                    case ActivityStreamItemType.Container:
                         return FindTemplate(element, "ProjectActivityItemTemplate");
                     default:
                         return null;

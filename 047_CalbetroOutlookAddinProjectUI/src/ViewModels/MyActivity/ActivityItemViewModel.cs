@@ -186,8 +186,8 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
                 switch (stream.Type)
                 {
                     // Conversations and comments share one view model.
-                    case ActivityStreamItemType.Conversation:
-                    case ActivityStreamItemType.Comment:
+                    case ActivityStreamItemType.Discussion:
+                    case ActivityStreamItemType.Dialog:
                         ConversationObject = IoC.Get<ConversationItemViewModel>();
                         await ConversationObject.LoadAsync(Subject, this);
                         break;
@@ -239,7 +239,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
                             DocumentObject = new DocumentItemViewModel(DocumentService, document, creator, creationDate);
                             break;
                         }
-                    case ActivityStreamItemType.ContainerUpdate:
+                    case ActivityStreamItemType.Container:
                         {
                             var subject = (ActivityStreamContainerUpdate) Subject;
                             // Any other container type is treated as a room and gets the room
@@ -256,7 +256,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
                             ProjectObject = containerObject;
                             break;
                         }
-                    case ActivityStreamItemType.Award:
+                    case ActivityStreamItemType.Achievement:
                         AwardObject = IoC.Get<AwardItemViewModel>();
                         await AwardObject.LoadAsync((ActivityStreamAchievement) Subject, this);
                         break;

@@ -19,7 +19,6 @@ using Calbetro.OutlookAddin.Project.UI.Util.Wpf.Commands;
 using Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity.SearchItems;
 using Calbetro.OutlookAddin.Project.UI.ViewModels.Shared;
 using Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors;
-using DevExpress.Xpf.Editors.Helpers;
 
 namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
 {
@@ -604,7 +603,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
 				var observableCollection = new ObservableCollection<ISearchItemViewModel>();
 				// Subjects of unsupported types map to null and are skipped. Results are ordered
 				// by LastUpdateDate ascending.
-				result.Subjects.SelectNotNull(data => TryParseSearchItem(data, result)).OrderBy(r => r.LastUpdateDate).ForEach(observableCollection.Add);
+				result.Subjects.SelectNotNull(data => TryParseSearchItem(data, result)).OrderBy(r => r.LastUpdateDate).Apply(observableCollection.Add);
 
 				SearchItems = observableCollection;
 				SearchItemsSource = new CollectionViewSource { Source = SearchItems };
@@ -631,20 +630,20 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
 					var timesheetSearchItemViewModel = IoC.Get<TimesheetSearchItemViewModel>();
 					timesheetSearchItemViewModel.Load(item, result);
 					return timesheetSearchItemViewModel;
-				case ActivityStreamItemType.Award:
+				case ActivityStreamItemType.Achievement:
 					var achievementSearchItemViewModel = IoC.Get<AchievementSearchItemViewModel>();
 					achievementSearchItemViewModel.Load(item, result);
 					return achievementSearchItemViewModel;
-				case ActivityStreamItemType.File:
+				case ActivityStreamItemType.Document:
 					var documentSearchItemViewModel = IoC.Get<DocumentSearchItemViewModel>();
 					documentSearchItemViewModel.Load(item, result);
 					return documentSearchItemViewModel;
-				case ActivityStreamItemType.Entry:
-				case ActivityStreamItemType.DiscussionTopic:
+				case ActivityStreamItemType.Discussion:
+				case ActivityStreamItemType.Dialog:
 					var conversationSearchItemViewModel = IoC.Get<ConversationSearchItemViewModel>();
 					conversationSearchItemViewModel.Load(item, result);
 					return conversationSearchItemViewModel;
-				case ActivityStreamItemType.Project:
+				case ActivityStreamItemType.Container:
 					var projectSearchItemViewModel = IoC.Get<ProjectSearchItemViewModel>();
 					projectSearchItemViewModel.Load(item, result);
 					return projectSearchItemViewModel;

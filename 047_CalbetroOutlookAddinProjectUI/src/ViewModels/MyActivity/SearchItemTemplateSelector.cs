@@ -32,13 +32,11 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
 						return FindTemplate(element, "AchievementSearchItemTemplate");
 					case ActivityStreamItemType.Document:
 						return FindTemplate(element, "DocumentSearchItemTemplate");
-					case ActivityStreamItemType.Poll:
+					case ActivityStreamItemType.Discussion:
 						return FindTemplate(element, "DiscussionSearchItemTemplate");
-					case ActivityStreamItemType.Issue:
-						// Polls use the discussion template and issues use the dialog template, so
-						// the template keys do not follow the enum names.
+					case ActivityStreamItemType.Dialog:
 						return FindTemplate(element, "DialogSearchItemTemplate");
-					case ActivityStreamItemType.Project:
+					case ActivityStreamItemType.Container:
 						return FindTemplate(element, "ProjectSearchItemTemplate");
 					default:
 						return null;

@@ -5,7 +5,6 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 	using System.Threading.Tasks;
 	using Annotations;
 	using Core.Data.Model;
-	using Core.Data.Model.Fragments;
 	using Shared.ItemsList;
 	using Services;
 	using Util.Wpf.DataVirtualization;

@@ -5,6 +5,7 @@ using DevExpress.Xpf.Core;
 using Caliburn.Micro;
 using Ninject.Extensions.Logging;
 using Calbetro.OutlookAddin.Project.Core.Services;
+using Calbetro.OutlookAddin.Project.Core.Util;
 using Calbetro.OutlookAddin.Project.UI.Annotations;
 using Calbetro.OutlookAddin.Project.UI.Messages;
 using Calbetro.OutlookAddin.Project.UI.Services;

@@ -257,7 +257,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 
 		private static bool CanEditTask(IDataProvider dataProvider)
 		{
-			return dataProvider.User.Role != UserRole.Observer;
+			return dataProvider.User.Role != UserRole.RestrictedUser;
 		}
 
 		public void Handle(TaskCreatedMessage message)

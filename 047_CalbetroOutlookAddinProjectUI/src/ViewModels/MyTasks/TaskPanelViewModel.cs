@@ -635,7 +635,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 			bool isAdministrator = userInfo.Role == UserRole.Administrator;
 			// An employee may move only tasks they created, matched by Id. Administrators may move
 			// any task.
-			bool isCreator = userInfo.Role == UserRole.Employee && Data != null
+			bool isCreator = userInfo.Role == UserRole.User && Data != null
 			                 && Data.Creator != null && Cache != null
 			                 && Cache.UserInfo != null && Cache.UserInfo.Id == Data.Creator.Id;
 			return isAdministrator || isCreator;
@@ -679,7 +679,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 
 		private bool CheckCanChangeProjectInline()
 		{
-			Container currentContainer = null;
+			Core.Data.Model.Container currentContainer = null;
 			if ( Data.Container != null )
 				currentContainer = Cache.MyWorkContainers.FirstOrDefault( c => c.Id == Data.Container.Id );
 			// && binds tighter than ||. New tasks can always change project inline, and existing
@@ -791,14 +791,14 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 		{
 			try
 			{
-				Container currentContainer = null;
+				Core.Data.Model.Container currentContainer = null;
 				// ActiveData is used, so the container being edited determines the assignee list.
 				if ( ActiveData != null && ( ActiveData.Container != null ) )
 					currentContainer = Cache.MyWorkContainers.FirstOrDefault
 						( c => c.Id == ActiveData.Container.Id );
 				// External users are excluded. The current assignee is still added if missing, so
 				// the selection stays valid.
-				var employees = Cache.ActiveEmployees.Where( e => e.EmployeeData.Role != UserRole.External ).ToObservable();
+				var employees = Cache.ActiveEmployees.Where( e => e.EmployeeData.Role != UserRole.Collaborator ).ToObservable();
 				if ( Assignee != null && !employees.Contains( Assignee ) )
 					employees.Add( Assignee );
 				// In a personal container the current user is the only possible assignee and is

@@ -64,7 +64,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 			{
 				// The order is the task title with the product name, then the new-task caption,
 				// then the product name alone.
-				string defaultName = CommonResources.ProductName;
+				string defaultName = Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.CommonResources.ProductName;
 				if (this.ActiveTaskData != null && !string.IsNullOrEmpty(this.ActiveTaskData.Title))
 					return string.Format("{0} - {1}", this.ActiveTaskData.Title, defaultName);
 				if (TaskPanel.IsNew)
@@ -214,7 +214,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 
 			// Every role except ReadOnlyUser may edit; read-only users get the task without
 			// BeginEdit.
-			bool canEditTask = (provider.User.Role != UserRole.ReadOnlyUser);
+			bool canEditTask = (provider.User.Role != UserRole.RestrictedUser);
 			return canEditTask;
 		}
 

@@ -3,7 +3,6 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTimesheets
     using Calbetro.OutlookAddin.Project.Core;
     using Calbetro.OutlookAddin.Project.Core.Data;
     using Calbetro.OutlookAddin.Project.Core.Data.Model;
-    using Calbetro.OutlookAddin.Project.Core.Externals.Generated;
     using Calbetro.OutlookAddin.Project.Core.Services;
     using Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.Ui.Views;
     using Calbetro.OutlookAddin.Project.Core.Util;

@@ -85,9 +85,9 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTimesheets
                 }
 
                 var dueDate = timesheet.EndDate;
-                // In EndOfSunday mode the deadline moves one day later, so a timesheet ending on a
+                // In NextDay mode the deadline moves one day later, so a timesheet ending on a
                 // Saturday becomes overdue on Monday instead of Sunday.
-                if (cache.TimesheetSettings.DueDateMode == TimesheetSettings.EDueDateMode.EndOfSunday)
+                if (cache.TimesheetSettings.DueDateMode == TimesheetSettings.EDueDateMode.NextDay)
                 {
                     dueDate = dueDate.AddDays(1);
                 }
@@ -161,7 +161,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTimesheets
             {
                 var startDate = timesheet.StartDate;
                 var endDate = timesheet.EndDate;
-                return Helpers.SmartRange(startDate, endDate);
+                return Core.Util.Helpers.SmartRange(startDate, endDate);
             }
         }
 

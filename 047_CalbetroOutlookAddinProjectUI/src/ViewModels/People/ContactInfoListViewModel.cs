@@ -64,7 +64,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.People
                     externalToolService.CallToSkype(item.Value);
                     break;
 
-                case ContactType.Email:
+                case ContactType.Mail:
                     externalToolService.MailTo(item.Value);
                     break;
             }

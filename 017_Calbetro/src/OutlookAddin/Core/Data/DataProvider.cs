@@ -13,11 +13,14 @@ namespace Calbetro.OutlookAddin.Core.Data
     using Calbetro.Logics;
     using Calbetro.OutlookAddin.Core.Data.Model;
     using Calbetro.OutlookAddin.Core.Model;
-    using Calbetro.OutlookAddin.Core.Properties;
     using Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Atm.DefaultForm;
     using Calbetro.OutlookAddin.Core.Util;
     using Calbetro.Platform.DomainModel;
     using Calbetro.Tracker.DomainModel;
+
+    using DevExpress.XtraScheduler;
+
+    using JetBrains.Annotations;
 
     using ActionInfo = Calbetro.OutlookAddin.Core.Data.Model.ActionInfo;
     using Attachment = Calbetro.OutlookAddin.Core.Model.Attachment;
@@ -25,6 +28,8 @@ namespace Calbetro.OutlookAddin.Core.Data
     using FormData = Calbetro.OutlookAddin.Core.Data.Model.FormData;
     using ParametersIn = Calbetro.OutlookAddin.Core.Model.ParametersIn;
     using SubtaskInfo = Calbetro.OutlookAddin.Core.Data.Model.SubtaskInfo;
+    using UserPropertyAttribute = Calbetro.Platform.DomainModel.UserPropertyAttribute;
+    using WorkflowConfiguration = Calbetro.OutlookAddin.Core.Data.Model.WorkflowConfiguration;
 
     /// <summary>
     /// Represents a connection to the platform.
@@ -1232,7 +1237,7 @@ namespace Calbetro.OutlookAddin.Core.Data
                     // define node type
                     if (source.ComponentType == FormComponentType.Panel)
                     {
-                        type = orientation == Orientation.Vertical ? FormContainerType.VerticalGroup : FormContainerType.HorizontalGroup;
+                        type = orientation == Orientation.Vertical ? FormContainerType.VBox : FormContainerType.HBox;
                         // A panel directly inside a tab container becomes a tab page instead of a
                         // group.
                         if (parent != null && parent.ComponentType == FormComponentType.TabContainer)

@@ -2,6 +2,7 @@ using System.IO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
+using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.OutlookAddin.Core.Util
 {

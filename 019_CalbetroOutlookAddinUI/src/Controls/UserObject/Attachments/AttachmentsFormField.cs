@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.Core.Util;
 using Calbetro.OutlookAddin.UI.Controls.Attachment;
 

@@ -14,7 +14,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Comments
 
     using Ninject;
 
-    public interface ICommentsControl
+    public interface ICommentsControl : ICheckedDisposable
     {
         /// <summary>
         /// Открывает окно написания корневого комментария.

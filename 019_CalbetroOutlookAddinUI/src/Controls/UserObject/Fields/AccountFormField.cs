@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

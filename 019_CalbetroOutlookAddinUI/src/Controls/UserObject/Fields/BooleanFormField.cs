@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

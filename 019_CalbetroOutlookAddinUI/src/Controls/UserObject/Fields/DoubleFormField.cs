@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

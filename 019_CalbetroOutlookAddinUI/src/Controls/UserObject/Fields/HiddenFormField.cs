@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.UI.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.Core.Util;
 using Calbetro.OutlookAddin.UI.Util;
 using DevExpress.XtraEditors;

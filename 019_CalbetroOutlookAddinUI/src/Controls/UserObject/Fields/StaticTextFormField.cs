@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.UI.Util;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;

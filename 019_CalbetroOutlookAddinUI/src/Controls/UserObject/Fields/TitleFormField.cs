@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using Calbetro.OutlookAddin.Core.Data.Model;
-using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using DevExpress.XtraLayout;
 using System.Windows.Forms;
 using System.Drawing;

@@ -5,7 +5,7 @@ using Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.Core;
 using Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.Core.DateTime;
 using Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.Core.Duration;
 
-namespace Calbetro.OutlookAddin.Project.Core
+namespace Calbetro.OutlookAddin.Project.Core.Util
 {
     public static class DateTimeExtensions
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-namespace Calbetro.OutlookAddin.Project.Core
+namespace Calbetro.OutlookAddin.Project.Core.Util
 {
     public static class DictionaryExtensions
     {

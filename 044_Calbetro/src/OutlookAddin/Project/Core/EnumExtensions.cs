@@ -1,6 +1,6 @@
 using System;
 
-namespace Calbetro.OutlookAddin.Project.Core
+namespace Calbetro.OutlookAddin.Project.Core.Util
 {
     public static class EnumExtensions
     {

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Windows.Data;
 using Calbetro.OutlookAddin.Project.Core.Text;
 using Calbetro.OutlookAddin.Project.Core.Util;
-using DevExpress.Utils;
 
 namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf.Converters
 {

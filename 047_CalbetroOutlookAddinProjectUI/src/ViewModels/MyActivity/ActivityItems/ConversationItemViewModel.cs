@@ -290,7 +290,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity.ActivityItems
 
 			// IsDialog must be set before the branches below and before the summary text, which
 			// both switch on it.
-			IsDialog = subject.Type == ActivityStreamItemType.ConversationDialog;
+			IsDialog = subject.Type == ActivityStreamItemType.Dialog;
 
 			var currentUser = await cache.FindCurrentUser();
 
@@ -338,7 +338,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity.ActivityItems
 						        var documentInfo = subject.FindObject(s).Cast<DocumentData>();
 						        var documentName = documentInfo.Title;
 						        var fileType = documentInfo.FileType;
-						        var fileName = Helpers.EscapeFileName(documentName, fileType);
+						        var fileName = Core.Util.Helpers.EscapeFileName(documentName, fileType);
 						        var documentParameters = new TaskDocument(documentInfo.Id, documentInfo.RevisionId, documentName, fileName);
 						        return new SingleTaskDocumentViewModel(documentService, documentParameters);
 					        })

@@ -22,11 +22,11 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 				// throws.
 				case ActivityStreamRecordType.Create:
 					return fe.FindResource("CreateActivityRecord") as DataTemplate;
-				case ActivityStreamRecordType.StatusChanged:
+				case ActivityStreamRecordType.Update:
 					return fe.FindResource("EditActivityRecord") as DataTemplate;
-				case ActivityStreamRecordType.DocumentChanged:
+				case ActivityStreamRecordType.Document:
 					return fe.FindResource("AttachedActivityRecord") as DataTemplate;
-				case ActivityStreamRecordType.CommentAdded:
+				case ActivityStreamRecordType.Comment:
 					return fe.FindResource("CommentedActivityRecord") as DataTemplate;
 			}
 			// Record types with no case get no template.

@@ -14,7 +14,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 	public class ActivityStreamCreateRecordViewModel : ActivityStreamRecordViewModelBase<ActivityStreamCreateRecord>
 	{
 		/// <summary>
-		/// Chat and Discussion share one display name. Item types not listed here come out as null
+		/// Dialog and Discussion share one display name. Item types not listed here come out as null
 		/// in the default branch.
 		/// </summary>
 		private static readonly Dictionary<ActivityStreamItemType, string> ObjectTypeNames = new Dictionary<ActivityStreamItemType, string>
@@ -23,7 +23,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 			{ ActivityStreamItemType.Timesheet, CreatedObjectsResources.Timesheet },
 			{ ActivityStreamItemType.Achievement, CreatedObjectsResources.Achievement },
 			{ ActivityStreamItemType.Document, CreatedObjectsResources.Document },
-			{ ActivityStreamItemType.Chat, CreatedObjectsResources.Conversation },
+			{ ActivityStreamItemType.Dialog, CreatedObjectsResources.Conversation },
 			{ ActivityStreamItemType.Discussion, CreatedObjectsResources.Conversation }
 		};
 

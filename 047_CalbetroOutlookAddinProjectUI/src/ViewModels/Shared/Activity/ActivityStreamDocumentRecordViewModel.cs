@@ -22,17 +22,17 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 			var single = new[] { CreateDocument(documentService, record, stream)};
 			switch (record.ChangeType)
 			{
-				case ActivityStreamDocumentRecordChangeType.Attach:
+				case ActivityStreamDocumentRecordChangeType.DocumentAdded:
 					Attached = single;
 					Detached = new SingleTaskDocumentViewModel[0];
 					Updated = new SingleTaskDocumentViewModel[0];
 					break;
-				case ActivityStreamDocumentRecordChangeType.Detach:
+				case ActivityStreamDocumentRecordChangeType.DocumentRemoved:
 					Detached = single;
 					Attached = new SingleTaskDocumentViewModel[0];
 					Updated = new SingleTaskDocumentViewModel[0];
 					break;
-				case ActivityStreamDocumentRecordChangeType.Update:
+				case ActivityStreamDocumentRecordChangeType.DocumentUpdated:
 					Updated = single;
 					Detached = new SingleTaskDocumentViewModel[0];
 					Attached = new SingleTaskDocumentViewModel[0];

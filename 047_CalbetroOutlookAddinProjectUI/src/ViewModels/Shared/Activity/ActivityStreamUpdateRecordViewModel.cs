@@ -85,7 +85,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 				case ActivityStreamSingleChange.ChangeKind.Remove:
 					vm = TextBlockViewModel.Format(formatRemove, propertyName, ToValueRun(formattedChangedFrom));
 					break;
-				case ActivityStreamSingleChange.ChangeKind.Change:
+				case ActivityStreamSingleChange.ChangeKind.Edit:
 					vm = TextBlockViewModel.Format(formatEdit, propertyName, ToValueRun(formattedChangedFrom), ToValueRun(formattedChangedTo));
 					break;
 				default:
@@ -160,7 +160,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 							case ActivityStreamSingleChange.ChangeKind.Remove:
 								vm = TextBlockViewModel.Format(EditChangesResources.UnassignedTaskFrom, new ComplexTextBlockRunViewModel(EmployeeReferenceTemplateKey, employee1));
 								break;
-							case ActivityStreamSingleChange.ChangeKind.Change:
+							case ActivityStreamSingleChange.ChangeKind.Edit:
 								// A Change whose old and new ids resolve to the same cached
 								// employee is not shown. Two ids that both fail lookup also
 								// compare equal as null, so that change is hidden too.
@@ -189,7 +189,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.AddedToParentTask, new ComplexTextBlockRunViewModel(TaskReferenceTemplateKey, newReference)));
 							case ActivityStreamSingleChange.ChangeKind.Remove:
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.RemovedFromParentTask, new ComplexTextBlockRunViewModel(TaskReferenceTemplateKey, oldReference)));
-							case ActivityStreamSingleChange.ChangeKind.Change:
+							case ActivityStreamSingleChange.ChangeKind.Edit:
 								// References are built from id and name. Whether two of them count
 								// as equal depends on Reference's own Equals.
 								if (Equals(oldReference, newReference)) return null;
@@ -227,7 +227,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.AddedDeadline, ToValueRun(newFormatted)));
 							case ActivityStreamSingleChange.ChangeKind.Remove:
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.RemovedDeadline, ToValueRun(oldFormatted)));
-							case ActivityStreamSingleChange.ChangeKind.Change:
+							case ActivityStreamSingleChange.ChangeKind.Edit:
 								// The parsed dates are compared rather than the formatted text, so
 								// only a real date difference is shown.
 								if (Equals(oldDate, newDate)) return null;
@@ -247,7 +247,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 						case ActivityStreamSingleChange.ChangeKind.Remove:
 							format = EditChangesResources.RemovedDescription;
 							break;
-						case ActivityStreamSingleChange.ChangeKind.Change:
+						case ActivityStreamSingleChange.ChangeKind.Edit:
 							format = EditChangesResources.ChangedDescription;
 							break;
 						default:
@@ -269,7 +269,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.AddedDelayUntil, ToValueRun(newFormatted)));
 							case ActivityStreamSingleChange.ChangeKind.Remove:
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.RemovedDelayUntil, ToValueRun(oldFormatted)));
-							case ActivityStreamSingleChange.ChangeKind.Change:
+							case ActivityStreamSingleChange.ChangeKind.Edit:
 								// The parsed dates are compared rather than the human-readable
 								// text, for the same reason as the due date.
 								if (Equals(oldDate, newDate)) return null;
@@ -298,7 +298,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.AddedToContainer, ToValueRun(container2.DisplayName)));
 							case ActivityStreamSingleChange.ChangeKind.Remove:
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.RemovedFromContainer, ToValueRun(container1.DisplayName)));
-							case ActivityStreamSingleChange.ChangeKind.Change:
+							case ActivityStreamSingleChange.ChangeKind.Edit:
 								if (Equals(container1, container2)) return null;
 								// The Change branch tolerates a container missing from the cache.
 								// The Add and Remove branches above dereference the lookup result
@@ -425,7 +425,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.AddedProjectDeadline, ToValueRun(projectName), ToValueRun(newValue1)));
 							case ActivityStreamSingleChange.ChangeKind.Remove:
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.RemovedProjectDeadline, ToValueRun(projectName), ToValueRun(oldValue1)));
-							case ActivityStreamSingleChange.ChangeKind.Change:
+							case ActivityStreamSingleChange.ChangeKind.Edit:
 								// The end dates are compared as rendered local dates. A change
 								// that stays within the same displayed day is therefore hidden.
 								if (Equals(oldValue1, newValue1)) return null;

@@ -191,7 +191,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
                 // On failure no reload runs, so the loading flag has to be cleared here, or the
                 // commands stay disabled.
                 IsLoading = false;
-                ErrorService.HandleException(ex, silent: true);
+                ErrorService.HandleException(ex, displayMessage: false);
             }
         }
 
@@ -303,7 +303,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
             }
             catch (Exception ex)
             {
-                ErrorService.HandleException(ex, silent: true);
+                ErrorService.HandleException(ex, displayMessage: false);
             }
             finally
             {
@@ -347,7 +347,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
             }
             catch (Exception ex)
             {
-                ErrorService.HandleException(ex, silent: true);
+                ErrorService.HandleException(ex, displayMessage: false);
             }
             finally
             {

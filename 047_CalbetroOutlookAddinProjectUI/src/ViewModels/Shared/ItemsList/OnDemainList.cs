@@ -22,7 +22,12 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.ItemsList
 		protected const int PageSize = 250;
 		private const int FilterTextDelay = 500;
 		private string filterText;
-		private VirtualizingCollection<TListItem> items;
+		private AsyncVirtualizingCollection<TListItem> items;
+
+		/// <summary>
+		/// The provider of the current items, kept after the collection is built over it.
+		/// </summary>
+		protected IItemsProvider<TListItem> ItemsProvider { get; private set; }
 		private bool suppressNextFilterReset;
 
 		protected OnDemainList([NotNull] IDataService dataService, IErrorService errorService)

@@ -60,6 +60,11 @@ namespace Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors
             private set;
         }
 
+        public override void DisplayItem(IReference member)
+        {
+            WindowService.DisplayEmployee(member);
+        }
+
         /// <summary>
         /// The list starts empty. Candidates come from the DataLoader instead.
         /// </summary>

@@ -11,7 +11,7 @@ namespace Calbetro.OutlookAddin.Core.Data.Model
 		/// <summary>
 		/// minValue, maxValue and step are optional; null means no limit or step was given.
 		/// </summary>
-		public FormLayoutElement(string id, string displayName, string dataSourceId, string emptyText, bool labelOnTop, bool hideLabel, FormComponentType componentType, Orientation orientation, DataFormat dataFormat, int? minValue, int? maxValue, int? step)
+		public FormLayoutElement(string id, string displayName, string dataSourceId, string emptyText, bool labelOnTop, bool hideLabel, FormComponentType componentType, Orientation orientation, DataFormat dataFormat, int? minValue = null, int? maxValue = null, int? step = null)
 		{
 			MinValue = minValue;
 			MaxValue = maxValue;

@@ -114,7 +114,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data
 
             // Both plain modes share the basic endpoints, so connectionType alone picks no further
             // variant here.
-            if (connectionType == ConnectionType.OnPremiseHttp || connectionType == ConnectionType.CloudHttps)
+            if (connectionType == ConnectionType.Http || connectionType == ConnectionType.CloudHttps)
             {
                 // Нет разницы между аутентификацией типа cloudHttps и OnPremiseHttp, 
                 // т.к. аутентификация отличается в случае Basic и Windows.

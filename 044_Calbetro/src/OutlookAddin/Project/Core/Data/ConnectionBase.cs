@@ -75,7 +75,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data
 
         public abstract void Dispose();
 
-        public object CallJsonApi(string url, Dictionary<string, object> arguments)
+        public object CallJsonApi(string url, Dictionary<string, object> arguments = null)
         {
             var requestTask = CreateJsonApiRequestAsync(url, arguments);
             requestTask.Wait();
@@ -99,7 +99,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data
             }
         }
 
-        public async Task<object> CallJsonApiAsync(string url, Dictionary<string, object> arguments)
+        public async Task<object> CallJsonApiAsync(string url, Dictionary<string, object> arguments = null)
         {
             var request = await CreateJsonApiRequestAsync(url, arguments);
             using (var response = await request.GetResponseAsync())

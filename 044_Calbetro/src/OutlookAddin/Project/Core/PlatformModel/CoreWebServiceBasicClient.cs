@@ -1354,14 +1354,14 @@ namespace Calbetro.OutlookAddin.Project.Core.PlatformModel
             return base.Channel.TaskCreateAsync(id, data);
         }
         
-        public void TaskDelete(string id, Nullable<bool> deleteSubtasks)
+        public void TaskDelete(string id)
         {
-            base.Channel.TaskDelete(id, deleteSubtasks);
+            base.Channel.TaskDelete(id);
         }
         
-        public System.Threading.Tasks.Task TaskDeleteAsync(string id, Nullable<bool> deleteSubtasks)
+        public System.Threading.Tasks.Task TaskDeleteAsync(string id)
         {
-            return base.Channel.TaskDeleteAsync(id, deleteSubtasks);
+            return base.Channel.TaskDeleteAsync(id);
         }
         
         public string TaskReassign(string id, string assignee, object data, string comment)

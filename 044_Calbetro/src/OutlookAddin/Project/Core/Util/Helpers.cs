@@ -24,7 +24,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 		}
 
 		[Localizable(false)]
-		public static string EscapeFileName(string name, string extension)
+		public static string EscapeFileName(this string name, string extension = null)
 		{
 			extension = extension ?? "";
 			// Normalizes the extension to start with a dot, so "txt" and ".txt" both become

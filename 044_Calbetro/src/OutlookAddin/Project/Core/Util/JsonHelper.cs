@@ -7,12 +7,12 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 {
 	public static class JsonHelper
 	{
-		public static DateTime ParseDateTime(object value)
+		public static DateTime ParseDateTime(this object value)
 		{
 			return ParseNullableDateTime(value) ?? DateTime.MinValue;
 		}
 
-		public static DateTime? ParseNullableDateTime(object value)
+		public static DateTime? ParseNullableDateTime(this object value)
 		{
 			// The value must be a string or null; other types throw InvalidCastException. Parsed
 			// times are converted to UTC, and a string without an offset is read as local time.
@@ -20,7 +20,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 			return string.IsNullOrEmpty(dateString) ? (DateTime?)null : DateTime.Parse(dateString).ToUniversalTime(); 
 		}
 
-		public static TimeSpan? ParseNullableTimeSpan(object value)
+		public static TimeSpan? ParseNullableTimeSpan(this object value)
 		{
 			var durationString = (string)value;
 			// The value uses the XML/ISO 8601 duration format, for example "PT1H30M" for 1.5
@@ -28,7 +28,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 			return string.IsNullOrEmpty(durationString) ? (TimeSpan?)null : XmlConvert.ToTimeSpan(durationString);
 		}
 
-		public static TimeSpan ParseTimeSpan(object value)
+		public static TimeSpan ParseTimeSpan(this object value)
 		{
 			return XmlConvert.ToTimeSpan((string)value);
 		}

@@ -57,7 +57,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 		}
 
 		[Localizable(false)]
-		public static string GetLocalizedDayOfMonth(DateTime date)
+		public static string GetLocalizedDayOfMonth(this DateTime date)
 		{
 			var day = date.Day.ToString(CultureInfo.InvariantCulture);
 			if (CurrentLanguage == Language.De)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Calbetro.OutlookAddin.Project.Core.Api;
 
 namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 {

@@ -10,7 +10,6 @@ using Calbetro.OutlookAddin.Project.Core.Text;
 using Calbetro.OutlookAddin.Project.Core.Util;
 using Ninject;
 using Ninject.Extensions.Logging;
-using Ninject.Parameters;
 
 namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 {
@@ -52,7 +51,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 				});
 			}
 
-			var json = await Connection.JsonApi.Task.AddDocumentsAsync(taskId, arrayDocuments);
+			object json = await Connection.JsonApi.Task.AddDocumentsAsync(taskId, arrayDocuments);
 			// The add response uses capitalized keys ("RevisionId", "Title", "FileName") while the
 			// listing response is lower-case, so the two mappings must stay separate.
 			return DictionaryExtensions.AsObjects(json).Select(o => new TaskDocument(
@@ -70,7 +69,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 		{
 			if (taskId == null) throw new ArgumentNullException("taskId");
 			
-			var documents = await Connection.JsonApi.TaskList.GetTaskDocumentsAsync(taskId);
+			object documents = await Connection.JsonApi.TaskList.GetTaskDocumentsAsync(taskId);
 			return DictionaryExtensions.AsObjects(documents).Select(d =>
 			{
 				var title = d.Value<string>("title");
@@ -145,8 +144,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 			(
 				id: o.Value<string>("id"),
 				creationDate: o.Value("creationDate").ParseDateTime().ToLocalTime(),
-				revisionIndex: o.Value("revisionIndex", 0),
-				revisionExtension: revisionExtension
+				index: o.Value("revisionIndex", 0),
+				extension: revisionExtension
 			);
 		}
 
@@ -174,7 +173,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 				lastWriteDate : o.Value("lastWriteDate").ParseNullableDateTime(),
 				displayName : title,
 				extension : revisionExtension,
-				revisionId : currentRevisionDict.Value<string>("id"),
+				lastRevisionId : currentRevisionDict.Value<string>("id"),
 				hasPreview : !string.IsNullOrEmpty(o.Value<string>("previewUri")), 
 				revisions : revisions
 			);
@@ -205,7 +204,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 				lastWriteDate : o.Value("LastWriteDate").ParseNullableDateTime(),
 				displayName : title,
 				extension : revisionExtension,
-				revisionId : revisionId,
+				lastRevisionId : revisionId,
 				hasPreview : !string.IsNullOrEmpty(o.Value<string>("PreviewUri")), 
 				revisions: new[] {new DocumentRevision(revisionId, creationDate, 0, revisionExtension) }
 			);

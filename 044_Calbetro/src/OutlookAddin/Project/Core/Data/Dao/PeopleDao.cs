@@ -93,7 +93,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 					a.Value<string>("AwardId"),
 					a.Value<string>("AwardedBy"),
 					a.Value<string>("AchievementComment"),
-					a.Value<DateTime>("AchievementDate"))).ToArray();
+					a.Value<DateTime>("AchievementDate"),
+					a.GetAsEnumerable<string>("AwardedUsers").ToArray())).ToArray();
 
 			// Keys on the left are the names the wrapper reads; "Name" repeats "FullName", and the
 			// server's "id", "BigUserpicUri", "IsActive" and "SkillsSelected" are renamed here.

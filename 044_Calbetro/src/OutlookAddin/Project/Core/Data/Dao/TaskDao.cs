@@ -31,7 +31,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
         {
             if (taskId == null)
                 throw new ArgumentNullException("taskId");
-            return Connection.CoreService.TaskDeleteAsync(taskId, true);
+            return Connection.CoreService.TaskDeleteAsync(taskId);
         }
 
         public async Task DeleteTasksAsync(string[] taskIds)
@@ -125,7 +125,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
         {
             // Searches tasks through the "parentId" drop-down source; a null filter is sent as an
             // empty string.
-            var response =
+            object response =
                 await Connection.JsonApi.Task.DropDownSearchAsync("parentId", from, to, filter ?? "");
             return response.AsObjects().Select(JsonHelper.ToReference).ToArray();
         }
@@ -137,7 +137,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 
         public async Task<TaskData[]> ListSubtasksAsync(string taskId)
         {
-            var data = await Connection.JsonApi.Task.ListSubtasksAsync(taskId);
+            object data = await Connection.JsonApi.Task.ListSubtasksAsync(taskId);
             return data.AsObjects().Select(o =>
             {
                 // Subtasks arrive with remaining work as raw JSON, so it is converted to a
@@ -149,7 +149,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
 
         public async Task<TaskData[]> ListPredecessorTasksAsync(string taskId)
         {
-            var data = await Connection.JsonApi.Task.ListPredecessorTasksAsync(taskId);
+            object data = await Connection.JsonApi.Task.ListPredecessorTasksAsync(taskId);
             return data.AsObjects().Select(o => UserObjectData<TaskData>.Wrap(o, true)).ToArray();
         }
 
@@ -157,7 +157,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
         {
             if (containerId == null)
                 throw new ArgumentNullException("containerId");
-            var tasks = await Connection.JsonApi.Task.ListPossibleParentTasksAsync(containerId, taskId);
+            object tasks = await Connection.JsonApi.Task.ListPossibleParentTasksAsync(containerId, taskId);
             return tasks.AsObjects().Select(o => new Reference(o.Value<string>("id"), o.Value<string>("displayName")))
                 .ToArray();
         }
@@ -167,7 +167,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Dao
             if (containerId == null)
                 throw new ArgumentNullException("containerId");
             // No task id is passed, so the candidates are not filtered against a particular task.
-            var tasks = await Connection.JsonApi.Task.ListPossiblePredecessorTasksAsync(containerId, null);
+            object tasks = await Connection.JsonApi.Task.ListPossiblePredecessorTasksAsync(containerId, null);
             return tasks.AsObjects().Select(o => UserObjectData<TaskData>.Wrap(o, true)).ToArray();
         }
 

@@ -1,0 +1,7 @@
+namespace Calbetro.OutlookAddin.Core.Text.OutlookAddin.Resources.DataSetViewControl
+{
+    public class BtnDatasetSettingsResources
+    {
+        public static string ToolTip => LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_OutlookAddin_Resources_DataSetViewControl_BtnDatasetSettings_ToolTip", LocalizationManager.Culture);
+    }
+}

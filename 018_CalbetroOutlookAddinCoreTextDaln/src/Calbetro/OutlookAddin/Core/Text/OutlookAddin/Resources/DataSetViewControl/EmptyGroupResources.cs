@@ -1,0 +1,7 @@
+namespace Calbetro.OutlookAddin.Core.Text.OutlookAddin.Resources.DataSetViewControl
+{
+    public class EmptyGroupResources
+    {
+        public static string Text => LocalizationManager.ResourceManager.GetString("Calbetro_OutlookAddin_Core_Text_OutlookAddin_Resources_DataSetViewControl_EmptyGroup_Text", LocalizationManager.Culture);
+    }
+}
