@@ -665,14 +665,13 @@ namespace Calbetro.Platform.Directory
 
 				// Просто запуск в отдельном потоке без таймера - для синхронизации объектов.
 				this.cancellation = new CancellationTokenSource();
-				// The task re-enters with immediate set and takes the lock itself once this call
-				// releases it.
+				// The task re-enters with immediate set and takes the lock itself, so it is started
+				// only after this call has released it.
 				this.delayedSync = new Task(() => ForceSynchronization(true, onlyDnForMembers, groupsFilter), this.cancellation.Token);
 
 				var task = this.delayedSync;
-				task.Start();
-
 				Monitor.Exit(syncLockObject);
+				task.Start();
 				return;
 			}
 
