@@ -11,7 +11,10 @@ namespace Calbetro.Data.Entity
     /// Where a store entity set is found in the models, worked out once per set: its rows are
     /// the subjects of the class named by Schema and Table, and each column other than the key
     /// (the subject itself) is the property of that name in the class's namespace, unless a
-    /// system name is registered under it.
+    /// system name is registered under it. A column holding a full (dotted) name is the property
+    /// of that name, and the column dalnono.entity.class the subject's class. A set whose two
+    /// columns are both its key is a link table: its rows are the statements of the property that
+    /// Table names (subject, object), Schema naming the subject's class.
     /// </summary>
     public sealed class DynamicMetadataManager
     {
@@ -23,6 +26,7 @@ namespace Calbetro.Data.Entity
             public string[] Columns;
             public QName[] Predicates;
             public Type[] Types;
+            public QName Link;
         }
 
         internal Extent GetExtent(EntitySetBase set, NameManager names, bool capitalLetterProperties)
@@ -38,6 +42,8 @@ namespace Calbetro.Data.Entity
                     : schema.EndsWith("#") || schema.EndsWith("/") ? schema + table : schema + "." + table);
                 var keys = s.ElementType.KeyMembers.Select(k => k.Name).ToArray();
                 var columns = s.ElementType.Members.OfType<EdmProperty>().ToArray();
+                if (keys.Length == 2 && columns.Length == 2)
+                    return new Extent { Class = names.ToQName(schema), Link = names.ToQName(table), Columns = keys, Predicates = new QName[2], Types = new[] { typeof(string), typeof(string) } };
                 return new Extent
                 {
                     Class = cls,
@@ -50,6 +56,11 @@ namespace Calbetro.Data.Entity
 
         private static QName Predicate(QName cls, string column, NameManager names, bool capitalLetterProperties)
         {
+            if (column.Contains("."))
+            {
+                var name = names.ToQName(column);
+                return name.Equals(Names.Entity.Class) ? Calbetro.Logics.Names.Common.A : name;
+            }
             // Entity properties start with a capital letter where the model's start with a small one.
             if (capitalLetterProperties)
                 column = char.ToLower(column[0], CultureInfo.InvariantCulture) + column.Substring(1);

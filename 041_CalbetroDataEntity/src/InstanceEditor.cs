@@ -9,7 +9,8 @@ namespace Calbetro.Data.Entity
     /// <summary>
     /// Writes the rows of entity sets as statements, the way queries read them: a row is its
     /// subject's membership in the set's class plus one fact for each column that holds a value. A
-    /// column whose property ranges over a class holds names, any other holds literals.
+    /// column whose property ranges over a class holds names, as the class column does (its row's
+    /// class), any other holds literals.
     /// </summary>
     internal sealed class InstanceEditor
     {
@@ -76,7 +77,7 @@ namespace Calbetro.Data.Entity
         {
             var text = value as string;
             var range = text == null ? null : model.GetFact(predicate, Calbetro.Logics.Names.Rdfs.Range);
-            return range != null && N3SchemaHelpers.IsClassType(model, range) ? names.ToQName(text) : Calbetro.Logics.Names.Resolve(value);
+            return predicate.Equals(Calbetro.Logics.Names.Common.A) || range != null && N3SchemaHelpers.IsClassType(model, range) ? names.ToQName(text) : Calbetro.Logics.Names.Resolve(value);
         }
     }
 }

@@ -16,7 +16,8 @@ namespace Calbetro.Data.Entity
     /// identity; an update or delete finds its row by the key that its predicate compares, and
     /// changes it only if the whole predicate holds for the row as queries read it. The command's
     /// rows are the rows it changed, projected by the tree's Returning clause, so that
-    /// store-generated values reach Entity Framework.
+    /// store-generated values reach Entity Framework. A link table's row is a statement: an
+    /// insert adds it, a delete removes it.
     /// </summary>
     internal sealed class ModificationGenerator : N3Generator
     {
@@ -25,7 +26,15 @@ namespace Calbetro.Data.Entity
             var tree = (DbModificationCommandTree)commandTree;
             var set = ((DbScanExpression)tree.Target.Expression).Target;
             var name = tree.Target.VariableName;
-            var key = set.ElementType.KeyMembers.Single().Name;
+            var keys = set.ElementType.KeyMembers.Select(k => k.Name).ToArray();
+            if (keys.Length == 2)
+            {
+                var ends = keys.Select(k => QueryGenerator.ValueOf(tree.CommandTreeKind == DbCommandTreeKind.Insert
+                    ? ((DbInsertCommandTree)tree).SetClauses.Cast<DbSetClause>().Single(c => ((DbPropertyExpression)c.Property).Property.Name == k).Value
+                    : KeyOf(((DbDeleteCommandTree)tree).Predicate, name, k))).ToArray();
+                return new N3Expression { Rows = (s, b) => Link(s, tree.CommandTreeKind, set, ends), Columns = new string[0], Types = new Type[0] };
+            }
+            var key = keys.Single();
             IEnumerable<DbModificationClause> clauses = Enumerable.Empty<DbModificationClause>();
             DbExpression predicate = null, returning = null;
             switch (tree.CommandTreeKind)
@@ -81,6 +90,18 @@ namespace Calbetro.Data.Entity
             var property = equals.Left as DbPropertyExpression;
             var variable = property == null ? null : property.Instance as DbVariableReferenceExpression;
             return variable != null && variable.VariableName == name && property.Property.Name == key ? equals.Right : null;
+        }
+
+        private static IEnumerable<Row> Link(N3Scope scope, DbCommandTreeKind kind, EntitySetBase set, Scalar[] ends)
+        {
+            var extent = scope.Metadata.GetExtent(set, scope.Names, scope.CapitalLetterProperties);
+            var subject = scope.Names.ToQName((string)ends[0](scope, null));
+            var value = scope.Names.ToQName((string)ends[1](scope, null));
+            if (kind == DbCommandTreeKind.Insert)
+                scope.Target.AddStatement(subject, extent.Link, value);
+            else if (!scope.Target.RemoveStatement(subject, extent.Link, value))
+                return new Row[0];
+            return new Row[] { new Dictionary<string, object>() };
         }
 
         private static IEnumerable<Row> Modify(N3Scope scope, DbCommandTreeKind kind, EntitySetBase set, string name, string key,

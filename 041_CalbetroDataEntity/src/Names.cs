@@ -21,6 +21,14 @@ namespace Calbetro.Data.Entity
             public static readonly QName QNameProperty = Calbetro.Logics.Names.CreateConstant("QName");
         }
 
+        /// <summary>
+        /// The store column of a set whose rows are of several classes: it holds the row's own class.
+        /// </summary>
+        public static class Entity
+        {
+            public static readonly QName Class = Calbetro.Logics.Names.CreateName("entity").CreateName("class");
+        }
+
         public static class Security
         {
             public static readonly QName Prefix = Calbetro.Logics.Names.CreateName("security");

@@ -15,10 +15,11 @@ namespace Calbetro.Data.Entity
     /// <summary>
     /// Turns a query tree into a row pipeline over a model. An entity set's rows are the
     /// subjects of its class, with the key column holding the subject and each other column the
-    /// value of its property (null when the subject has none); filters, projections, sorts and
-    /// limits run over those rows. Logic has three values as in SQL: a comparison with null is
-    /// unknown (null), and a filter keeps only the rows that are true. Other expressions are not
-    /// supported.
+    /// value of its property (null when the subject has none), the class column the subject's
+    /// class other than the set's own; a link table's rows are its property's statements. Filters,
+    /// projections, joins, sorts and limits run over those rows. Logic has three values as in SQL:
+    /// a comparison with null is unknown (null), and a filter keeps only the rows that are true.
+    /// Other expressions are not supported.
     /// </summary>
     internal sealed class QueryGenerator : N3Generator
     {
@@ -70,6 +71,31 @@ namespace Calbetro.Data.Entity
                     var count = ValueOf(limit.Limit);
                     return (s, b) => input(s, b).Take(System.Convert.ToInt32(count(s, b), CultureInfo.InvariantCulture));
                 }
+                case DbExpressionKind.InnerJoin:
+                case DbExpressionKind.LeftOuterJoin:
+                {
+                    // A joined row holds each side's row under its variable; an outer join keeps a
+                    // left row that nothing matches, with no right row.
+                    var join = (DbJoinExpression)e;
+                    var left = RowsOf(join.Left.Expression);
+                    var right = RowsOf(join.Right.Expression);
+                    var l = join.Left.VariableName;
+                    var r = join.Right.VariableName;
+                    var condition = ValueOf(join.JoinCondition);
+                    var outer = e.ExpressionKind == DbExpressionKind.LeftOuterJoin;
+                    return (s, b) =>
+                    {
+                        var rights = right(s, b).ToList();
+                        return left(s, b).SelectMany(x =>
+                        {
+                            var joined = rights.Where(y => true.Equals(condition(s, new Binding(l, x, new Binding(r, y, b)))))
+                                .Select(y => (Row)new Dictionary<string, object> { { l, x }, { r, y } }).ToList();
+                            if (joined.Count == 0 && outer)
+                                joined.Add(new Dictionary<string, object> { { l, x }, { r, null } });
+                            return joined;
+                        });
+                    };
+                }
                 case DbExpressionKind.Sort:
                 {
                     var sort = (DbSortExpression)e;
@@ -114,7 +140,11 @@ namespace Calbetro.Data.Entity
                     var property = (DbPropertyExpression)e;
                     var instance = ValueOf(property.Instance);
                     var name = property.Property.Name;
-                    return (s, b) => ((Row)instance(s, b))[name];
+                    return (s, b) =>
+                    {
+                        var row = (Row)instance(s, b);
+                        return row == null ? null : row[name];
+                    };
                 }
                 case DbExpressionKind.NewInstance:
                 {
@@ -136,6 +166,20 @@ namespace Calbetro.Data.Entity
                     var argument = ValueOf(((DbCastExpression)e).Argument);
                     var type = N3Types.EdmToClrType(e.ResultType.EdmType);
                     return (s, b) => Convert(argument(s, b), type);
+                }
+                case DbExpressionKind.Case:
+                {
+                    var @case = (DbCaseExpression)e;
+                    var whens = @case.When.Select(ValueOf).ToArray();
+                    var thens = @case.Then.Select(ValueOf).ToArray();
+                    var otherwise = ValueOf(@case.Else);
+                    return (s, b) =>
+                    {
+                        for (var i = 0; i < whens.Length; i++)
+                            if (true.Equals(whens[i](s, b)))
+                                return thens[i](s, b);
+                        return otherwise(s, b);
+                    };
                 }
                 case DbExpressionKind.IsNull:
                 {
@@ -220,6 +264,12 @@ namespace Calbetro.Data.Entity
         {
             var extent = scope.Metadata.GetExtent(set, scope.Names, scope.CapitalLetterProperties);
             var model = scope.Model;
+            if (extent.Link != null)
+            {
+                foreach (var statement in model.GetStatementsForPredicate(extent.Link).ToArray())
+                    yield return new Dictionary<string, object> { { extent.Columns[0], scope.Names.ToString(statement.Subject) }, { extent.Columns[1], scope.Names.ToString(statement.Object) } };
+                yield break;
+            }
             foreach (var subject in model.GetSubjects(Calbetro.Logics.Names.Common.A, extent.Class).Distinct().ToArray())
             {
                 if (scope.Security && !model.HasFact(subject, Names.Security.ReadPermitted, Literals.True))
@@ -233,7 +283,9 @@ namespace Calbetro.Data.Entity
             var row = new Dictionary<string, object>();
             for (var i = 0; i < extent.Columns.Length; i++)
             {
-                var value = extent.Predicates[i] == null ? subject : scope.Model.GetFact(subject, extent.Predicates[i]);
+                var value = extent.Predicates[i] == null ? subject
+                    : extent.Predicates[i].Equals(Calbetro.Logics.Names.Common.A) ? scope.Model.GetFacts(subject, extent.Predicates[i]).FirstOrDefault(c => !c.Equals(extent.Class))
+                    : scope.Model.GetFact(subject, extent.Predicates[i]);
                 row[extent.Columns[i]] = value == null || value.IsNull() ? null
                     : Convert(value is Literal ? ((Literal)value).Value : scope.Names.ToString(value), extent.Types[i]);
             }
