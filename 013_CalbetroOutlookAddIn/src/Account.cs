@@ -5,6 +5,8 @@ namespace Calbetro.Outlook.AddIn
 {
 	internal class Account : SynchronizableItem, Inspectable
 	{
+		public const string ItemType = "dalnono.outlook.Account";
+
 		public static Account Open(Microsoft.Office.Interop.Outlook.ContactItem accountItem)
 		{
 			return new Account(accountItem);

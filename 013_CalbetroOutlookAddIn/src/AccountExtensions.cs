@@ -47,6 +47,35 @@ namespace Calbetro.Outlook.AddIn
             }
         }
 
+        /// <summary>
+        /// The address book's entry for an SMTP address, looked up through the account's session.
+        /// Each account remembers the entry id that an address resolved to, so a later lookup opens
+        /// the entry by id. Null when the address book does not know the address.
+        /// </summary>
+        public static IComObject<AddressEntry> ResolveSmtpAddress(this Microsoft.Office.Interop.Outlook.Account account, string smtpAddress)
+        {
+            var resolved = ResolvedSmtpAddresses.GetOrAdd(account.SmtpAddress, a => new ConcurrentDictionary<string, string>());
+            string entryId;
+            if (resolved.TryGetValue(smtpAddress, out entryId))
+            {
+                var known = account.GetAddressById(entryId);
+                if (known != null)
+                {
+                    return known;
+                }
+            }
+
+            using (var session = new ComObject<NameSpace>(account.Session, false))
+            {
+                var entry = session.Value.GetAddressBySmtp(smtpAddress);
+                if (entry != null)
+                {
+                    resolved[smtpAddress] = entry.Value.ID;
+                }
+                return entry;
+            }
+        }
+
         private static readonly ConcurrentDictionary<string, ConcurrentDictionary<string, string>> ResolvedSmtpAddresses =
             new ConcurrentDictionary<string, ConcurrentDictionary<string, string>>();
     }

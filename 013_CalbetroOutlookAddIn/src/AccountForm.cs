@@ -2,7 +2,6 @@ namespace Calbetro.Outlook.AddIn
 {
     using System;
     using Microsoft.Office.Tools.Outlook;
-    using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using System.Windows.Forms;
     using Outlook = Microsoft.Office.Interop.Outlook;
     using Microsoft.Office.Interop.Outlook;

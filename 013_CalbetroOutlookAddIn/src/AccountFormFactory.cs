@@ -59,6 +59,14 @@ namespace Calbetro.Outlook.AddIn
                 }
             }
 
+            [System.Diagnostics.DebuggerNonUserCode()]
+            Microsoft.Office.Tools.Outlook.IFormRegion Microsoft.Office.Tools.Outlook.IFormRegionFactory.CreateFormRegion(object outlookItem)
+            {
+                AccountForm form = new AccountForm(outlookItem);
+                form.Factory = this;
+                return form;
+            }
+
             /// <summary>
             /// Returns the same stored layout bytes whatever the item, mode or size.
             /// </summary>

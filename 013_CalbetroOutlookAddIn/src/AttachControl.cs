@@ -313,25 +313,25 @@ namespace Calbetro.Outlook.AddIn
         {
             switch (item)
             {
-                case AttachComControl.AttachComControl.AttachmentMenuItem.Open:
+                case AttachComControl.AttachComControl.AttachmentMenuItem.ItemOpen:
                     itemTitle = Resources.Texts.AttachmentCommandOpen;
                     break;
-                case AttachComControl.AttachComControl.AttachmentMenuItem.SaveAs:
+                case AttachComControl.AttachComControl.AttachmentMenuItem.ItemSaveAs:
                     itemTitle = Resources.Texts.AttachmentCommandSave;
                     break;
-                case AttachComControl.AttachComControl.AttachmentMenuItem.Remove:
+                case AttachComControl.AttachComControl.AttachmentMenuItem.ItemRemove:
                     itemTitle = Resources.Texts.AttachmentCommandRemove;
                     break;
-                case AttachComControl.AttachComControl.AttachmentMenuItem.Paste:
+                case AttachComControl.AttachComControl.AttachmentMenuItem.ItemPaste:
                     itemTitle = Resources.Texts.AttachmentCommandPaste;
                     break;
-                case AttachComControl.AttachComControl.AttachmentMenuItem.Cut:
+                case AttachComControl.AttachComControl.AttachmentMenuItem.ItemCut:
                     itemTitle = Resources.Texts.AttachmentCommandCut;
                     break;
-                case AttachComControl.AttachComControl.AttachmentMenuItem.Copy:
+                case AttachComControl.AttachComControl.AttachmentMenuItem.ItemCopy:
                     itemTitle = Resources.Texts.AttachmentCommandCopy;
                     break;
-                case AttachComControl.AttachComControl.AttachmentMenuItem.SelectAll:
+                case AttachComControl.AttachComControl.AttachmentMenuItem.ItemSelectAll:
                     itemTitle = Resources.Texts.AttachmentCommandSelectAll;
                     break;
                 default:

@@ -13,6 +13,8 @@ namespace Calbetro.Outlook.AddIn
     /// </summary>
     class Attachment: SynchronizableItem
     {
+        public const string ItemType = "dalnono.outlook.Attachment";
+
         /// <summary>
         /// Static counter shared by all instances and not thread-safe. Each instance gets the next
         /// number starting from 1.

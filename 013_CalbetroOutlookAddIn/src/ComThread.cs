@@ -22,13 +22,13 @@ namespace Calbetro.Outlook.AddIn
             COWAIT_INPUTAVAILABLE = 0x00000004
         }
 
-        [DllImport("ole32.dll")]
-        private static extern int CoWaitForMultipleHandles(CoWaitFlags flags, uint timeout, uint count, ref SafeWaitHandle handles, ref uint index);
+        [DllImport("ole32.dll", EntryPoint = "CoWaitForMultipleHandles")]
+        private static extern int OleCoWaitForMultipleHandles(CoWaitFlags flags, uint timeout, uint count, ref SafeWaitHandle handles, ref uint index);
 
         private readonly AutoResetEvent awakeEvent;
         private readonly Thread thread;
         private readonly object lockObj;
-        private readonly ComObject<Account> account;
+        private readonly ComObject<Microsoft.Office.Interop.Outlook.Account> account;
         private readonly object syncLock;
         private SyncConfig config;
         private bool stopping;

@@ -11,6 +11,8 @@ namespace Calbetro.Outlook.AddIn
     /// </summary>
     class Comment : SynchronizableItem, CommentNode
     {
+        public const string ItemType = "dalnono.outlook.Comment";
+
         public static Comment Open(StorageItem commentItem)
         {
             return new Comment(commentItem);

@@ -11,11 +11,11 @@ namespace Calbetro.Outlook.AddIn
         /// Returns only Exchange accounts, and nothing when the current profile is unsupported.
         /// Each yielded wrapper owns its account and must be disposed by the caller.
         /// </summary>
-        public static IEnumerable<ComObject<Account>> GetSupportedAccounts(this Microsoft.Office.Interop.Outlook.Application application)
+        public static IEnumerable<ComObject<Microsoft.Office.Interop.Outlook.Account>> GetSupportedAccounts(this Microsoft.Office.Interop.Outlook.Application application)
         {
-            if (!IsSupportedProfile(application))
+            if (!ApplicationExtensions.IsSupportedProfile(application))
             {
-                return Enumerable.Empty<ComObject<Account>>();
+                return Enumerable.Empty<ComObject<Microsoft.Office.Interop.Outlook.Account>>();
             }
 
             // Kept separate so the profile check runs eagerly at call time, not on first
@@ -23,13 +23,13 @@ namespace Calbetro.Outlook.AddIn
             return GetSupportedAccountsImpl(application);
         }
 
-        private static IEnumerable<ComObject<Account>> GetSupportedAccountsImpl(Microsoft.Office.Interop.Outlook.Application application)
+        private static IEnumerable<ComObject<Microsoft.Office.Interop.Outlook.Account>> GetSupportedAccountsImpl(Microsoft.Office.Interop.Outlook.Application application)
         {
             using (var session = new ComObject<NameSpace>(application.Session, false))
             using (var accountsObject = new ComObject<Accounts>(session.Value.Accounts, false))
             {
                 foreach (object accountObject in accountsObject.Value)
-                using (var accountRaw = new ComObject<Account>((Account)accountObject, false))
+                using (var accountRaw = new ComObject<Microsoft.Office.Interop.Outlook.Account>((Microsoft.Office.Interop.Outlook.Account)accountObject, false))
                 {
                     if (accountRaw.Value.AccountType != OlAccountType.olExchange)
                     {
@@ -38,7 +38,7 @@ namespace Calbetro.Outlook.AddIn
 
                     // Release hands the account to a new wrapper, so disposing accountRaw at loop
                     // end does not free the yielded one.
-                    yield return new ComObject<Account>(accountRaw.Release(), false);
+                    yield return new ComObject<Microsoft.Office.Interop.Outlook.Account>(accountRaw.Release(), false);
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace Calbetro.Outlook.AddIn {
         /// Returns the inner HTML of html/body when that node exists; otherwise, or if parsing
         /// throws, the input comes back unchanged.
         /// </summary>
-        public static string GetBodyHtmlText(string html) {
+        public static string GetBodyHtmlText(this string html) {
             string bodyText = html;
             try {
                 var doc = new HtmlAgilityPack.HtmlDocument();
@@ -48,7 +48,7 @@ namespace Calbetro.Outlook.AddIn {
         /// Each line break of any style becomes one "&lt;br/&gt;"; CRLF is replaced first so it
         /// yields one tag, not two. Other characters are not HTML-encoded.
         /// </summary>
-        public static string ConvertPlainTextToHtml(string plainText) {
+        public static string ConvertPlainTextToHtml(this string plainText) {
             string result = plainText.Replace("\r\n", "<br/>");
             result = result.Replace("\r", "<br/>");
             result = result.Replace("\n", "<br/>");
@@ -58,7 +58,7 @@ namespace Calbetro.Outlook.AddIn {
         /// <summary>
         /// If parsing or conversion throws, the original HTML string is returned as the result.
         /// </summary>
-        public static string ConvertHtmlToPlainText(string htmlBody) {
+        public static string ConvertHtmlToPlainText(this string htmlBody) {
             string result = htmlBody;
             try {
                 var doc = new HtmlAgilityPack.HtmlDocument();
@@ -123,6 +123,111 @@ namespace Calbetro.Outlook.AddIn {
                     break;
                 }
             }
+        }
+
+        /// <summary>
+        /// The task's body as RTF: its text, one paragraph per line.
+        /// </summary>
+        public static byte[] GetRtfBodyBytes(this Microsoft.Office.Interop.Outlook.TaskItem task) {
+            return PlainTextToRtf(task.Body ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Sets the task's body from RTF; its text is kept, its formatting is not.
+        /// </summary>
+        public static void SetRtfBodyBytes(this Microsoft.Office.Interop.Outlook.TaskItem task, byte[] rtf) {
+            task.Body = RtfToPlainText(rtf);
+        }
+
+        public static byte[] HtmlToRtfBody(this Microsoft.Office.Interop.Outlook.TaskItem task, string html) {
+            return PlainTextToRtf((html ?? string.Empty).ConvertHtmlToPlainText().Trim('\r', '\n'));
+        }
+
+        public static string RtfToHtmlBody(this Microsoft.Office.Interop.Outlook.TaskItem task, byte[] rtf) {
+            return RtfToPlainText(rtf).ConvertPlainTextToHtml();
+        }
+
+        /// <summary>
+        /// Plain text as an RTF document: \, { and } escaped, other characters beyond ASCII as
+        /// \uN, each line break a \par.
+        /// </summary>
+        static byte[] PlainTextToRtf(string text) {
+            var rtf = new System.Text.StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0 Calibri;}}\f0 ");
+            foreach (var c in text.Replace("\r\n", "\n").Replace('\r', '\n')) {
+                if (c == '\\' || c == '{' || c == '}')
+                    rtf.Append('\\').Append(c);
+                else if (c == '\n')
+                    rtf.Append(@"\par ");
+                else if (c == '\t')
+                    rtf.Append(@"\tab ");
+                else if (c > 127)
+                    rtf.Append(@"\u").Append((int)(short)c).Append('?');
+                else
+                    rtf.Append(c);
+            }
+            rtf.Append('}');
+            return System.Text.Encoding.ASCII.GetBytes(rtf.ToString());
+        }
+
+        /// <summary>
+        /// The text of an RTF document: groups of fonts, colours, styles, document information and
+        /// pictures (and any \* group) are skipped; \par and \line give line breaks, \tab a tab,
+        /// \'hh and \uN characters.
+        /// </summary>
+        static string RtfToPlainText(byte[] rtfBytes) {
+            if (rtfBytes == null)
+                return string.Empty;
+            var rtf = System.Text.Encoding.Default.GetString(rtfBytes);
+            var text = new System.Text.StringBuilder();
+            var skipped = new System.Collections.Generic.Stack<bool>();
+            bool skip = false;
+            for (int i = 0; i < rtf.Length; i++) {
+                char c = rtf[i];
+                if (c == '{') {
+                    skipped.Push(skip);
+                }
+                else if (c == '}') {
+                    skip = skipped.Count != 0 && skipped.Pop();
+                }
+                else if (c == '\\' && i + 1 < rtf.Length) {
+                    char next = rtf[++i];
+                    if (next == '\\' || next == '{' || next == '}') {
+                        if (!skip) text.Append(next);
+                    }
+                    else if (next == '*') {
+                        skip = true;
+                    }
+                    else if (next == '\'' && i + 2 < rtf.Length) {
+                        if (!skip) text.Append((char)Convert.ToByte(rtf.Substring(i + 1, 2), 16));
+                        i += 2;
+                    }
+                    else if (char.IsLetter(next)) {
+                        int start = i;
+                        while (i < rtf.Length && char.IsLetter(rtf[i])) i++;
+                        string word = rtf.Substring(start, i - start);
+                        int numberStart = i;
+                        if (i < rtf.Length && rtf[i] == '-') i++;
+                        while (i < rtf.Length && char.IsDigit(rtf[i])) i++;
+                        string number = rtf.Substring(numberStart, i - numberStart);
+                        if (i >= rtf.Length || rtf[i] != ' ') i--;
+                        switch (word) {
+                            case "par": case "line": if (!skip) text.Append("\r\n"); break;
+                            case "tab": if (!skip) text.Append('\t'); break;
+                            case "u":
+                                if (!skip) text.Append((char)(short)Convert.ToInt32(number));
+                                if (i + 1 < rtf.Length && rtf[i + 1] == '?') i++;
+                                break;
+                            case "fonttbl": case "colortbl": case "stylesheet": case "info": case "pict":
+                                skip = true;
+                                break;
+                        }
+                    }
+                }
+                else if (c != '\r' && c != '\n' && !skip) {
+                    text.Append(c);
+                }
+            }
+            return text.ToString();
         }
 
         static void ConvertHtmlNodeContentToPlainText(HtmlAgilityPack.HtmlNode node, TextWriter tw) {

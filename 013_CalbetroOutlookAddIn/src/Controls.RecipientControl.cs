@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Calbetro.Outlook.AddIn.Raw;
 using Microsoft.Office.Interop.Outlook;
 
@@ -54,6 +55,65 @@ namespace Calbetro.Outlook.AddIn
       }
 
       initialAddress = item.GetAssignee();
+    }
+
+    /// <summary>
+    /// Changed when the first To recipient is another entry than the assignee last read, or when
+    /// there are several.
+    /// </summary>
+    internal override bool CheckIfChanged(Task item)
+    {
+      if (item == null)
+      {
+        return false;
+      }
+
+      var recipients = GetRecipients(item.TaskItem).ToList();
+      try
+      {
+        if (recipients.Count == 0 || initialAddress == null)
+        {
+          return (recipients.Count == 0) != (initialAddress == null);
+        }
+
+        return recipients.Count > 1 || !item.Session.CompareEntryIDs(recipients[0].Value.ID, initialAddress.Value.ID);
+      }
+      finally
+      {
+        recipients.DisposeItems();
+      }
+    }
+
+    /// <summary>
+    /// The To recipients become the task's assignee; SetAssignee refuses several people and
+    /// people without an account.
+    /// </summary>
+    internal override void Write(Task item)
+    {
+      var recipients = GetRecipients(item.TaskItem).ToList();
+      try
+      {
+        item.SetAssignee(recipients.Select(r => r.Value));
+      }
+      finally
+      {
+        recipients.DisposeItems();
+      }
+
+      Read(item);
+    }
+
+    internal void AddRecipient(TaskItem item, AddressEntry address, bool clear)
+    {
+      using (var recipients = new ComObject<Recipients>(item.Recipients, false))
+      {
+        if (clear)
+        {
+          recipients.Value.Clear();
+        }
+
+        recipients.Value.Add(address).Dispose();
+      }
     }
 
     internal override bool Update(Task item, string propName)

@@ -2,7 +2,6 @@ using System;
 
 using Microsoft.Office.Interop.Outlook;
 
-using Calbetro.Outlook.AddIn.Forms.Condition;
 using Calbetro.Outlook.AddIn.Raw;
 
 namespace Calbetro.Outlook.AddIn

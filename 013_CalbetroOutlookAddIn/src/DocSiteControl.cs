@@ -5,7 +5,6 @@ using Microsoft.Office.Interop.Outlook;
 using Microsoft.Vbe.Interop.Forms;
 using Microsoft.Office.Tools.Outlook;
 
-using Calbetro.Outlook.Config;
 
 using Control = Microsoft.Vbe.Interop.Forms.Control;
 using RtfLabelComControl;

@@ -54,6 +54,17 @@ namespace Calbetro.Outlook.AddIn
             }
         }
 
+        /// <summary>
+        /// Stores the duration as a whole number of days.
+        /// </summary>
+        public static void Set(object item, string name, object value)
+        {
+            using (OutlookProperty property = new OutlookItem(item).GetProperty(name, Microsoft.Office.Interop.Outlook.OlUserPropertyType.olNumber))
+            {
+                property.SetValue(Convert.ToInt64(Math.Round(GetTotalDays(value))));
+            }
+        }
+
         public static object GetDefault()
         {
             // Default duration is one day.

@@ -389,6 +389,23 @@ namespace Calbetro.Outlook.AddIn
 			isSaved = true;
 		}
 
+		/// <summary>
+		/// Closes the item's window; with ignoreErrors a refusal (the window is already closing) is
+		/// let pass.
+		/// </summary>
+		public void Close(Outlook::OlInspectorClose saveMode, bool ignoreErrors = false)
+		{
+			try
+			{
+				NativeItem.Close(saveMode);
+			}
+			catch (System.Runtime.InteropServices.COMException)
+			{
+				if (!ignoreErrors)
+					throw;
+			}
+		}
+
 		public virtual void Delete()
 		{
 			isSaved = false;

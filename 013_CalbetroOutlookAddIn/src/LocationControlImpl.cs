@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Calbetro.Outlook.Config.Logger;
 using Microsoft.Office.Interop.Outlook;
 
 namespace Calbetro.Outlook.AddIn

@@ -18,16 +18,16 @@ namespace Calbetro.Outlook.AddIn {
     /// Tasks are created in the first task folder but looked up across all task folders of the
     /// account.
     /// </summary>
-    static Func<Account, IComObject<MAPIFolder>> taskCreate = a => Folder.GetFolders(a, OlItemType.olTaskItem).First();
-    static Func<Account, IEnumerable<IComObject<MAPIFolder>>> taskFind = ai => Folder.GetFolders(ai, OlItemType.olTaskItem);
-    static Func<Account, IComObject<MAPIFolder>> accountCreate = a => Folder.CreateAccount(a);
-    static Func<Account, IEnumerable<IComObject<MAPIFolder>>> accountFind = ai => Folder.GetFolders(ai, OlItemType.olContactItem);
-    static Func<Account, IComObject<MAPIFolder>> hiddenCreate = a => Folder.CreateHidden(a);
+    static Func<Microsoft.Office.Interop.Outlook.Account, IComObject<MAPIFolder>> taskCreate = a => Folder.GetFolders(a, OlItemType.olTaskItem).First();
+    static Func<Microsoft.Office.Interop.Outlook.Account, IEnumerable<IComObject<MAPIFolder>>> taskFind = ai => Folder.GetFolders(ai, OlItemType.olTaskItem);
+    static Func<Microsoft.Office.Interop.Outlook.Account, IComObject<MAPIFolder>> accountCreate = a => Folder.CreateAccount(a);
+    static Func<Microsoft.Office.Interop.Outlook.Account, IEnumerable<IComObject<MAPIFolder>>> accountFind = ai => Folder.GetFolders(ai, OlItemType.olContactItem);
+    static Func<Microsoft.Office.Interop.Outlook.Account, IComObject<MAPIFolder>> hiddenCreate = a => Folder.CreateHidden(a);
     /// <summary>
     /// Hidden types find in the same single folder they create in, so lookup and creation always
     /// agree.
     /// </summary>
-    static Func<Account, IComObject<MAPIFolder>> hiddenFind = hiddenCreate;
+    static Func<Microsoft.Office.Interop.Outlook.Account, IEnumerable<IComObject<MAPIFolder>>> hiddenFind = a => new[] { hiddenCreate(a) };
 
     static OutlookItemProviders() {
       Providers = new Dictionary<string, TypedItemProvider> {
@@ -42,13 +42,13 @@ namespace Calbetro.Outlook.AddIn {
     }
 
     partial class TypedItemProvider : OutlookItemProvider {
-      readonly Func<Account, IComObject<MAPIFolder>> create;
-      readonly Func<Account, IEnumerable<IComObject<MAPIFolder>>> find;
+      readonly Func<Microsoft.Office.Interop.Outlook.Account, IComObject<MAPIFolder>> create;
+      readonly Func<Microsoft.Office.Interop.Outlook.Account, IEnumerable<IComObject<MAPIFolder>>> find;
       readonly string itemTypeName;
       readonly string itemTypeFilter;
       readonly bool itemIsHidden;
 
-      public TypedItemProvider(string itemTypeName, bool itemIsHidden, Func<Account, IComObject<MAPIFolder>> create, Func<Account, IEnumerable<IComObject<MAPIFolder>>> find) {
+      public TypedItemProvider(string itemTypeName, bool itemIsHidden, Func<Microsoft.Office.Interop.Outlook.Account, IComObject<MAPIFolder>> create, Func<Microsoft.Office.Interop.Outlook.Account, IEnumerable<IComObject<MAPIFolder>>> find) {
         this.create = create;
         this.find = find;
         this.itemTypeName = itemTypeName;
@@ -57,7 +57,7 @@ namespace Calbetro.Outlook.AddIn {
         this.itemIsHidden = itemIsHidden;
       }
 
-      public OutlookItemRef CreateItem(Account accountItem) {
+      public OutlookItemRef CreateItem(Microsoft.Office.Interop.Outlook.Account accountItem) {
         using (var folder = create(accountItem)) {
           // Hidden items are stored as folder storage items keyed by a fresh 32-digit hex GUID
           // subject.
@@ -68,7 +68,7 @@ namespace Calbetro.Outlook.AddIn {
         }
       }
 
-      public OutlookItemRef OpenItem(Account accountItem, string itemId) {
+      public OutlookItemRef OpenItem(Microsoft.Office.Interop.Outlook.Account accountItem, string itemId) {
         // Folders are materialized so every one can be disposed in finally, even when an early
         // match returns.
         var folders = find(accountItem).ToList();
@@ -90,7 +90,7 @@ namespace Calbetro.Outlook.AddIn {
       /// Each folder is disposed only after its items are enumerated, so a caller that stops early
       /// disposes just the current folder.
       /// </summary>
-      public IEnumerable<OutlookItemRef> FindItems(Account accountItem, string filter = null) {
+      public IEnumerable<OutlookItemRef> FindItems(Microsoft.Office.Interop.Outlook.Account accountItem, string filter = null) {
         foreach (var folder in find(accountItem))
           using (folder)
             foreach (var item in FindItems(folder.Value, itemTypeFilter, filter, itemIsHidden))
@@ -112,7 +112,7 @@ namespace Calbetro.Outlook.AddIn {
       /// Sync items are read from the creation folder only, unlike FindItems which walks all found
       /// folders.
       /// </summary>
-      public IEnumerable<OutlookItemRef> FindSyncItems(Account accountItem) {
+      public IEnumerable<OutlookItemRef> FindSyncItems(Microsoft.Office.Interop.Outlook.Account accountItem) {
         using (var folder = create(accountItem))
           using (var userProperties = new ComObject<UserDefinedProperties>(folder.Value.UserDefinedProperties))
             foreach (var item in FindSyncItems(folder.Value, userProperties.Value, itemTypeFilter))

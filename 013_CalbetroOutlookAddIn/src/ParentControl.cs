@@ -1,5 +1,4 @@
 using System;
-using Calbetro.Outlook.Config.Logger;
 using Microsoft.Office.Tools.Outlook;
 using Microsoft.Vbe.Interop.Forms;
 using RtfLabelComControl;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Calbetro.Outlook.Config.Logger;
 using Microsoft.Office.Interop.Outlook;
 
 namespace Calbetro.Outlook.AddIn

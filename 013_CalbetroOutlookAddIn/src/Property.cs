@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
-using Calbetro.Outlook.Config;
 using Calbetro.Outlook.AddIn.Raw;
 using Calbetro.Outlook.AddIn.Resources;
 using Microsoft.Office.Interop.Outlook;
@@ -1891,7 +1890,7 @@ namespace Calbetro.Outlook.AddIn
 						var strValues = ExternalToString((string[])propertyValue, ConvertStatus);
 						StringProperty.Set(outlookItem, propertyName, strValues);
 					};
-				Get = new GetValue(DefaultProperty.Get);
+				Get = (outlookItem, propertyName) => StringToExternal((string)DefaultProperty.Get(outlookItem, propertyName));
 				GetExternal = GetValueNull;
 				Delete = new DelValue(DefaultProperty.Delete);
 			}

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Tools.Outlook;
-using Calbetro.Outlook.AddIn.Util;
 using NLog;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using Tools = Microsoft.Office.Tools;
@@ -21,6 +20,8 @@ namespace Calbetro.Outlook.AddIn
 {
 	class Schedule : SynchronizableItem
 	{
+		public const string ItemType = "dalnono.outlook.Schedule";
+
 		private static int ScheduleId = 0;
 		int id;
 

@@ -1,5 +1,4 @@
 using System;
-using Calbetro.Nlog;
 using Microsoft.Office.Interop.Outlook;
 using Calbetro.Outlook;
 
@@ -14,7 +13,7 @@ namespace Calbetro.Outlook.AddIn
         #region Fields
 
         OlkLabel label;
-        Calbetro.Outlook.Property.TaskStatus.Value value;
+        Property.TaskStatus.Value value;
 
         #endregion
 
@@ -31,7 +30,7 @@ namespace Calbetro.Outlook.AddIn
         /// Reports a change whenever the task's status differs from the one cached by the last
         /// Read.
         /// </summary>
-        internal override Boolean CheckIfChanged(Calbetro.Outlook.Task task)
+        internal override Boolean CheckIfChanged(Task task)
         {
             return !(value == task.GetStatus());
         }
@@ -39,7 +38,7 @@ namespace Calbetro.Outlook.AddIn
         internal override void Read(Task task)
         {
             this.value = task.GetStatus();
-            label.Caption = Extensions.EnumExtensions.GetText(value);
+            label.Caption = EnumExtensions.GetText(value);
         }
 
         /// <summary>
@@ -48,9 +47,9 @@ namespace Calbetro.Outlook.AddIn
         /// </summary>
         internal override bool Update(Task task, string propName)
         {
-            if (propName.Equals(Calbetro.Outlook.Property.TaskStatus.Instance.InternalName))
+            if (propName.Equals(Property.TaskStatus.Instance.InternalName))
             {
-                label.Caption = Extensions.EnumExtensions.GetText(task.GetStatus());
+                label.Caption = EnumExtensions.GetText(task.GetStatus());
                 return true;
             }
             else return false;

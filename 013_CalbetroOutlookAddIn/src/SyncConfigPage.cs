@@ -60,7 +60,9 @@ namespace Calbetro.Outlook.AddIn {
             // Windows Forms keeps IOleObject internal, so the control's OLE client site is reached
             // by reflection on the Forms assembly. The cast assumes the host site is an Outlook
             // PropertyPageSite; if it is not, the cast throws.
-            var ifaceType = Type.GetType(Assembly.CreateQualifiedName(fullName, "System.Windows.Forms.UnsafeNativeMethods")).GetNestedType("IOleObject");
+            var ifaceType = Type.GetType(Assembly.CreateQualifiedName(fullName, "System.Windows.Forms.UnsafeNativeMethods"))?.GetNestedType("IOleObject");
+            if (ifaceType == null)
+                return;
             var method = ifaceType.GetMethod("GetClientSite");
             propertyPageSite = (PropertyPageSite) method.Invoke(this, null);
         }
@@ -133,7 +135,7 @@ namespace Calbetro.Outlook.AddIn {
         /// <summary>
         /// These account wrappers are disposed in CleanUp.
         /// </summary>
-        private readonly List<IComObject<Account>> syncAccounts = new List<IComObject<Account>>();
+        private readonly List<IComObject<Microsoft.Office.Interop.Outlook.Account>> syncAccounts = new List<IComObject<Microsoft.Office.Interop.Outlook.Account>>();
 
         private readonly IDictionary<string, IList<DirtySyncConfig>> configsDirty = new Dictionary<string, IList<DirtySyncConfig>>();
 
@@ -216,11 +218,11 @@ namespace Calbetro.Outlook.AddIn {
                             if (serverUriChanged) {
                                 // A server change rereads and restarts the session while the
                                 // cleanup dialog is shown. Otherwise the session is only reread.
-                                action = () => syncEngine.RereadSession(clonedConfig, startAfterReread: true);
+                                action = () => syncEngine.RereadSession(clonedConfig, newServer: true);
                                 using (var cleanupInProgressForm = new CleanupInProgressForm(action))
                                     cleanupInProgressForm.ShowDialog();
                             } else {
-                                syncEngine.RereadSession(clonedConfig,startAfterReread: false);
+                                syncEngine.RereadSession(clonedConfig,newServer: false);
                             }
                         }
                     }
@@ -260,7 +262,7 @@ namespace Calbetro.Outlook.AddIn {
         private void ConfigChange(object sender, EventArgs e) {
             // Change and Remove are enabled only while a row is selected, so index 0 exists.
             var selected = configListView.SelectedItems[0];
-            var account = (Account)selected.Tag;
+            var account = (Microsoft.Office.Interop.Outlook.Account)selected.Tag;
             // Item2 marks configs this method must dispose; the finally block below relies on it.
             var configTuples = GetConfigs(account).ToList();
             var configs = configTuples.Select(cd => cd.Item1);
@@ -335,7 +337,7 @@ namespace Calbetro.Outlook.AddIn {
 
         private void ConfigRemove(object sender, EventArgs e) {
             var selected = configListView.SelectedItems[0];
-            var account = (Account)selected.Tag;
+            var account = (Microsoft.Office.Interop.Outlook.Account)selected.Tag;
 
             var configTuples = GetConfigs(account).ToList();
             var configs = configTuples.Select(cd => cd.Item1);

@@ -35,14 +35,14 @@ namespace Calbetro.Outlook.AddIn
         class SingleSynchronization
         {
             private readonly ComThread comThread;
-            private readonly Account account;
+            private readonly Outlook::Account account;
             private readonly SyncConfig syncConfig;
             private readonly DateTime lastSyncTime;
             private long currentGeneration;
             private DateTime currentSyncTime;
             private readonly List<Tuple<string, string>> syncErrors = new List<Tuple<string, string>>();
 
-            public SingleSynchronization(ComThread comThread, Account account, SyncConfig syncConfig)
+            public SingleSynchronization(ComThread comThread, Outlook::Account account, SyncConfig syncConfig)
             {
                 this.comThread = comThread;
                 this.account = account;
@@ -68,7 +68,7 @@ namespace Calbetro.Outlook.AddIn
 
             public bool Stopping { get { return comThread.Stopping; } }
 
-            public Account Account
+            public Outlook::Account Account
             {
                 get { return account; }
             }
@@ -163,7 +163,7 @@ namespace Calbetro.Outlook.AddIn
             private set { session = value; }
         }
 
-        public static SyncSession GetSession(Account account)
+        public static SyncSession GetSession(Outlook::Account account)
         {
             ComThread thread;
             lock (threads)
@@ -180,7 +180,7 @@ namespace Calbetro.Outlook.AddIn
 
         #region SyncControl
 
-        private void StartSession(Account account, SyncConfig config, bool showDialogOnCleanup = true)
+        private void StartSession(Outlook::Account account, SyncConfig config, bool showDialogOnCleanup = true)
         {
             ComThread thread = new ComThread(SyncThreadRoutine, account);
             thread.Config = config;
@@ -255,18 +255,20 @@ namespace Calbetro.Outlook.AddIn
 
         public void StopSessions()
         {
-            // Bounded to 1 << 16 rounds so the loop ends even if entries are never removed from
-            // threads. Each round stops whichever thread the dictionary yields first, and the loop
-            // exits as soon as the dictionary is empty.
+            // Each round takes whichever thread the dictionary yields first out of it and stops
+            // it; the loop exits as soon as the dictionary is empty, and is bounded to 1 << 16
+            // rounds.
             for (int i = 0; i < 1 << 16; i++)
             {
                 ComThread thread = null;
 
                 lock (threads)
                 {
-                    thread = threads.FirstOrDefault().Value;
+                    var first = threads.FirstOrDefault();
+                    thread = first.Value;
                     if (thread == null)
                         break;
+                    threads.Remove(first.Key);
                 }
 
                 thread.Stop(false);

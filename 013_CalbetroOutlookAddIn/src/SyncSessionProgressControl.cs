@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using Calbetro.Outlook;
-using Calbetro.Nlog;
 using Calbetro.Outlook.AddIn.Config;
 
 namespace Calbetro.Outlook.AddIn
@@ -142,7 +141,7 @@ namespace Calbetro.Outlook.AddIn
         internal void Show()
         {
             // клонируем конфигурацию для исключения возможных разнообразных блокировок во время работы формы
-            using (SyncConfig clone = SyncConfigs.Permanent.Clone(this.syncConfig))
+            using (SyncConfig clone = Config.SyncConfigs.Permanent.Clone(this.syncConfig))
             {
                 // если проблемы с клонированием - выходим
                 if (clone == null) return;
@@ -282,7 +281,7 @@ namespace Calbetro.Outlook.AddIn
         private void UpdateSyncStatus()
         {
             // клонируем конфигурацию для исключения возможных разнообразных блокировок во время работы формы
-            using (SyncConfig clone = SyncConfigs.Permanent.Clone(this.syncConfig))
+            using (SyncConfig clone = Config.SyncConfigs.Permanent.Clone(this.syncConfig))
             {
                 // если проблемы с клонированием - выходим
                 if (clone == null) return;

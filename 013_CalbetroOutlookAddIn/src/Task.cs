@@ -60,6 +60,8 @@ namespace Calbetro.Outlook.AddIn
 
 		#region -- Task - TaskItem --
 
+		public const String ItemType = "dalnono.outlook.Task";
+
 		public static Task Open(Outlook.TaskItem taskItem)
 		{
 			return new Task(taskItem);
@@ -69,6 +71,56 @@ namespace Calbetro.Outlook.AddIn
 		{
 			Task task = new Task(taskItem, taskId, emitChanged);
 			task[Property.Type.Instance] = "dalnono.outlook.Task";
+			return task;
+		}
+
+		/// <summary>
+		/// Makes a plain Outlook task being opened an add-in task that will go to the server with
+		/// the fields it has.
+		/// </summary>
+		public static Task Convert(Outlook.TaskItem taskItem)
+		{
+			return ConvertExisting(taskItem);
+		}
+
+		/// <summary>
+		/// Makes a plain Outlook task an add-in task: it gets an id and the task type, and every
+		/// field that the server takes and that the task has counts as changed.
+		/// </summary>
+		public static Task ConvertExisting(Outlook.TaskItem taskItem)
+		{
+			Task task = Create(taskItem, null, true);
+			// Outlook's status, importance and due date are mirrored into the task's own fields.
+			task.Changed("Status");
+			task.Changed("Importance");
+			task.Changed("DueDate");
+			// A task made in Outlook roots its own tree (a subtask keeps its parent's root), so
+			// its attachments and comments can be joined to it before the server answers.
+			if (task[Property.TaskRoot.Instance] == null)
+			{
+				task[Property.TaskRoot.Instance] = task.Id;
+			}
+			if (task.Get<String[]>(Property.TaskTree.Instance).Length == 0)
+			{
+				Task parent = ItemEx.Open(task.Get<String>(Property.TaskParent.Instance) ?? String.Empty) as Task;
+				task[Property.TaskTree.Instance] = new[] { task.Id }.Concat(parent != null ? parent.Get<String[]>(Property.TaskTree.Instance) : new String[0]).ToArray();
+			}
+			foreach (Property.Meta meta in Property.ByClientName.Values)
+			{
+				Object value = null;
+				try
+				{
+					value = meta.HasExternalValue ? meta.GetValue(taskItem) : null;
+				}
+				catch (Exception)
+				{
+				}
+
+				if (value != null)
+				{
+					task.ManualChanged(meta.InternalName);
+				}
+			}
 			return task;
 		}
 
@@ -557,7 +609,7 @@ namespace Calbetro.Outlook.AddIn
 				throw new TaskAssigneeInvalidException();
 			}
 
-			task[Property.TaskAssignee.Instance] = assigneeEntry;
+			task[Property.TaskAssignee.Instance] = assigneeEntry.GetSmtpAddress();
 		}
 
 		public static Property.TaskStatus.Value GetStatus(this Task task)

@@ -265,6 +265,14 @@ namespace Calbetro.Outlook.AddIn
                 }
             }
 
+            [System.Diagnostics.DebuggerNonUserCode()]
+            Microsoft.Office.Tools.Outlook.IFormRegion Microsoft.Office.Tools.Outlook.IFormRegionFactory.CreateFormRegion(object outlookItem)
+            {
+                TaskBrowseForm form = new TaskBrowseForm(outlookItem);
+                form.Factory = this;
+                return form;
+            }
+
             private void InitializeManifest()
             {
                 var resources = new System.Resources.ResourceManager(typeof(TaskBrowseForm));

@@ -1,5 +1,5 @@
 using System;
-using Calbetro.Outlook.Raw;
+using Calbetro.Outlook.AddIn.Raw;
 using Microsoft.Office.Interop.Outlook;
 
 namespace Calbetro.Outlook.AddIn
@@ -9,6 +9,8 @@ namespace Calbetro.Outlook.AddIn
     /// </summary>
     internal class TaskContainer : SynchronizableItem
     {
+        public const string ItemType = "dalnono.outlook.TaskContainer";
+
         /// <summary>
         /// Opens task container instance.
         /// </summary>

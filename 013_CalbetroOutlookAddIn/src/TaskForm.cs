@@ -387,6 +387,14 @@ namespace Calbetro.Outlook.AddIn
                 }
             }
 
+            [System.Diagnostics.DebuggerNonUserCode()]
+            Microsoft.Office.Tools.Outlook.IFormRegion Microsoft.Office.Tools.Outlook.IFormRegionFactory.CreateFormRegion(object outlookItem)
+            {
+                TaskForm form = new TaskForm(outlookItem);
+                form.Factory = this;
+                return form;
+            }
+
             /// <summary>
             /// Occurs before an Outlook Item is displayed.
             /// </summary>

@@ -2,6 +2,13 @@
 // members that the add-ins name.
 namespace Microsoft.Office.Interop.Outlook
 {
+    public enum OlWindowState
+    {
+        olMaximized = 0,
+        olMinimized = 1,
+        olNormalWindow = 2,
+    }
+
     public enum OlItemType
     {
         olMailItem = 0,
@@ -24,6 +31,7 @@ namespace Microsoft.Office.Interop.Outlook
     public enum OlUserPropertyType
     {
         olText = 1,
+        olNumber = 3,
         olDateTime = 5,
         olYesNo = 6,
         olInteger = 20,

@@ -15,6 +15,7 @@ namespace Microsoft.Office.Interop.Outlook
     {
         string Caption { get; set; }
         bool Enabled { get; set; }
+        bool Visible { get; set; }
     }
 
     public delegate void OlkTextBoxEvents_ChangeEventHandler();
@@ -51,8 +52,10 @@ namespace Microsoft.Office.Interop.Outlook
         bool Enabled { get; set; }
         int ListIndex { get; set; }
         int ListCount { get; }
+        int SelStart { get; set; }
         void AddItem(string ItemText, object Index = null);
         void Clear();
+        void DropDown();
         string GetItem(int Index);
         event OlkComboBoxEvents_ChangeEventHandler Change;
     }
@@ -74,7 +77,7 @@ namespace Microsoft.Office.Interop.Outlook
 
     public interface _DRecipientControl
     {
-        bool Enabled { get; set; }
+        sbyte Enabled { get; set; }
     }
 
     public interface _DDocSiteControl

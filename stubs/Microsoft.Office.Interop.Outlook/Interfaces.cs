@@ -12,10 +12,11 @@ namespace Microsoft.Office.Interop.Outlook
         NameSpace Session { get; }
         string Version { get; }
         NameSpace GetNamespace(string Type);
-        object CreateItem(OlItemType ItemType);
+        dynamic CreateItem(OlItemType ItemType);
         Explorer ActiveExplorer();
         object ActiveWindow();
         Inspectors Inspectors { get; }
+        Microsoft.Office.Core.LanguageSettings LanguageSettings { get; }
         void Quit();
     }
 
@@ -25,11 +26,13 @@ namespace Microsoft.Office.Interop.Outlook
 
     public delegate void ApplicationEvents_11_OptionsPagesAddEventHandler(PropertyPages Pages);
     public delegate void ApplicationEvents_11_QuitEventHandler();
+    public delegate void ApplicationEvents_11_FolderContextMenuDisplayEventHandler(Microsoft.Office.Core.CommandBar CommandBar, MAPIFolder Folder);
 
     public interface ApplicationEvents_11_Event
     {
         event ApplicationEvents_11_OptionsPagesAddEventHandler OptionsPagesAdd;
         event ApplicationEvents_11_QuitEventHandler Quit;
+        event ApplicationEvents_11_FolderContextMenuDisplayEventHandler FolderContextMenuDisplay;
     }
 
     public interface _NameSpace
@@ -46,7 +49,7 @@ namespace Microsoft.Office.Interop.Outlook
         void Logoff();
         MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType);
         MAPIFolder GetFolderFromID(string EntryIDFolder, object EntryIDStore = null);
-        object GetItemFromID(string EntryIDItem, object EntryIDStore = null);
+        dynamic GetItemFromID(string EntryIDItem, object EntryIDStore = null);
         AddressEntry GetAddressEntryFromID(string ID);
         Recipient CreateRecipient(string RecipientName);
         bool CompareEntryIDs(string FirstEntryID, string SecondEntryID);
@@ -115,6 +118,8 @@ namespace Microsoft.Office.Interop.Outlook
         string Name { get; set; }
         string EntryID { get; }
         string StoreID { get; }
+        string FolderPath { get; }
+        string FullFolderPath { get; }
         Store Store { get; }
         OlItemType DefaultItemType { get; }
         Folders Folders { get; }
@@ -149,11 +154,13 @@ namespace Microsoft.Office.Interop.Outlook
 
     public delegate void FoldersEvents_FolderAddEventHandler(MAPIFolder Folder);
     public delegate void FoldersEvents_FolderRemoveEventHandler();
+    public delegate void FoldersEvents_FolderChangeEventHandler(MAPIFolder Folder);
 
     public interface FoldersEvents_Event
     {
         event FoldersEvents_FolderAddEventHandler FolderAdd;
         event FoldersEvents_FolderRemoveEventHandler FolderRemove;
+        event FoldersEvents_FolderChangeEventHandler FolderChange;
     }
 
     public interface Folders : _Folders, FoldersEvents_Event
@@ -312,11 +319,13 @@ namespace Microsoft.Office.Interop.Outlook
         OlAddressEntryUserType AddressEntryUserType { get; }
         PropertyAccessor PropertyAccessor { get; }
         ExchangeUser GetExchangeUser();
+        ContactItem GetContact();
     }
 
     public interface _ExchangeUser : AddressEntry
     {
         string PrimarySmtpAddress { get; }
+        void Details(object HWnd = null);
     }
 
     public interface ExchangeUser : _ExchangeUser

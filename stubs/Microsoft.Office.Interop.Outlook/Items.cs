@@ -65,6 +65,9 @@ namespace Microsoft.Office.Interop.Outlook
         OlSensitivity Sensitivity { get; set; }
         string Owner { get; set; }
         Recipients Recipients { get; }
+        bool UnRead { get; set; }
+        Recipient Assigner { get; }
+        void MarkComplete();
         TaskItem Respond(OlTaskResponse Response, object fNoUI, object fAdditionalTextDialog);
     }
 
@@ -85,6 +88,7 @@ namespace Microsoft.Office.Interop.Outlook
     public interface _MailItem : _ItemBase
     {
         string To { get; set; }
+        string HTMLBody { get; set; }
         Recipients Recipients { get; }
         void Send();
     }
@@ -95,6 +99,7 @@ namespace Microsoft.Office.Interop.Outlook
 
     public interface _PostItem : _ItemBase
     {
+        string HTMLBody { get; set; }
         void Post();
     }
 
@@ -196,9 +201,21 @@ namespace Microsoft.Office.Interop.Outlook
         Microsoft.Office.Core.CommandBars CommandBars { get; }
         Selection Selection { get; }
         string Caption { get; }
+        void SelectFolder(MAPIFolder Folder);
+        void AddToSelection(object Item);
+        void ClearSelection();
     }
 
-    public interface Explorer : _Explorer
+    public delegate void ExplorerEvents_10_BeforeFolderSwitchEventHandler(object NewFolder, ref bool Cancel);
+    public delegate void ExplorerEvents_10_FolderSwitchEventHandler();
+
+    public interface ExplorerEvents_10_Event
+    {
+        event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
+        event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
+    }
+
+    public interface Explorer : _Explorer, ExplorerEvents_10_Event
     {
     }
 

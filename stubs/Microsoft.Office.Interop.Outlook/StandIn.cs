@@ -37,9 +37,11 @@ namespace Microsoft.Office.Interop.Outlook
         public NameSpace GetNamespace(string Type) => session;
         public Explorer ActiveExplorer() => explorer;
         public object ActiveWindow() => (object)inspectors.Active ?? explorer;
+        /// <summary>The host runs in the process's UI language.</summary>
+        public Microsoft.Office.Core.LanguageSettings LanguageSettings { get; } = new LanguageSettingsImpl();
 
         /// <summary>A new unsaved item of the kind, saved into the default folder of the kind.</summary>
-        public object CreateItem(OlItemType ItemType)
+        public dynamic CreateItem(OlItemType ItemType)
         {
             var folder = (FolderImpl)session.DefaultStore.GetDefaultFolder(ItemBase.DefaultFolderOf(ItemType));
             return ItemBase.New(ItemType, folder);
@@ -61,6 +63,21 @@ namespace Microsoft.Office.Interop.Outlook
         {
             quit?.Invoke();
         }
+
+        public event ApplicationEvents_11_FolderContextMenuDisplayEventHandler FolderContextMenuDisplay;
+
+        /// <summary>Raises FolderContextMenuDisplay, as Outlook does when a folder is right-clicked, and returns the menu.</summary>
+        public Microsoft.Office.Core.CommandBar ShowFolderContextMenu(MAPIFolder folder)
+        {
+            var menu = new Microsoft.Office.Core.CommandBarsClass().Add("Folder Context Menu");
+            FolderContextMenuDisplay?.Invoke(menu, folder);
+            return menu;
+        }
+    }
+
+    internal sealed class LanguageSettingsImpl : Microsoft.Office.Core.LanguageSettings
+    {
+        public int this[Microsoft.Office.Core.MsoAppLanguageID Id] => CultureInfo.CurrentUICulture.LCID;
     }
 
     internal sealed class NameSpaceImpl : NameSpace
@@ -87,7 +104,7 @@ namespace Microsoft.Office.Interop.Outlook
         {
             var entry = addressBook.FirstOrDefault(e => string.Equals(e.Address, smtpAddress, StringComparison.OrdinalIgnoreCase));
             if (entry == null)
-                addressBook.Add(entry = new AddressEntryImpl(NewEntryId(), name, smtpAddress));
+                addressBook.Add(entry = new AddressEntryImpl(this, NewEntryId(), name, smtpAddress));
             return entry;
         }
 
@@ -113,7 +130,7 @@ namespace Microsoft.Office.Interop.Outlook
             return folder;
         }
 
-        public object GetItemFromID(string EntryIDItem, object EntryIDStore = null)
+        public dynamic GetItemFromID(string EntryIDItem, object EntryIDStore = null)
         {
             foreach (var folder in stores.SelectMany(s => s.Root.Descendants()))
             {
@@ -275,9 +292,14 @@ namespace Microsoft.Office.Interop.Outlook
         public Application Application => session.Application;
         public NameSpace Session => session;
         public dynamic Parent => (object)parent ?? session;
-        public string Name { get; set; }
+        private string name;
+        /// <summary>A new name is told to the parent's folders (FolderChange).</summary>
+        public string Name { get => name; set { var changed = name != null && name != value; name = value; if (changed && parent != null) parent.foldersView.RaiseFolderChange(this); } }
         public string EntryID { get; }
         public string StoreID => store.StoreID;
+        /// <summary>"\\Store\Folder\Sub": the root folder bears the store's name.</summary>
+        public string FolderPath => parent == null ? "\\\\" + Name : parent.FolderPath + "\\" + Name;
+        public string FullFolderPath => FolderPath;
         public Store Store => store;
         public OlItemType DefaultItemType { get; }
         public Folders Folders => foldersView;
@@ -379,6 +401,8 @@ namespace Microsoft.Office.Interop.Outlook
 
         internal void RaiseFolderAdd(MAPIFolder folder) => FolderAdd?.Invoke(folder);
         internal void RaiseFolderRemove() => FolderRemove?.Invoke();
+        internal void RaiseFolderChange(MAPIFolder folder) => FolderChange?.Invoke(folder);
+        public event FoldersEvents_FolderChangeEventHandler FolderChange;
 
         public event FoldersEvents_FolderAddEventHandler FolderAdd;
         public event FoldersEvents_FolderRemoveEventHandler FolderRemove;
@@ -651,7 +675,10 @@ namespace Microsoft.Office.Interop.Outlook
             get { return value; }
             set
             {
-                this.value = Coerce(Type, value);
+                var coerced = Coerce(Type, value);
+                if (Equals(this.value, coerced))
+                    return;
+                this.value = coerced;
                 owner.Owner.Changed(Name, true);
             }
         }
@@ -832,9 +859,11 @@ namespace Microsoft.Office.Interop.Outlook
     internal sealed class AddressEntryImpl : ExchangeUser
     {
         private readonly PropertyAccessorImpl properties = new PropertyAccessorImpl();
+        private readonly NameSpaceImpl session;
 
-        public AddressEntryImpl(string id, string name, string smtpAddress)
+        public AddressEntryImpl(NameSpaceImpl session, string id, string name, string smtpAddress)
         {
+            this.session = session;
             ID = id;
             Name = name;
             Address = smtpAddress;
@@ -850,6 +879,15 @@ namespace Microsoft.Office.Interop.Outlook
         public PropertyAccessor PropertyAccessor => properties;
         public ExchangeUser GetExchangeUser() => this;
         public string PrimarySmtpAddress => Address;
+
+        /// <summary>Outlook's details window of the entry: its name and address.</summary>
+        public void Details(object HWnd = null)
+            => System.Windows.Forms.MessageBox.Show(Name + Environment.NewLine + Address, Name);
+
+        /// <summary>The contact of any contacts folder whose e-mail address is this entry's, or null.</summary>
+        public ContactItem GetContact()
+            => session.stores.SelectMany(s => s.Root.Descendants()).SelectMany(f => f.items).OfType<ContactItemImpl>()
+                   .FirstOrDefault(c => string.Equals(c.Email1Address, Address, StringComparison.OrdinalIgnoreCase));
     }
 
     internal sealed class RecipientImpl : Recipient
@@ -1026,6 +1064,7 @@ namespace Microsoft.Office.Interop.Outlook
             return property != null && property.GetIndexParameters().Length == 0 ? property.GetValue(this) : null;
         }
 
+        /// <summary>A property took a new value (setting the value it has changes nothing and raises nothing).</summary>
         internal void Changed(string name, bool custom)
         {
             saved = false;
@@ -1041,9 +1080,9 @@ namespace Microsoft.Office.Interop.Outlook
         public string EntryID { get; private set; }
 
         private string subject;
-        public string Subject { get { return subject; } set { subject = value; Changed("Subject", false); } }
+        public string Subject { get { return subject; } set { if (Equals(subject, value)) return; subject = value; Changed("Subject", false); } }
         private string body;
-        public string Body { get { return body; } set { body = value; Changed("Body", false); } }
+        public string Body { get { return body; } set { if (Equals(body, value)) return; body = value; Changed("Body", false); } }
         public string MessageClass { get; set; }
         public bool Saved => saved;
         public DateTime CreationTime { get; }
@@ -1157,18 +1196,45 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         private DateTime dueDate;
-        public DateTime DueDate { get { return dueDate; } set { dueDate = value; Changed("DueDate", false); } }
+        public DateTime DueDate { get { return dueDate; } set { if (Equals(dueDate, value)) return; dueDate = value; Changed("DueDate", false); } }
         public DateTime StartDate { get; set; }
         public DateTime DateCompleted { get; set; }
         public bool Complete { get { return Status == OlTaskStatus.olTaskComplete; } set { Status = value ? OlTaskStatus.olTaskComplete : OlTaskStatus.olTaskNotStarted; } }
         public OlTaskStatus Status { get; set; }
         public int PercentComplete { get; set; }
         private OlImportance importance;
-        public OlImportance Importance { get { return importance; } set { importance = value; Changed("Importance", false); } }
+        public OlImportance Importance { get { return importance; } set { if (Equals(importance, value)) return; importance = value; Changed("Importance", false); } }
         private OlSensitivity sensitivity;
-        public OlSensitivity Sensitivity { get { return sensitivity; } set { sensitivity = value; Changed("Sensitivity", false); } }
+        public OlSensitivity Sensitivity { get { return sensitivity; } set { if (Equals(sensitivity, value)) return; sensitivity = value; Changed("Sensitivity", false); } }
         public string Owner { get; set; }
         public Recipients Recipients => recipients;
+        public bool UnRead { get; set; }
+
+        /// <summary>The one who assigned the task: the address in its assigner property, else the profile's user.</summary>
+        public Recipient Assigner
+        {
+            get
+            {
+                var recipient = new RecipientImpl(NameSpace, null);
+                try
+                {
+                    string smtp = properties.GetProperty("http://schemas.microsoft.com/mapi/id/{00062003-0000-0000-C000-000000000046}/0x8121001F");
+                    recipient.AddressEntry = NameSpace.AddAddress(smtp, smtp);
+                }
+                catch (System.Runtime.InteropServices.COMException)
+                {
+                    recipient.AddressEntry = NameSpace.accounts[0].entry;
+                }
+                return recipient;
+            }
+        }
+
+        public void MarkComplete()
+        {
+            Status = OlTaskStatus.olTaskComplete;
+            PercentComplete = 100;
+            DateCompleted = DateTime.Today;
+        }
 
         /// <summary>Accepting or declining answers the assignment; the item itself stays where it is.</summary>
         public TaskItem Respond(OlTaskResponse Response, object fNoUI, object fAdditionalTextDialog) => this;
@@ -1187,6 +1253,12 @@ namespace Microsoft.Office.Interop.Outlook
         public MailItemImpl(FolderImpl folder) : base(folder, "IPM.Note") { recipients = new RecipientsImpl(this); }
         public string To { get; set; }
         public Recipients Recipients => recipients;
+        /// <summary>The body as an HTML page: each line a paragraph, with markup characters escaped.</summary>
+        public string HTMLBody
+        {
+            get { return "<html><body>" + string.Join("\n", (Body ?? string.Empty).Replace("\r\n", "\n").Split('\n').Select(l => "<p>" + System.Net.WebUtility.HtmlEncode(l) + "</p>")) + "</body></html>"; }
+            set { Body = System.Net.WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(value ?? string.Empty, @"</p>|<br\s*/?>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", string.Empty)).TrimEnd('\n'); }
+        }
 
         /// <summary>There is no transport: a sent message is kept in the Outbox.</summary>
         public void Send() => Move(((StoreImpl)Folder.Store).GetDefaultFolder(OlDefaultFolders.olFolderOutbox));
@@ -1195,6 +1267,17 @@ namespace Microsoft.Office.Interop.Outlook
     internal sealed class PostItemImpl : ItemBase, PostItem
     {
         public PostItemImpl(FolderImpl folder) : base(folder, "IPM.Post") { }
+
+        /// <summary>The body as an HTML page: each line a paragraph, with markup characters escaped.</summary>
+        public string HTMLBody
+        {
+            get
+            {
+                var lines = (Body ?? string.Empty).Replace("\r\n", "\n").Split('\n').Select(l => "<p>" + System.Net.WebUtility.HtmlEncode(l) + "</p>");
+                return "<html><body>" + string.Join("\n", lines) + "</body></html>";
+            }
+            set { Body = System.Net.WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(value ?? string.Empty, @"</p>|<br\s*/?>", "\n", RegexOptions.IgnoreCase), "<[^>]*>", string.Empty)).TrimEnd('\n'); }
+        }
         public void Post() => Save();
     }
 
@@ -1274,10 +1357,38 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         public Application Application => application;
-        public MAPIFolder CurrentFolder { get; set; }
+        private MAPIFolder currentFolder;
+        private readonly List<object> selection = new List<object>();
+
+        /// <summary>Switching folders asks BeforeFolderSwitch (which may cancel), then tells FolderSwitch; the selection is cleared.</summary>
+        public MAPIFolder CurrentFolder
+        {
+            get => currentFolder;
+            set
+            {
+                var cancel = false;
+                if (currentFolder != null)
+                    BeforeFolderSwitch?.Invoke(value, ref cancel);
+                if (cancel)
+                    return;
+                currentFolder = value;
+                selection.Clear();
+                FolderSwitch?.Invoke();
+            }
+        }
         public Microsoft.Office.Core.CommandBars CommandBars { get; } = new Microsoft.Office.Core.CommandBarsClass();
-        public Selection Selection => new SelectionImpl(new List<object>());
+        public Selection Selection => new SelectionImpl(selection.ToList());
         public string Caption => CurrentFolder.Name;
+        public void SelectFolder(MAPIFolder Folder) => CurrentFolder = Folder;
+        public void AddToSelection(object Item) { if (!selection.Contains(Item)) selection.Add(Item); }
+        public void ClearSelection() => selection.Clear();
+        public int Left { get; set; }
+        public int Top { get; set; }
+        public int Width { get; set; } = 1024;
+        public int Height { get; set; } = 768;
+        public OlWindowState WindowState { get; set; } = OlWindowState.olNormalWindow;
+        public event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
+        public event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
     }
 
     internal sealed class SelectionImpl : Selection

@@ -1,6 +1,7 @@
 // Stand-in for VSTO's imported (.ofs) form region and for Outlook's form engine behind it: the
 // region's layout file is not read; each control the region asks for by name is made on demand as
-// one plain Windows Forms control that answers as any Outlook form control, and ActiveX controls
+// one plain Windows Forms control that answers as any Outlook form control (one named as a field of
+// the item shows that field, as the layout would bind it), and ActiveX controls
 // added by ProgID are the .NET controls that carry that ProgID, shown in place. Show() puts the
 // region in a window, as an inspector would.
 using System;
@@ -75,10 +76,10 @@ namespace Microsoft.Office.Tools.Outlook
         public FormRegionImpl(WinForms.Control host, object item)
         {
             this.item = item;
-            form = new UserFormImpl(host);
+            form = new UserFormImpl(host, item);
         }
 
-        public Inspector Inspector => (Inspector)((dynamic)item).GetInspector;
+        public Inspector Inspector => (Inspector)item.GetType().GetProperty("GetInspector").GetValue(item);
         public dynamic Item => item;
         public dynamic Form => form;
         public string InternalName => string.Empty;
@@ -93,11 +94,15 @@ namespace Microsoft.Office.Tools.Outlook
         private readonly WinForms.Control host;
         private readonly ControlsImpl controls;
 
-        internal UserFormImpl(WinForms.Control host)
+        internal UserFormImpl(WinForms.Control host, object item)
         {
             this.host = host;
+            Item = item;
             controls = new ControlsImpl(this);
         }
+
+        /// <summary>The item the region shows; a control named as one of its fields shows that field.</summary>
+        internal object Item { get; }
 
         public Forms.Controls Controls => controls;
 
@@ -132,6 +137,10 @@ namespace Microsoft.Office.Tools.Outlook
                 if (control == null)
                 {
                     var made = new FormControl { Name = name };
+                    var field = form.Item?.GetType().GetProperty(name);
+                    if (field != null && field.GetIndexParameters().Length == 0 && field.CanRead
+                        && (field.PropertyType == typeof(string) || field.PropertyType.IsPrimitive || field.PropertyType == typeof(DateTime)))
+                        made.Value = field.GetValue(form.Item);
                     form.Place(made);
                     list.Add(control = made);
                 }
@@ -206,6 +215,23 @@ namespace Microsoft.Office.Tools.Outlook
             }
         }
 
+        /// <summary>Moves and sizes the control; a missing value keeps that coordinate.</summary>
+        internal static void Place(WinForms.Control control, object[] bounds)
+        {
+            if (bounds[0] != null && !(bounds[0] is System.Reflection.Missing)) control.Left = (int)Convert.ToSingle(bounds[0]);
+            if (bounds[1] != null && !(bounds[1] is System.Reflection.Missing)) control.Top = (int)Convert.ToSingle(bounds[1]);
+            if (bounds[2] != null && !(bounds[2] is System.Reflection.Missing)) control.Width = (int)Convert.ToSingle(bounds[2]);
+            if (bounds[3] != null && !(bounds[3] is System.Reflection.Missing)) control.Height = (int)Convert.ToSingle(bounds[3]);
+        }
+
+        internal static void Order(WinForms.Control control, object position)
+        {
+            if (position is Forms.fmZOrder order && order == Forms.fmZOrder.fmZOrderBack)
+                control.SendToBack();
+            else
+                control.BringToFront();
+        }
+
         private object Dispatch(IMethodCallMessage call)
         {
             var declaring = call.MethodBase.DeclaringType;
@@ -231,6 +257,9 @@ namespace Microsoft.Office.Tools.Outlook
                     case "get_Visible": return inner.Visible;
                     case "set_Visible": inner.Visible = (bool)call.Args[0]; return null;
                     case "get_Object": return inner;
+                    case "Move": Place(inner, call.Args); return null;
+                    case "ZOrder": Order(inner, call.Args[0]); return null;
+                    case "SetFocus": inner.Focus(); return null;
                 }
             }
             if (declaring == typeof(OlkControl))
@@ -252,12 +281,30 @@ namespace Microsoft.Office.Tools.Outlook
 
     /// <summary>
     /// One control of an imported region: a text box that answers as label, text box, button, combo
-    /// box, check box, date control, recipient or body control, image or frame, since the layout
-    /// that would say which is not there.
+    /// box, check box, date control, recipient or body control, image, frame or web browser, since
+    /// the layout that would say which is not there.
     /// </summary>
-    public class FormControl : WinForms.TextBox, Forms.Control, Forms.Image, Forms.SpinButton,
-        OlkLabel, OlkTextBox, OlkCommandButton, OlkComboBox, OlkCheckBox, OlkDateControl, _DRecipientControl, _DDocSiteControl
+    public class FormControl : WinForms.TextBox, Forms.Control, Forms.Image, Forms.SpinButton, Forms.UserForm,
+        OlkLabel, OlkTextBox, OlkCommandButton, OlkComboBox, OlkCheckBox, OlkDateControl, _DRecipientControl, _DDocSiteControl,
+        SHDocVw.WebBrowser
     {
+        private MSHTML.HTMLDocumentClass document;
+        private UserFormImpl frame;
+
+        /// <summary>As a frame: the controls placed in it.</summary>
+        Forms.Controls Forms.UserForm.Controls => (frame ?? (frame = new UserFormImpl(this, null))).Controls;
+
+        /// <summary>As a web browser: the page loaded by the last Navigate (a blank one for any address).</summary>
+        public dynamic Document => document;
+
+        public int HWND => (int)Handle;
+
+        public void Navigate(string URL, ref object Flags, ref object TargetFrameName, ref object PostData, ref object Headers)
+            => Navigate(URL, Flags, TargetFrameName, PostData, Headers);
+
+        public void Navigate(string URL, object Flags, object TargetFrameName, object PostData, object Headers)
+            => document = new MSHTML.HTMLDocumentClass();
+
         private readonly List<string> list = new List<string>();
         private int listIndex = -1;
         private object value;
@@ -276,6 +323,12 @@ namespace Microsoft.Office.Tools.Outlook
         float Forms.Control.Height { get { return Height; } set { Height = (int)value; } }
         short Forms.Control.TabIndex { get { return (short)TabIndex; } set { TabIndex = value; } }
         public object Object => this;
+        public void Move(object Left = null, object Top = null, object Width = null, object Height = null, object Layout = null)
+            => ControlSite.Place(this, new[] { Left, Top, Width, Height });
+        public void ZOrder(object zPosition = null) => ControlSite.Order(this, zPosition);
+        public void DropDown() { }
+        public void SetFocus() => Focus();
+        sbyte _DRecipientControl.Enabled { get { return (sbyte)(Enabled ? 1 : 0); } set { Enabled = value != 0; } }
 
         public bool EnableAutoLayout { get; set; }
         public OlHorizontalLayout HorizontalLayout { get; set; }

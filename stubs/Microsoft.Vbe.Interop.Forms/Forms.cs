@@ -16,6 +16,15 @@ namespace Microsoft.Vbe.Interop.Forms
         bool TabStop { get; set; }
         bool Visible { get; set; }
         object Object { get; }
+        void Move(object Left = null, object Top = null, object Width = null, object Height = null, object Layout = null);
+        void ZOrder(object zPosition = null);
+        void SetFocus();
+    }
+
+    public enum fmZOrder
+    {
+        fmZOrderFront = 0,
+        fmZOrderBack = 1,
     }
 
     public interface Controls : IEnumerable

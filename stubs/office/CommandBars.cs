@@ -24,11 +24,13 @@ namespace Microsoft.Office.Core
     {
         CommandBar ActiveMenuBar { get; }
         CommandBar this[object Index] { get; }
+        CommandBar Add(object Name = null, object Position = null, object MenuBar = null, object Temporary = null);
     }
 
     public interface CommandBar
     {
         string Name { get; }
+        bool Enabled { get; set; }
         CommandBarControls Controls { get; }
         CommandBarControl FindControl(object Type = null, object Id = null, object Tag = null, object Visible = null, object Recursive = null);
     }
@@ -73,6 +75,14 @@ namespace Microsoft.Office.Core
         public CommandBar ActiveMenuBar => bars[0];
         public CommandBar this[object Index] => Index is string name ? bars.FirstOrDefault(b => b.Name == name) : bars[Convert.ToInt32(Index) - 1];
         public IEnumerator GetEnumerator() => bars.GetEnumerator();
+
+        /// <summary>A new toolbar of the given name, after the others.</summary>
+        public CommandBar Add(object Name = null, object Position = null, object MenuBar = null, object Temporary = null)
+        {
+            var bar = new CommandBarImpl(Name as string ?? "Custom " + (bars.Count + 1));
+            bars.Add(bar);
+            return bar;
+        }
     }
 
     internal sealed class CommandBarImpl : CommandBar
@@ -80,6 +90,7 @@ namespace Microsoft.Office.Core
         private readonly ControlsImpl controls = new ControlsImpl();
         public CommandBarImpl(string name) { Name = name; }
         public string Name { get; }
+        public bool Enabled { get; set; } = true;
         public CommandBarControls Controls => controls;
 
         public CommandBarControl FindControl(object Type = null, object Id = null, object Tag = null, object Visible = null, object Recursive = null)
@@ -148,5 +159,16 @@ namespace Microsoft.Office.Core
             var cancel = false;
             Click?.Invoke(this, ref cancel);
         }
+    }
+
+    public enum MsoAppLanguageID
+    {
+        msoLanguageIDUI = 2,
+    }
+
+    /// <summary>The languages (LCIDs) an Office application runs with, by kind.</summary>
+    public interface LanguageSettings
+    {
+        int this[MsoAppLanguageID Id] { get; }
     }
 }

@@ -7,6 +7,10 @@ using Xunit;
 
 namespace Calbetro.Outlook.AddIn.Tests
 {
+    // The add-in's own Account and SyncConfigs classes would take these names here.
+    using Account = Microsoft.Office.Interop.Outlook.Account;
+    using SyncConfigs = Calbetro.Outlook.AddIn.Config.SyncConfigs;
+
     /// <summary>
     /// The store behind the options page: sync configurations kept as hidden items of the
     /// account's mailbox in the stand-in Outlook.

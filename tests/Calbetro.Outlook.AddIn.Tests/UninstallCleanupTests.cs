@@ -9,6 +9,10 @@ using Xunit;
 
 namespace Calbetro.Outlook.AddIn.Tests
 {
+    // The add-in's own Account and SyncConfigs classes would take these names here.
+    using Account = Microsoft.Office.Interop.Outlook.Account;
+    using SyncConfigs = Calbetro.Outlook.AddIn.Config.SyncConfigs;
+
     /// <summary>
     /// 014's uninstall cleanup over the stand-in Outlook's store.
     /// </summary>

@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Office.Interop.Outlook;
+using Xunit;
+
+namespace Calbetro.Outlook.AddIn.Tests
+{
+    /// <summary>
+    /// A task written in Outlook becomes the add-in's, and opening it shows the add-in's task and
+    /// comments regions with their COM controls. Windows Forms: run under xvfb-run.
+    /// </summary>
+    public class FormRegionTests
+    {
+        [Fact]
+        public void ASavedTaskOpensInTheTaskRegionWithItsFieldsAndComControls()
+        {
+            using (var host = new AddInHost("regions@example.com"))
+            {
+                var item = (TaskItem)host.Outlook.CreateItem(OlItemType.olTaskItem);
+                item.Display();
+                item.Subject = "Quarterly report";
+                item.Save();
+                item.Close(OlInspectorClose.olSave);
+                Assert.Equal("IPM.Task.Calbetro", item.MessageClass);
+
+                item.Display();
+                var regions = host.AddIn.FormRegionsOf(item.GetInspector).ToList();
+                var taskForm = regions.OfType<TaskForm>().Single();
+                Assert.Single(regions.OfType<CommentsForm>());
+
+                var controls = taskForm.Controls.Cast<Control>().ToList();
+                Assert.Equal("Quarterly report", controls.Single(c => c.Name == "textBoxSubject").Text);
+                Assert.Contains(controls, c => c is AttachComControl.AttachComControl);
+                Assert.Contains(controls, c => c is RtfViewComControl.RtfViewComControl);
+                Assert.Contains(controls, c => c is SeparatorComControl.SeparatorComControl);
+                item.Close(OlInspectorClose.olDiscard);
+            }
+        }
+    }
+}
