@@ -11,6 +11,7 @@ namespace Calbetro.Platform.DomainModel
     {
         Hidden = 0,
         Readonly = 1,
-        Editable = 2
+        Editable = 2,
+        ReadOnly = Readonly,
     }
 }

@@ -18,6 +18,14 @@ namespace Calbetro.Platform.DomainModel
         EmailActivity = 6,
         RestrictionActivity = 7,
         CommentActivity = 8,
-        ServiceCallActivity = 9
+        ServiceCallActivity = 9,
+        Email = EmailActivity,
+        ObjectProperty = ObjectPropertyActivity,
+        ReferenceObject = ReferenceObjectActivity,
+        Restriction = RestrictionActivity,
+        ServiceCall = ServiceCallActivity,
+        SourceAttachment = SourceAttachmentActivity,
+        Transition = TransitionActivity,
+        UploadAttachment = UploadAttachmentActivity,
     }
 }

@@ -26,6 +26,8 @@ namespace Calbetro.Platform.DomainModel
         Instance,
         Enum,
         Comments,
+        PickingFromCollection,
+        SingleSourceConstrained,
     }
 
     /// <summary>

@@ -52,5 +52,26 @@ namespace Calbetro.Platform.DomainModel
 
         // yyyy-MM-dd HH:mm:ss
         DateTimeISO = 14,
+
+        // the value's own text, with no date or number format
+        Text = 15,
+
+        // the form editor's formats
+        SystemDateTimeMinutes,
+        YearOnly,
+        MonthDayOnly,
+        DayMonthYear,
+        DayMonthYearTime,
+        DayMonthYearTimeFull,
+        DayMonthNameYear,
+        DayMothNameYearTime,
+        WeekDayMonthYear,
+        WeekDayMonthYearTime,
+        WeekDayMonthYearTimeFull,
+        TimeOnly,
+        TimeWithSecondsOnly,
+        None = Undefined,
+        Default = Undefined,
+        SystemDate = DateISO,
     }
 }

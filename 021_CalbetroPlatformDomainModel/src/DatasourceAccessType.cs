@@ -22,5 +22,8 @@ namespace Calbetro.Platform.DomainModel
         Readonly = 3,
 
         Editable = 4,
+        None = Undefined,
+        Read = Readonly,
+        Full = Editable,
     }
 }

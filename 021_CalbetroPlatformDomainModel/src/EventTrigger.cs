@@ -35,7 +35,13 @@ namespace Calbetro.Platform.DomainModel
         /// <summary>
         /// A handler of this type is expected to carry EmailSettings.
         /// </summary>
-        OnEmailMessage
+        OnEmailMessage,
+        OnDelete = OnAfterDelete,
+        OnEnterState = OnStepEnter,
+        OnLeaveState = OnStepLeave,
+        OnStatusChanged = OnTransition,
+        OnEmailReceived = OnEmailMessage,
+        Schedule = OnSchedule,
     }
 
     /// <summary>

@@ -103,5 +103,16 @@ namespace Calbetro.Platform.DomainModel
         Unfollow,
 
         ChangeFollow,
+        PossibleResolutions,
+        PossibleTransitions,
+        None = Undefined,
+        Update = Edit,
+        Complete = CompleteTask,
+        Defer = DeferTask,
+        Start = StartTask,
+        CreateRelatedItem = CreateRelated,
+        ExportWordAction = Export,
+        StopFollowing = Unfollow,
+        ManageFollowers = ChangeFollow,
     }
 }

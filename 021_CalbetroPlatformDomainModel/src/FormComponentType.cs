@@ -110,5 +110,19 @@ namespace Calbetro.Platform.DomainModel
         /// Highest value; give any new member a new number above this one.
         /// </summary>
         ProcessView = 24,
+        Container,
+        Record,
+        Attachments = Attachment,
+        DalnonoHistory = History,
+        Datetime = DateTime,
+        Integer = Number,
+        TabPanel = TabContainer,
+        Textarea = MultiLineText,
+        Textbox = SingleLineText,
+        TimeSpent = Timespent,
+        Unknown = Undefined,
+        WorkflowViewer = ProcessView,
+        Wysiwyg = HtmlText,
+        Enum = Selector,
     }
 }

@@ -24,6 +24,8 @@ namespace Calbetro.Platform.DomainModel
 
         Max = 8,
 
-        Sum = 9
+        Sum = 9,
+        Alphabetical,
+        NoRule = Undefined,
     }
 }

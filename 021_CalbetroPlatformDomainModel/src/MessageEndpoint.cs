@@ -26,7 +26,9 @@ namespace Calbetro.Platform.DomainModel
         /// <summary>
         /// Внешний сервер
         /// </summary>
-        External
+        External,
+        Sms,
+        Email = Smtp,
     }
 
     /// <summary>
@@ -45,7 +47,10 @@ namespace Calbetro.Platform.DomainModel
         /// <summary>
         /// Получение
         /// </summary>
-        Receive
+        Receive,
+        Outgoing = Send,
+        Ingoing = Receive,
+        Incomming = Receive,
     }
 
     /// <summary>

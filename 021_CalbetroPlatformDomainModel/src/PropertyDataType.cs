@@ -34,6 +34,13 @@ namespace Calbetro.Platform.DomainModel
         /// <summary>
         /// Highest value; give any new member a new number above this one.
         /// </summary>
-        Comments = 11
+        Comments = 11,
+        MultyEnumerable,
+        History,
+        Unknown = Undefined,
+        Default = Undefined,
+        Numeric = Decimal,
+        Record = Instance,
+        CommentRecord = Comments,
     }
 }

@@ -16,5 +16,8 @@ namespace Calbetro.Platform.DomainModel
 
         // Abstract object tracker with tasks.
         TrackerObject,
+        LibraryTemplate,
+        Entity = Object,
+        UserTask = Task,
     }
 }

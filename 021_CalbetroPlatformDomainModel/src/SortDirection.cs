@@ -9,6 +9,8 @@ namespace Calbetro.Platform.DomainModel
 
         Ascending = 1,
 
-        Descending = 2
+        Descending = 2,
+        Asc = Ascending,
+        Desc = Descending,
     }
 }

@@ -16,6 +16,9 @@ namespace Calbetro.Platform.DomainModel
         ItemByTemplate,
         ItemAttachment,
         UploadedAttachment,
+        Word = ItemByTemplate,
+        PreviousReference = ItemAttachment,
+        SpecifiedFile = UploadedAttachment,
     }
 
     /// <summary>

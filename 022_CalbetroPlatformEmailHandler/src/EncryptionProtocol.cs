@@ -7,6 +7,9 @@ namespace Calbetro.Platform.EmailHandler
     {
         None,
         SSL,
-        TLS
+        TLS,
+        Unspecified = None,
+        Ssl = SSL,
+        Tls = TLS,
     }
 }

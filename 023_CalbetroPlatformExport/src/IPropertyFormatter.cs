@@ -27,6 +27,10 @@ namespace Calbetro.Platform.Export
         Decimal,
         Hyperlink,
         Html,
-        Text
+        Text,
+        String = Text,
+        Number = Decimal,
+        Duration = TimeSpan,
+        ObjectLink = Hyperlink,
     }
 }

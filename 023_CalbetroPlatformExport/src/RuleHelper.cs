@@ -20,6 +20,18 @@ namespace Calbetro.Platform.Core.Helpers
 
             return new RuleParsingResult(dalnonoLanguageExpressions, templatingExpressions);
         }
+
+        /// <summary>
+        /// True for a rule text in the platform's expression language, e.g. "EQUALS($a, 1)"; an N3
+        /// rule begins with '{' or '@' (as RuleManager reads it), and empty text is neither.
+        /// </summary>
+        public static bool IsDalnonoExpression(string ruleText)
+        {
+            if (string.IsNullOrWhiteSpace(ruleText))
+                return false;
+            var first = ruleText.TrimStart()[0];
+            return first != '{' && first != '@';
+        }
     }
 
     public class RuleParsingResult

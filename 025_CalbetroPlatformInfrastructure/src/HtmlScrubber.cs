@@ -140,6 +140,15 @@ namespace Calbetro.Platform.Infrastructure
         }
 
         /// <summary>
+        /// True when the string holds anything that looks like a tag, e.g. "a &lt;b&gt;c&lt;/b&gt;".
+        /// </summary>
+        /// <param name="s">string to test</param>
+        public static bool IsHtml(string s)
+        {
+            return !string.IsNullOrEmpty(s) && RegexLooksLikeTag.IsMatch(s);
+        }
+
+        /// <summary>
         /// Cleans and truncates, preserving all the allowed tags
         /// </summary>
         /// <param name="html">sting to clean</param>

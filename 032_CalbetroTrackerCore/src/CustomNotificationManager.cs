@@ -664,11 +664,11 @@ namespace Calbetro.Tracker.Core
         private void WriteHistory(RequestContext context, QName objectId, QName letterId, CustomNotificationMessage message)
         {
             List<ChangesetItem> historyLetterChanges = new List<ChangesetItem>();
-            historyLetterChanges.AddRange(message.Receivers.Select(receiver => new ChangesetItem { Operation = ChangesetItem.OperationType.Assert, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterReceiver, Literals.ResolveLiteral(receiver)) }));
-            historyLetterChanges.Add(new ChangesetItem { Operation = ChangesetItem.OperationType.Assert, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterSenderName, Literals.ResolveLiteral(message.Sender)) });
-            historyLetterChanges.Add(new ChangesetItem { Operation = ChangesetItem.OperationType.Assert, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterSubject, Literals.ResolveLiteral(message.Subject)) });
-            historyLetterChanges.Add(new ChangesetItem { Operation = ChangesetItem.OperationType.Assert, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterBody, Literals.ResolveLiteral(message.Body)) });
-            historyLetterChanges.AddRange(message.Attachments.Select(memoryAttachment => new ChangesetItem { Operation = ChangesetItem.OperationType.Assert, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterAttachment, Literals.ResolveLiteral(memoryAttachment.Name)) }));
+            historyLetterChanges.AddRange(message.Receivers.Select(receiver => new ChangesetItem { Operation = ChangesetItem.OperationType.Add, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterReceiver, Literals.ResolveLiteral(receiver)) }));
+            historyLetterChanges.Add(new ChangesetItem { Operation = ChangesetItem.OperationType.Add, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterSenderName, Literals.ResolveLiteral(message.Sender)) });
+            historyLetterChanges.Add(new ChangesetItem { Operation = ChangesetItem.OperationType.Add, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterSubject, Literals.ResolveLiteral(message.Subject)) });
+            historyLetterChanges.Add(new ChangesetItem { Operation = ChangesetItem.OperationType.Add, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterBody, Literals.ResolveLiteral(message.Body)) });
+            historyLetterChanges.AddRange(message.Attachments.Select(memoryAttachment => new ChangesetItem { Operation = ChangesetItem.OperationType.Add, Statement = new Statement(letterId, HistoryManager.Names.HistoryLetterAttachment, Literals.ResolveLiteral(memoryAttachment.Name)) }));
             context.AddHistoryFact(objectId, HistoryManager.Names.HistoryLetter, historyLetterChanges);
         }
 

@@ -678,32 +678,32 @@ namespace Calbetro.Tracker.Core
             {
                 new ChangesetItem
                 {
-                    Operation = ChangesetItem.OperationType.Set,
+                    Operation = ChangesetItem.OperationType.Add,
                     Statement = new Statement(webcallId, Platform.Core.HistoryManager.Names.HistoryWebCallStatus, context.GetLocalizedText(GetStatus(result.Status)).ToQName())
                 },
                 new ChangesetItem
                 {
-                    Operation = ChangesetItem.OperationType.Set,
+                    Operation = ChangesetItem.OperationType.Add,
                     Statement = new Statement(webcallId, Platform.Core.HistoryManager.Names.HistoryWebCallAddress, Literals.CreateLiteral(result.Address))
                 },
                 new ChangesetItem
                 {
-                    Operation = ChangesetItem.OperationType.Set,
+                    Operation = ChangesetItem.OperationType.Add,
                     Statement = new Statement(webcallId, Platform.Core.HistoryManager.Names.HistoryWebCallRequestMethod, Literals.CreateLiteral(result.Method.ToString()))
                 },
                 new ChangesetItem
                 {
-                    Operation = ChangesetItem.OperationType.Set,
+                    Operation = ChangesetItem.OperationType.Add,
                     Statement = new Statement(webcallId, Platform.Core.HistoryManager.Names.HistoryWebCallOwnerName, Literals.CreateLiteral(ownerName))
                 },
 				new ChangesetItem
 				{
-					Operation = ChangesetItem.OperationType.Set,
+					Operation = ChangesetItem.OperationType.Add,
 					Statement = new Statement(webcallId, Platform.Core.HistoryManager.Names.HistoryWebCallOwnerType, ownerTypeValue)
 				},
                 new ChangesetItem
                 {
-                    Operation = ChangesetItem.OperationType.Set,
+                    Operation = ChangesetItem.OperationType.Add,
                     Statement = new Statement(webcallId, Platform.Core.HistoryManager.Names.HistoryWebCallResponseCode, Literals.CreateLiteral(((int)result.ResponseCode).ToString()))
                 }
             };

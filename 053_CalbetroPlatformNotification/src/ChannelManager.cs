@@ -58,6 +58,21 @@ namespace Calbetro.Platform.Notification
 			return (wrapChannel == null) ? channel : wrapChannel(channel);
 		}
 
+		/// <summary>
+		/// The external channel keeps its letters itself, so it is never wrapped for persistence.
+		/// </summary>
+		public static Channel CreateChannel(ExternalConfiguration config, bool async = true)
+		{
+			ChannelEx channel = new ExternalChannel(config);
+
+			if(async)
+			{
+				channel = new AsyncChannel(channel);
+			}
+
+			return (wrapChannel == null) ? channel : wrapChannel(channel);
+		}
+
 		public static void DeleteChannel(string id)
         {
             // Without an id no stored channel can be identified, so null or empty is rejected.

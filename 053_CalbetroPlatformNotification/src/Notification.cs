@@ -12,6 +12,11 @@ namespace Calbetro.Platform.Notification
         /// its identity.
         /// </summary>
         internal readonly Guid InternalId = Guid.NewGuid();
+
+        /// <summary>
+        /// The letter's identity as text, under which an external channel keeps it.
+        /// </summary>
+        public string Id { get { return InternalId.ToString("N"); } }
         public readonly List<string> To = new List<string>();
         public string Subject = string.Empty;
         public string Body = string.Empty;

@@ -16,6 +16,7 @@ namespace Calbetro.Serial.License
         AccountConflict,
         Skipped,
         InvalidHardwareID,
-        KeyExpired
+        KeyExpired,
+        DemoMode,
     }
 }

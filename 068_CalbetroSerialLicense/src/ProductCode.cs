@@ -16,6 +16,8 @@ namespace Calbetro.Serial.License
         Project,
         Integration,
         SharepointSync,
-        TrackerRequestor
+        TrackerRequestor,
+        Platform,
+        SharepointIntegration = SharepointSync,
     }
 }

@@ -17,5 +17,14 @@ namespace Calbetro.Texts.Text.Dalnono.Tracker.Exceptions {
                 return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Tracker_Exceptions_Transfer_WrongImportFileFormatException", LocalizationManager.Culture);
             }
         }
+
+        /// <summary>
+        /// Message for a transferred object that has no uid; {0} is the element's id.
+        /// </summary>
+        public static string ObjectUidMissingException {
+            get {
+                return LocalizationManager.ResourceManager.GetString("Calbetro_Texts_Text_Dalnono_Tracker_Exceptions_Transfer_ObjectUidMissingException", LocalizationManager.Culture);
+            }
+        }
     }
 }

@@ -5,11 +5,8 @@ using System.Collections.Generic;
 using System.DirectoryServices.Protocols;
 using Calbetro.Common;
 using Calbetro.Logics;
-using Calbetro.Platform.Directory.Service;
 using Calbetro.Platform.EmailHandler;
 using Calbetro.Platform.Notification;
-using Calbetro.Platform.Notification.Service;
-using Calbetro.Platform.Notification.Service.Implementation;
 
 #endregion
 

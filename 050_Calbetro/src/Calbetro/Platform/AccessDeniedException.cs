@@ -1,7 +1,6 @@
 using System;
 using Calbetro.Platform.Core;
 using Calbetro.Logics;
-using Calbetro.Platform.Infrastructure;
 using Calbetro.Texts;
 
 // ReSharper disable once CheckNamespace
@@ -29,7 +28,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public AccessDeniedException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDeniedCommon)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDeniedCommon)
         {
 
         }
@@ -39,7 +38,7 @@ namespace Calbetro.Platform
         /// the entity id.
         /// </summary>
         public AccessDeniedException(RequestContext contex, QName user, QName entity)
-            : base(string.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDenied, entity.ToClientString(), user.ToClientString()))
+            : base(string.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDenied, entity.ToClientString(), user.ToClientString()))
         {
             userName = Serializer.GetInstanceName(contex, user);
             entityName = entity.ToClientString();
@@ -65,7 +64,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public UnauthorizedAccessException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDeniedCommon)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDeniedCommon)
         {            
         }
 
@@ -73,7 +72,7 @@ namespace Calbetro.Platform
         /// The method name is only shown if the resource text has a placeholder for it.
         /// </summary>
         public UnauthorizedAccessException(string method)
-            : base(string.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDeniedCommon, method))
+            : base(string.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccessDeniedCommon, method))
         {
         }
 

@@ -30,7 +30,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public RecursiveGroupDetected(String groupName)
-            : base(String.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.RecursiveGroupDetected, groupName))
+            : base(String.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.RecursiveGroupDetected, groupName))
         {
             this.groupName = groupName;
         }
@@ -58,7 +58,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public RecursiveAccountManagerDetected(String accountName)
-            : base(String.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.RecursiveAccountManagerDetected, accountName))
+            : base(String.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.RecursiveAccountManagerDetected, accountName))
         {
             this.accountName = accountName;
         }
@@ -81,7 +81,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public WeakPasswordException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.PasswordIsNotStrongException)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.PasswordIsNotStrongException)
         {
         }
 
@@ -94,7 +94,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public AccountUsernameAlreadyExistsException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccountWithSuchLoginNameAlreadyExists)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccountWithSuchLoginNameAlreadyExists)
         {
         }
 
@@ -107,7 +107,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public AccountEmailAlreadyExistsException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccountWithSuchEmailAlreadyExists)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.AccountWithSuchEmailAlreadyExists)
         {
         }
 
@@ -120,7 +120,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public OldPasswordMismatchException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.OldPasswordNotMatches)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.OldPasswordNotMatches)
         {
         }
 

@@ -4,12 +4,9 @@ using System.Linq;
 using System.Security.Principal;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Extensions;
 using Calbetro.Platform.Core.Models.Api;
-using Calbetro.Platform.Core.Names;
+using static Calbetro.Platform.Core.Names;
 using Calbetro.Platform.Directory;
-using Calbetro.Platform.HistoryService;
-using Calbetro.Platform.Infrastructure;
 using Calbetro.Serial.License;
 
 namespace Calbetro.Platform
@@ -241,7 +238,7 @@ namespace Calbetro.Platform
                     // The parameters are serialized to JSON in full, so every argument value of a
                     // failed call ends up in the log text.
                     var message = string.Format("Api Call failed. User: {0}({1}), Action: {2}.{3}.{4}(), Error: {5}\nParameters:\n{6}",
-                        userFullName, userName, nameSpace, className, methodName, finalEx.Message, parameters.ToJson());
+                        userFullName, userName, nameSpace, className, methodName, finalEx.Message, Infrastructure.ClientJsonSerializer.ToJson(parameters));
                     Log.Instance.Error(message, finalEx);
                 }
                 // A bare throw rethrows the original RequestException with its stack intact, so

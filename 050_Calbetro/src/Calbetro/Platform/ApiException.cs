@@ -25,7 +25,7 @@ namespace Calbetro.Platform
     public class InsufficientPermissionsException : ApiException
     {
         public InsufficientPermissionsException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.CreateApiTokenAccessDenied)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.CreateApiTokenAccessDenied)
         {
         }
     }

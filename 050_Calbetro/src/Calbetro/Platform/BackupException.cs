@@ -25,7 +25,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public BackupAlreadyRunning()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.BackupAlreadyRunning)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.BackupAlreadyRunning)
         {
         }
 
@@ -38,7 +38,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public InvalidBackupPathException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.InvalidBackupPath)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.InvalidBackupPath)
         {
         }
 
@@ -51,7 +51,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public BackupCheckFailedException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.BackupCheckFailed)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.BackupCheckFailed)
         {
         }
 

@@ -9,7 +9,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public DashboardDatasetNotFoundException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.WidgetDatasetNotFound)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.WidgetDatasetNotFound)
         {
         }
 

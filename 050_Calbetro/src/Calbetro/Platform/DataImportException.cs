@@ -29,7 +29,7 @@ namespace Calbetro.Platform
         #region Construction
 
         public CsvImportException()
-            : base(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.CsvImportException)
+            : base(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.CsvImportException)
         {
         }
 

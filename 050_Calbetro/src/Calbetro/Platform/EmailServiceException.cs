@@ -25,7 +25,7 @@ namespace Calbetro.Platform
         /// The underlying error message is placed into the localized test-failure text.
         /// </summary>
         public EmailServiceTestException(string message)
-            : base(string.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.EmailServiceTestException, message))
+            : base(string.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.EmailServiceTestException, message))
         {
         }
 

@@ -25,7 +25,7 @@ namespace Calbetro.Platform.Core
         {
             // Looks up the display name through the request's model, so this constructor needs a
             // live context; the message text above uses the raw user name instead.
-            userName = contex.Model.GetFact(user, AccountManager.Names.DisplayName).ToClientString();
+            userName = contex.Model.GetFact(user, Core.Names.Account.DisplayName).ToClientString();
             entityName = entity.ToClientString();
         }
 

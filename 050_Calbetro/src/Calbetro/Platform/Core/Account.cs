@@ -59,6 +59,20 @@ namespace Calbetro.Platform.Core
                 context.Model.HasFact(id, Names.Account.MemberOfGroup, Names.Account.Administrators));
         }
 
+        public bool IsAdmin(RequestContext context)
+        {
+            return IsAdmin(context, Id);
+        }
+
+        /// <summary>
+        /// A member of the user management group: such an account may manage other accounts
+        /// (their managers, skills) and sees every project.
+        /// </summary>
+        public bool IsManager(RequestContext context)
+        {
+            return Id != null && context.Model.HasFact(Id, Names.Account.MemberOfGroup, Names.Account.UserManagementGroup);
+        }
+
         public bool IsSystemAdmin
         {
             get

@@ -42,7 +42,7 @@ namespace Calbetro.Platform.Core
                 accountContainerIds = achievement.achievementSharedWithRefIds
                     .Where(r => context.Model.HasFact(r.ToQName(), Calbetro.Logics.Names.Common.A, ContainerEditor.Names.Template)).ToArray();
                 accountIds = achievement.achievementSharedWithRefIds
-                    .Where(r => context.Model.HasFact(r.ToQName(), Calbetro.Logics.Names.Common.A, AccountManager.Names.Account)).ToArray();
+                    .Where(r => context.Model.HasFact(r.ToQName(), Calbetro.Logics.Names.Common.A, Core.Names.Account.AccountClass)).ToArray();
             }
             factCreateEvent.Containers = accountContainerIds.Select(c => c.ToQName()).ToArray();
             context.AddHistoryFact(factCreateEvent);
@@ -163,32 +163,32 @@ namespace Calbetro.Platform.Core
             /// <summary>
             /// Award template.
             /// </summary>
-            public static readonly QName AchievementAward = AccountManager.Names.Root.CreateName("achievementAward");
+            public static readonly QName AchievementAward = Core.Names.Account.Root.CreateName("achievementAward");
 
             /// <summary>
             /// Accounts to which achievements were awarded.
             /// </summary>
-            public static readonly QName AchievementAccounts = AccountManager.Names.Root.CreateName("achievementAccounts");
+            public static readonly QName AchievementAccounts = Core.Names.Account.Root.CreateName("achievementAccounts");
 
             /// <summary>
             /// Account name which awarded the achievement.
             /// </summary>
-            public static readonly QName AchievementAwardedBy = AccountManager.Names.Root.CreateName("achievementAwardedBy");
+            public static readonly QName AchievementAwardedBy = Core.Names.Account.Root.CreateName("achievementAwardedBy");
 
             /// <summary>
             /// Achievement description.
             /// </summary>
-            public static readonly QName AchievementDescription = AccountManager.Names.Root.CreateName("achievementDescription");
+            public static readonly QName AchievementDescription = Core.Names.Account.Root.CreateName("achievementDescription");
 
             /// <summary>
             /// Achievement date.
             /// </summary>
-            public static readonly QName AchievementDate = AccountManager.Names.Root.CreateName("achievementDate");
+            public static readonly QName AchievementDate = Core.Names.Account.Root.CreateName("achievementDate");
 
             ///<summary>
             ///Achievement template.
             ///</summary>
-            public static readonly QName AchievementTemplate = AccountManager.Names.Root.CreateName("Achievement");
+            public static readonly QName AchievementTemplate = Core.Names.Account.Root.CreateName("Achievement");
         }
         #endregion
     }

@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Linq;
 using Calbetro.Data.Entity;
 using Calbetro.Logics;
-using Calbetro.Platform.Contracts;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Security;
-using InstanceEditor;
+using static Calbetro.Platform.Core.Security;
 
 namespace Calbetro.Platform.Core
 {
@@ -108,7 +106,7 @@ namespace Calbetro.Platform.Core
             return awards;
         }
 
-        public IEnumerable<IDictionary<String, Object>> ListAwardedAccounts(RequestContext context, string awardId)
+        public IEnumerable<IDictionary<String, object>> ListAwardedAccounts(RequestContext context, string awardId)
         {
             var awardedAccounts = context.Data.AccountAchievement
                 .Where(a => awardId == a.achievementAwardRef.id)
@@ -154,14 +152,14 @@ namespace Calbetro.Platform.Core
             #region remove old pic
             // All eight picture statements are removed first, so an empty picture id clears the
             // picture and a new one replaces it fully.
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPicSmall);
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPicSmallUri);
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPic);
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPicUri);
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPicMedium);
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPicMediumUri);
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPicLarge);
-            context.Model.RemoveStatements(qid, AccountManager.Names.AwardPicLargeUri);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPicSmall);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPicSmallUri);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPic);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPicUri);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPicMedium);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPicMediumUri);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPicLarge);
+            context.Model.RemoveStatements(qid, Core.Names.Account.AwardPicLargeUri);
             #endregion
 
             // A null picture never reaches here; an empty one only clears the old images.
@@ -170,18 +168,18 @@ namespace Calbetro.Platform.Core
                 string normalId, smallId, mediumId, largeId;
                 CreateImages(picGuid, out smallId, out normalId, out mediumId, out largeId);
 
-                Application.Instance.AttachmentManager.AttachStreamSimple(context, id.ToQName(), AccountManager.Names.AwardPicSmall, smallId);
-                Application.Instance.AttachmentManager.AttachStreamSimple(context, id.ToQName(), AccountManager.Names.AwardPic, normalId);
-                Application.Instance.AttachmentManager.AttachStreamSimple(context, id.ToQName(), AccountManager.Names.AwardPicMedium, mediumId);
-                Application.Instance.AttachmentManager.AttachStreamSimple(context, id.ToQName(), AccountManager.Names.AwardPicLarge, largeId);
+                AttachmentManager.AttachStreamSimple(context, id.ToQName(), Core.Names.Account.AwardPicSmall, smallId);
+                AttachmentManager.AttachStreamSimple(context, id.ToQName(), Core.Names.Account.AwardPic, normalId);
+                AttachmentManager.AttachStreamSimple(context, id.ToQName(), Core.Names.Account.AwardPicMedium, mediumId);
+                AttachmentManager.AttachStreamSimple(context, id.ToQName(), Core.Names.Account.AwardPicLarge, largeId);
             }
         }
 
         [QNameConstants]
         public static class Names
         {
-            public static readonly QName AwardTemplate = AccountManager.Names.Root.CreateName("Award");
-            public static readonly QName AawardName = AccountManager.Names.Root.CreateName("awardName");
+            public static readonly QName AwardTemplate = Core.Names.Account.Root.CreateName("Award");
+            public static readonly QName AawardName = Core.Names.Account.Root.CreateName("awardName");
         }
 
         /// <summary>

@@ -8,10 +8,9 @@ using System.Security.Cryptography;
 using System.Text;
 
 using Calbetro.Common;
-using Calbetro.Exceptions;
 using Calbetro.Localization.Lib;
 using Calbetro.Logics;
-using Calbetro.Logics.NTriples.N3;
+using Calbetro.Logics.NTriples;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
@@ -50,6 +49,24 @@ namespace Calbetro.Platform.Core
         public string[] SupportedLanguages;
 
         #endregion Fields
+
+        public sealed class AccountEditEventArgs : EventArgs
+        {
+            public AccountEditEventArgs(RequestContext context, QName id)
+            {
+                Context = context;
+                Id = id;
+            }
+
+            public RequestContext Context { get; private set; }
+
+            public QName Id { get; private set; }
+        }
+
+        /// <summary>
+        /// Raised when an account is about to be created, with its new id.
+        /// </summary>
+        public event EventHandler<AccountEditEventArgs> BeforeCreate;
 
         internal AccountManager(ModelManager modelManager, SerialManager serialManager, ContainerManager containerManager, ContainerSecurityManager containerSecurityManager, DataSetManager dataSetManager, DatasetConfigurationManager datasetConfigurationManager, DashboardManager dashboardManager, UserTaskManager userTaskManager, UserDataManager userDataManager, TrashManager trashManager, ISaasCustomerService saasCustomerService, CryptManagerAsym cryptManagerAsym)
         {
@@ -142,7 +159,7 @@ namespace Calbetro.Platform.Core
 
         internal bool FindAccountById(RequestContext context, QName user)
         {
-            return context.Axioms.HasFact(user, Names.Common.A, Names.Account.AccountClass);
+            return context.Axioms.HasFact(user, Logics.Names.Common.A, Names.Account.AccountClass);
         }
 
         public bool FindAccountById(RequestContext context, string user)
@@ -199,7 +216,7 @@ namespace Calbetro.Platform.Core
         public IDictionary<string, object> GetAccountInfo(RequestContext context, string accountId)
         {
             QName id = accountId.ToQName();
-            if (id == null || context.Axioms.HasFact(id, Names.Common.A, TrashManager.Names.TrashItemTemplate))
+            if (id == null || context.Axioms.HasFact(id, Logics.Names.Common.A, TrashManager.Names.TrashItemTemplate))
                 return null;
             return Serializer.QueryObject(context, id, Names.Account.AccountInfo);
         }
@@ -273,7 +290,7 @@ namespace Calbetro.Platform.Core
             context.Model.RemoveStatements(Names.Account.Admin, Names.Account.Password);
             EditAccountInternal(context, Names.Account.Admin.ToClientString(), settings, false);
             var adminWorkspace = Account.GetWorkspace(context, Names.Account.Admin);
-            if (!context.Model.HasFact(adminWorkspace, Names.Common.A, Names.Workspace.WorkspaceTemplate))
+            if (!context.Model.HasFact(adminWorkspace, Logics.Names.Common.A, Names.Workspace.WorkspaceTemplate))
             {
                 CreateAccountWorkspace(context, Names.Account.Admin, true);
             }
@@ -325,6 +342,8 @@ namespace Calbetro.Platform.Core
             var isActive = settings.GetValueOrDefault<bool>(Names.Account.Active.LocalName);
             if (create)
             {
+                if (BeforeCreate != null)
+                    BeforeCreate(this, new AccountEditEventArgs(context, accountId));
                 var name = settings.TryGetValue(Names.Account.FullName.LocalName, out val) ? val as string : string.Empty;
                 var details = string.Format("Login: {0}, E-mail: {1}, Full name: {2}, Active: {3}", user as string, email, name, isActive);
                 AuditLog.UserOperation(context, AuditEvent.AccountCreated, accountId, name, null, details);
@@ -356,16 +375,16 @@ namespace Calbetro.Platform.Core
                 settings.Remove(Names.Account.UserGroupMembership.LocalName);
                 accountGroups.Remove(Names.Account.Everyone);
 
-                foreach (var group in context.Axioms.GetFacts(accountId, Names.Common.A))
+                foreach (var group in context.Axioms.GetFacts(accountId, Logics.Names.Common.A))
                 {
                     if (@group.Equals(Names.Account.AccountClass))
                         continue;
-                    var groupForRemove = context.Axioms.GetSubjects(Names.Group.ConsistsOf, @group).First();
+                    var groupForRemove = context.Axioms.GetSubjects(Logics.Ontology.Names.Group.ConsistsOf, @group).First();
                     if (accountGroups.Contains(groupForRemove))
                         accountGroups.Remove(groupForRemove);
                     else
                     {
-                        context.Model.RemoveStatement(new Logics.Statement(accountId, Names.Common.A, group));
+                        context.Model.RemoveStatement(new Logics.Statement(accountId, Logics.Names.Common.A, group));
                         AuditLog.SecurityGroupOperation(context, AuditEvent.AccountRemovedFromGroup, accountId, groupForRemove);
                     }
                 }
@@ -475,10 +494,10 @@ namespace Calbetro.Platform.Core
             {
                 foreach (var group in accountGroups)
                 {
-                    existingConsistsOf = context.Model.GetFact(group, Names.Group.ConsistsOf);
+                    existingConsistsOf = context.Model.GetFact(group, Logics.Ontology.Names.Group.ConsistsOf);
                     if (existingConsistsOf != null)
                     {
-                        context.Model.AddFact(accountId, Names.Common.A, existingConsistsOf);
+                        context.Model.AddFact(accountId, Logics.Names.Common.A, existingConsistsOf);
                         AuditLog.SecurityGroupOperation(context, AuditEvent.AccountAddedIntoGroup, accountId, existingConsistsOf);
                     }
                 }
@@ -716,7 +735,7 @@ namespace Calbetro.Platform.Core
             using (var md5 = new MD5Cng())
             {
                 data = md5.ComputeHash(Encoding.UTF8.GetBytes(baseUriStr + "key = " + email + "-" + date.ToString("u")));
-                return Convert.ToBase64String(data).Substring(3, 12);
+                return System.Convert.ToBase64String(data).Substring(3, 12);
             }
         }
 
@@ -772,15 +791,15 @@ namespace Calbetro.Platform.Core
             {
                 groupId = context.InstanceEditor.CreateSystem(context, groupId, Names.Account.Group, settings);
                 existingConsistsOf = groupId.Parent.CreateName(groupId.LocalName + "Item");
-                model.AddFact(existingConsistsOf, Names.Common.A, Names.Prototype.Class);
-                model.AddFact(groupId, Names.Group.ConsistsOf, existingConsistsOf);
+                model.AddFact(existingConsistsOf, Logics.Names.Common.A, Names.Prototype.Class);
+                model.AddFact(groupId, Logics.Ontology.Names.Group.ConsistsOf, existingConsistsOf);
                 AuditLog.ObjectOperation(context, AuditEvent.GroupCreated, groupId, null, name);
             }
             else
             {
                 AuditLog.ObjectOperation(context, AuditEvent.GroupEdited, groupId, context.Model.GetFact<string>(groupId, Names.Account.GroupName), name);
                 context.InstanceEditor.EditSystem(context, groupId, Names.Account.Group, settings);
-                existingConsistsOf = context.Axioms.GetFact(groupId, Names.Group.ConsistsOf);
+                existingConsistsOf = context.Axioms.GetFact(groupId, Logics.Ontology.Names.Group.ConsistsOf);
             }
 
             // Update group membership.
@@ -801,7 +820,7 @@ namespace Calbetro.Platform.Core
                     }
                     foreach (var actualChild in actualChildren)
                     {
-                        var childGroupId = context.Axioms.GetSubjects(Names.Group.ConsistsOf, actualChild).SingleOrDefault();
+                        var childGroupId = context.Axioms.GetSubjects(Logics.Ontology.Names.Group.ConsistsOf, actualChild).SingleOrDefault();
                         if (changedSubGroups.Contains(childGroupId))
                         {
                             changedSubGroups.Remove(childGroupId);
@@ -816,7 +835,7 @@ namespace Calbetro.Platform.Core
                 // Add needed child groups.
                 foreach (var subGroup in changedSubGroups)
                 {
-                    var consistsOfName = context.Axioms.GetFact(subGroup, Names.Group.ConsistsOf);
+                    var consistsOfName = context.Axioms.GetFact(subGroup, Logics.Ontology.Names.Group.ConsistsOf);
                     model.AddStatement(consistsOfName, Names.Common.ParentClass, existingConsistsOf);
                     AuditLog.SecurityGroupOperation(context, AuditEvent.GroupAddedIntoGroup, subGroup, groupId);
                 }
@@ -838,7 +857,7 @@ namespace Calbetro.Platform.Core
                     }
                     foreach (var actualParent in actualParents)
                     {
-                        var parentGroupId = context.Axioms.GetSubjects(Names.Group.ConsistsOf, actualParent).SingleOrDefault();
+                        var parentGroupId = context.Axioms.GetSubjects(Logics.Ontology.Names.Group.ConsistsOf, actualParent).SingleOrDefault();
                         if (changedParents.Contains(parentGroupId))
                         {
                             changedParents.Remove(parentGroupId);
@@ -853,7 +872,7 @@ namespace Calbetro.Platform.Core
                 // Add needed parent groups.
                 foreach (var parent in changedParents)
                 {
-                    var consistsOfName = context.Axioms.GetFact(parent, Names.Group.ConsistsOf);
+                    var consistsOfName = context.Axioms.GetFact(parent, Logics.Ontology.Names.Group.ConsistsOf);
                     model.AddStatement(existingConsistsOf, Names.Common.ParentClass, consistsOfName);
                     AuditLog.SecurityGroupOperation(context, AuditEvent.GroupAddedIntoGroup, groupId, parent);
                 }
@@ -890,14 +909,14 @@ namespace Calbetro.Platform.Core
                     if (model.HasFact(groupId, Names.Account.AllGroupParents, group))
                     {
                         var name1 = model.GetFact(group, Names.Account.DisplayName);
-                        throw new RecursiveGroupDetected(name1 != null && name1.IsLiteral ? name1.GetValue().ToString() : name1.ToClientString());
+                        throw new RecursiveGroupDetected(name1 != null && name1.IsLiteral() ? name1.GetValue().ToString() : name1.ToClientString());
                     }
             if (parents != null)
                 foreach (var group in parents)
                     if (model.HasFact(group, Names.Account.AllGroupParents, groupId))
                     {
                         var name1 = model.GetFact(group, Names.Account.DisplayName);
-                        throw new RecursiveGroupDetected(name1 != null && name1.IsLiteral ? name1.GetValue().ToString() : name1.ToClientString());
+                        throw new RecursiveGroupDetected(name1 != null && name1.IsLiteral() ? name1.GetValue().ToString() : name1.ToClientString());
                     }
 
             return groupId.ToClientString();
@@ -950,10 +969,10 @@ namespace Calbetro.Platform.Core
             QName groupId = id.ToQName();
             context.InstanceEditor.CheckEditSystemItem(context.Axioms, groupId);
             Model model = context.Model;
-            var consistsOf = model.GetFact(groupId, Names.Group.ConsistsOf);
+            var consistsOf = model.GetFact(groupId, Logics.Ontology.Names.Group.ConsistsOf);
             if (consistsOf != null)
                 model.RemoveEntity(consistsOf, true);
-            QName[] classArray = context.Axioms.GetFacts(groupId, Names.Common.A).ToArray();
+            QName[] classArray = context.Axioms.GetFacts(groupId, Logics.Names.Common.A).ToArray();
             if (classArray.Length == 0)
                 throw new ObjectNotFoundException(groupId);
             string name = Serializer.GetInstanceName(context, groupId);
@@ -1148,7 +1167,7 @@ namespace Calbetro.Platform.Core
                         var welcomeTaskId = userTaskManager.Create(context, null, accountId, parameters);
                         context.Model.ReplaceFactObject(welcomeTaskId, Names.Prototype.Creator, accountId);
                         var titlesLiteral = ComplexLiteralManager.CreateLiteral(facorites.Where(f => f != null));
-                        context.Model.AddStatement(accountId, Names.Account.FavoriteItem, ComplexLiteralManager.CreateLiteral(titlesLiteral));
+                        context.Model.AddStatement(accountId, Names.Account.FavoriteItem, ComplexLiteralManager.CreateLiteral((IEnumerable<QName>)titlesLiteral));
                     }
                     context.Commit();
                 }
@@ -1235,7 +1254,7 @@ namespace Calbetro.Platform.Core
         internal void SetAccountPassword(RequestContext context, QName account, string passwodHash, string pwd)
         {
             CheckStrongPassword(context, pwd);
-            if (!context.Model.HasFact(account, Names.Common.A, Names.Account.AccountClass))
+            if (!context.Model.HasFact(account, Logics.Names.Common.A, Names.Account.AccountClass))
             {
                 throw new ObjectNotFoundException(account);
             }
@@ -1307,6 +1326,59 @@ namespace Calbetro.Platform.Core
             return word.Substring(0, (word.Length > 1) && (takeTwo) ? 2 : 1);
         }
 
+
+        /// <summary>
+        /// "First Last", or the one that is given.
+        /// </summary>
+        public static string ToFullName(string firstName, string lastName)
+        {
+            return string.Join(" ", new[] { firstName, lastName }.Where(n => !string.IsNullOrWhiteSpace(n)).Select(n => n.Trim()));
+        }
+
+        /// <summary>
+        /// A copy of the image, size pixels wide and high (cut to a centred square first when square
+        /// is set, else scaled to fit), saved as a new upload; returns its id.
+        /// </summary>
+        public static string ConvertPic(System.Drawing.Image image, int size, bool square)
+        {
+            var source = new System.Drawing.Rectangle(0, 0, image.Width, image.Height);
+            int width = size, height = size;
+            if (square)
+            {
+                var side = Math.Min(image.Width, image.Height);
+                source = new System.Drawing.Rectangle((image.Width - side) / 2, (image.Height - side) / 2, side, side);
+            }
+            else if (image.Width > image.Height)
+                height = Math.Max(1, size * image.Height / image.Width);
+            else
+                width = Math.Max(1, size * image.Width / image.Height);
+            var id = Guid.NewGuid().ToString("N");
+            using (var copy = new System.Drawing.Bitmap(width, height))
+            {
+                using (var graphics = System.Drawing.Graphics.FromImage(copy))
+                {
+                    graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                    graphics.DrawImage(image, new System.Drawing.Rectangle(0, 0, width, height), source, System.Drawing.GraphicsUnit.Pixel);
+                }
+                copy.Save(Path.Combine(WebConfiguration.UploadDir, id), System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return id;
+        }
+
+        /// <summary>
+        /// A square thumbnail and a larger picture made from an uploaded image, each saved as an upload.
+        /// </summary>
+        public static void CreateImagePair(string uploadedImageId, out string thumbnailId, out string imageId)
+        {
+            using (var image = new System.Drawing.Bitmap(AttachmentManager.GetUploadPath(uploadedImageId)))
+            {
+                thumbnailId = ConvertPic(image, ThumbnailSize, true);
+                imageId = ConvertPic(image, ImageSize, false);
+            }
+        }
+
+        private const int ThumbnailSize = 48;
+        private const int ImageSize = 150;
         #endregion Helper Methods
 
         private sealed class CryptoRandom : Random

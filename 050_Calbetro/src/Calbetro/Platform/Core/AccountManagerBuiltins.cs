@@ -53,7 +53,7 @@ namespace Calbetro.Platform.Core
 		public static bool UserMatchGroup(Model model, QName account, QName group)
 		{
 			// The system account matches every group.
-			if (account.Equals(AccountManager.Names.SystemAccount))
+			if (account.Equals(Core.Names.Account.SystemAccount))
 				return true;
 
 			// An account counts as a member of itself, so a group name passed as account matches.
@@ -86,10 +86,10 @@ namespace Calbetro.Platform.Core
 		{
 			// Membership goes through ConsistsOf facts: the account matches if it is typed as any
 			// class the group consists of.
-			var fx = Matchers.GetFacts(axioms, group, Ontology.Names.Group.ConsistsOf);
+			var fx = Matchers.GetFacts(axioms, group, Logics.Ontology.Names.Group.ConsistsOf);
 			foreach (var f in fx)
 			{
-				if (Matchers.HasFact(axioms, account, Names.Common.A, f))
+				if (Matchers.HasFact(axioms, account, Logics.Names.Common.A, f))
 					return true;
 			}
 			return false;
@@ -103,7 +103,7 @@ namespace Calbetro.Platform.Core
 			// Adding before recursing stops cycles in the subgroup graph; the set also holds the
 			// root group.
 			subGroups.Add(group);
-			foreach (var g in model.GetFacts(group, Calbetro.Platform.Core.AccountManager.Names.Subgroups))
+			foreach (var g in model.GetFacts(group, Calbetro.Platform.Core.Names.Account.Subgroups))
 			{
 				if (!subGroups.Contains(g))
 					GetGroups(model, g, subGroups);

@@ -5,7 +5,6 @@ namespace Calbetro.Platform.Core
     using System.Collections.Generic;
 
     using Calbetro.Logics;
-    using Calbetro.Logics.Brain.Facts;
     using Calbetro.Platform.Core.Models;
     using Calbetro.Platform.Core.Models.Data;
 
@@ -80,9 +79,7 @@ namespace Calbetro.Platform.Core
             // left pointing at the deleted parent.
             var items = context.Data.AccountSkill
                 .Where(s => s.skillParentRef.Any(p => p.id == skillId))
-                .ToArray()
-                .Select(s => s.GetExpanded(context))
-                .ToArray();
+                .Expand(context);
 
             foreach (var item in items)
             {
@@ -262,7 +259,7 @@ namespace Calbetro.Platform.Core
             }
 
             // account is 'target manager'
-            var targetManager = context.Model.GetFact(skillTarget.ToQName(), AccountManager.Names.Manager);
+            var targetManager = context.Model.GetFact(skillTarget.ToQName(), Core.Names.Account.Manager);
             // The account's own manager may change its skills.
             if (targetManager != null && context.AccountId.Equals(targetManager))
             {
@@ -409,14 +406,14 @@ namespace Calbetro.Platform.Core
         {
             // The lists are copied with ToArray before removing, so statements are not removed
             // from a sequence that is still being enumerated.
-            foreach (var pic in context.Model.GetFacts(id.ToQName(), AccountManager.Names.Skillpic).ToArray())
+            foreach (var pic in context.Model.GetFacts(id.ToQName(), Core.Names.Account.Skillpic).ToArray())
             {
-                context.Model.RemoveStatement(id.ToQName(), AccountManager.Names.Skillpic, pic);
+                context.Model.RemoveStatement(id.ToQName(), Core.Names.Account.Skillpic, pic);
             }
 
-            foreach (var picL in context.Model.GetFacts(id.ToQName(), AccountManager.Names.SkillpicLarge).ToArray())
+            foreach (var picL in context.Model.GetFacts(id.ToQName(), Core.Names.Account.SkillpicLarge).ToArray())
             {
-                context.Model.RemoveStatement(id.ToQName(), AccountManager.Names.SkillpicLarge, picL);
+                context.Model.RemoveStatement(id.ToQName(), Core.Names.Account.SkillpicLarge, picL);
             }
 
             // An empty picture id clears both pictures without attaching new ones.
@@ -427,8 +424,8 @@ namespace Calbetro.Platform.Core
                 // One picture id gives two names: a thumbnail stored under Skillpic and a full
                 // image under SkillpicLarge.
                 AccountManager.CreateImagePair(picGuid, out thumbName, out imageName);
-                Application.Instance.AttachmentManager.AttachStreamSimple(context, id.ToQName(), AccountManager.Names.Skillpic, thumbName);
-                Application.Instance.AttachmentManager.AttachStreamSimple(context, id.ToQName(), AccountManager.Names.SkillpicLarge, imageName);
+                AttachmentManager.AttachStreamSimple(context, id.ToQName(), Core.Names.Account.Skillpic, thumbName);
+                AttachmentManager.AttachStreamSimple(context, id.ToQName(), Core.Names.Account.SkillpicLarge, imageName);
             }
         }
         
@@ -439,7 +436,7 @@ namespace Calbetro.Platform.Core
         [QNameConstants]
         public static class Names
         {
-            public static readonly QName SkillAccounts = AccountManager.Names.Root.CreateName("skillAccounts");
+            public static readonly QName SkillAccounts = Core.Names.Account.Root.CreateName("skillAccounts");
         }
 
         #endregion // internal classes

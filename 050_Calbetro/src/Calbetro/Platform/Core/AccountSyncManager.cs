@@ -86,6 +86,81 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
+        /// Rebuilds the manager from the directory settings stored on the LDAP scheme of the model;
+        /// directory changes are followed only while the current scheme is LDAP.
+        /// </summary>
+        public void InitializeLdap(Model model)
+        {
+            InitializeLdap(ReadSettings(model), ActiveDirectorySyncEnabled(model));
+        }
+
+        /// <summary>
+        /// The directory settings stored on the LDAP scheme: server, base DN, sync account and
+        /// password, the groups that bound the search, change tracking and timeout.
+        /// </summary>
+        private static DirectoryAgentSettings ReadSettings(Model model)
+        {
+            Func<QName, QName, QName> reader = (subject, predicate) => model.GetFact(subject, predicate);
+            return new DirectoryAgentSettings
+            {
+                DomainName = Read<string>(reader, Names.Domain),
+                BaseDN = Read<string>(reader, Names.BaseDn),
+                UserName = Read<string>(reader, Names.SyncAccount),
+                Password = Read<string>(reader, Names.SyncAccountPassword),
+                MainGroupDn = model.GetFacts(AuthentificationManager.Names.LdapScheme, Names.GroupFilter).Select(grp => grp.GetValue<string>()).ToArray(),
+                SyncOnChanges = Read<bool>(reader, Names.SyncOnChanges),
+                TimeoutSeconds = Read<int>(reader, Names.Timeout)
+            };
+        }
+
+        /// <summary>
+        /// Tests the directory settings stored on the LDAP scheme of the model.
+        /// </summary>
+        public bool TestActiveDirectoryConnection(Model model)
+        {
+            return TestActiveDirectoryConnection(ReadSettings(model));
+        }
+
+        /// <summary>
+        /// Reads the groups of the configured directory, each marked with whether it is selected to sync.
+        /// </summary>
+        public static IList<AdGroupInfo> GetLdapGroups(RequestContext context)
+        {
+            var result = new List<AdGroupInfo>();
+            ReadLdap(ReadSettings(context.Model), cache => ReadGroupsFromCache(context, cache, result));
+            return result;
+        }
+
+        /// <summary>
+        /// Creates or updates the account of one directory user found by its SAM account name in the
+        /// directory cache (read again when the user is not there yet) and returns the account's id.
+        /// </summary>
+        public string ImportLdapUser(RequestContext context, string samAccountName)
+        {
+            User user = null;
+            if (directoryManager != null)
+            {
+                user = directoryManager.Cache.Users[samAccountName];
+                if (user == null)
+                {
+                    try
+                    {
+                        directoryManager.UpdateDirectoryCache(true);
+                    }
+                    catch (LdapException ex)
+                    {
+                        RethrowClientLdapException(ex);
+                    }
+                    user = directoryManager.Cache.Users[samAccountName];
+                }
+            }
+            if (user == null || user.Sid == null)
+                throw new ADAccountNotFoundException(samAccountName);
+            var account = CreateOrEditAccount(user, context, new Dictionary<string, QName>());
+            return account.ToClientString();
+        }
+
+        /// <summary>
         /// The cache is updated and rebuilt before ReadUsersAndGroups so that read sees the changed
         /// user. The read returns early if another one holds the lock.
         /// </summary>
@@ -337,7 +412,7 @@ namespace Calbetro.Platform.Core
                 var objName = accountManager.ReadSidObject(ctx, grpSid.ToString());
                 // An existing object with this SID that is a system object, or is not a Group, is
                 // left untouched.
-                if (objName != null && (ctx.Model.HasFact(objName, InstanceEditor.Names.IsSystem, true.CreateLiteral()) ||
+                if (objName != null && (ctx.Model.HasFact(objName, InstanceEditor.Names.IsSystem, Literals.True) ||
                                         !ctx.Model.HasFact(objName, Logics.Names.N3.A, Core.Names.Account.Group)))
                     continue;
                 var users =
@@ -492,7 +567,7 @@ namespace Calbetro.Platform.Core
             }
             else
             {
-                var isSystem = dataModel.HasFact(existsAccount, InstanceEditor.Names.IsSystem, true.CreateLiteral());
+                var isSystem = dataModel.HasFact(existsAccount, InstanceEditor.Names.IsSystem, Literals.True);
                 var isAccount = dataModel.HasFact(existsAccount, Logics.Names.N3.A, Core.Names.Account.AccountClass);
                 // A system object, or one that is not an account, returns null, so it is neither
                 // cached nor given a manager.
@@ -701,7 +776,7 @@ namespace Calbetro.Platform.Core
                         ? user.SamAccountName
                         : user.FullName,
                     Id = user.DistinguishedName,
-                    Userpic = user.Picture == null ? string.Empty : Convert.ToBase64String(user.Picture),
+                    Userpic = user.Picture == null ? string.Empty : System.Convert.ToBase64String(user.Picture),
                     SelectedToSync = isSelected,
                     Abbreviation = AccountManager.GetAbbreviation(string.IsNullOrEmpty(user.FullName)
                         ? user.SamAccountName

@@ -6,7 +6,6 @@ namespace Calbetro.Platform.Core
 
     using Calbetro.Common;
     using Calbetro.Logics;
-    using Calbetro.Logics.Ontologies.Security;
     using Calbetro.Platform.Infrastructure;
     using Calbetro.Serial.License;
     using Calbetro.Texts.Text;

@@ -3,7 +3,6 @@ namespace Calbetro.Platform.Core
     using System.Collections.Concurrent;
     using System.Text;
 
-    using Calbetro.Core;
     using Calbetro.Serial.License;
     using System;
     using System.Collections.Generic;
@@ -11,7 +10,6 @@ namespace Calbetro.Platform.Core
     using System.Net;
 
     using Calbetro.Logics;
-    using Calbetro.Logics.Ontologies.Security;
     using Calbetro.Texts.Text;
     using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
 
@@ -187,7 +185,7 @@ namespace Calbetro.Platform.Core
 
                 // Parsed with validation, so IsValid and Result come from checking the response
                 // against this machine.
-                var activation = new Activation(response, validate: true, deserializeObjects: false);
+                var activation = new Activation(response);
 
                 var serial = activation.Serial == null ? string.Empty : activation.Serial.ToString();
                 if (!activation.IsValid)
@@ -249,7 +247,7 @@ namespace Calbetro.Platform.Core
             var request = Activation.GenerateRequest(serial, customer, null);
             // The request is UTF-8 text encoded as Base64, so it can be copied or written to a
             // file as a single line.
-            return Convert.ToBase64String(Encoding.UTF8.GetBytes(request));
+            return System.Convert.ToBase64String(Encoding.UTF8.GetBytes(request));
         }
 
         /// <summary>
@@ -361,7 +359,7 @@ namespace Calbetro.Platform.Core
         private Activation ReadInfoInternal(T serial)
         {
             var activationHolder = this.ReadActivation(serial);
-            return activationHolder == null ? null : new Activation(activationHolder.GetValue<string>(), validate: true, deserializeObjects: true);
+            return activationHolder == null ? null : new Activation(activationHolder.GetValue<string>());
         }
 
         private bool Deactivate(QName serial)

@@ -1469,8 +1469,8 @@ namespace Calbetro.Platform.Core
         {
             if (qActionType != null)
                 return (ActionType)Enum.Parse(typeof(ActionType), qActionType.LocalName);
-            // A missing action type reads as New.
-            return ActionType.New;
+            // A missing action type reads as Create.
+            return ActionType.Create;
         }
 
         /// <summary>

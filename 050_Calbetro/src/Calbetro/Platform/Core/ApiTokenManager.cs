@@ -6,7 +6,6 @@ using Calbetro.Platform.Core.Helpers;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Logics;
-using Calbetro.Logics.IntLiterals;
 
 namespace Calbetro.Platform.Core
 {
@@ -22,7 +21,7 @@ namespace Calbetro.Platform.Core
         {
             Model model = context.Model;
             var apiTokenList = new List<ApiToken>();
-            IEnumerable<QName> apiTokens = model.GetSubjects(Names.Common.A, Names.ApiToken.ApiTokenClass);
+            IEnumerable<QName> apiTokens = model.GetSubjects(Logics.Names.Common.A, Names.ApiToken.ApiTokenClass);
             if (apiTokens == null)
             {
                 return apiTokenList;
@@ -66,7 +65,7 @@ namespace Calbetro.Platform.Core
             token.Secret = ApiTokenHelper.GenerateSecretKey();
 
             QName id = context.InstanceEditor.GenerateCounterId(context, Names.ApiToken.ApiTokenClass);
-            model.AddFact(id, Names.Common.A, Names.ApiToken.ApiTokenClass);
+            model.AddFact(id, Logics.Names.Common.A, Names.ApiToken.ApiTokenClass);
             model.AddFact(id, Names.ApiToken.ApiTokenToken, token.Token.ToQName());
             model.AddFact(id, Names.ApiToken.ApiTokenSecret, token.Secret);
             model.AddFact(id, Names.ApiToken.ApiTokenCreator, userId);

@@ -13,9 +13,9 @@ namespace Calbetro.Platform.Core
     using Calbetro.Logics.Raw;
     using Calbetro.Logics.Repository;
     using Calbetro.Platform.Core.Models.Api;
-    using Calbetro.Platform.Core.Models.Auth;
     using Calbetro.Platform.Core.Models.Data;
     using Calbetro.Platform.Infrastructure;
+    using CounterManager = Calbetro.Data.Entity.CounterManager;
 
     /// <summary>
     ///   Основной класс платформы, осуществляет обработку запросов и предоставляет доступ к подсистемам платформы.
@@ -344,6 +344,46 @@ namespace Calbetro.Platform.Core
         /// </summary>
         public RecurrentObjectManager RecurrentObjectManager { get; private set; }
 
+        public DateTimeManager DateTimeManager { get; private set; }
+
+        public DocumentManager DocumentManager { get; private set; }
+
+        public CalendarManager CalendarManager { get; private set; }
+
+        public UtilityManager UtilityManager { get; private set; }
+
+        public TagManager TagManager { get; private set; }
+
+        public AccountSkillManager AccountSkillManager { get; private set; }
+
+        public AccountAwardManager AccountAwardManager { get; private set; }
+
+        public AccountAchievementManager AccountAchievementManager { get; private set; }
+
+        public DiscussionManager DiscussionManager { get; private set; }
+
+        public ConversationManager ConversationManager { get; private set; }
+
+        public InboxManager InboxManager { get; private set; }
+
+        public RoomManager RoomManager { get; private set; }
+
+        public ResourcePoolManager ResourcePoolManager { get; private set; }
+
+        public ReportManager ReportManager { get; private set; }
+
+        public ActivityManager ActivityManager { get; private set; }
+
+        public SecurityManager SecurityManager { get; private set; }
+
+        public ExternalSyncManager ExternalSyncManager { get; private set; }
+
+        public ReminderManager ReminderManager { get; private set; }
+
+        public MessageEndpointManager MessageEndpointManager { get; private set; }
+
+        public MessageProcessor MessageProcessor { get; private set; }
+
         /// <summary>
         /// SaaS: Управление сервисом клиента (срок действия учетных записей, тариф и т.д.)
         /// </summary>
@@ -409,7 +449,7 @@ namespace Calbetro.Platform.Core
                 CryptManagerAsym = new CryptManagerAsym();
                 Sessions = new SessionManager(ModelManager, CryptManagerAsym);
                 OntologyCache = new CacheManager();
-                CounterManager = new CounterManager(ModelManager.RawWorkModel);
+                CounterManager = DataServer.CounterManager;
                 TimedEventQueuesManager = new TimedEventQueuesManager();
                 ConfigManager = new ConfigManager(ModelManager);
                 NotificationChannelManager = new NotificationChannelManager(this, ModelManager, ConfigManager);
@@ -488,6 +528,26 @@ namespace Calbetro.Platform.Core
 
                 EmailServiceManager = new EmailServiceManager(this);
                 FormDataManager = new FormDataManager(FormManager, AttachmentManager, CommentManager, TimesheetManager, HistoryManager, UserObjectManager, PropertyManager);
+                DateTimeManager = new DateTimeManager(ModelManager);
+                DocumentManager = new DocumentManager(AttachmentManager);
+                CalendarManager = new CalendarManager();
+                UtilityManager = new UtilityManager();
+                TagManager = new TagManager();
+                AccountSkillManager = new AccountSkillManager();
+                AccountAwardManager = new AccountAwardManager();
+                AccountAchievementManager = new AccountAchievementManager();
+                DiscussionManager = new DiscussionManager();
+                ConversationManager = new ConversationManager();
+                InboxManager = new InboxManager(DiscussionManager, CommentManager);
+                RoomManager = new RoomManager();
+                ResourcePoolManager = new ResourcePoolManager(this);
+                ReportManager = new ReportManager(FormManager, ClientDataManager, DataViewManager);
+                ActivityManager = new ActivityManager(RuleManager);
+                SecurityManager = new SecurityManager();
+                ExternalSyncManager = new ExternalSyncManager(DataSetManager, TrashManager);
+                ReminderManager = new ReminderManager(TimedEventQueuesManager, ModelManager, NotificationManager, TimesheetManager, DateTimeManager);
+                MessageEndpointManager = new MessageEndpointManager();
+                MessageProcessor = new MessageProcessor(MessageEndpointManager, ConfigManager, TimedEventQueuesManager, ModelManager);
 
                 // Extensions are initialized only after every manager is assigned, because they
                 // receive the whole Application.
@@ -1022,7 +1082,7 @@ namespace Calbetro.Platform.Core
             // An existing request context in the call is reused. Otherwise the operation runs in a
             // new context for the session.
             result = context.RequestContext != null
-                ? OperationHandler.Execute(method, parameters, context.RequestContext, context.AnyLicenseCheck)
+                ? OperationHandler.Execute(method, parameters, context.RequestContext, context.AnyLicenseCheck, false)
                 : OperationHandler.Execute(session, method, parameters, context.AnyLicenseCheck);
         }
 
@@ -1097,7 +1157,7 @@ namespace Calbetro.Platform.Core
             }
             using (var ctx = CreateSystemQueryContext())
             {
-                return Models.Auth.Account.IsAdmin(ctx, id.AccountId.ToQName());
+                return Account.IsAdmin(ctx, id.AccountId.ToQName());
             }
         }
 
@@ -1536,7 +1596,7 @@ namespace Calbetro.Platform.Core
 
             try
             {
-                using (var transaction = ModelTransactionManager.BeginTransaction(ModelManager.RawDataModel))
+                using (var transaction = ModelTransactionManager.BeginTransaction(ModelManager.RawDataModel, ModelManager.RawDataModel.CreateTransactionName()))
                 {
                     var sampleDataFile = Path.Combine(WebConfiguration.N3Dir, "data_sample.n3");
                     using (var reader = new StreamReader(sampleDataFile))

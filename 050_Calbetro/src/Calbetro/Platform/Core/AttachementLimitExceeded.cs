@@ -1,5 +1,4 @@
 using System;
-using Calbetro.Logics.Language;
 
 namespace Calbetro.Platform.Core
 {

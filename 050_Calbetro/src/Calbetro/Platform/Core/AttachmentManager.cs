@@ -35,6 +35,12 @@ namespace Calbetro.Platform.Core
             public static readonly QName LockedBy = Root.CreateName("lockedBy");
             public static readonly QName ActualRevision = Root.CreateName("actualRevision");
             public static readonly QName FileName = Root.CreateName("fileName");
+            /// <summary>
+            /// A file that is no attachment of an object yet (e.g. one that came with an incoming
+            /// message): its uploaded stream (streamId, the upload's guid) and fileName.
+            /// </summary>
+            public static readonly QName PlainFile = Root.CreateName("PlainFile");
+            public static readonly QName StreamId = Root.CreateName("streamId");
             public static readonly QName HistoryRevision = Root.CreateName("historyRevision");      
 
             public static readonly QName RevisionTemplate = Root.CreateName("AttachmentRevision");
@@ -258,7 +264,7 @@ namespace Calbetro.Platform.Core
             var value = GetStreamSimple(context.Model, revisionId, Names.RevisionContent);
 
             // Загрузить изображение из потока value
-            using (var original = new Bitmap(value))
+            using (var original = new System.Drawing.Bitmap(value))
             {
                 // вычислить размеры конечного изображения
                 var size = original.Size;
@@ -279,7 +285,7 @@ namespace Calbetro.Platform.Core
                 var resizedWidth = (int)(ratio * originalWidth);
                 var resizedHeight = (int)(ratio * originalHeight);
 
-                using (var resized = new Bitmap(resizedWidth, resizedHeight))
+                using (var resized = new System.Drawing.Bitmap(resizedWidth, resizedHeight))
                 using (var graphics = Graphics.FromImage(resized))
                 {
                     graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
@@ -324,7 +330,7 @@ namespace Calbetro.Platform.Core
             if (success)
             {
                 //HISTORY
-                context.AddHistoryFact(subjectId, HistoryManager.Names.EventEdit, history.Select(deletedRevision => new ChangesetItem { Operation = ChangesetItem.OperationType.Del, Statement = new Statement(subjectId, Names.Revision, deletedRevision) }));
+                context.AddHistoryFact(subjectId, HistoryManager.Names.EventEdit, history.Select(deletedRevision => new ChangesetItem { Operation = ChangesetItem.OperationType.Remove, Statement = new Statement(subjectId, Names.Revision, deletedRevision) }));
                 //UPDATE LastWriteTime
                 Application.Instance.UserObjectManager.UpdateLastWriteTime(context, subjectId);
             }
@@ -353,7 +359,7 @@ namespace Calbetro.Platform.Core
             var subjectId = context.Model.GetSubjects(Names.Root, attachmentId).Single();
             var dateQName = context.Model.GetFact(revisionId, Names.RevisionDate) ?? Literals.ResolveLiteral(context.RequestTime);
             context.AddHistoryFact(subjectId, HistoryManager.Names.EventEdit, 
-                new[]{new ChangesetItem { Operation = ChangesetItem.OperationType.Del, Statement = new Statement(subjectId, Names.Revision, ComplexLiteralManager.CreateLiteral(attachmentId, revisionId, dateQName)) }});
+                new[]{new ChangesetItem { Operation = ChangesetItem.OperationType.Remove, Statement = new Statement(subjectId, Names.Revision, ComplexLiteralManager.CreateLiteral(attachmentId, revisionId, dateQName)) }});
             //UPDATE LastWriteTime
             Application.Instance.UserObjectManager.UpdateLastWriteTime(context, subjectId);
 

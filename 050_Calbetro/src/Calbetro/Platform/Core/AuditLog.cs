@@ -266,8 +266,8 @@ namespace Calbetro.Platform.Core
                     return;
 
                 var folder = Path.GetDirectoryName(path);
-                if (!Directory.Exists(folder))
-                    Directory.CreateDirectory(folder);
+                if (!System.IO.Directory.Exists(folder))
+                    System.IO.Directory.CreateDirectory(folder);
                 // The flag is set only after the folder exists. A blank path or an exception
                 // leaves it unset, so the check runs again on the next write.
                 _headersChecked = true;

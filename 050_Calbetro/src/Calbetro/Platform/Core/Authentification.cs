@@ -7,5 +7,9 @@ namespace Calbetro.Platform.Core
         /// </summary>
         Builtin,
         Ldap,
+        /// <summary>
+        /// No scheme of its own: a sign-in checked elsewhere (domain impersonation).
+        /// </summary>
+        None,
     }
 }

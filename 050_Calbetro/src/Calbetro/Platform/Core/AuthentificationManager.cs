@@ -500,7 +500,7 @@ namespace Calbetro.Platform.Core
                 if (resetPasswordTimeoutHours == 0)
                     resetPasswordTimeoutHours = DefaultResetTimeoutHours;
                 //сравнение с моделью сброса пароля, тк в ней время записано в локальном формате старых версий
-                if (queryDate.AddHours(Convert.ToInt32(resetPasswordTimeoutHours)) < DateTime.UtcNow)
+                if (queryDate.AddHours(System.Convert.ToInt32(resetPasswordTimeoutHours)) < DateTime.UtcNow)
                 {
                     // An expired request is deleted, so the same link cannot be tried again.
                     RemoveResetRequests(resetPasswordModel, query);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Calbetro.Logics;
-using Calbetro.Logics.Ontology.Serializer;
+using static Calbetro.Logics.Ontology.Serializer;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.Infrastructure;
 
@@ -50,7 +50,7 @@ namespace Calbetro.Platform.Core
             public QName Type;
             public QName InstanceType;
             public QName ValueQuery;
-            public Tuple ValueVariants;
+            public Calbetro.Logics.Tuple ValueVariants;
             public bool NotSerialized;
             public bool MultiValue;
             public bool Mandatory;

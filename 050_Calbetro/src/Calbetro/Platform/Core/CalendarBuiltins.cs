@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Common;
 using Calbetro.Logics;
-using Calbetro.Logics.Brain.Queries;
 using Calbetro.Logics.Formulae;
 
 namespace Calbetro.Platform.Core
@@ -51,7 +50,7 @@ namespace Calbetro.Platform.Core
                 {
                     return false;
                 }
-                dayStart = Application.Instance.CalendarManager.GetDayStart(model.Target, calendarId, dayNode.GetValue<DateTime>()).ResolveLiteral();
+                dayStart = Literals.ResolveLiteral(Application.Instance.CalendarManager.GetDayStart(model.Target, calendarId, dayNode.GetValue<DateTime>()));
                 return true;
             }
         }
@@ -74,7 +73,7 @@ namespace Calbetro.Platform.Core
             }
             using (data.Item1)
             {
-                dayEnd = Application.Instance.CalendarManager.GetDayEnd(data.Item1.Target, data.Item2, data.Item3).ResolveLiteral();
+                dayEnd = Literals.ResolveLiteral(Application.Instance.CalendarManager.GetDayEnd(data.Item1.Target, data.Item2, data.Item3));
                 return true;
             }
         }
@@ -97,7 +96,7 @@ namespace Calbetro.Platform.Core
             }
             using (data.Item1)
             {
-                dayDuration = Application.Instance.CalendarManager.GetDayDuration(data.Item1.Target, data.Item2, data.Item3).ResolveLiteral();
+                dayDuration = Literals.ResolveLiteral(Application.Instance.CalendarManager.GetDayDuration(data.Item1.Target, data.Item2, data.Item3));
                 return true;
             }
         }
@@ -127,7 +126,7 @@ namespace Calbetro.Platform.Core
                     return false;
                 }
                 var startDate = startDateNode.GetValue<DateTime>();
-                resultDate = Application.Instance.CalendarManager.AddDuration(model.Target, calendarId, ref startDate, durationNode.GetValue<TimeSpan>()).ResolveLiteral();
+                resultDate = Literals.ResolveLiteral(Application.Instance.CalendarManager.AddDuration(model.Target, calendarId, ref startDate, durationNode.GetValue<TimeSpan>()));
                 return true;
             }
         }

@@ -20,6 +20,19 @@ namespace Calbetro.Platform.Core
             public static readonly QName Template = Logics.Names.Root.CreateName(@"Calendar");
             public static readonly QName Week = Root.CreateName(@"week");
             public static readonly QName DefaultCalendar = Root.CreateName(@"defaultCalendar");
+            public static readonly QName Exception = Root.CreateName(@"exception");
+            public static readonly QName ExceptionDate = Root.CreateName(@"date");
+            public static readonly QName ExceptionDay = Root.CreateName(@"day");
+            public static readonly QName BeginTimeOffset = Root.CreateName(@"beginTimeOffset");
+            public static readonly QName EndTimeOffset = Root.CreateName(@"endTimeOffset");
+            /// <summary>
+            /// The week's day properties, indexed by DayOfWeek (Sunday first).
+            /// </summary>
+            public static readonly QName[] WeekDays =
+            {
+                Root.CreateName(@"sunday"), Root.CreateName(@"monday"), Root.CreateName(@"tuesday"), Root.CreateName(@"wednesday"),
+                Root.CreateName(@"thursday"), Root.CreateName(@"friday"), Root.CreateName(@"saturday"),
+            };
             public static readonly string CalendarEventTemplate = @"dalnono.calendar.item.Event";
             public static readonly string CalendarItemAccessClass_Private = @"dalnono.calendar.item.privateAccess";
             public static readonly string CalendarItemAttendeeParticipationStatus_NeedsAction = @"dalnono.calendar.item.attendee.needsActionStatus";
@@ -33,6 +46,11 @@ namespace Calbetro.Platform.Core
             public static readonly string CalendarQueryItemType_TaskAssignedToAccount = @"dalnono.calendar.query.taskAssignedToAccount";
             public static readonly string CalendarQueryItemType_EventCreatedByAccount = @"dalnono.calendar.query.eventCreatedByAccount";
             public static readonly string CalendarQueryItemType_EventWhereAccountIsAttendee = @"dalnono.calendar.query.eventWhereAccountIsAttendee";
+        }
+
+        public CalendarManager()
+        {
+            CalendarBuiltins.Register();
         }
 
         #region Public methods
@@ -138,6 +156,90 @@ namespace Calbetro.Platform.Core
                     exception = exceptions,
                 };
         }
+        #endregion
+
+        #region Work hours
+
+        /// <summary>
+        /// Start of the working hours of the calendar on the day of the given date.
+        /// </summary>
+        public DateTime GetDayStart(Model model, QName calendarId, DateTime day)
+        {
+            return day.Date + GetWorkHours(model, calendarId, day).Item1;
+        }
+
+        public DateTime GetDayEnd(Model model, QName calendarId, DateTime day)
+        {
+            return day.Date + GetWorkHours(model, calendarId, day).Item2;
+        }
+
+        /// <summary>
+        /// Length of the working hours of the calendar on the day of the given date; zero on a day
+        /// off.
+        /// </summary>
+        public TimeSpan GetDayDuration(Model model, QName calendarId, DateTime day)
+        {
+            var hours = GetWorkHours(model, calendarId, day);
+            return hours.Item2 > hours.Item1 ? hours.Item2 - hours.Item1 : TimeSpan.Zero;
+        }
+
+        /// <summary>
+        /// Adds duration of working time to startDate and returns the end. startDate is moved to
+        /// the first working moment at or after it (e.g. Friday 18:00 with 9-17 workdays becomes
+        /// Monday 9:00).
+        /// </summary>
+        public DateTime AddDuration(Model model, QName calendarId, ref DateTime startDate, TimeSpan duration)
+        {
+            var date = startDate;
+            var remaining = duration;
+            var started = false;
+            // A calendar with no working time at all would never end the loop.
+            for (var idleDays = 0; idleDays <= MaxDaysWithoutWork; idleDays++)
+            {
+                var hours = GetWorkHours(model, calendarId, date);
+                var dayStart = date.Date + hours.Item1;
+                var dayEnd = date.Date + hours.Item2;
+                if (date < dayStart)
+                    date = dayStart;
+                if (date < dayEnd)
+                {
+                    idleDays = -1;
+                    if (!started)
+                    {
+                        startDate = date;
+                        started = true;
+                    }
+                    if (remaining <= dayEnd - date)
+                        return date + remaining;
+                    remaining -= dayEnd - date;
+                }
+                date = date.Date.AddDays(1);
+            }
+            throw new InvalidOperationException();
+        }
+
+        private const int MaxDaysWithoutWork = 3660;
+
+        /// <summary>
+        /// Begin and end offsets of the working hours on the day of the date: an exception of the
+        /// calendar for that date wins over the week's day. No day means no working time.
+        /// </summary>
+        private static System.Tuple<TimeSpan, TimeSpan> GetWorkHours(Model model, QName calendarId, DateTime day)
+        {
+            var dayId = model.GetFacts(calendarId, Names.Exception)
+                .Where(e => model.GetFact<DateTime>(e, Names.ExceptionDate).Date == day.Date)
+                .Select(e => model.GetFact(e, Names.ExceptionDay))
+                .FirstOrDefault();
+            if (dayId == null)
+            {
+                var week = model.GetFact(calendarId, Names.Week);
+                dayId = week == null ? null : model.GetFact(week, Names.WeekDays[(int)day.DayOfWeek]);
+            }
+            if (dayId == null)
+                return System.Tuple.Create(TimeSpan.Zero, TimeSpan.Zero);
+            return System.Tuple.Create(model.GetFact<TimeSpan>(dayId, Names.BeginTimeOffset), model.GetFact<TimeSpan>(dayId, Names.EndTimeOffset));
+        }
+
         #endregion
 
         public readonly CalendarItemsManager ItemManager = new CalendarItemsManager();
@@ -263,7 +365,7 @@ namespace Calbetro.Platform.Core
                 Application.Instance.CommentManager.Clone(context, serieId, occurenceEventId);
 
                 // add exception to parent calendar event
-                Logics.Tuple previousOccurenceKey = ComplexLiteralManager.CreateLiteral(previousScheduleQuery, (QName)exceptionDate.ResolveLiteral());
+                Logics.Tuple previousOccurenceKey = ComplexLiteralManager.CreateLiteral(previousScheduleQuery, (QName)Literals.ResolveLiteral(exceptionDate));
                 context.Model.ReplaceFactObject(previousOccurenceKey, RecurrentObjectManager.Names.Exception, occurenceEventId);
 
                 if (transferSchedule)
@@ -330,7 +432,7 @@ namespace Calbetro.Platform.Core
                 {
                     var calendarOccurrence = new OccurrencesExporter.Occurrence();
                     calendarOccurrence.Id = string.Format("{0}_{1}_{2}_{3}", occurrence.itemId, occurrence.itemStart.Year, occurrence.itemStart.Month, occurrence.itemStart.Day);
-                    calendarOccurrence.Sequence = Convert.ToInt32((occurrence.itemLastWriteDate - QueryMilleniumTime).TotalSeconds % int.MaxValue);
+                    calendarOccurrence.Sequence = System.Convert.ToInt32((occurrence.itemLastWriteDate - QueryMilleniumTime).TotalSeconds % int.MaxValue);
                     calendarOccurrence.Time = new ScheduledTime(occurrence.itemStart, occurrence.itemDuration);
                     calendarOccurrence.Title = occurrence.itemTitle;
                     calendarOccurrence.Description = occurrence.itemDescription;
@@ -544,7 +646,7 @@ namespace Calbetro.Platform.Core
                             for(int i = 0; i < eventsQueryTimes.Count; ++i)
                             {
                                 var time = eventsQueryTimes[i];
-                                Logics.Tuple occurrenceId = ComplexLiteralManager.CreateLiteral(eventScheduleQueryId, (QName)time.StartDate.ResolveLiteral());
+                                Logics.Tuple occurrenceId = ComplexLiteralManager.CreateLiteral(eventScheduleQueryId, (QName)Literals.ResolveLiteral(time.StartDate));
                                 if(context.Model.GetFacts(occurrenceId, RecurrentObjectManager.Names.Exception).Any())
                                     eventsQueryTimes.RemoveAt(i--);
                             }

@@ -5,6 +5,25 @@ using System.Runtime.Serialization;
 namespace Calbetro.Platform.Core
 {
     /// <summary>
+    /// An error in what the client asked for; its message is shown to the user as it stands.
+    /// </summary>
+    [Serializable]
+    public class ClientException : PlatformException
+    {
+        public ClientException(string message) : base(message)
+        {
+        }
+
+        public ClientException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+
+        protected ClientException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>
     /// Raised when an operation needs an e-mail notification channel and none is configured; the
     /// message is fixed.
     /// </summary>

@@ -111,7 +111,7 @@ namespace Calbetro.Platform.Core
     /// serial back through ExtraData.
     /// </summary>
     [Serializable]
-    class ActivationException : ClientException
+    public class ActivationException : ClientException
     {
         private readonly string serial;
 

@@ -166,7 +166,7 @@ namespace Calbetro.Platform.Core
                 HistoryManager.Names.EventCommented,
                 new ChangesetItem
                 {
-                    Operation = ChangesetItem.OperationType.Set,
+                    Operation = ChangesetItem.OperationType.Add,
                     Statement = new Statement(targetObject, Names.Value, ComplexLiteralManager.CreateLiteral(id, value))
                 });
             Application.Instance.UserObjectManager.UpdateLastWriteTime(context, targetObject);
@@ -187,7 +187,7 @@ namespace Calbetro.Platform.Core
                 HistoryManager.Names.EventCommentEdited,
                 new ChangesetItem
                 {
-                    Operation = ChangesetItem.OperationType.Set,
+                    Operation = ChangesetItem.OperationType.Add,
                     Statement = new Statement(targetObject, Names.Value,
                                               ComplexLiteralManager.CreateLiteral(id, value))
                 });

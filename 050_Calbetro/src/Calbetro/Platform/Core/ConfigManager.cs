@@ -102,6 +102,56 @@ namespace Calbetro.Platform.Core
             }
         }
 
+        /// <summary>
+        /// The message endpoint that is the default for outgoing (or incoming) messages; null when
+        /// none is set.
+        /// </summary>
+        public QName GetDefaultChannel(bool isOutgoing)
+        {
+            using (var m = modelManager.RawConfigModel.CreateAxiomsContext())
+            {
+                return m.Target.GetFact(Names.Configuration.ConfigurationSubject, DefaultChannelPredicate(isOutgoing));
+            }
+        }
+
+        public void SetChannelAsDefault(QName channelId, bool isOutgoing)
+        {
+            SetConfigurationValue(DefaultChannelPredicate(isOutgoing), channelId);
+        }
+
+        /// <summary>
+        /// The address the server is reached under, as set for the tenant; the request's base URI
+        /// when none is set.
+        /// </summary>
+        public string GetServerAddress()
+        {
+            using (var m = modelManager.RawConfigModel.CreateAxiomsContext())
+            {
+                var address = m.Target.GetFact(Names.Configuration.ConfigurationSubject, Names.Configuration.ServerAddress);
+                return address != null ? address.GetValue<string>() : WebConfiguration.BaseUri.Value;
+            }
+        }
+
+        public void SetServerAddress(string address)
+        {
+            SetConfigurationValue(Names.Configuration.ServerAddress, address);
+        }
+
+        private static QName DefaultChannelPredicate(bool isOutgoing)
+        {
+            return isOutgoing ? Names.Configuration.DefaultOutgoingEndpoint : Names.Configuration.DefaultIncomingEndpoint;
+        }
+
+        private void SetConfigurationValue<T>(QName predicate, T value)
+        {
+            var model = modelManager.RawConfigModel;
+            using (var txn = model.BeginTransaction(model.CreateTransactionName()))
+            {
+                txn.ReplaceFactObject(Names.Configuration.ConfigurationSubject, predicate, value);
+                txn.Commit();
+            }
+        }
+
         protected virtual void OnPropertyChanged(string propertyName)
         {
             // The handler is copied first so a subscriber removed between the null check and the

@@ -3,8 +3,8 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Entity.Infrastructure;
-using System.Data.Metadata.Edm;
-using System.Data.Objects;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -257,7 +257,7 @@ namespace Calbetro.Platform.Core
         /// </summary>
         private static string BuildConnectionString(bool dynamic, bool hasSecurity, params string[] databases)
         {
-            var builder = new System.Data.EntityClient.EntityConnectionStringBuilder
+            var builder = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder
             {
                 Provider = "Calbetro.Data.Entity.Client",
                 Metadata = "res://*/{0}.{1}.csdl|res://*/{0}.{1}.ssdl|res://*/{0}.{1}.msl",

@@ -10,6 +10,20 @@ namespace Calbetro.Platform.Core
 {
     public class ContainerEditor
     {
+        /// <summary>
+        /// The names every kind of container shares (the container class, an object's container,
+        /// the members and the prototype of a container's items). Inside the container editors
+        /// the rest of the vocabulary is reached as Platform.Core.Names.
+        /// </summary>
+        [QNameConstants]
+        public static class Names
+        {
+            public static readonly QName Template = Platform.Core.Names.Container.Template;
+            public static readonly QName Container = Platform.Core.Names.Container.ContainerObject;
+            public static readonly QName Member = Platform.Core.Names.Container.Member;
+            public static readonly QName PrototypeId = Platform.Core.Names.Container.PrototypeId;
+        }
+
         protected DatasetConfigurationManager datasetConfigurationManager;
         protected DashboardManager dashboardManager;
         protected TrashManager trashManager;
@@ -27,21 +41,21 @@ namespace Calbetro.Platform.Core
 
         public void Create(RequestContext context, QName id, IDictionary<string, object> settings)
         {
-            context.Model.AddFact(id, Names.Container.CreationDate, context.RequestTime);
+            context.Model.AddFact(id, Platform.Core.Names.Container.CreationDate, context.RequestTime);
             // A Uid given in settings is used as is; otherwise a new 32-character hex GUID is
             // made, and it is stored only if the container has no Uid fact yet.
-            var uid = settings.GetValueOrDefault<string>(Names.Common.Uid.LocalName) ?? Guid.NewGuid().ToString("N");
-            var uidFact = context.Model.GetFact(id, Names.Common.Uid);
+            var uid = settings.GetValueOrDefault<string>(Platform.Core.Names.Common.Uid.LocalName) ?? Guid.NewGuid().ToString("N");
+            var uidFact = context.Model.GetFact(id, Platform.Core.Names.Common.Uid);
             if (uidFact == null)
             {
-                context.Model.AddFact(id, Names.Common.Uid, uid);
+                context.Model.AddFact(id, Platform.Core.Names.Common.Uid, uid);
             }
             EditOrCreate(context, id, settings, true);
 
             // The creator fact is written only for requests made by an account.
             if (context.AccountId != null)
             {
-                context.Model.AddFact(id, Names.Container.Creator, context.AccountId);
+                context.Model.AddFact(id, Platform.Core.Names.Container.Creator, context.AccountId);
             }
         }
 
@@ -69,17 +83,17 @@ namespace Calbetro.Platform.Core
         {
             // The security entry is removed from settings, so callers cannot set security through
             // Create or Edit; on create a fresh security configuration is made instead.
-            settings.Remove(Names.Container.Security.LocalName);
+            settings.Remove(Platform.Core.Names.Container.Security.LocalName);
             if (create)
             {
                 Application.Instance.ContainerSecurityManager.CreateSecurityConfiguration(context, id);
             }
 
-            var notificationSettings = settings.GetObjects(Names.Container.NotificationSettings.LocalName);
+            var notificationSettings = settings.GetObjects(Platform.Core.Names.Container.NotificationSettings.LocalName);
             // Notification settings are replaced only when the key was present. A missing key
             // passes null and leaves the existing settings alone, while an empty list deletes them
             // all.
-            var hasNotificationSettings = settings.Remove(Names.Container.NotificationSettings.LocalName);
+            var hasNotificationSettings = settings.Remove(Platform.Core.Names.Container.NotificationSettings.LocalName);
             EditNotificationSettings(context, id, hasNotificationSettings ? notificationSettings : null);
         }
 
@@ -114,7 +128,7 @@ namespace Calbetro.Platform.Core
             // containers prototype
             if (deletePrototype)
             {
-                var prototypeId = context.Model.GetFact(id, Names.Container.PrototypeId);
+                var prototypeId = context.Model.GetFact(id, Platform.Core.Names.Container.PrototypeId);
                 if (prototypeId != null && !context.Model.HasFact(prototypeId, InstanceEditor.Names.IsSystem, true))
                 {
                     Application.Instance.PrototypeManager.Delete(context, prototypeId.ToClientString());
@@ -173,7 +187,7 @@ namespace Calbetro.Platform.Core
         {
             foreach (var dataset in sourceContext.Axioms.GetSubjects(Platform.Core.Names.Dataset.Container, oldId))
             {
-                var containerId = datasetConfigurationManager.Clone(sourceContext, targetContext, dataset, null, newId, newId);
+                var containerId = datasetConfigurationManager.Clone(sourceContext, targetContext, dataset, null, newId, newId, null);
                 if (cloneContext != null)
                 {
                     // Maps each source dataset to its clone so that later steps can rewrite

@@ -9,7 +9,6 @@ using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Platform.Core.Objects;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Publication;
 using Microsoft.VisualBasic.FileIO;
 using NLog;
 using System.Data.Entity;
@@ -48,10 +47,10 @@ namespace Calbetro.Platform.Core
             WorkspaceTemplateManager = new WorkspaceTemplateManager(datasetConfigurationManager, prototypeManager, this);
             WorkspaceManager = new WorkspaceManager(datasetConfigurationManager, dashboardManager, trashManager, userObjectManager, WorkspaceTemplateManager, historyManager);
 
-            RegisterObjectCreator(Names.Library.LibraryTemplate, UserObjectCreator);
-            RegisterObjectCreator(Names.Task.TaskContainerTemplate, UserTaskCreator);
-            RegisterObjectUpdator(Names.Library.LibraryTemplate, UserObjectUpdator);
-            RegisterObjectUpdator(Names.Task.TaskContainerTemplate, UserTaskUpdator);
+            RegisterObjectCreator(Platform.Core.Names.Library.LibraryTemplate, UserObjectCreator);
+            RegisterObjectCreator(Platform.Core.Names.Task.TaskContainerTemplate, UserTaskCreator);
+            RegisterObjectUpdator(Platform.Core.Names.Library.LibraryTemplate, UserObjectUpdator);
+            RegisterObjectUpdator(Platform.Core.Names.Task.TaskContainerTemplate, UserTaskUpdator);
         }
 
         public void EditAbstractContainer(RequestContext context, string cid, IDictionary<string, object> config)
@@ -63,11 +62,11 @@ namespace Calbetro.Platform.Core
 
             // Any type not listed is logged as a tracker operation.
             var auditEvent = AuditEvent.Invalid;
-            if (type.Equals(Names.Task.TaskContainerTemplate))
+            if (type.Equals(Platform.Core.Names.Task.TaskContainerTemplate))
                 auditEvent = AuditEvent.AppEdited;
-            else if (type.Equals(Names.Library.LibraryTemplate))
+            else if (type.Equals(Platform.Core.Names.Library.LibraryTemplate))
                 auditEvent = AuditEvent.LibraryEdited;
-            else if (type.Equals(Names.Workspace.WorkspaceTemplate))
+            else if (type.Equals(Platform.Core.Names.Workspace.WorkspaceTemplate))
                 auditEvent = AuditEvent.WorkspaceEdited;
             else
                 auditEvent = AuditEvent.TrackerEdited;
@@ -88,11 +87,11 @@ namespace Calbetro.Platform.Core
                 throw new ObjectNotFoundException(id);
 
             var auditEvent = AuditEvent.Invalid;
-            if (type.Equals(Names.Task.TaskContainerTemplate))
+            if (type.Equals(Platform.Core.Names.Task.TaskContainerTemplate))
                 auditEvent = AuditEvent.AppDeleted;
-            else if (type.Equals(Names.Library.LibraryTemplate))
+            else if (type.Equals(Platform.Core.Names.Library.LibraryTemplate))
                 auditEvent = AuditEvent.LibraryDeleted;
-            else if (type.Equals(Names.Workspace.WorkspaceTemplate))
+            else if (type.Equals(Platform.Core.Names.Workspace.WorkspaceTemplate))
                 auditEvent = AuditEvent.WorkspaceDeleted;
             else
                 auditEvent = AuditEvent.TrackerDeleted;
@@ -108,6 +107,84 @@ namespace Calbetro.Platform.Core
         {
             return Serializer.QueryObject(context, id.ToQName(), Serializer.QueryFlags.Default);
         }
+
+        #region Containers kept as entities (rooms, projects)
+
+        /// <summary>
+        /// Raised once the request that created, edited or deleted a container has committed.
+        /// </summary>
+        public static event EventHandler<ContainerChangeEventArgs> ContainerChangedEvent;
+
+        public class ContainerChangeEventArgs : EventArgs
+        {
+            public ContainerChangeEventArgs(string containerId, IDictionary<string, object> containerData)
+            {
+                ContainerId = containerId;
+                ContainerData = containerData;
+            }
+
+            public string ContainerId { get; private set; }
+
+            /// <summary>
+            /// The container as the client sees it; null when it was deleted.
+            /// </summary>
+            public IDictionary<string, object> ContainerData { get; private set; }
+        }
+
+        /// <summary>
+        /// containerData is the serialized container (null for a deleted one). The event waits for
+        /// the commit, so a request that fails announces nothing.
+        /// </summary>
+        public void FireAbstractContainerChangedEvent(RequestContext context, string containerId, object containerData)
+        {
+            var args = new ContainerChangeEventArgs(containerId, containerData as IDictionary<string, object>);
+            context.AfterCommitEvent += (sender, e) =>
+            {
+                var handler = ContainerChangedEvent;
+                if (handler != null)
+                    handler(this, args);
+            };
+        }
+
+        public IEnumerable<QName> GetAbstractContainerMembers(RequestContext context, QName containerId)
+        {
+            return context.Model.GetFacts(containerId, Names.Member).ToArray();
+        }
+
+        /// <summary>
+        /// oldMembers are the members read before the change. Accounts that joined are subscribed to
+        /// the container, and accounts that left are unsubscribed from it.
+        /// </summary>
+        public void AfterAbstractContainerMembersChanged(RequestContext context, QName containerId, IEnumerable<QName> oldMembers)
+        {
+            var before = new HashSet<QName>(oldMembers ?? Enumerable.Empty<QName>());
+            var after = new HashSet<QName>(GetAbstractContainerMembers(context, containerId));
+            foreach (var member in after.Except(before))
+                Application.Instance.NotificationManager.AddSubscription(context, member, containerId);
+            foreach (var member in before.Except(after))
+                Application.Instance.NotificationManager.RemoveSubscription(context, member, containerId);
+        }
+
+        /// <summary>
+        /// Records evt in the history of the container, an instance of template; the changed
+        /// properties are found when the request commits.
+        /// </summary>
+        public void AddAbstractContainerHistoryFact(RequestContext context, QName evt, QName containerId, QName template)
+        {
+            context.AddHistoryEvent(containerId, evt);
+        }
+
+        /// <summary>
+        /// Called before the container's entity is removed: its settings, datasets, dashboards,
+        /// objects and trash go as for any container, and so do the subscriptions to it.
+        /// </summary>
+        public void BeforeAbstractContainerDeleted(RequestContext context, QName containerId)
+        {
+            Delete(context, containerId, true);
+            Application.Instance.NotificationManager.RemoveSubscriptions(context, containerId);
+        }
+
+        #endregion
 
         public void RegisterObjectCreator(QName containerType, ObjectCreateDelegate objectCreator)
         {
@@ -148,7 +225,7 @@ namespace Calbetro.Platform.Core
             var containerId = csvParameters.TargetContainer.ToQName();
             // The container holds the generic Template type as well as its specific type. The
             // first type that is not Template selects the creator and updator.
-            var type = context.Model.GetFacts(containerId, Calbetro.Logics.Names.Common.A).FirstOrDefault(candidate => !candidate.Equals(Names.Container.Template));
+            var type = context.Model.GetFacts(containerId, Calbetro.Logics.Names.Common.A).FirstOrDefault(candidate => !candidate.Equals(Platform.Core.Names.Container.Template));
             if (type == null)
                 throw new InvalidOperationException();
 
@@ -159,7 +236,7 @@ namespace Calbetro.Platform.Core
             if (!objectCreators.TryGetValue(type, out objectCreator) || !objectUpdators.TryGetValue(type, out objectUpdator))
                 throw new InvalidOperationException();
 
-            var containerPrototypeId = context.Model.GetFact(containerId, Names.Container.PrototypeId);
+            var containerPrototypeId = context.Model.GetFact(containerId, Platform.Core.Names.Container.PrototypeId);
             if (containerPrototypeId == null)
                 throw new InvalidOperationException();
 
@@ -176,7 +253,7 @@ namespace Calbetro.Platform.Core
             // Only fields mapped to a prototype property get their type and multivalue flag filled
             // in here. Fields left unset fall to the default branch of GetFieldValue and are kept
             // as raw strings.
-            foreach (var pid in context.Model.GetFacts(containerPrototypeId, Names.Property.PrototypeProperty))
+            foreach (var pid in context.Model.GetFacts(containerPrototypeId, Platform.Core.Names.Property.PrototypeProperty))
             {
                 var fieldIndex = -1;
                 ImportFieldParameters field = null;
@@ -194,20 +271,20 @@ namespace Calbetro.Platform.Core
                     continue;
                 }
 
-                var ptype = context.Model.GetFact(pid, Names.Property.PropertyType);
-                field.TargetPropertyType = context.Model.GetFact<string>(pid, Names.Property.PropertyTypeDisplay);
-                field.Multivalue = context.Model.HasFact(pid, Names.Property.PropertyAttributes, Names.Property.PropertyAttributeMultiValue);
+                var ptype = context.Model.GetFact(pid, Platform.Core.Names.Property.PropertyType);
+                field.TargetPropertyType = context.Model.GetFact<string>(pid, Platform.Core.Names.Property.PropertyTypeDisplay);
+                field.Multivalue = context.Model.HasFact(pid, Platform.Core.Names.Property.PropertyAttributes, Platform.Core.Names.Property.PropertyAttributeMultiValue);
 
                 if (pid.Equals(keyPropertyId))
                     keyPropertyType = ptype;
 
                 // Non-enumeration and system enumeration properties get no lookup table. For them,
                 // the enumProperty branch of GetFieldValue returns null.
-                if (!ptype.Equals(Names.Property.PropertyTypeEnumeration)
+                if (!ptype.Equals(Platform.Core.Names.Property.PropertyTypeEnumeration)
                     || context.Model.HasAxiom(pid, InstanceEditor.Names.IsSystem, Literals.True))
                     continue;
 
-                var items = context.Model.GetFact(pid, Names.Property.PropertyValueVariant) as IEnumerable<QName>;
+                var items = context.Model.GetFact(pid, Platform.Core.Names.Property.PropertyValueVariant) as IEnumerable<QName>;
                 if (items == null)
                 {
                     continue;
@@ -216,7 +293,7 @@ namespace Calbetro.Platform.Core
                 var enumItems = new Dictionary<string, string>();
                 foreach (var item in items)
                 {
-                    var name = context.Model.GetFact<string>(item, Names.Property.ValueVariantName);
+                    var name = context.Model.GetFact<string>(item, Platform.Core.Names.Property.ValueVariantName);
                     if (string.IsNullOrEmpty(name))
                     {
                         continue;
@@ -414,8 +491,8 @@ namespace Calbetro.Platform.Core
             var objectData = new InstanceLineProcessResult();
             objectData.message = new List<string>();
             var instanceData = new Dictionary<string, object>();
-            instanceData[Names.Container.Root.ToClientString()] = contentsImportContext.ContainerId;
-            instanceData[Names.Prototype.PrototypeObject.ToClientString()] = contentsImportContext.PrototypeId;
+            instanceData[Platform.Core.Names.Container.Root.ToClientString()] = contentsImportContext.ContainerId;
+            instanceData[Platform.Core.Names.Prototype.PrototypeObject.ToClientString()] = contentsImportContext.PrototypeId;
             // Cells past the mapped fields are ignored. A short row leaves its missing properties
             // out of instanceData entirely.
             for (var fieldIndex = 0; fieldIndex < line.Length; fieldIndex++)
@@ -485,7 +562,7 @@ namespace Calbetro.Platform.Core
                 var keyValue = line[contentsImportContext.KeyFieldIndex];
 
                 IEnumerable<QName> candidates;
-                if (contentsImportContext.KeyPropertyId.Equals(Names.Common.Id))
+                if (contentsImportContext.KeyPropertyId.Equals(Platform.Core.Names.Common.Id))
                 {
                     // For the Id key, the cell text is taken as the object id itself, with no
                     // property lookup.
@@ -498,7 +575,7 @@ namespace Calbetro.Platform.Core
                 }
                 // A match only counts if it belongs to the target container. Matches elsewhere are
                 // ignored and a new object is created.
-                instanceId = candidates.FirstOrDefault(o => context.Axioms.HasFact(o, Names.Container.ContainerObject, contentsImportContext.ContainerId.ToQName()));
+                instanceId = candidates.FirstOrDefault(o => context.Axioms.HasFact(o, Platform.Core.Names.Container.ContainerObject, contentsImportContext.ContainerId.ToQName()));
             }
             if (instanceId == null)
             {
@@ -584,13 +661,13 @@ namespace Calbetro.Platform.Core
                                 // SingleOrDefault throws InvalidOperationException when several
                                 // accounts share the full name. This is reported below with the
                                 // found-more-than-one message.
-                                choice = context.Model.GetSubjects(Names.Account.FullName, Literals.ResolveLiteral(value)).SingleOrDefault();
+                                choice = context.Model.GetSubjects(Platform.Core.Names.Account.FullName, Literals.ResolveLiteral(value)).SingleOrDefault();
                                 if (choice == null)
                                     limitMessage = Serializer.GetLocalizedText(context, AccountPropertyNameDoesNotExist);
                                 break;
                             case "id":
                                 // Check user existence
-                                if (context.Model.HasFact(value.ToQName(), Calbetro.Logics.Names.Common.A, Names.Account.AccountClass))
+                                if (context.Model.HasFact(value.ToQName(), Calbetro.Logics.Names.Common.A, Platform.Core.Names.Account.AccountClass))
                                     choice = value.ToQName();
                                 else
                                     limitMessage = Serializer.GetLocalizedText(context, AccountPropertyIdDoesNotExist);
@@ -611,8 +688,8 @@ namespace Calbetro.Platform.Core
                         {
                             case "id":
                                 // Check instance existence
-                                var ytype = context.Model.GetFact(field.TargetProperty.ToQName(), Names.Property.PropertyInstanceType);
-                                if (context.Model.HasFact(value.ToQName(), Names.Prototype.PrototypeObject, ytype))
+                                var ytype = context.Model.GetFact(field.TargetProperty.ToQName(), Platform.Core.Names.Property.PropertyInstanceType);
+                                if (context.Model.HasFact(value.ToQName(), Platform.Core.Names.Prototype.PrototypeObject, ytype))
                                     inst =  value;
                                 else
                                     limitMessage = Serializer.GetLocalizedText(context, InstancePropertyIdDoesNotExist);
@@ -627,7 +704,7 @@ namespace Calbetro.Platform.Core
                                 // As with account names, more than one title match throws
                                 // InvalidOperationException and gives the found-more-than-one
                                 // message.
-                                var instanceTitleMatches = context.Model.GetFacts(ComplexLiteralManager.CreateLiteral(qs), Names.UserObject.QueryObjectsByTitle).SingleOrDefault();
+                                var instanceTitleMatches = context.Model.GetFacts(ComplexLiteralManager.CreateLiteral(qs), Platform.Core.Names.UserObject.QueryObjectsByTitle).SingleOrDefault();
                                 if (instanceTitleMatches != null)
                                     inst = instanceTitleMatches.ToClientString();
                                 else
@@ -673,27 +750,27 @@ namespace Calbetro.Platform.Core
 
         private string UserObjectCreator(RequestContext context, IDictionary<string, object> objectData)
         {
-            var prototypeId = objectData.TakeValueOrDefault<string>(Names.Prototype.PrototypeObject.ToClientString());
+            var prototypeId = objectData.TakeValueOrDefault<string>(Platform.Core.Names.Prototype.PrototypeObject.ToClientString());
             return Application.Instance.UserObjectManager.Create(context, null, prototypeId, objectData);
         }
 
         private string UserTaskCreator(RequestContext context, IDictionary<string, object> objectData)
         {
             // Tasks are created without the prototype key, so it is removed from the data first.
-            objectData.Remove(Names.Prototype.PrototypeObject.ToClientString());
+            objectData.Remove(Platform.Core.Names.Prototype.PrototypeObject.ToClientString());
             return Application.Instance.UserTaskManager.Create(context, null, objectData);
         }
 
         private void UserObjectUpdator(RequestContext context, string id, IDictionary<string, object> objectData)
         {
             // Updates never change the prototype, so the key is taken out before editing.
-            objectData.Remove(Names.Prototype.PrototypeObject.ToClientString());
+            objectData.Remove(Platform.Core.Names.Prototype.PrototypeObject.ToClientString());
             Application.Instance.UserObjectManager.Edit(context, id, objectData);
         }
 
         private void UserTaskUpdator(RequestContext context, string id, IDictionary<string, object> objectData)
         {
-            objectData.Remove(Names.Prototype.PrototypeObject.ToClientString());
+            objectData.Remove(Platform.Core.Names.Prototype.PrototypeObject.ToClientString());
             Application.Instance.UserTaskManager.Edit(context, id.ToQName(), objectData);
         }
         #endregion

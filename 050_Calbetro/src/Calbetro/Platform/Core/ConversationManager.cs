@@ -15,7 +15,7 @@ namespace Calbetro.Platform.Core
         [QNameConstants]
         public static class Names
         {
-            public static QName Prefix = "conversation".CreateName();
+            public static QName Prefix = Logics.Names.CreateName("conversation");
             public static QName Member = Prefix.CreateName("member");
             public static QName Topic = Prefix.CreateName("topic");
             public static QName Documents = Prefix.CreateName("documents");

@@ -133,7 +133,7 @@ namespace Calbetro.Platform.Core {
         /// A null id gives an empty string, while the Null literal gives null; callers can tell
         /// these two cases apart.
         /// </summary>
-        public static string ToClientString(this QName id) {
+        public static string ToClientString(QName id) {
             if(id == null) {
                 return string.Empty;
             } else if(id.IsLiteral()) {
@@ -150,7 +150,7 @@ namespace Calbetro.Platform.Core {
             }
         }
 
-        public static QName ToQName(this string id) {
+        public static QName ToQName(string id) {
             if(string.IsNullOrEmpty(id)) {
                 return null;
             } else {
@@ -223,7 +223,7 @@ namespace Calbetro.Platform.Core {
             return d.CreateIdentity(i);
         }
 
-        public static bool GetBoolValue(this IDictionary<string, object> dict, string key, bool def = false) {
+        public static bool GetBoolValue(IDictionary<string, object> dict, string key, bool def = false) {
             object value;
             dict.TryGetValue(key, out value);
             if (value is bool) {
@@ -251,7 +251,7 @@ namespace Calbetro.Platform.Core {
             return (T)System.Convert.ChangeType(value, typeof(T));
         }
 
-        internal static MemoryStream ToStream(this byte[] input) {
+        internal static MemoryStream ToStream(byte[] input) {
             var stream = new MemoryStream();
             stream.Write(input, 0, input.Length);
             // The position is rewound so readers start at the first byte.

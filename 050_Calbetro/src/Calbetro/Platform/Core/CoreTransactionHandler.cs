@@ -52,7 +52,7 @@ namespace Calbetro.Platform.Core
       foreach (var handler in handlers)
       {
         var calls = handler.OnBeforeCommit(context);
-        if (calls != CoreTransactionHandlerBase.CoreTransactionHandlerCalls.None)
+        if (calls != CoreTransactionHandlerBase.CoreTransactionHandlerCalls.DoNotCall)
           callbacks.Add(new KeyValuePair<CoreTransactionHandlerBase, CoreTransactionHandlerBase.CoreTransactionHandlerCalls>(handler, calls));
       }
 

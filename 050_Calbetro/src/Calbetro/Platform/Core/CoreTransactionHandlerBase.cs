@@ -58,12 +58,12 @@ namespace Calbetro.Platform.Core
             /// </summary>
             public bool IsCreated
             {
-                get { return Predicates.ContainsKey(Names.Common.A) && Predicates[Names.Common.A].NewObjects.Count > 0; }
+                get { return Predicates.ContainsKey(Logics.Names.Common.A) && Predicates[Logics.Names.Common.A].NewObjects.Count > 0; }
             }
 
             public bool IsDeleted
             {
-                get { return Predicates.ContainsKey(Names.Common.A) && Predicates[Names.Common.A].OldObjects.Count > 0; }
+                get { return Predicates.ContainsKey(Logics.Names.Common.A) && Predicates[Logics.Names.Common.A].OldObjects.Count > 0; }
             }
 
             public SubjectChange()
@@ -175,7 +175,7 @@ namespace Calbetro.Platform.Core
             {
                 var @object = operationChange.Statement.Object;
                 // Items whose object is Names.Internal.NotExists add no value and are skipped.
-                if (@object.Equals(Names.Internal.NotExists))
+                if (@object.Equals(Logics.Names.Internal.NotExists))
                     continue;
                 var subject = operationChange.Statement.Subject;
                 SubjectChange subjectChange = null;
@@ -214,10 +214,10 @@ namespace Calbetro.Platform.Core
                 var operation = operationChange.Operation;
                 switch (operation)
                 {
-                    case ChangesetItem.OperationType.Create:
+                    case ChangesetItem.OperationType.Add:
                         predicateChange.NewObjects.Add(@object);
                         break;
-                    case ChangesetItem.OperationType.Delete:
+                    case ChangesetItem.OperationType.Remove:
                         predicateChange.OldObjects.Add(@object);
                         break;
                     // Only Create and Delete are expected; any other operation aborts the whole

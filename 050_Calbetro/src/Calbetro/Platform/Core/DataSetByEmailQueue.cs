@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Calbetro.Data.Entity;
 using Calbetro.Logics;
-using Calbetro.Logics.IntLiterals;
 using Calbetro.Texts;
 using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
 

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Common;
 using Calbetro.Logics;
-using Calbetro.Os.Core;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Entities;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Texts;
 
@@ -14,6 +12,28 @@ namespace Calbetro.Platform.Core
 {
     public class DataSetManager
     {
+        /// <summary>
+        /// The data set settings that callers put in a settings dictionary by local name. Inside
+        /// DataSetManager the rest of the vocabulary is reached as Platform.Core.Names.
+        /// </summary>
+        [QNameConstants]
+        public static class Names
+        {
+            public static readonly QName Container = Platform.Core.Names.Dataset.Container;
+            public static readonly QName DataSetName = Platform.Core.Names.Dataset.DataSetName;
+            public static readonly QName DataSetItems = Platform.Core.Names.Dataset.DataSetItems;
+            public static readonly QName DataSetSourceContainer = Platform.Core.Names.Dataset.DataSetSourceContainer;
+            public static readonly QName DataSetSourceItemPrototype = Platform.Core.Names.Dataset.DataSetSourceItemPrototype;
+            public static readonly QName DataSetExpression = Platform.Core.Names.Dataset.DataSetExpression;
+            public static readonly QName Columns = Platform.Core.Names.Dataset.Columns;
+
+            [QNameConstants]
+            public static class Export
+            {
+                public static readonly QName DefaultExcelProperties = Platform.Core.Names.Dataset.Export.DefaultExcelProperties;
+            }
+        }
+
         private QueryManager _queryManager;
         private DatasetConfigurationManager _datasetConfigurationManager;
 
@@ -23,7 +43,7 @@ namespace Calbetro.Platform.Core
         /// </summary>
         internal void EditGroupBySortBy(RequestContext context, QName dataSetId, IDictionary<string, object> settings)
         {
-            EditGroupBySortBy(context, dataSetId, settings, Names.Dataset.DataSetGroupBy, Names.Dataset.DataSetSortBy, true);
+            EditGroupBySortBy(context, dataSetId, settings, Platform.Core.Names.Dataset.DataSetGroupBy, Platform.Core.Names.Dataset.DataSetSortBy, true);
         }
 
         /// <summary>
@@ -34,7 +54,7 @@ namespace Calbetro.Platform.Core
         {
             var model = context.Model;
 
-            var groupBy = settings.GetValueOrDefault<IEnumerable<object>>(Names.Dataset.DataSetGroupBy.LocalName);
+            var groupBy = settings.GetValueOrDefault<IEnumerable<object>>(Platform.Core.Names.Dataset.DataSetGroupBy.LocalName);
 
             if (groupBy != null)
             {
@@ -46,7 +66,7 @@ namespace Calbetro.Platform.Core
                 {
                     // setting group description
 
-                    var algorithm = item.GetValueOrDefault<string>(Names.Dataset.GroupAlgorithm.LocalName).ToQName() ?? Names.Dataset.GroupAlgorithmDistinct;
+                    var algorithm = item.GetValueOrDefault<string>(Platform.Core.Names.Dataset.GroupAlgorithm.LocalName).ToQName() ?? Platform.Core.Names.Dataset.GroupAlgorithmDistinct;
                     var columnId = item.GetValueOrDefault<string>("columnId").ToQName();
 
                     if (columnId == null)
@@ -54,7 +74,7 @@ namespace Calbetro.Platform.Core
                         // The throw happens mid-loop. Descriptions created for earlier entries
                         // stay in the model, but the group-by literal on the data set is not
                         // added.
-                        throw new PlatformException(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.ColumnIdMustBeSpecifedForGrouping);
+                        throw new PlatformException(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.ColumnIdMustBeSpecifedForGrouping);
                     }
 
                     // Each entry gets a fresh internal id, so calling this twice creates two sets
@@ -62,8 +82,8 @@ namespace Calbetro.Platform.Core
                     // with RemoveGroupBySortBy.
                     var descriptionId = context.InstanceEditor.CreateInternalId();
 
-                    model.AddFact(descriptionId, Names.Common.A, Names.Dataset.GroupBy);
-                    model.AddFact(descriptionId, Names.Dataset.GroupColumnId, columnId);
+                    model.AddFact(descriptionId, Logics.Names.Common.A, Platform.Core.Names.Dataset.GroupBy);
+                    model.AddFact(descriptionId, Platform.Core.Names.Dataset.GroupColumnId, columnId);
 
                     var direction = item.GetValueOrDefault<string>("type");
 
@@ -71,17 +91,17 @@ namespace Calbetro.Platform.Core
                     {
                         // The comparison is exact and case-sensitive. Any non-empty value other
                         // than "asc", such as "ASC", is stored as descending.
-                        model.AddFact(descriptionId, Names.Dataset.SortType, direction == "asc" ? Names.Dataset.SortAsc : Names.Dataset.SortDesc);
+                        model.AddFact(descriptionId, Platform.Core.Names.Dataset.SortType, direction == "asc" ? Platform.Core.Names.Dataset.SortAsc : Platform.Core.Names.Dataset.SortDesc);
                     }
 
-                    model.AddFact(descriptionId, Names.Dataset.GroupAlgorithm, algorithm);
+                    model.AddFact(descriptionId, Platform.Core.Names.Dataset.GroupAlgorithm, algorithm);
 
                     // HasA and DeleteA tie each description to the data set. Without addOwnership
                     // the descriptions are linked only through the list literal.
                     if (addOwnership)
                     {
-                        model.AddFact(dataSetId, Names.Common.HasA, descriptionId);
-                        model.AddFact(dataSetId, Names.Common.DeleteA, descriptionId);
+                        model.AddFact(dataSetId, Logics.Names.Common.HasA, descriptionId);
+                        model.AddFact(dataSetId, Logics.Names.Common.DeleteA, descriptionId);
                     }
 
                     groupByLiterals.Add(descriptionId);
@@ -96,7 +116,7 @@ namespace Calbetro.Platform.Core
             }
 
             {
-                var sortBy = settings.GetValueOrDefault<IEnumerable<object>>(Names.Dataset.DataSetSortBy.LocalName);
+                var sortBy = settings.GetValueOrDefault<IEnumerable<object>>(Platform.Core.Names.Dataset.DataSetSortBy.LocalName);
 
                 if (sortBy != null)
                 {
@@ -112,13 +132,13 @@ namespace Calbetro.Platform.Core
                         {
                             // Same as for grouping: earlier sort descriptions remain in the model,
                             // and the data set receives no sort-by literal.
-                            throw new PlatformException(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.ColumnIdMustBeSpecifedForSorting);
+                            throw new PlatformException(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.ColumnIdMustBeSpecifedForSorting);
                         }
 
                         var descriptionId = context.InstanceEditor.CreateInternalId();
 
-                        model.AddFact(descriptionId, Names.Common.A, Names.Dataset.SortBy);
-                        model.AddFact(descriptionId, Names.Dataset.SortColumnId, columnId);
+                        model.AddFact(descriptionId, Logics.Names.Common.A, Platform.Core.Names.Dataset.SortBy);
+                        model.AddFact(descriptionId, Platform.Core.Names.Dataset.SortColumnId, columnId);
 
                         var direction = item.GetValueOrDefault<string>("type");
                         if (!string.IsNullOrEmpty(direction))
@@ -126,14 +146,14 @@ namespace Calbetro.Platform.Core
                             // SortDescending is true only for exactly "desc". So a value like
                             // "ASC" gives SortDescending false while SortType, on the next line,
                             // records descending.
-                            model.AddFact(descriptionId, Names.Dataset.SortDescending, direction == "desc");
-                            model.AddFact(descriptionId, Names.Dataset.SortType, direction == "asc" ? Names.Dataset.SortAsc : Names.Dataset.SortDesc);
+                            model.AddFact(descriptionId, Platform.Core.Names.Dataset.SortDescending, direction == "desc");
+                            model.AddFact(descriptionId, Platform.Core.Names.Dataset.SortType, direction == "asc" ? Platform.Core.Names.Dataset.SortAsc : Platform.Core.Names.Dataset.SortDesc);
                         }
 
                         if (addOwnership)
                         {
-                            model.AddFact(dataSetId, Names.Common.HasA, descriptionId);
-                            model.AddFact(dataSetId, Names.Common.DeleteA, descriptionId);
+                            model.AddFact(dataSetId, Logics.Names.Common.HasA, descriptionId);
+                            model.AddFact(dataSetId, Logics.Names.Common.DeleteA, descriptionId);
                         }
 
                         sortByLiterals.Add(descriptionId);
@@ -177,7 +197,7 @@ namespace Calbetro.Platform.Core
 
         internal void RemoveGroupBySortBy(RequestContext context, QName dataSetId)
         {
-            RemoveGroupBySortBy(context, dataSetId, Names.Dataset.DataSetGroupBy, Names.Dataset.DataSetSortBy);
+            RemoveGroupBySortBy(context, dataSetId, Platform.Core.Names.Dataset.DataSetGroupBy, Platform.Core.Names.Dataset.DataSetSortBy);
         }
 
         internal void RemoveGroupBySortBy(RequestContext context, QName dataSetId, QName groupByPredicate, QName sortByPredicate)
@@ -221,14 +241,14 @@ namespace Calbetro.Platform.Core
 
         public IDictionary<string, object> GetData(RequestContext context, IDictionary<string, object> query)
         {
-            var id = query.GetValueOrDefault<string>(Names.Common.Id.LocalName);
+            var id = query.GetValueOrDefault<string>(Platform.Core.Names.Common.Id.LocalName);
 
             return GetData(context, id.ToQName(), query);
         }
 
         public IDictionary<string, object> GetDataArray(RequestContext context, IDictionary<string, object> query)
         {
-            var id = query.GetValueOrDefault<string>(Names.Common.Id.LocalName).ToQName();
+            var id = query.GetValueOrDefault<string>(Platform.Core.Names.Common.Id.LocalName).ToQName();
             var result = GetDataRaw(context, id, query, true);
             return result;
         }
@@ -244,14 +264,14 @@ namespace Calbetro.Platform.Core
         {
             // Item lookups key on the pair (data set id, item id).
             var pair = ComplexLiteralManager.CreateLiteral(id.ToQName(), ItemId.ToQName());
-            var data = Serializer.QueryObject(context, pair, Names.Dataset.DataSetItemData);
+            var data = Serializer.QueryObject(context, pair, Platform.Core.Names.Dataset.DataSetItemData);
             return data;
         }
 
         public IDictionary<string, object> GetItemDataArray(RequestContext context, string id, string ItemId)
         {
             var pair = ComplexLiteralManager.CreateLiteral(id.ToQName(), ItemId.ToQName());
-            return Serializer.QueryObject(context, pair, Names.Dataset.DataSetItemDataArray);
+            return Serializer.QueryObject(context, pair, Platform.Core.Names.Dataset.DataSetItemDataArray);
         }
 
         public IDictionary<string, object> GetData(RequestContext context, string id, IDictionary<string, object> parameters)
@@ -268,7 +288,7 @@ namespace Calbetro.Platform.Core
         {
             // The client sorting and grouping flag is cleared before every read through this
             // overload. GetDataRaw and GetDataArray leave it unchanged.
-            context.Model.RemoveFactObjects(id, Names.Dataset.IsClientSortingAndGrouping);
+            context.Model.RemoveFactObjects(id, Platform.Core.Names.Dataset.IsClientSortingAndGrouping);
             var result = GetDataRaw(context, id, parameters);
             return result;
         }
@@ -299,7 +319,7 @@ namespace Calbetro.Platform.Core
             var items = BuildQueryContext(context, id, parameters, out start, out count);
             try
             {
-                var result = Serializer.QueryObject(context, items, asArray? Names.Dataset.DataSetDataArray : Names.Dataset.DataSetData);
+                var result = Serializer.QueryObject(context, items, asArray? Platform.Core.Names.Dataset.DataSetDataArray : Platform.Core.Names.Dataset.DataSetData);
 
                 return result;
             }
@@ -314,7 +334,7 @@ namespace Calbetro.Platform.Core
                 // the data set id, keeping the original as the inner exception.
                 if(exc is PlatformException)
                     throw;
-                throw new PlatformException(string.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.DatasetDataGetError, id),exc);
+                throw new PlatformException(string.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.DatasetDataGetError, id),exc);
             }
         }
 
@@ -333,7 +353,7 @@ namespace Calbetro.Platform.Core
             }
             catch (Exception exc)
             {
-                throw new PlatformException(string.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.DatasetDataGetError, id), exc);
+                throw new PlatformException(string.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.DatasetDataGetError, id), exc);
             }
         }
 
@@ -365,12 +385,12 @@ namespace Calbetro.Platform.Core
             // Names.Common.Null. PrepareParameters can still turn this slot into Names.Common.Null
             // when the data set has no query fact.
             QName parameters = ComplexLiteralManager.CreateLiteral(Enumerable.Empty<QName>());
-            QName groupBy = Names.Common.Null;
-            QName sortBy = Names.Common.Null;
-            QName range = Names.Common.Null;
-            QName maxItems = Names.Common.Null;
-            QName overrideColumns = Names.Common.Null;
-            QName filters = Names.Common.Null;
+            QName groupBy = Logics.Names.Common.Null;
+            QName sortBy = Logics.Names.Common.Null;
+            QName range = Logics.Names.Common.Null;
+            QName maxItems = Logics.Names.Common.Null;
+            QName overrideColumns = Logics.Names.Common.Null;
+            QName filters = Logics.Names.Common.Null;
             if (config != null)
             {
                 if (config.ContainsKey("parameter") && config["parameter"] != null)
@@ -380,10 +400,10 @@ namespace Calbetro.Platform.Core
 
                 //grouping by
 
-                if (config.ContainsKey(Names.Dataset.DataSetGroupBy.LocalName) && config[Names.Dataset.DataSetGroupBy.LocalName] != null)
+                if (config.ContainsKey(Platform.Core.Names.Dataset.DataSetGroupBy.LocalName) && config[Platform.Core.Names.Dataset.DataSetGroupBy.LocalName] != null)
                 {
                     var cols = new List<QName>();
-                    var groupByEnumerable = config.GetAsEnumerable<object>(Names.Dataset.DataSetGroupBy.LocalName);
+                    var groupByEnumerable = config.GetAsEnumerable<object>(Platform.Core.Names.Dataset.DataSetGroupBy.LocalName);
 
                     // Each entry may be a client dictionary or a typed GroupingSettings. Entries
                     // of any other type leave com null and are dropped, so the group list can end
@@ -396,15 +416,15 @@ namespace Calbetro.Platform.Core
 
                         if (expDict != null)
                         {
-                            com = ComplexLiteralManager.CreateLiteral(expDict.GetValueOrDefault<string>(Names.Dataset.GroupColumnId.LocalName).ToQName(),
-                                                               expDict.GetValueOrDefault<string>(Names.Dataset.GroupAlgorithm.LocalName).ToQName());
+                            com = ComplexLiteralManager.CreateLiteral(expDict.GetValueOrDefault<string>(Platform.Core.Names.Dataset.GroupColumnId.LocalName).ToQName(),
+                                                               expDict.GetValueOrDefault<string>(Platform.Core.Names.Dataset.GroupAlgorithm.LocalName).ToQName());
                         }
 
                         var grouping = exp as GroupingSettings;
 
                         if (grouping != null)
                         {
-                            com = ComplexLiteralManager.CreateLiteral(grouping.DatasourceId, grouping.Algorithm.Resolve());
+                            com = ComplexLiteralManager.CreateLiteral(grouping.DatasourceId, EnumMapper.Resolve(grouping.Algorithm));
                         }
 
                         if (com != null)
@@ -416,10 +436,10 @@ namespace Calbetro.Platform.Core
                     groupBy = ComplexLiteralManager.CreateLiteral(cols);
                 }
 
-                if (config.ContainsKey(Names.Dataset.DataSetSortBy.LocalName) && config[Names.Dataset.DataSetSortBy.LocalName] != null)
+                if (config.ContainsKey(Platform.Core.Names.Dataset.DataSetSortBy.LocalName) && config[Platform.Core.Names.Dataset.DataSetSortBy.LocalName] != null)
                 {
                     var cols = new List<QName>();
-                    var sortByEnumerable = config.GetAsEnumerable<object>(Names.Dataset.DataSetSortBy.LocalName);
+                    var sortByEnumerable = config.GetAsEnumerable<object>(Platform.Core.Names.Dataset.DataSetSortBy.LocalName);
 
                     foreach (var exp in sortByEnumerable)
                     {
@@ -431,8 +451,8 @@ namespace Calbetro.Platform.Core
                             // A missing or false descending flag resolves to ascending. For
                             // example, {columnId: "x"} becomes the pair (x, false).
                             com = ComplexLiteralManager.CreateLiteral(expDict
-                                .GetValueOrDefault<string>(Names.Dataset.SortColumnId.LocalName)
-                                .ToQName(), Literals.ResolveLiteral(expDict.GetBoolValue(Names.Dataset.SortDescending.LocalName, false)));
+                                .GetValueOrDefault<string>(Platform.Core.Names.Dataset.SortColumnId.LocalName)
+                                .ToQName(), Literals.ResolveLiteral(expDict.GetBoolValue(Platform.Core.Names.Dataset.SortDescending.LocalName, false)));
                         }
 
                         var sortedBy = exp as SortingSettings;
@@ -460,7 +480,7 @@ namespace Calbetro.Platform.Core
                         // The out values start and count are assigned inside the literal
                         // expressions. A range dictionary without a "start" or "count" key throws
                         // from the indexer. A null value converts to 0.
-                        range = ComplexLiteralManager.CreateLiteral(Literals.ResolveLiteral(start = Convert.ToInt32(dict["start"])), Literals.ResolveLiteral(count = Convert.ToInt32(dict["count"])));
+                        range = ComplexLiteralManager.CreateLiteral(Literals.ResolveLiteral(start = System.Convert.ToInt32(dict["start"])), Literals.ResolveLiteral(count = System.Convert.ToInt32(dict["count"])));
                     }
                 }
 
@@ -468,7 +488,7 @@ namespace Calbetro.Platform.Core
                 {
                     // maxItems is converted with Convert.ToInt32, so a numeric string is accepted,
                     // while text that is not a number throws FormatException.
-                    maxItems = Literals.ResolveLiteral(Convert.ToInt32(config["maxItems"]));
+                    maxItems = Literals.ResolveLiteral(System.Convert.ToInt32(config["maxItems"]));
                 }
 
                 if (config.ContainsKey("overrideColumns") && config["overrideColumns"] != null)
@@ -483,7 +503,7 @@ namespace Calbetro.Platform.Core
             }
 
             // The positions in this array are fixed: sort, group, parameters, range, max items,
-            // override columns, filters. Settings that were not supplied stay Names.Common.Null,
+            // override columns, filters. Settings that were not supplied stay Platform.Core.Names.Common.Null,
             // so a missing setting keeps its slot and does not shift the ones after it.
             var queryParameters = new[] { sortBy, groupBy, parameters, range, maxItems, overrideColumns, filters };
 
@@ -497,10 +517,10 @@ namespace Calbetro.Platform.Core
 
         internal IEnumerable<QName> PrepareParametersValues(RequestContext context, QName dataSetId, IEnumerable<object> parameters)
         {
-            var query = context.Model.GetFact(dataSetId, Names.Dataset.Query);
+            var query = context.Model.GetFact(dataSetId, Platform.Core.Names.Dataset.Query);
 
             // A data set without a query fact has no parameter definitions. Null is returned here,
-            // and PrepareParameters turns it into Names.Common.Null.
+            // and PrepareParameters turns it into Platform.Core.Names.Common.Null.
             if (query == null)
             {
                 return null;
@@ -515,22 +535,44 @@ namespace Calbetro.Platform.Core
 
             if (value == null)
             {
-                return Names.Common.Null;
+                return Logics.Names.Common.Null;
             }
 
             return ComplexLiteralManager.CreateLiteral(value);
         }
 
-        public IEnumerable<IDictionary<string, object>> List(RequestContext context, string id)
+        /// <summary>
+        /// Creates a data set from client-style settings (container, sourceContainer, name,
+        /// sourceItemPrototype, expression and columns as a list of {id}) and returns its id. An
+        /// empty id gives a new counter id.
+        /// </summary>
+        public string Create(RequestContext context, string id, IDictionary<string, object> settings)
+        {
+            var dataset = new Calbetro.Platform.DomainModel.Dataset
+            {
+                Id = id.ToQName(),
+                Name = settings.GetValueOrDefault<string>(Platform.Core.Names.Dataset.DataSetName.LocalName),
+                Container = settings.GetValueOrDefault<string>(Platform.Core.Names.Dataset.Container.LocalName).ToQName(),
+                SourceContainers = settings.GetAsEnumerable<string>(Platform.Core.Names.Dataset.DataSetSourceContainer.LocalName).Select(c => c.ToQName()).ToList(),
+                SourcePrototypes = settings.GetAsEnumerable<string>(Platform.Core.Names.Dataset.DataSetSourceItemPrototype.LocalName).Select(p => p.ToQName()).ToList(),
+                Expression = settings.GetValueOrDefault<string>(Platform.Core.Names.Dataset.DataSetExpression.LocalName),
+                Columns = settings.GetObjects(Platform.Core.Names.Dataset.Columns.LocalName)
+                    .Select(c => new ColumnSettings { DatasourceId = c.GetValueOrDefault<string>("id").ToQName() })
+                    .ToList()
+            };
+            return _datasetConfigurationManager.CreateConfiguration(context, dataset).ToClientString();
+        }
+
+        public IEnumerable<IDictionary<string, object>> List(RequestContext context, string id = null)
         {
             // A null or empty id lists the default data set list.
-            var node = string.IsNullOrEmpty(id) ? Names.Dataset.DataSetList : id.ToQName();
-            return Serializer.QueryObjectCollection(context, node, Names.Dataset.DataSetListItem);
+            var node = string.IsNullOrEmpty(id) ? Platform.Core.Names.Dataset.DataSetList : id.ToQName();
+            return Serializer.QueryObjectCollection(context, node, Platform.Core.Names.Dataset.DataSetListItem);
         }
 
         public IEnumerable<IDictionary<string, object>> ListAll(RequestContext context)
         {
-            return Serializer.QueryObjectCollection(context, Names.Dataset.DataSetGlobalList, Names.Dataset.DataSetListItem);
+            return Serializer.QueryObjectCollection(context, Platform.Core.Names.Dataset.DataSetGlobalList, Platform.Core.Names.Dataset.DataSetListItem);
         }
     }
 }

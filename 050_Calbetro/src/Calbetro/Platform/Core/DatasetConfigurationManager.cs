@@ -323,8 +323,8 @@ namespace Calbetro.Platform.Core
         /// </summary>
         QName InitInstance(RequestContext ctx, QName owner, QName ownerPredicate, QName instanceClass)
         {
-            QName id = Names.CreateName(Guid.NewGuid().ToString("N"));
-            ctx.Model.AddFact(id, Names.Common.A, instanceClass);
+            QName id = QNames.CreateName(Guid.NewGuid().ToString("N"));
+            ctx.Model.AddFact(id, Logics.Names.Common.A, instanceClass);
             ctx.Model.AddFact(owner, ownerPredicate, id);
             return id;
         }
@@ -456,10 +456,10 @@ namespace Calbetro.Platform.Core
             var sorting = new List<QName>();
             foreach (var setting in sortingSettings)
             {
-                var id = Names.CreateName(Guid.NewGuid().ToString("N"));
+                var id = QNames.CreateName(Guid.NewGuid().ToString("N"));
                 sorting.Add(id);
 
-                m.AddFact(id, Names.Common.A, Names.Dataset.SortBy);
+                m.AddFact(id, Logics.Names.Common.A, Names.Dataset.SortBy);
                 m.AddFact(id, Names.Dataset.SortColumnId, setting.DatasourceId);
 
                 var direction = setting.Direction == SortDirection.Desc ? Names.Dataset.SortDesc : Names.Dataset.SortAsc;
@@ -484,10 +484,10 @@ namespace Calbetro.Platform.Core
             List<QName> grouping = new List<QName>();
             foreach (var setting in groupingSettings)
             {
-                var gId = Names.CreateName(Guid.NewGuid().ToString("N"));
+                var gId = QNames.CreateName(Guid.NewGuid().ToString("N"));
                 grouping.Add(gId);
 
-                m.AddFact(gId, Names.Common.A, Names.Dataset.GroupBy);
+                m.AddFact(gId, Logics.Names.Common.A, Names.Dataset.GroupBy);
                 m.AddFact(gId, Names.Dataset.GroupColumnId, setting.DatasourceId);
 
                 var direction = setting.Direction == SortDirection.Desc ? Names.Dataset.SortDesc : Names.Dataset.SortAsc;
@@ -516,7 +516,7 @@ namespace Calbetro.Platform.Core
                 var col = ctx.InstanceEditor.CreateInternalReferenceableId();
                 setting.Id = col;
                 columns.Add(col);
-                m.AddFact(col, Names.Common.A, Names.Dataset.Column);
+                m.AddFact(col, Logics.Names.Common.A, Names.Dataset.Column);
                 if (!string.IsNullOrEmpty(setting.Name))
                 {
                     m.AddFact(col, Names.Dataset.ColumnName, setting.Name);
@@ -779,7 +779,7 @@ namespace Calbetro.Platform.Core
             {
                 // The type fact is added only on create. An edit assumes the dataset already
                 // exists.
-                m.AddFact(id, Names.Common.A, Names.Dataset.DataSet);
+                m.AddFact(id, Logics.Names.Common.A, Names.Dataset.DataSet);
             }
             m.ReplaceFactObject(id, Names.Dataset.DataSetModifiedBy, ctx.AccountId);
 

@@ -3,14 +3,12 @@ using System.Linq;
 using System.Collections.Generic;
 using Calbetro.Logics;
 using Calbetro.Platform.Export;
+using Hyperlink = Calbetro.Platform.Export.Hyperlink;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Https.Server;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Expression;
 using Calbetro.Common;
-using Calbetro.Platform.FileTransfer;
-using Calbetro.Logics.Export;
-using Calbetro.Platform.Infrastructure.Constants;
+using static Calbetro.Platform.Infrastructure.Constants;
 
 namespace Calbetro.Platform.Core
 {

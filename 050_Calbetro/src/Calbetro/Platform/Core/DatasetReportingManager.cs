@@ -347,11 +347,11 @@ namespace Calbetro.Platform.Core
             // stay as they are.
             if (scheduleSettings.Flags != null && scheduleSettings.Flags.Any())
             {
-                flags = scheduleSettings.Flags.Select(e => e.Resolve()).ToArray();
+                flags = scheduleSettings.Flags.Select(e => EnumMapper.Resolve(e)).ToArray();
                 model.ReplaceFactSafe(id, RecurrentObjectManager.Names.ScheduleFlags, ComplexLiteralManager.CreateLiteral(flags));
             }
             model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrenceRangeOccurrences, scheduleSettings.Occurences);
-            model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrencePatternType, scheduleSettings.RecurrenceType.Resolve());
+            model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrencePatternType, EnumMapper.Resolve(scheduleSettings.RecurrenceType));
             model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrenceRangeStartDate, scheduleSettings.RangeStartDate);
             model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrenceRangeEndDate, scheduleSettings.RangeEndDate);
             model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrencePatternInterval, scheduleSettings.Interval);
@@ -359,14 +359,14 @@ namespace Calbetro.Platform.Core
             // The day of month number is written only when it has a value.
             if (scheduleSettings.DayOfMonthNumber.HasValue)
             {
-                model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrencePatternDayOfMonthNumber, scheduleSettings.DayOfMonthNumber.Resolve());
+                model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrencePatternDayOfMonthNumber, EnumMapper.Resolve(scheduleSettings.DayOfMonthNumber.Value));
             }
             model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrencePatternMonthOfYear, scheduleSettings.MonthOfYear);
             // Days of week are added rather than replaced. Nothing is written when the list is
             // null or empty.
             if (scheduleSettings.DayOfWeek != null && scheduleSettings.DayOfWeek.Any())
             {
-                var daysOfWeek = scheduleSettings.DayOfWeek.Select(e => e.Resolve()).ToArray();
+                var daysOfWeek = scheduleSettings.DayOfWeek.Select(e => EnumMapper.Resolve(e)).ToArray();
                 model.AddFacts(id, RecurrentObjectManager.Names.RecurrencePatternDayOfWeek, daysOfWeek);
             }
             model.ReplaceFactSafe(id, RecurrentObjectManager.Names.RecurrencePatternInterval, scheduleSettings.Interval);

@@ -56,12 +56,12 @@ namespace Calbetro.Platform.Core {
             }
             // Every node gets a fresh internal id; nothing from the deleted tree is reused.
             QName newDsInstance = context.InstanceEditor.CreateInternalReferenceableId();
-            model.AddFact(newDsInstance, Names.Common.A, Names.Dataset.UserSettings.UserSettingsClass);
+            model.AddFact(newDsInstance, Logics.Names.Common.A, Names.Dataset.UserSettings.UserSettingsClass);
             model.AddFact(newDsInstance, Names.Dataset.UserSettings.UserSettingsAccount, resultAccount);
             model.AddFact(newDsInstance, Names.Dataset.UserSettings.UserSettingsDataSet, dataSourceDefinition);
             foreach (DatasetColumnUserSettings col in config.Column) {
                 QName newCol = context.InstanceEditor.CreateInternalReferenceableId();
-                model.AddFact(newCol, Names.Common.A, Names.Dataset.UserSettings.UserSettingsColumnClass);
+                model.AddFact(newCol, Logics.Names.Common.A, Names.Dataset.UserSettings.UserSettingsColumnClass);
                 model.AddFact(newCol, Names.Dataset.UserSettings.UserSettingsDataSource, col.Datasource);
                 // Flex, width and hidden are optional; a missing value writes no fact at all,
                 // rather than a default.
@@ -76,7 +76,7 @@ namespace Calbetro.Platform.Core {
                 }
                 if (col.Filter != null) {
                     QName newFilter = context.InstanceEditor.CreateInternalReferenceableId();
-                    model.AddFact(newFilter, Names.Common.A, Names.Dataset.UserSettings.UserSettingsFilterClass);
+                    model.AddFact(newFilter, Logics.Names.Common.A, Names.Dataset.UserSettings.UserSettingsFilterClass);
                     // Each filter value becomes its own fact on the filter node, so a filter may
                     // hold several values.
                     foreach (string filterValue in col.Filter.Value) {
@@ -88,7 +88,7 @@ namespace Calbetro.Platform.Core {
             }
             foreach (SortingSettings sort in config.Sorting) {
                 QName newSort = context.InstanceEditor.CreateInternalReferenceableId();
-                model.AddFact(newSort, Names.Common.A, Names.Dataset.UserSettings.UserSettingsSortingClass);
+                model.AddFact(newSort, Logics.Names.Common.A, Names.Dataset.UserSettings.UserSettingsSortingClass);
                 model.AddFact(newSort, Names.Dataset.UserSettings.UserSettingsSortingDatasourceId, sort.DatasourceId);
                 model.AddFact(newSort, Names.Dataset.UserSettings.UserSettingsSortingDirection, GetSortingDirection(sort.Direction));
                 model.AddFact(newDsInstance, Names.Dataset.UserSettings.UserSettingsSortingPrefix, newSort); 
@@ -97,7 +97,7 @@ namespace Calbetro.Platform.Core {
             // non-null; only Collapsed may be null.
             foreach (DataSetGroupingUserSettings grp in config.Grouping) {
                 QName newGrp = context.InstanceEditor.CreateInternalReferenceableId();
-                model.AddFact(newGrp, Names.Common.A, Names.Dataset.UserSettings.UserSettingsGroupingClass);
+                model.AddFact(newGrp, Logics.Names.Common.A, Names.Dataset.UserSettings.UserSettingsGroupingClass);
                 // Groupings store their column under the same predicate as sortings.
                 model.AddFact(newGrp, Names.Dataset.UserSettings.UserSettingsSortingDatasourceId, grp.DatasourceId);
                 if (grp.Collapsed != null) {

@@ -241,7 +241,7 @@ namespace Calbetro.Platform.Core
                     {
                         // A decimal argument is rounded to the nearest integer by Convert.ToInt32,
                         // with ties going to even, rather than truncated.
-                        dateComponents[i] = Convert.ToInt32(currentParam);
+                        dateComponents[i] = System.Convert.ToInt32(currentParam);
                     }
                     else if (currentParam is String)
                     {

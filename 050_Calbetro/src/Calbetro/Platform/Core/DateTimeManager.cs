@@ -158,7 +158,7 @@ namespace Calbetro.Platform.Core
         {
             // In SaaS mode the stored configuration is returned, or null when none is set;
             // otherwise the machine zone is used.
-            if (Application.IsSaasMode)
+            if (Application.Instance.IsSaasMode)
             {
                 var timeZoneValue = Application.Instance.ModelManager.RawConfigModel.GetFacts(Names.Configuration.ConfigurationSubject,
                     Names.Configuration.DefaultTimeZoneId).FirstOrDefault();

@@ -15,5 +15,7 @@ namespace Calbetro.Platform.Core
         public string From { get; set; }
         public string UseTls { get; set; }
         public string FullyQualifiedDomainName { get; set; }
+        public string IncomingPort { get; set; }
+        public string PollingInterval { get; set; }
     }
 }

@@ -129,7 +129,7 @@ namespace Calbetro.Platform.Core
                 throw new ArgumentException("commentId", "commentId");
             }
             
-            return Tuple.Create(discussion, comment);
+            return System.Tuple.Create(discussion, comment);
         }
 
         [QNameConstants]

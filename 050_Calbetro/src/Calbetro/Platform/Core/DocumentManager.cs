@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.IO;
 using System.Linq;
 using Calbetro.Common;
@@ -22,9 +22,9 @@ namespace Calbetro.Platform.Core
         [QNameConstants]
         public static class Names
         {
-            public static readonly QName TSDictionary = "tripleStoreDictionary".CreateName();
-            public static readonly QName TSIndex = "tripleStoreIndex".CreateName();
-            public static readonly QName RevisionStream = "revisionStream".CreateName();
+            public static readonly QName TSDictionary = Logics.Names.CreateName("tripleStoreDictionary");
+            public static readonly QName TSIndex = Logics.Names.CreateName("tripleStoreIndex");
+            public static readonly QName RevisionStream = Logics.Names.CreateName("revisionStream");
         }
 
         private AttachmentManager attachmentManager;
@@ -136,7 +136,7 @@ namespace Calbetro.Platform.Core
         public DocumentRevision CreateRevision(RequestContext context, String documentId, String streamId, bool makePublic, bool keepLock)
         {
             var revision = CreateRevisionInternal(context, documentId, makePublic, keepLock);
-            attachmentManager.AttachStreamSimple(context, revision.id.ToQName(), Names.RevisionStream, streamId);
+            AttachmentManager.AttachStreamSimple(context, revision.id.ToQName(), Names.RevisionStream, streamId);
             return revision;
         }
 

@@ -90,7 +90,7 @@ namespace Calbetro.Platform.Core
         /// </summary>
         private static readonly Dictionary<string, UserPropertyAttribute> PropertyAttributes = new Dictionary<string, UserPropertyAttribute>
         {
-            { "predefined", UserPropertyAttribute.Prototype },
+            { "predefined", UserPropertyAttribute.Predefined },
                 {"readonly",UserPropertyAttribute.Readonly},
                 {"mandatory",UserPropertyAttribute.Mandatory},
                 {"multiValue",UserPropertyAttribute.MultiValue},
@@ -100,7 +100,7 @@ namespace Calbetro.Platform.Core
                 {"ordered",UserPropertyAttribute.Ordered},
                 {"ownership",UserPropertyAttribute.Ownership},
                 {"hasDependents",UserPropertyAttribute.HasDependents},
-                {"doNotLogChangesInHistory",UserPropertyAttribute.DoNotLogChangesInHistory}
+                {"doNotLogChangesInHistory",UserPropertyAttribute.DontHistory}
         };
 
         /// <summary>

@@ -3,12 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Calbetro.Platform.Core;
+using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Notification;
-using Notification = Calbetro.Platform.Notification.Notification;
 
 namespace Calbetro.Platform.Core
 {
+    using Notification = Calbetro.Platform.Notification.Notification;
     /// <summary>
     /// Holds letters for SECONDS_BEFORE_SEND_LETTER seconds per subject, then sends all letters of
     /// that subject as one merged notification.
@@ -50,7 +51,7 @@ namespace Calbetro.Platform.Core
         #region IAccumulableNotificator Members
         public void EnqueueNotification(string subjectId, string historyRecordId, Notification notification)
         {
-            var letter = (AccumulableMailLetter)notification;
+            var letter = (NotificationChannelManager.AccumulableMailLetter)notification;
             // Each letter is due 300 seconds after it was enqueued, for example 12:00:00 becomes
             // 12:05:00.
             var time = DateTime.UtcNow.AddSeconds(SECONDS_BEFORE_SEND_LETTER);
@@ -58,8 +59,8 @@ namespace Calbetro.Platform.Core
             lock (lettersLock)
             {
                 // По historyRecordId нельзя позволить иметь больше одного письма.
-                var lettersToSend = new List<AccumulableMailLetter>();
-                List<AccumulableMailLetter> lettersOfHistoryRecord;
+                var lettersToSend = new List<NotificationChannelManager.AccumulableMailLetter>();
+                List<NotificationChannelManager.AccumulableMailLetter> lettersOfHistoryRecord;
                 lettersByHistoryRecord.TryGetValue(historyRecordId, out lettersOfHistoryRecord);
                 if (lettersOfHistoryRecord != null)
                 {
@@ -94,14 +95,14 @@ namespace Calbetro.Platform.Core
                 }
                 else
                 {
-                    lettersByHistoryRecord[historyRecordId] = lettersOfHistoryRecord = new List<AccumulableMailLetter>();
+                    lettersByHistoryRecord[historyRecordId] = lettersOfHistoryRecord = new List<NotificationChannelManager.AccumulableMailLetter>();
                 }
                 lettersOfHistoryRecord.Add(letter);
 
                 historyRecordsByMailLetter[letter] = historyRecordId;
-                List<AccumulableMailLetter> lettersOfSubject;
+                List<NotificationChannelManager.AccumulableMailLetter> lettersOfSubject;
                 if (!lettersByHistorySubject.TryGetValue(subjectId, out lettersOfSubject))
-                    lettersByHistorySubject[subjectId] = lettersOfSubject = new List<AccumulableMailLetter>();
+                    lettersByHistorySubject[subjectId] = lettersOfSubject = new List<NotificationChannelManager.AccumulableMailLetter>();
                 // NOTE: что произойдёт, если в очередь отправки уже попало исчерпанное для письмо?
                 // На этот случай удаляем его, будет зановро добавлено далее в буфер.
                 // Нельзя допустить перезапись ранее добавленного, т.к. оно могло успеьт быть отправлено и м.б. неавторизованный доступ в историю.
@@ -135,7 +136,7 @@ namespace Calbetro.Platform.Core
                 {
                     var ignoreSubject = subjectAndRecordId.Item1;
                     var ignoreRecord = subjectAndRecordId.Item2;
-                    var letters = default(List<AccumulableMailLetter>);
+                    var letters = default(List<NotificationChannelManager.AccumulableMailLetter>);
                     // Letters of invalidated records are discarded from every index and from the
                     // storage without being sent.
                     if (lettersByHistoryRecord.TryGetValue(ignoreRecord, out letters))
@@ -147,7 +148,7 @@ namespace Calbetro.Platform.Core
                             if (delayedStorage != null)
                                 delayedStorage.RemoveDelayedMessage(letter);
                         }
-                        var lettersOfSubjects = default(List<AccumulableMailLetter>);
+                        var lettersOfSubjects = default(List<NotificationChannelManager.AccumulableMailLetter>);
                         if (lettersByHistorySubject.TryGetValue(ignoreSubject, out lettersOfSubjects))
                         {
                             foreach (var letter in letters)
@@ -172,7 +173,7 @@ namespace Calbetro.Platform.Core
             // found.
             if (delayedStorage == null)
             {
-                delayedStorage = notificator.Cast<IDelayedStorage>();
+                delayedStorage = notificator.Cast<DelayedStorage>();
                 processDelayedLetters = delayedStorage != null && delayedStorage.HasDelayedMessages;
             }
         }
@@ -201,7 +202,7 @@ namespace Calbetro.Platform.Core
         public EmailAccumulableNotificator(INotificator notificator)
         {
             this.notificator = notificator;
-            delayedStorage = this.notificator.Cast<IDelayedStorage>();
+            delayedStorage = this.notificator.Cast<DelayedStorage>();
             queueLink = Application.Instance.TimedEventQueuesManager.RegisterTimedEventQueue(this);
             processDelayedLetters = delayedStorage != null && delayedStorage.HasDelayedMessages;
         }
@@ -224,7 +225,7 @@ namespace Calbetro.Platform.Core
                 while (true)
                 {
                     var subjectToSend = default(string);
-                    var lettersToSend = default(List<AccumulableMailLetter>);
+                    var lettersToSend = default(List<NotificationChannelManager.AccumulableMailLetter>);
                     // The lock covers queue and index changes only; sending happens after it is
                     // released.
                     Monitor.Enter(lettersLock);
@@ -301,7 +302,7 @@ namespace Calbetro.Platform.Core
             Monitor.Enter(lettersLock);
             try
             {
-                List<AccumulableMailLetter> letters;
+                List<NotificationChannelManager.AccumulableMailLetter> letters;
                 if (lettersByHistorySubject.TryGetValue(historySubject, out letters))
                 {
                     lettersByHistorySubject.Remove(historySubject);
@@ -333,13 +334,13 @@ namespace Calbetro.Platform.Core
         private readonly object lettersLock = new object();
         private readonly INotificator notificator;
         private readonly TimedEventQueueLink queueLink;
-        private readonly Dictionary<AccumulableMailLetter, string> historyRecordsByMailLetter = new Dictionary<AccumulableMailLetter, string>();
-        private readonly Dictionary<string, List<AccumulableMailLetter>> lettersByHistoryRecord = new Dictionary<string, List<AccumulableMailLetter>>();
-        private readonly Dictionary<string, List<AccumulableMailLetter>> lettersByHistorySubject = new Dictionary<string, List<AccumulableMailLetter>>();
+        private readonly Dictionary<NotificationChannelManager.AccumulableMailLetter, string> historyRecordsByMailLetter = new Dictionary<NotificationChannelManager.AccumulableMailLetter, string>();
+        private readonly Dictionary<string, List<NotificationChannelManager.AccumulableMailLetter>> lettersByHistoryRecord = new Dictionary<string, List<NotificationChannelManager.AccumulableMailLetter>>();
+        private readonly Dictionary<string, List<NotificationChannelManager.AccumulableMailLetter>> lettersByHistorySubject = new Dictionary<string, List<NotificationChannelManager.AccumulableMailLetter>>();
         private readonly Queue<KeyValuePair<DateTime, string>> queuedSubjects = new Queue<KeyValuePair<DateTime, string>>();
 
         private string channelId;
         private bool processDelayedLetters;
-        private IDelayedStorage delayedStorage;
+        private DelayedStorage delayedStorage;
     }
 }

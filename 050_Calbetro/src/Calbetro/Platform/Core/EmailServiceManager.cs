@@ -827,7 +827,7 @@ namespace Calbetro.Platform.Core
 				if (existingService != null)
 				{
 					oldDescription = string.Format("Application: {0}, Mail Server: {1}, User name: {2}, Email: {3}, Encryption: {4}, Port: {5}, Poll: {6}, Enable account: {7}",
-						existingService.container.Instance(context).name, existingService.serverRef.address, existingService.serverRef.login,
+						context.GetInstanceName(existingService.container), existingService.serverRef.address, existingService.serverRef.login,
 						existingService.serverRef.incomingAddress, existingService.serverRef.encryption, existingService.serverRef.port,
 						existingService.serverRef.pollingInterval, existingService.enabled);
 				}
@@ -840,14 +840,14 @@ namespace Calbetro.Platform.Core
 			if (service.serverRef != null)
 			{
 				newDescription = string.Format("Application: {0}, Mail Server: {1}, User name: {2}, Email: {3}, Encryption: {4}, Port: {5}, Poll: {6}, Enable account: {7}",
-					service.container.Instance(context).name, service.serverRef.address, service.serverRef.login,
+					context.GetInstanceName(service.container), service.serverRef.address, service.serverRef.login,
 					service.serverRef.incomingAddress, service.serverRef.encryption, service.serverRef.port,
 					service.serverRef.pollingInterval, enabled);
 			}
 			else
 			{
 				newDescription = string.Format("Application: {0}, Mail Server: {1}, User name: {2}, Email: {3}, Encryption: {4}, Port: {5}, Poll: {6}, Enable account: {7}",
-					service.container.Instance(context).name, "", "", "", "", "", "", enabled);
+					context.GetInstanceName(service.container), "", "", "", "", "", "", enabled);
 			}
 
 			AuditLog.ObjectOperation(context, auditEventType, id.ToQName(), oldDescription, newDescription);

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Logics.Repository.Infrastructure.Mapping;
 
 namespace Calbetro.Platform.Core
 {
@@ -18,7 +17,7 @@ namespace Calbetro.Platform.Core
 
             var axioms = ctx.Axioms;
             var model = ctx.Model;
-            var obj = axioms.GetFact(id, Names.Common.A);
+            var obj = axioms.GetFact(id, Logics.Names.Common.A);
             if (obj == null)
                 return;
 
@@ -55,7 +54,23 @@ namespace Calbetro.Platform.Core
 
             // The type fact goes last because the lookups above start from it; a record with no
             // type fact is left untouched.
-            model.RemoveStatement(id, Names.Common.A, obj);
+            model.RemoveStatement(id, Logics.Names.Common.A, obj);
+        }
+
+        /// <summary>
+        /// Removes an activity's attachment file: its stream, uid, name and type facts. The link from
+        /// the activity stays with the caller.
+        /// </summary>
+        public static void RemoveAttachment(RequestContext ctx, QName attachment)
+        {
+            if (attachment == null)
+                return;
+
+            var model = ctx.Model;
+            model.RemoveStatements(attachment, Names.Activity.AttachmentStreamId);
+            model.RemoveStatements(attachment, Names.Activity.AttachmentFileUid);
+            model.RemoveStatements(attachment, Names.Activity.AttachmentFileName);
+            model.RemoveStatements(attachment, Logics.Names.Common.A);
         }
 
         private static readonly ConcurrentDictionary<QName, QName[]> InProperties = new ConcurrentDictionary<QName, QName[]>();

@@ -28,7 +28,7 @@ namespace Calbetro.Platform.Core
 
         #region Serialize
 
-        public static object Serialize(object obj, SerializationFlags flags)
+        public static object Serialize(object obj, SerializationFlags flags = SerializationFlags.Default)
         {
             return Serialize(obj, flags, new SerializationContext());
         }
@@ -427,7 +427,7 @@ namespace Calbetro.Platform.Core
                     {
                         // ChangeType uses the current culture for strings and throws when no
                         // conversion exists.
-                        result = Convert.ChangeType(serialized, objectType);
+                        result = System.Convert.ChangeType(serialized, objectType);
                     }
                 }
 
@@ -668,8 +668,8 @@ namespace Calbetro.Platform.Core
                     var nullableType = Nullable.GetUnderlyingType(type);
                     // Boxing a Nullable<T> yields its inner value, so this produces the plain
                     // converted value of the underlying type.
-                    var nullable = Activator.CreateInstance(type, Convert.ChangeType(propValue, nullableType));
-                    propValue = Convert.ChangeType(nullable, nullableType);
+                    var nullable = Activator.CreateInstance(type, System.Convert.ChangeType(propValue, nullableType));
+                    propValue = System.Convert.ChangeType(nullable, nullableType);
                 }
             }
 

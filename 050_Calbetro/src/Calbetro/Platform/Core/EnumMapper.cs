@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Scheduling;
@@ -59,7 +60,7 @@ namespace Calbetro.Platform.Core
             AddMap(RecurrentObjectManager.Names.RecurrencePatternDayOfMonthNumber_Third, DayOfMonthNumber.Third);
             // Four scheduling enums share this map. Each entry must use the enum type that callers
             // of Resolve<T> ask for.
-            AddMap(RecurrentObjectManager.Names.RecurrencePatternDayOfMonthNumber_Fourth, DayOfMonthNumber.Fouth);
+            AddMap(RecurrentObjectManager.Names.RecurrencePatternDayOfMonthNumber_Fourth, DayOfMonthNumber.Fourth);
             AddMap(RecurrentObjectManager.Names.RecurrencePatternDayOfMonthNumber_Last, DayOfMonthNumber.Last);
 
             AddMap(RecurrentObjectManager.Names.ScheduleFlags_CloneAttachments, DomainModel.ScheduleFlags.CloneAttachments);
@@ -71,6 +72,24 @@ namespace Calbetro.Platform.Core
             AddMap(RecurrentObjectManager.Names.RecurrencePatternType_Monthly, RecurrenceType.Monthly);
             AddMap(RecurrentObjectManager.Names.RecurrencePatternType_Weekly, RecurrenceType.Weekly);
             AddMap(RecurrentObjectManager.Names.RecurrencePatternType_Yearly, RecurrenceType.Yearly);
+
+            // Message endpoints (MessageEndpointManager) store their channel type, direction and
+            // security under these names.
+            AddMap(Names.Message.ChannelTypeSmtp, ChannelType.Smtp);
+            AddMap(Names.Message.ChannelTypeExchange, ChannelType.Exchange);
+            AddMap(Names.Message.ChannelTypeImap, ChannelType.Imap);
+            AddMap(Names.Message.ChannelTypeExternal, ChannelType.External);
+            AddMap(Names.Message.ChannelTypeSms, ChannelType.Sms);
+            AddMap(Names.Message.DirectionOut, MessageDirection.Send);
+            AddMap(Names.Message.DirectionIn, MessageDirection.Receive);
+            AddMap(Names.Message.SecurityNone, DomainModel.Security.None);
+            AddMap(Names.Message.SecurityTls, DomainModel.Security.TLS);
+            AddMap(Names.Message.SecuritySsl, DomainModel.Security.SSL);
+
+            // A property's data format is stored as dataFormat.<member name> (PrototypePropertyManager
+            // writes it so); an alias shares its member's entry.
+            foreach (var format in Enum.GetValues(typeof(DataFormat)).Cast<DataFormat>().Where(f => f != DataFormat.Undefined).Distinct())
+                AddMap(Names.Property.DataFormat.CreateName(format.ToString()), format);
         }
 
         private static void AddMap(QName source, Enum target)
@@ -90,14 +109,14 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
-        /// An unknown name gives default(T), the enum's zero value, which cannot be told apart from
+        /// An unknown (or null) name gives default(T), the enum's zero value, which cannot be told apart from
         /// a registered zero member. Asking for a T different from the registered enum's type
         /// throws InvalidCastException on unboxing.
         /// </summary>
         public static T Resolve<T>(QName value) where T : struct, IComparable, IFormattable, IConvertible
         {
             Enum result;
-            if (DirectMap.TryGetValue(value, out result))
+            if (value != null && DirectMap.TryGetValue(value, out result))
             {
                 return (T)(object)result;
             }

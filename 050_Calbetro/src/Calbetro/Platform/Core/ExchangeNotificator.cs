@@ -4,10 +4,10 @@ using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Notification;
 using NlogWrapper;
-using Notification = Calbetro.Platform.Notification.Notification;
 
 namespace Calbetro.Platform.Core
 {
+    using Notification = Calbetro.Platform.Notification.Notification;
     /// <summary>
     /// Wraps one Exchange channel built from a message endpoint; the channel is rebuilt on every
     /// configuration update.
@@ -23,7 +23,7 @@ namespace Calbetro.Platform.Core
 
         public string ChannelId { get; private set; }
 
-        private IChannel channel;
+        private Channel channel;
 
         /// <summary>
         /// Leaves the channel null, so Notify must not be called before UpdateConfiguration.
@@ -43,7 +43,7 @@ namespace Calbetro.Platform.Core
 
         public void UpdateConfiguration(RequestContext context, MessageEndpoint endpoint, bool async = true)
         {
-            var configuration = new ExchangeConfiguration
+            var configuration = new Calbetro.Platform.Notification.ExchangeConfiguration
             {
                 Id = endpoint.Id.ToClientString(),
                 Server = endpoint.ExchangeConfiguration.Host,

@@ -11,7 +11,6 @@ using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Objects;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Entity;
 using Calbetro.Platform.Export;
 using Calbetro.Platform.Infrastructure;
 using NlogWrapper;
@@ -103,7 +102,7 @@ namespace Calbetro.Platform.Core
                     // template's extension.
                     if (qTemplate != null && context.Axioms.HasFact(qTemplate, Names.Prototype.TemplateExportFormat, Names.Prototype.ExportFormatPdf))
                     {
-                        exportedDocument = exportedDocument.Convert(stream.Extension, "pdf");
+                        exportedDocument = Calbetro.Platform.Export.DocumentConverter.Convert(exportedDocument, stream.Extension, "pdf");
                         exportedDocumentExtension = "pdf";
                     }
                     return new StreamData(exportedDocument, stream.Name, exportedDocumentExtension);
@@ -135,7 +134,7 @@ namespace Calbetro.Platform.Core
                         if (paramWhiteList[i].IsLiteral<string>())
                             paramValue = paramWhiteList[i].GetValue<string>();
                         else if (paramWhiteList[i].IsLiteral<DateTime>())
-                            paramValue = paramWhiteList[i].GetValue<DateTime>().ToServerDateTimeOffset().ToString(formatter.LocalizationMap["dateTimeFormat"]);
+                            paramValue = paramWhiteList[i].GetValue<DateTime>().ToServerTime().ToString(formatter.LocalizationMap["dateTimeFormat"]);
                         else if (!paramWhiteList[i].IsLiteral())
                             paramValue = context.GetLocalizedText(paramWhiteList[i]);
                         else

@@ -8,7 +8,6 @@ namespace Calbetro.Platform.Core
     using Calbetro.Serial.License;
     using Calbetro.Common;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Core.Models.AC;
 
     /// <summary>
     /// Represents 'Extension' DB data.

@@ -12,7 +12,6 @@ namespace Calbetro.Platform.Core
 	using Calbetro.Logics.NTriples;
 	using Calbetro.Logics.Raw;
 	using Calbetro.Logics.Think;
-	using Calbetro.Platform.Core.Exceptions;
 	using CoreNames = Calbetro.Platform.Core.Names;
 
 	public class ExternalSyncManager
@@ -30,8 +29,8 @@ namespace Calbetro.Platform.Core
 
 		public Object SyncToServer(RequestContext context, IDictionary<string, object> syncParams, IEnumerable<IDictionary<string, object>> objectsToSync)
 		{
-			var syncTime = Convert.ToDateTime(syncParams["syncLastTime"]).ToUniversalTime();
-			var syncObjectType = Convert.ToString(syncParams["syncObjectType"]).ToQName();
+			var syncTime = System.Convert.ToDateTime(syncParams["syncLastTime"]).ToUniversalTime();
+			var syncObjectType = System.Convert.ToString(syncParams["syncObjectType"]).ToQName();
 			var syncOptions = syncParams.GetAsEnumerable<string>("syncOptions");
 
 			if (!SupportObjectType(context, syncObjectType))
@@ -177,7 +176,7 @@ namespace Calbetro.Platform.Core
 								changeObjectContext.Commit();
 							}
 						}
-						catch (Exception e)
+						catch (System.Exception e)
 						{
 							// Handlers run through reflection, so their exceptions arrive wrapped;
 							// the inner message is what the client receives.
@@ -437,7 +436,7 @@ namespace Calbetro.Platform.Core
 			return method;
 		}
 
-		private QName NextTransactionName(Model model)
+		private QName NextTransactionName(Logics.Model model)
 		{
 			var name = model.CreateName(string.Format("SyncToServerTransaction.{0}", Interlocked.Increment(ref TransactionCounter)));
 			return name;

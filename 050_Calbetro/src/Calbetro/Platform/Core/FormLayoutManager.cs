@@ -39,7 +39,7 @@ namespace Calbetro.Platform.Core
 	        if (oldLayout == null || oldLayout.Root.Id == null) return;
 
 			//удаляем форму
-			model.RemoveFact(qCustomForm, Names.Common.A, Names.Form.CustomFormClass);
+			model.RemoveFact(qCustomForm, Logics.Names.Common.A, Names.Form.CustomFormClass);
 			// The old form node keeps its components and datasource descriptors; only its type,
 			// root link and datasource list are detached so the same root tree can be attached to
 			// the replacement node below.
@@ -51,7 +51,7 @@ namespace Calbetro.Platform.Core
 		    // The prototype is pointed at the new form node before the form is rebuilt, so lookups
 		    // from the prototype reach the new node.
 		    model.ReplaceFactObject(qPrototype, Names.Prototype.CustomForm, newForm);
-			model.AddFact(newForm, Names.Common.A, Names.Form.CustomFormClass);
+			model.AddFact(newForm, Logics.Names.Common.A, Names.Form.CustomFormClass);
 			// Datasources are re-validated against the prototype's current properties, so entries
 			// for removed properties are dropped from the new form's datasource list.
 			EditFormDatasources(ctx, newForm, oldLayout.Datasources);
@@ -94,13 +94,13 @@ namespace Calbetro.Platform.Core
 			var model = ctx.Model;
 			QName type;
 
-		    if (model.HasFact(id, Names.Common.A, Names.Form.FormClass))
+		    if (model.HasFact(id, Logics.Names.Common.A, Names.Form.FormClass))
 		    {
 		        // A plain form class is linked to its prototype through the Form predicate; the
 		        // first matching prototype is taken.
 		        type = model.GetSubjects(Names.Prototype.Form, id).FirstOrDefault();
 		    }
-		    else if (model.HasFact(id, Names.Common.A, Names.Prototype.PrototypeTemplate))
+		    else if (model.HasFact(id, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate))
 		    {
 		        type = id;
 		    }
@@ -151,14 +151,14 @@ namespace Calbetro.Platform.Core
             var model = ctx.Model;
             QName type;
             QName qCustomForm;
-            if (model.HasFact(id, Names.Common.A, Names.Form.FormClass))
+            if (model.HasFact(id, Logics.Names.Common.A, Names.Form.FormClass))
             {
                 type = model.GetSubjects(Names.Prototype.Form, id).FirstOrDefault();
                 // A form class without a custom form falls back to reading datasources from the
                 // form id itself.
                 qCustomForm = model.GetFact(type, Names.Prototype.CustomForm) ?? id;
             }
-            else if (model.HasFact(id, Names.Common.A, Names.Prototype.PrototypeTemplate))
+            else if (model.HasFact(id, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate))
             {
                 type = id;
                 qCustomForm = model.GetFact(type, Names.Prototype.CustomForm);
@@ -184,12 +184,12 @@ namespace Calbetro.Platform.Core
 			var model = ctx.Model;
             QName type;
             QName qCustomForm;
-            if (model.HasFact(id, Names.Common.A, Names.Form.FormClass))
+            if (model.HasFact(id, Logics.Names.Common.A, Names.Form.FormClass))
             {
                 type = model.GetSubjects(Names.Prototype.Form, id).FirstOrDefault();
                 qCustomForm = model.GetFact(type, Names.Prototype.CustomForm) ?? id;
             }
-            else if (model.HasFact(id, Names.Common.A, Names.Prototype.PrototypeTemplate))
+            else if (model.HasFact(id, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate))
             {
                 type = id;
                 qCustomForm = model.GetFact(type, Names.Prototype.CustomForm);
@@ -228,7 +228,7 @@ namespace Calbetro.Platform.Core
 				// First throws when the prototype has no container; only the default user-task
 				// prototype is exempt from this lookup.
 				var qContainer = model.GetSubjects(Names.Container.PrototypeId, type).First(); 
-				layout.ItemType = Axioms.HasAxiom(ctx.Model, qContainer, Names.Common.A, Names.Library.LibraryTemplate)
+				layout.ItemType = Axioms.HasAxiom(ctx.Model, qContainer, Logics.Names.Common.A, Names.Library.LibraryTemplate)
 						? PrototypeKind.LibraryTemplate
 						: PrototypeKind.Entity;
 			}
@@ -399,7 +399,7 @@ namespace Calbetro.Platform.Core
 			var model = ctx.Model;
             QName qCustomForm;
 		    QName prototypeId;
-		    if (model.HasFact(id, Names.Common.A, Names.Prototype.PrototypeTemplate))
+		    if (model.HasFact(id, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate))
 		    {
 		        prototypeId = id;
                 qCustomForm = model.GetFact(id, Names.Prototype.CustomForm);
@@ -419,7 +419,7 @@ namespace Calbetro.Platform.Core
 			DeleteFormLayout(ctx, qCustomForm);
 			qCustomForm = ctx.InstanceEditor.CreateInternalReferenceableId();
 		    model.ReplaceFactObject(prototypeId, Names.Prototype.CustomForm, qCustomForm);
-			model.AddFact(qCustomForm, Names.Common.A, Names.Form.CustomFormClass);
+			model.AddFact(qCustomForm, Logics.Names.Common.A, Names.Form.CustomFormClass);
 
 			var datasources = EditFormDatasources(ctx, qCustomForm, layout.Datasources);
 			bool isDeletedComponent;
@@ -511,7 +511,7 @@ namespace Calbetro.Platform.Core
 			// by CreateField.
 			datasource.InternalId = datasourceDescriptor;
 		    
-			model.AddFact(datasourceDescriptor, Names.Common.A, Names.Form.DataSourceClass);
+			model.AddFact(datasourceDescriptor, Logics.Names.Common.A, Names.Form.DataSourceClass);
 			model.AddFact(datasourceDescriptor, Names.Form.DataSourceId, datasource.Id);
 			// Default format and type are not stored; reading back maps the missing fact to the
 			// default value.
@@ -542,7 +542,7 @@ namespace Calbetro.Platform.Core
 			}
 
 			var qComponent = ctx.InstanceEditor.CreateInternalReferenceableId();
-			model.AddFact(qComponent, Names.Common.A, Names.Form.FormComponentClass);
+			model.AddFact(qComponent, Logics.Names.Common.A, Names.Form.FormComponentClass);
 			if (component.Parent != null)
 				model.AddFact(qComponent, Names.Form.FormComponentParent, component.Parent);
 			var qType = GetFormComponentType(component.ComponentType);
@@ -598,7 +598,7 @@ namespace Calbetro.Platform.Core
 		{
 			var model = ctx.Model;
 			var qLayout = ctx.InstanceEditor.CreateInternalReferenceableId();
-			model.AddFact(qLayout, Names.Common.A, Names.Form.FormComponentLayoutCLass);
+			model.AddFact(qLayout, Logics.Names.Common.A, Names.Form.FormComponentLayoutCLass);
 			if (layout.Height != null)
 				model.AddFact(qLayout, Names.Form.LayoutHeight, layout.Height.Value);
 			if (layout.Width != null)
@@ -640,7 +640,7 @@ namespace Calbetro.Platform.Core
 
 			var model = ctx.Model;
 			var qField = ctx.InstanceEditor.CreateInternalReferenceableId();
-			model.AddFact(qField, Names.Common.A, Names.Form.FormComponentFieldClass);
+			model.AddFact(qField, Logics.Names.Common.A, Names.Form.FormComponentFieldClass);
 			if (!string.IsNullOrWhiteSpace(field.Content)) model.AddFact(qField, Names.Form.FieldContent, field.Content);
 			if (!string.IsNullOrWhiteSpace(field.PromptText)) model.AddFact(qField, Names.Form.FieldPrompt, field.PromptText);
 			if (field.Datasource != null)
@@ -661,7 +661,7 @@ namespace Calbetro.Platform.Core
 		{
 			var model = ctx.Model;
 			var qLabel = ctx.InstanceEditor.CreateInternalReferenceableId();
-			model.AddFact(qLabel, Names.Common.A, Names.Form.FieldLabelClass);
+			model.AddFact(qLabel, Logics.Names.Common.A, Names.Form.FieldLabelClass);
 			// Hidden is always written, even when false, while the other label values are
 			// optional.
 			model.AddFact(qLabel, Names.Form.FieldLabelHidden, fLabel.Hidden);

@@ -46,7 +46,7 @@ namespace Calbetro.Platform.Core
         {
             grouppedIds = null;
 
-            var parms = (Tuple)groupingParams;
+            var parms = (Logics.Tuple)groupingParams;
             var searchQueryContext = parms[0].GetValue<FullTextSearchManager.SearchContext>();
             var searchers = parms[1] as IEnumerable<QName>;
             if (searchers == null)
@@ -106,7 +106,7 @@ namespace Calbetro.Platform.Core
                 // A non-string property name is treated as a node holding a localized value, which
                 // is followed one step.
                 if(propName != null && !propName.IsLiteral<string>())
-                    propName = model.GetFact(propName, Serializer.Names.LocalizedValue);
+                    propName = model.GetFact(propName, Logics.Ontology.Serializer.Names.LocalizedValue);
                 if (propName != null && propName.IsLiteral<string>())
                     match[FullTextSearchManager.Names.SearchItemMatchPropertyName.LocalName] = propName.GetValueOrDefault<string>();
 

@@ -153,6 +153,8 @@ namespace Calbetro.Platform.Core
             public CoreTransactionHandlerBase.SubjectChange Changes;
             /// <summary>Object identifier inside which event was fired.</summary>
             public QName Container;
+            /// <summary>The containers the subject was shared with when the event was fired.</summary>
+            public QName[] Containers;
             /// <summary>Event author.</summary>
             public QName Author;
             /// <summary>Marks that fact is affecting its subject</summary>
@@ -594,7 +596,7 @@ namespace Calbetro.Platform.Core
                     result.Add(new Statement(historyRecordId, HistoryManager.Names.HistoryRecordContainer, historyRecord.recordContainer.ToQName()));
                 result.Add(new Statement(historyRecordId, HistoryManager.Names.HistoryRecordSubject, historyRecord.recordSubject.ToQName()));
                 result.Add(new Statement(historyRecordId, HistoryManager.Names.HistoryRecordAuthor, historyRecord.recordAuthor.ToQName()));
-                result.Add(new Statement(historyRecordId, HistoryManager.Names.HistoryRecordDate, (QName)historyRecord.recordDate.ResolveLiteral()));
+                result.Add(new Statement(historyRecordId, HistoryManager.Names.HistoryRecordDate, (QName)Literals.ResolveLiteral(historyRecord.recordDate)));
                 result.Add(new Statement(historyRecordId, HistoryManager.Names.HistoryRecordEvent, recordEvent.ToQName()));
                 result.Add(new Statement(historyRecordId, Logics.Names.Common.A, HistoryManager.Names.HistoryRecordTemplate));
 
@@ -879,6 +881,7 @@ namespace Calbetro.Platform.Core
             public static readonly QName EventEdit = HistoryEventPrefix.CreateName("edit");
             public static readonly QName EventDelete = HistoryEventPrefix.CreateName("delete");
             public static readonly QName EventDeleteFinallyInternal = HistoryEventPrefix.CreateName("INTERNAL_deleteFinaly");
+            public static readonly QName EventChangeCurrentSubtaskAssigneeInternal = HistoryEventPrefix.CreateName("INTERNAL_changeCurrentSubtaskAssignee");
             public static readonly QName EventCommented = HistoryEventPrefix.CreateName("commented");
             public static readonly QName EventCommentEdited = HistoryEventPrefix.CreateName("commentEdited");
             public static readonly QName EventTaskCompleted = HistoryEventPrefix.CreateName("taskCompleted");

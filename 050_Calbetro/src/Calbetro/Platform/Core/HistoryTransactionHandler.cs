@@ -139,7 +139,7 @@ namespace Calbetro.Platform.Core
             var date = Literals.ResolveLiteral(context.RequestTime);
             // Changeset items are grouped by subject for lookup below. Items whose subject or
             // object is the internal not-exists marker are left out.
-            var changesGrouping = changeSet.Where(changeSetItem => !Names.Internal.NotExists.Equals(changeSetItem.Statement.Subject) && !Names.Internal.NotExists.Equals(changeSetItem.Statement.Object)).GroupBy(changesetItem => changesetItem.Statement.Subject).ToDictionary(grouping => grouping.Key);
+            var changesGrouping = changeSet.Where(changeSetItem => !Logics.Names.Internal.NotExists.Equals(changeSetItem.Statement.Subject) && !Logics.Names.Internal.NotExists.Equals(changeSetItem.Statement.Object)).GroupBy(changesetItem => changesetItem.Statement.Subject).ToDictionary(grouping => grouping.Key);
             var assigneeChangeLookup = new Dictionary<QName, Tuple<QName, QName>>();
             var result = new List<HistoryRecord>();
             var createEvents = new Dictionary<QName, HistoryFact>();
@@ -263,7 +263,7 @@ namespace Calbetro.Platform.Core
         {
             try
             {
-                var historyCounter = modelManager.HistoryModel.GetFact<int>(HistoryManager.Names.HistoryRecord, HistoryManager.Names.HistoryCounter);
+                var historyCounter = modelManager.HistoryModel.GetFact<int>(HistoryManager.Names.HistoryRecordTemplate, HistoryManager.Names.HistoryCounter);
                 do
                 {
                     newRecordsEvent.WaitOne();
@@ -291,7 +291,7 @@ namespace Calbetro.Platform.Core
                                         // the value is written back before the commit. For
                                         // example, a stored 41 and three records give identities
                                         // 42, 43 and 44 and a stored 44.
-                                        var historyRecordIdentity = HistoryManager.Names.HistoryRecord.CreateIdentity(++historyCounter);
+                                        var historyRecordIdentity = HistoryManager.Names.HistoryRecordTemplate.CreateIdentity(++historyCounter);
                                         var historyStatements = new List<Statement>();
 
                                         if (endRecord.Fact.Changes != null && endRecord.Fact.Changes.Any())
@@ -299,12 +299,12 @@ namespace Calbetro.Platform.Core
                                             var changesTuple = GetChangesTuple(historyModelTransaction, endRecord.Fact.Changes);
                                             if (changesTuple != null)
                                             {
-                                                historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryChanges, changesTuple));
+                                                historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryRecordChange, changesTuple));
                                             }
                                         }
 
-                                        historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryAuthor, endRecord.Author));
-                                        historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryDate, endRecord.Date));
+                                        historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryRecordAuthor, endRecord.Author));
+                                        historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryRecordDate, endRecord.Date));
 
                                         var deleteEvent = endRecord.Fact.Event.Equals(HistoryManager.Names.EventDelete);
                                         var finalDelete = endRecord.Fact.Event.Equals(HistoryManager.Names.EventDeleteFinallyInternal);
@@ -316,9 +316,9 @@ namespace Calbetro.Platform.Core
                                         // event names are never written as the event.
                                         var effectiveEvent = finalDelete ? HistoryManager.Names.EventDelete : changeAssigneeEvent ? HistoryManager.Names.EventEdit : endRecord.Fact.Event;
 
-                                        historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryEvent, effectiveEvent));
+                                        historyStatements.Add(new Statement(historyRecordIdentity, HistoryManager.Names.HistoryRecordEvent, effectiveEvent));
 
-                                        historyStatements.Add(new Statement(endRecord.Fact.Subject, HistoryManager.Names.HistoryRecord, historyRecordIdentity));
+                                        historyStatements.Add(new Statement(endRecord.Fact.Subject, HistoryManager.Names.HistoryRecordTemplate, historyRecordIdentity));
 
                                         // Plain events are written to the history model here. For
                                         // delete, final delete and assignee change, the history
@@ -353,7 +353,7 @@ namespace Calbetro.Platform.Core
                             }
                             // The counter is saved in the same transaction as the records, so the
                             // stored value moves forward only when the records are committed.
-                            historyModelTransaction.ReplaceFactObject(HistoryManager.Names.HistoryRecord, HistoryManager.Names.HistoryCounter, historyCounter);
+                            historyModelTransaction.ReplaceFactObject(HistoryManager.Names.HistoryRecordTemplate, HistoryManager.Names.HistoryCounter, historyCounter);
                             historyModelTransaction.Commit();
                             // Notifications are sent only after the commit, using the Statements
                             // and Id that the loop above set on each record.
@@ -406,8 +406,8 @@ namespace Calbetro.Platform.Core
                 {
                     // Each historical predicate becomes a tuple of the predicate, its removed
                     // values and its added values.
-                    var oldValue = GetPredicateValues(predicateGroup, ChangesetItem.OperationType.DecomposedDeleted);
-                    var newValue = GetPredicateValues(predicateGroup, ChangesetItem.OperationType.Added);
+                    var oldValue = GetPredicateValues(predicateGroup, ChangesetItem.OperationType.Remove);
+                    var newValue = GetPredicateValues(predicateGroup, ChangesetItem.OperationType.Add);
                     //// current predicate.
                     return ComplexLiteralManager.CreateLiteral(predicateGroup.Key, oldValue, newValue);
                 }));
@@ -417,7 +417,7 @@ namespace Calbetro.Platform.Core
         private QName GetPredicateValues(IEnumerable<ChangesetItem> predicateChanges, ChangesetItem.OperationType operation)
         {
             //// get only operation relevant changes and the NewValues from them
-            var newItems = predicateChanges.Where(predicateGroupChange => predicateGroupChange.Operation == operation).Where(predicateGroupChange => predicateGroupChange.Statement.Object != Names.Internal.NotExists).Select(predicateGroupChange => predicateGroupChange.Statement.Object).ToArray();
+            var newItems = predicateChanges.Where(predicateGroupChange => predicateGroupChange.Operation == operation).Where(predicateGroupChange => predicateGroupChange.Statement.Object != Logics.Names.Internal.NotExists).Select(predicateGroupChange => predicateGroupChange.Statement.Object).ToArray();
             // With no values, the result is an empty literal. A single value that is not a list is
             // returned as it is, and anything else is wrapped in a literal.
             if (newItems.Length == 0)
@@ -442,13 +442,13 @@ namespace Calbetro.Platform.Core
                     || predicate.Equals(ContainerEditor.Names.Container)
                     || (
                     !predicate.Equals(PrototypeManager.Names.LastWriteDate) && !predicate.Equals(UserTaskManager.Names.TaskPreviousAssignee) && !predicate.Equals(UserTaskManager.Names.CurrentSubtaskAssignee)
-                    && axioms.HasFact(predicate, Names.Common.A, PrototypeManager.Names.PropertyTemplate))
+                    && axioms.HasFact(predicate, Logics.Names.Common.A, PrototypeManager.Names.PropertyTemplate))
                     && !axioms.HasFact(predicate, PrototypeManager.Names.PropertyAttributes, PrototypeManager.Names.PropertyAttributeDoNotLogChangesInHistory));
         }
 
         private void DeleteInstanceHistory(Model historyModelRaw, QName instanceId)
         {
-            foreach (var factId in historyModelRaw.GetFacts(instanceId, HistoryManager.Names.HistoryRecord))
+            foreach (var factId in historyModelRaw.GetFacts(instanceId, HistoryManager.Names.HistoryRecordTemplate))
             {
                 historyModelRaw.RemoveEntity(factId, false);
             }

@@ -3,7 +3,6 @@ using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Mail;
 
 namespace Calbetro.Platform.Core
 {

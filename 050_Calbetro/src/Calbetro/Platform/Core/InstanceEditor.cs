@@ -5,12 +5,12 @@ using System.Linq;
 using System.Xml;
 using Calbetro.Common;
 using Calbetro.Logics;
-using Calbetro.Logics.NTriples.N3;
+using static Calbetro.Logics.NTriples.N3;
 using Calbetro.Platform.Directory;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 using Calbetro.Platform.Scheduling;
 using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
+using CounterManager = Calbetro.Data.Entity.CounterManager;
 
 namespace Calbetro.Platform.Core
 {
@@ -441,12 +441,12 @@ namespace Calbetro.Platform.Core
 			{
 				return
 					Literals.ResolveLiteral(
-						value.ConvertValueType<DateTime>().ToUniversalTime());
+						NameExtensions.ConvertValueType<DateTime>(value).ToUniversalTime());
 			}
 
 			if (isBoolean)
 			{
-				return Literals.ResolveLiteral(value.ConvertValueType<Boolean>());
+				return Literals.ResolveLiteral(NameExtensions.ConvertValueType<Boolean>(value));
 			}
 
 			if (isDuration && !(value is TimeSpan))
@@ -468,7 +468,7 @@ namespace Calbetro.Platform.Core
 				{
 					// All four numeric types are stored as decimal; a value outside decimal's
 					// range, such as 1e30, raises DecimalOverflowException.
-					return Literals.ResolveLiteral((value.ConvertValueType<decimal>()));
+					return Literals.ResolveLiteral((NameExtensions.ConvertValueType<decimal>(value)));
 				}
 				catch (OverflowException)
 				{

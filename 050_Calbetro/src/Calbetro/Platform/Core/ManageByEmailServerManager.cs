@@ -12,7 +12,8 @@ namespace Calbetro.Platform.Core
     /// </summary>
     internal static class ManageByEmailServerManager
     {
-       public static EmailCall IncomingEmailHandler;
+       public static IncomingEmailProcessor IncomingEmailHandler;
+       private static EmailListener listener;
 
         public static class Names
         {
@@ -64,18 +65,18 @@ namespace Calbetro.Platform.Core
             {
                 data.Remove(Names.Default.LocalName);
             }
-            var result = id == null ? InstanceEditor.CreateSystem(context, null, Names.Template, data) : InstanceEditor.EditSystem(context, id.ToQName(), Names.Template, data);
+            var result = id == null ? context.InstanceEditor.CreateSystem(context, null, Names.Template, data) : context.InstanceEditor.EditSystem(context, id.ToQName(), Names.Template, data);
             if (defaultSetting != null) {
                 // A string value that is not "true" or "false" throws FormatException after the
                 // server has already been saved.
                 bool isDefaultServer = defaultSetting is bool ? (bool) defaultSetting : Boolean.Parse((string) defaultSetting);
                 var curServer = result;
                 if (isDefaultServer) {
-                    context.ModelManager.RawConfigModel.ReplaceFactObject(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, defaultServer = curServer);
+                    Application.Instance.ModelManager.RawConfigModel.ReplaceFactObject(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, defaultServer = curServer);
                     gotDefault = true;
                     ReinitializeListener(context);
-                } else if (context.Axioms.Target.HasFact(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, curServer)) {
-                    context.ModelManager.RawConfigModel.RemoveStatement(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, curServer);
+                } else if (context.Axioms.HasFact(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, curServer)) {
+                    Application.Instance.ModelManager.RawConfigModel.RemoveStatement(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, curServer);
                     defaultServer = null;
                     gotDefault = true;
                     ReinitializeListener(context);
@@ -85,8 +86,8 @@ namespace Calbetro.Platform.Core
         }
 
         public static void Delete(RequestContext context, string id){
-            InstanceEditor.DeleteSystem(context, id.ToQName(), Names.Template);
-            context.ModelManager.RawConfigModel.RemoveStatement(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, id.ToQName());
+            context.InstanceEditor.DeleteSystem(context, id.ToQName(), Names.Template);
+            Application.Instance.ModelManager.RawConfigModel.RemoveStatement(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultManageByEmailServer, id.ToQName());
         }
 
         public static UiObject Get(RequestContext context, string id){
@@ -103,17 +104,20 @@ namespace Calbetro.Platform.Core
         {
             // The listener is always stopped. It is started again only when a handler is set and a
             // default server exists.
-            Initializer.Deinitialize();
+            if (listener != null) {
+                listener.Dispose();
+                listener = null;
+            }
             if (IncomingEmailHandler != null) {
-                ImapServerSettings serverData;
-                if (!TryGetDefaultServerSettings(context.ModelManager.RawConfigModel, out serverData))
+                ImapServerConfiguration serverData;
+                if (!TryGetDefaultServerSettings(Application.Instance.ModelManager.RawConfigModel, out serverData))
                     return;
-                Initializer.Initialize(serverData, IncomingEmailHandler);
+                listener = EmailListener.Create(serverData, IncomingEmailHandler);
             }
         }
 
-        internal static bool TryGetDefaultServerSettings(Model model, out ImapServerSettings settings) {
-            settings = default(ImapServerSettings);
+        internal static bool TryGetDefaultServerSettings(Model model, out ImapServerConfiguration settings) {
+            settings = null;
             var defaultServerName = GetDefaultServer(model);
             if (defaultServerName == null)
                 return false;
@@ -124,8 +128,8 @@ namespace Calbetro.Platform.Core
             var password = model.GetFact<string>(defaultServerName, Names.Password);
             // Any encryption value other than TLS or SSL, including none at all, falls back to a
             // plain connection.
-            var encr = encryption == Names.EncryptionTls ? ImapServerSettings.EncryptionProtocol.Tls : (encryption == Names.EncryptionSsl ? ImapServerSettings.EncryptionProtocol.Ssl : ImapServerSettings.EncryptionProtocol.Plain);
-            settings = new ImapServerSettings(server, port, login, password, encr);
+            var encr = encryption == Names.EncryptionTls ? EncryptionProtocol.TLS : (encryption == Names.EncryptionSsl ? EncryptionProtocol.SSL : EncryptionProtocol.None);
+            settings = new ImapServerConfiguration(server, port, login, password, encr, EmailServiceManager.DEFAULT_POLLING_INTERVAL);
             return true;
         }
 

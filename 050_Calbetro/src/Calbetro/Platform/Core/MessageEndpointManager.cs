@@ -168,7 +168,7 @@ namespace Calbetro.Platform.Core
             result.Timeout = context.Axioms.GetFact(config, Names.Message.Timeout).GetValueOrDefault<int>();
             // Unlike the IMAP reader, the security fact is resolved without a null check, so the
             // mapper receives null when no security fact exists.
-            result.Security =  EnumMapper.Resolve<Security>(context.Axioms.GetFact(config, Names.Message.SecurityProperty));
+            result.Security =  EnumMapper.Resolve<Calbetro.Platform.DomainModel.Security>(context.Axioms.GetFact(config, Names.Message.SecurityProperty));
             var passwodd = context.Axioms.GetFact(config, Names.Message.Password).GetValueOrDefault<string>();
             if (!string.IsNullOrWhiteSpace(passwodd))
                 result.Password = encryptionHelper.DecryptPassword(context, passwodd);
@@ -417,7 +417,7 @@ namespace Calbetro.Platform.Core
             }
             endpoint.SmtpConfiguration = new SmtpConfiguration
                                          {
-                                             Security = usetls ? Security.Ssl : Security.None,
+                                             Security = usetls ? Calbetro.Platform.DomainModel.Security.SSL : Calbetro.Platform.DomainModel.Security.None,
                                              Password = conf.Password,
                                              Host = conf.Host,
                                              Login = conf.Login,
@@ -452,7 +452,7 @@ namespace Calbetro.Platform.Core
                                                       Login = conf.Login,
                                                       Password = conf.Password,
                                                       Host = conf.Host,
-                                                      Security = Security.Tls,
+                                                      Security = Calbetro.Platform.DomainModel.Security.TLS,
                                                       Port = incomingport,
                                                       PollPeriod = poll
                                                   }

@@ -8,13 +8,10 @@ using System.Text.RegularExpressions;
 using Calbetro.Logics;
 using System.Linq.Expressions;
 using Calbetro.Platform.Core.Messaging;
-using Calbetro.Platform.Core.Messaging.Comparers;
-using Calbetro.Platform.Core.Messaging.NotificationGenerators;
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Resources;
 using Calbetro.Platform.Notification;
 
 namespace Calbetro.Platform.Core
@@ -81,9 +78,9 @@ namespace Calbetro.Platform.Core
             var incomingFromUser = Application.Instance.AccountManager.FindAccountByEmail(ctx, mailMessage.From.Address);
             ctx.Model.AddFactSafe(messageId, Names.Message.IncomingFromUser, incomingFromUser);
 
-            ctx.Model.AddFactSafe(messageId, Names.Message.IncomingSubject, mailMessage.Subject.Clean());
-            ctx.Model.AddFactSafe(messageId, Names.Message.IncomingPlainBody, mailMessage.PlainBody.Clean());
-            ctx.Model.AddFactSafe(messageId, Names.Message.IncomingHtmlBody, mailMessage.HtmlBody.Clean());
+            ctx.Model.AddFactSafe(messageId, Names.Message.IncomingSubject, HtmlScrubber.Clean(mailMessage.Subject));
+            ctx.Model.AddFactSafe(messageId, Names.Message.IncomingPlainBody, HtmlScrubber.Clean(mailMessage.PlainBody));
+            ctx.Model.AddFactSafe(messageId, Names.Message.IncomingHtmlBody, HtmlScrubber.Clean(mailMessage.HtmlBody));
 
             // Get message's object ref
             Match match = SubjectIdRegex.Match(mailMessage.Subject ?? string.Empty);
@@ -111,7 +108,7 @@ namespace Calbetro.Platform.Core
             if (mailMessage.HtmlBody != null)
             {
                 isHtml = true;
-                messageNormalizedText = mailMessage.HtmlBody.GetInnerText(true);
+                messageNormalizedText = HtmlScrubber.GetInnerText(mailMessage.HtmlBody);
             }
 
             if (messageNormalizedText != null)
@@ -142,7 +139,7 @@ namespace Calbetro.Platform.Core
                     // that many characters. For example, a reply "Yes" + NewLine + "ok" gives 5,
                     // not 7.
                     int replyLength = replyText.Replace(Environment.NewLine, string.Empty).Length;
-                    incomingReply = mailMessage.HtmlBody.Truncate(replyLength).Clean();
+                    incomingReply = HtmlScrubber.Clean(HtmlScrubber.Truncate(mailMessage.HtmlBody, replyLength));
                 }
 
                 ctx.Model.AddFactSafe(messageId, Names.Message.IncomingReply, incomingReply);

@@ -1,4 +1,5 @@
 using Calbetro.Logics;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Calbetro.Platform.Core
@@ -16,6 +17,17 @@ namespace Calbetro.Platform.Core
                 // never end.
                 RemoveEntity(model, refId, true);
             }
+        }
+
+        /// <summary>
+        /// Links the entity to each of the entities it refers to (hasA); a null list adds nothing.
+        /// </summary>
+        public static void AddReferences(this Model model, QName entity, IEnumerable<QName> references)
+        {
+            if (references == null)
+                return;
+            foreach (var reference in references)
+                model.AddFact(entity, Calbetro.Logics.Names.Common.HasA, reference);
         }
 
         public static bool RemoveEntity(this Model model, QName entity, bool withReferences = false)

@@ -2,6 +2,7 @@ namespace Calbetro.Platform.Core
 {
     using System;
     using System.Collections.Generic;
+    using Exception = System.Exception;
     using System.IO;
     using System.Linq;
     using Calbetro.Data.Entity;
@@ -9,7 +10,7 @@ namespace Calbetro.Platform.Core
     using Calbetro.Logics;
     using Calbetro.Logics.Storage.Core;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.QNames;
+    using static Calbetro.Platform.Infrastructure.QNames;
 
     using Model = Calbetro.Logics.Model;
 
@@ -18,6 +19,12 @@ namespace Calbetro.Platform.Core
     /// </summary>
     public class ModelManager : IDisposable
     {
+        /// <summary>
+        /// The ontology and localization files whose models are kept between application instances
+        /// while Application.CacheSystemData is on.
+        /// </summary>
+        public static IEnumerable<string> CachedModels { get; set; }
+
         public bool CleanStart
         {
             get
@@ -266,7 +273,7 @@ namespace Calbetro.Platform.Core
         [QNameConstants]
         public static class Names
         {
-            public static readonly QName Prefix = Infrastructure.QNames.Names.Prefix;
+            public static readonly QName Prefix = Platform.Infrastructure.QNames.Names.Prefix;
 
             public static readonly QName ConfigurationModelRawName = Prefix.CreateName("configurationModelRaw");
 

@@ -130,7 +130,7 @@ namespace Calbetro.Platform.Core
         {
             // Marks the stored layout as stale so the next load reparses the source instead of
             // using database rows.
-            e.Context.Model.ReplaceFactObject(e.ClientDataId, FormManager.Names.NewLayoutIsUpToDate, false);
+            e.Context.Model.ReplaceFactObject(e.ClientDataId, Names.Form.NewLayoutIsUpToDate, false);
             isLayoutValid = false;
         }
 
@@ -296,7 +296,7 @@ namespace Calbetro.Platform.Core
                 return layout;
             }
 
-            var isLayoutUpdated = context.Model.GetFact<bool>(layoutId.ToQName(), FormManager.Names.NewLayoutIsUpToDate);
+            var isLayoutUpdated = context.Model.GetFact<bool>(layoutId.ToQName(), Names.Form.NewLayoutIsUpToDate);
             var containers = context.Data.FormFormLayoutContainer.Where(c => c.layoutId == layoutId).ToArray();
             var elements = context.Data.FormFormLayoutElement.Where(c => c.layoutId == layoutId).ToArray();
             if (isLayoutUpdated)
@@ -350,7 +350,7 @@ namespace Calbetro.Platform.Core
             // One SaveChanges commits the removals and inserts together.
             context.Data.SaveChanges();
 
-            context.Model.ReplaceFactObject(layoutId.ToQName(), FormManager.Names.NewLayoutIsUpToDate, true);
+            context.Model.ReplaceFactObject(layoutId.ToQName(), Names.Form.NewLayoutIsUpToDate, true);
             // Stored rows returned on the up-to-date path above are not put in this cache.
             layoutCache[layoutId] = layout;
             return layout;

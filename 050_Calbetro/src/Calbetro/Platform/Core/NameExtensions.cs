@@ -16,7 +16,7 @@ namespace Calbetro.Platform.Core
 		/// </summary>
 		public static string ToClientString(this QName id)
 		{
-			return Application.Instance.NameManager.ToClientString(id);
+			return NameManager.ToClientString(id);
 		}
 
 		/// <summary>
@@ -24,7 +24,7 @@ namespace Calbetro.Platform.Core
 		/// </summary>
 		public static QName ToQName(this string id)
 		{
-			return Application.Instance.NameManager.ToQName(id);
+			return NameManager.ToQName(id);
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace Calbetro.Platform.Core
 			// A literal QName is unwrapped to its value before the type test and conversion.
 			if (qname != null && qname.IsLiteral()) value = qname.GetValue();
 			if (value is T) return (T)value;
-			return (T)Convert.ChangeType(value, typeof(T));
+			return (T)System.Convert.ChangeType(value, typeof(T));
 		}
 
 		public static string GetStringValue(QName v)
@@ -105,7 +105,7 @@ namespace Calbetro.Platform.Core
 		/// </summary>
 		internal static QName CreateTransactionName(this Model model)
 		{
-			var name = "Transaction" + (string)Convert.ChangeType(Interlocked.Increment(ref transactionId), typeof(string));
+			var name = "Transaction" + (string)System.Convert.ChangeType(Interlocked.Increment(ref transactionId), typeof(string));
 			return model.Name.CreateName(name);
 		}
 	}

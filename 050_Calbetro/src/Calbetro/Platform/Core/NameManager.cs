@@ -34,7 +34,7 @@ namespace Calbetro.Platform.Core
 
             UserRootDomain = DomainFromString(domainName);
             var domains = new HashSet<IdentityDomain>();
-            using (var transaction = model.BeginTransaction(CreateName(model.Name, "InitializeName")))
+            using (var transaction = model.BeginTransaction(model.Name.CreateName("InitializeName")))
             {
                 using (var matcher = transaction.CreateAxiomsContext())
                 {
@@ -58,7 +58,7 @@ namespace Calbetro.Platform.Core
                 {
                     // Distinct stops a subject that has more than one property-template statement
                     // from being registered twice.
-                    foreach (var systemName in matcher.Target.GetSubjects(Names.Common.A, Platform.Core.Names.Property.PropertyTemplate).ToArray().Distinct())
+                    foreach (var systemName in matcher.Target.GetSubjects(Logics.Names.Common.A, Platform.Core.Names.Property.PropertyTemplate).ToArray().Distinct())
                     {
                         QNames.RegisterSystemQName(systemName);
                         efNameManager.RegisterSystemQName(systemName);

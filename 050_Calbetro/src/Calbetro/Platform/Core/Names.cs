@@ -55,6 +55,7 @@ namespace Calbetro.Platform.Core
             public static readonly QName RulePredicate = Prefix.CreateName("predicate");
             public static readonly QName RuleTarget = Prefix.CreateName("target");
             public static readonly QName RuleId = Prefix.CreateName("ruleId");
+            public static readonly QName UserRule = Prefix.CreateName("UserRule");
 
             /// <summary>
             /// "RuleCollection" names the class and "ruleCollection" names the property that points
@@ -144,6 +145,36 @@ namespace Calbetro.Platform.Core
 
             // Reverse relations
             public static readonly QName IsMemberOf = Root.CreateName("isMemberOf");
+            public static readonly QName Subgroups = Root.CreateName("subgroups");
+            public static readonly QName PresentedOnOrgchart = Root.CreateName("presentedOnOrgchart");
+            public static readonly QName Skillpic = Root.CreateName("skillpic");
+            public static readonly QName SkillpicLarge = Root.CreateName("skillpicLarge");
+            public static readonly QName AwardPic = Root.CreateName("awardPic");
+            public static readonly QName AwardPicUri = Root.CreateName("awardPicUri");
+            public static readonly QName AwardPicSmall = Root.CreateName("awardPicSmall");
+            public static readonly QName AwardPicSmallUri = Root.CreateName("awardPicSmallUri");
+            public static readonly QName AwardPicMedium = Root.CreateName("awardPicMedium");
+            public static readonly QName AwardPicMediumUri = Root.CreateName("awardPicMediumUri");
+            public static readonly QName AwardPicLarge = Root.CreateName("awardPicLarge");
+            public static readonly QName AwardPicLargeUri = Root.CreateName("awardPicLargeUri");
+
+            /// <summary>
+            /// What an account is notified of.
+            /// </summary>
+            [QNameConstants]
+            public static class Notification
+            {
+                public static readonly QName AutosubscribeActive = Root.CreateName("autosubscribeActive");
+                public static readonly QName NotifyOnAward = Root.CreateName("notifyOnAward");
+                public static readonly QName NotifyOnConversation = Root.CreateName("notifyOnConversation");
+                public static readonly QName NotifyOnDocument = Root.CreateName("notifyOnDocument");
+                public static readonly QName NotifyOnProjectAction = Root.CreateName("notifyOnProjectAction");
+                public static readonly QName NotifyOnRoomAction = Root.CreateName("notifyOnRoomAction");
+                public static readonly QName NotifyOnTaskActivity = Root.CreateName("notifyOnTaskActivity");
+                public static readonly QName NotifyOnTaskAssignments = Root.CreateName("notifyOnTaskAssignments");
+                public static readonly QName NotifyOnTimesheet = Root.CreateName("notifyOnTimesheet");
+                public static readonly QName SendDailyReminders = Root.CreateName("sendDailyReminders");
+            }
             public static readonly QName MemberOfGroup = Root.CreateName("memberOfGroup");
             public static readonly QName GroupMember = Root.CreateName("groupMember");
 
@@ -592,7 +623,7 @@ namespace Calbetro.Platform.Core
             /// The only name in this file built from Infrastructure.QNames.UserRoot, nested as
             /// solution, then SampleData. It does not sit under the workspace domain.
             /// </summary>
-            public static readonly QName SampleDataWorkspaceId = Infrastructure.QNames.UserRoot.CreateName("solution").CreateName("SampleData");
+            public static readonly QName SampleDataWorkspaceId = Platform.Infrastructure.QNames.UserRoot.CreateName("solution").CreateName("SampleData");
             public static readonly QName GeneratedWorkspaceId = WorkspaceTemplatePrefix.CreateName("generatedWorkspace");
 
             public static readonly QName ExportActive = WorkspaceTemplatePrefix.CreateName("exportActive");
@@ -628,6 +659,9 @@ namespace Calbetro.Platform.Core
             public static readonly QName PropertyType = Logics.Names.CreateConstant("propertyType");
             public static readonly QName PropertyTypeDisplay = Logics.Names.CreateConstant("propertyTypeDisplay");
             public static readonly QName PropertyTypeInstance = Logics.Names.CreateConstant("instanceProperty");
+            public static readonly QName DataFormat = Logics.Names.CreateConstant("dataFormat");
+            public static readonly QName IsSystem = Logics.Names.CreateConstant("isSystem");
+            public static readonly QName PropertyFilterExpression = Logics.Names.CreateConstant("filterExpression");
             public static readonly QName PropertyTypeAccount = Logics.Names.CreateConstant("accountProperty");
             public static readonly QName PropertyTypeGroup = Logics.Names.CreateConstant("groupProperty");
             public static readonly QName PropertyTypeEnumeration = Logics.Names.CreateConstant("enumProperty");
@@ -763,6 +797,10 @@ namespace Calbetro.Platform.Core
             public static readonly QName TemplateFileUri = TemplateFileDomain.CreateConstant("httpUri");
 
             public static readonly QName TemplateExportNameRule = TemplateFileDomain.CreateConstant("exportNameRule");
+            public static readonly QName TemplateExportFormat = TemplateFileDomain.CreateConstant("exportFormat");
+            public static readonly QName TemplateName = TemplateFileDomain.CreateConstant("name");
+            public static readonly QName TemplateActor = TemplateFileDomain.CreateConstant("actor");
+            public static readonly QName ExportFormatPdf = TemplateFileDomain.CreateConstant("pdf");
 
             public static readonly QName ResolveLocalizationMap = ExportDomain.CreateConstant("resolveLocalizationMap");
             /// <summary>
@@ -863,6 +901,7 @@ namespace Calbetro.Platform.Core
         public static class Configuration
         {
             public static readonly QName Prefix = Logics.Names.CreateConstantDomain("configuration");
+            public static readonly QName DefaultTimeZoneId = Prefix.CreateName("defaultTimeZoneId");
 
             /// <summary>
             /// "ActiveConfiguration" starts with a capital letter. It names the configuration
@@ -885,6 +924,9 @@ namespace Calbetro.Platform.Core
             public static readonly QName DefaultNotificationChannel = Prefix.CreateName("defaultNotificationChannel");
             public static readonly QName DefaultManageByEmailServer = Prefix.CreateName("defaultManageByEmailServer");
             public static readonly QName DefaultBackupPath = Prefix.CreateName("defaultBackupPath");
+            public static readonly QName DefaultOutgoingEndpoint = Prefix.CreateName("defaultOutgoingEndpoint");
+            public static readonly QName DefaultIncomingEndpoint = Prefix.CreateName("defaultIncomingEndpoint");
+            public static readonly QName ServerAddress = Prefix.CreateName("serverAddress");
 
         }
 
@@ -1350,6 +1392,152 @@ namespace Calbetro.Platform.Core
             /// callers at compile time.
             /// </summary>
             public const string FullTextSearchDirectoryName = "FullTextSearch";
+        }
+
+        /// <summary>
+        /// Activities of event triggers and transitions: their kinds, targets, rules, e-mail and web-service call settings, schedules.
+        /// </summary>
+        [QNameConstants]
+        public static class Activity
+        {
+            public static readonly QName Root = Logics.Names.CreateConstantDomain("activity");
+            public static readonly QName ActionType = Root.CreateName("actionType");
+            public static readonly QName ActivityAttachmentClass = Root.CreateName("ActivityAttachment");
+            public static readonly QName ActivityClass = Root.CreateName("Activity");
+            public static readonly QName ActivityType = Root.CreateName("activityType");
+            public static readonly QName AttachmentFileName = Root.CreateName("attachmentFileName");
+            public static readonly QName AttachmentFileUid = Root.CreateName("attachmentFileUid");
+            public static readonly QName AttachmentHttpUri = Root.CreateName("attachmentHttpUri");
+            public static readonly QName AttachmentProperty = Root.CreateName("attachmentProperty");
+            public static readonly QName AttachmentStreamId = Root.CreateName("attachmentStreamId");
+            public static readonly QName CommentActivityClass = Root.CreateName("CommentActivity");
+            public static readonly QName ConditionRule = Root.CreateName("conditionRule");
+            public static readonly QName EmailActivityClass = Root.CreateName("EmailActivity");
+            public static readonly QName EmailAddress = Root.CreateName("emailAddress");
+            public static readonly QName EmailBody = Root.CreateName("emailBody");
+            public static readonly QName EmailQueryReceiversEmails = Root.CreateName("emailQueryReceiversEmails");
+            public static readonly QName EmailReceiver = Root.CreateName("emailReceiver");
+            public static readonly QName EmailSenderName = Root.CreateName("emailSenderName");
+            public static readonly QName EmailShowBeforeSend = Root.CreateName("emailShowBeforeSend");
+            public static readonly QName EmailSubject = Root.CreateName("emailSubject");
+            public static readonly QName EventTriggerClass = Root.CreateName("EventTrigger");
+            public static readonly QName EventTriggerEmailSettingsClass = Root.CreateName("EventTriggerEmailSettings");
+            public static readonly QName EventTriggerEmailSettingsEmailSender = Root.CreateName("eventTriggerEmailSettingsEmailSender");
+            public static readonly QName EventTriggerEmailSettingsEndpoint = Root.CreateName("eventTriggerEmailSettingsEndpoint");
+            public static readonly QName EventTriggerEmailSettingsImpersonateAs = Root.CreateName("eventTriggerEmailSettingsImpersonateAs");
+            public static readonly QName EventTriggerEmailSettingsProperty = Root.CreateName("eventTriggerEmailSettingsProperty");
+            public static readonly QName EventTriggerScheduleDayOfMonth = Root.CreateName("eventTriggerScheduleDayOfMonth");
+            public static readonly QName EventTriggerScheduleDayOfWeek = Root.CreateName("eventTriggerScheduleDayOfWeek");
+            public static readonly QName EventTriggerScheduleDuration = Root.CreateName("eventTriggerScheduleDuration");
+            public static readonly QName EventTriggerScheduleEventTime = Root.CreateName("eventTriggerScheduleEventTime");
+            public static readonly QName EventTriggerScheduleEventTimeZone = Root.CreateName("eventTriggerScheduleEventTimeZone");
+            public static readonly QName EventTriggerScheduleMonthOfYear = Root.CreateName("eventTriggerScheduleMonthOfYear");
+            public static readonly QName EventTriggerScheduleOccurences = Root.CreateName("eventTriggerScheduleOccurences");
+            public static readonly QName EventTriggerScheduleRangeEndDate = Root.CreateName("eventTriggerScheduleRangeEndDate");
+            public static readonly QName EventTriggerScheduleRangeStartDate = Root.CreateName("eventTriggerScheduleRangeStartDate");
+            public static readonly QName EventTriggerScheduleSettingsClass = Root.CreateName("EventTriggerScheduleSettings");
+            public static readonly QName EventTriggerScheduleSettingsInterval = Root.CreateName("eventTriggerScheduleSettingsInterval");
+            public static readonly QName EventTriggerScheduleSettingsProperty = Root.CreateName("eventTriggerScheduleSettingsProperty");
+            public static readonly QName EventTriggerScheduleSettingsReccurenceType = Root.CreateName("eventTriggerScheduleSettingsReccurenceType");
+            public static readonly QName EventTriggerSourcePrototype = Root.CreateName("eventTriggerSourcePrototype");
+            public static readonly QName EventTriggerType = Root.CreateName("eventTriggerType");
+            public static readonly QName FilterRule = Root.CreateName("filterRule");
+            public static readonly QName IsAsync = Root.CreateName("isAsync");
+            public static readonly QName IsSafe = Root.CreateName("isSafe");
+            public static readonly QName Name = Root.CreateName("name");
+            public static readonly QName ObjectPropertyActivityClass = Root.CreateName("ObjectPropertyActivity");
+            public static readonly QName Order = Root.CreateName("order");
+            public static readonly QName Origin = Root.CreateName("origin");
+            public static readonly QName ReferenceObjectActivityClass = Root.CreateName("ReferenceObjectActivity");
+            public static readonly QName ReferenceRule = Root.CreateName("referenceRule");
+            public static readonly QName RestrictionActivityClass = Root.CreateName("RestrictionActivity");
+            public static readonly QName RestrictionDescription = Root.CreateName("restrictionDescription");
+            public static readonly QName RestrictionFailText = Root.CreateName("restrictionFailText");
+            public static readonly QName RestrictionRule = Root.CreateName("restrictionRule");
+            public static readonly QName ServiceCallActivityClass = Root.CreateName("ServiceCallActivity");
+            public static readonly QName ServiceCallBody = Root.CreateName("serviceCallBody");
+            public static readonly QName ServiceCallEndpoint = Root.CreateName("serviceCallEndpoint");
+            public static readonly QName ServiceCallExpectedStatusCode = Root.CreateName("serviceCallExpectedStatusCode");
+            public static readonly QName ServiceCallField = Root.CreateName("serviceCallField");
+            public static readonly QName ServiceCallHeaderClass = Root.CreateName("ServiceCallHeader");
+            public static readonly QName ServiceCallHeaderKey = Root.CreateName("serviceCallHeaderKey");
+            public static readonly QName ServiceCallHeaderValue = Root.CreateName("serviceCallHeaderValue");
+            public static readonly QName ServiceCallHeaders = Root.CreateName("serviceCallHeaders");
+            public static readonly QName ServiceCallParseMethod = Root.CreateName("serviceCallParseMethod");
+            public static readonly QName ServiceCallParseRule = Root.CreateName("serviceCallParseRule");
+            public static readonly QName ServiceCallParseRuleClass = Root.CreateName("ServiceCallParseRule");
+            public static readonly QName ServiceCallPath = Root.CreateName("serviceCallPath");
+            public static readonly QName ServiceCallQuery = Root.CreateName("serviceCallQuery");
+            public static readonly QName ServiceCallRequest = Root.CreateName("serviceCallRequest");
+            public static readonly QName ServiceCallRequestClass = Root.CreateName("ServiceCallRequest");
+            public static readonly QName ServiceCallRequestMethod = Root.CreateName("serviceCallRequestMethod");
+            public static readonly QName ServiceCallResponse = Root.CreateName("serviceCallResponse");
+            public static readonly QName ServiceCallResponseClass = Root.CreateName("ServiceCallResponse");
+            public static readonly QName ServiceCallTransitionOnFail = Root.CreateName("serviceCallTransitionOnFail");
+            public static readonly QName SourceAttachmentType = Root.CreateName("sourceAttachmentType");
+            public static readonly QName SourcePrototype = Root.CreateName("sourcePrototype");
+            public static readonly QName SubActivity = Root.CreateName("subActivity");
+            public static readonly QName TargetContainer = Root.CreateName("targetContainer");
+            public static readonly QName TargetProperty = Root.CreateName("targetProperty");
+            public static readonly QName TargetPrototype = Root.CreateName("targetPrototype");
+            public static readonly QName TargetTransition = Root.CreateName("targetTransition");
+            public static readonly QName TransitionActivityClass = Root.CreateName("TransitionActivity");
+            public static readonly QName ValueRule = Root.CreateName("valueRule");
+        }
+
+        /// <summary>
+        /// Message endpoints (SMTP, IMAP, Exchange) and the parts of an incoming message.
+        /// </summary>
+        [QNameConstants]
+        public static class Message
+        {
+            public static readonly QName Root = Logics.Names.CreateConstantDomain("message");
+            public static readonly QName ChannelType = Root.CreateName("channelType");
+            public static readonly QName Direction = Root.CreateName("direction");
+            public static readonly QName DirectionIn = Root.CreateName("directionIn");
+            public static readonly QName DirectionOut = Root.CreateName("directionOut");
+            public static readonly QName ChannelTypeSmtp = Root.CreateName("smtp");
+            public static readonly QName ChannelTypeExchange = Root.CreateName("exchange");
+            public static readonly QName ChannelTypeImap = Root.CreateName("imap");
+            public static readonly QName ChannelTypeExternal = Root.CreateName("external");
+            public static readonly QName ChannelTypeSms = Root.CreateName("sms");
+            public static readonly QName SecurityNone = Root.CreateName("securityNone");
+            public static readonly QName SecurityTls = Root.CreateName("securityTls");
+            public static readonly QName SecuritySsl = Root.CreateName("securitySsl");
+            public static readonly QName Domain = Root.CreateName("domain");
+            public static readonly QName EncryptSettings = Root.CreateName("encryptSettings");
+            public static readonly QName EndpointClass = Root.CreateName("Endpoint");
+            public static readonly QName ExchangeConfiguration = Root.CreateName("exchangeConfiguration");
+            public static readonly QName ExchangeConfigurationClass = Root.CreateName("ExchangeConfiguration");
+            public static readonly QName From = Root.CreateName("from");
+            public static readonly QName Host = Root.CreateName("host");
+            public static readonly QName ImapConfiguration = Root.CreateName("imapConfiguration");
+            public static readonly QName ImapConfigurationClass = Root.CreateName("ImapConfiguration");
+            public static readonly QName IncomingAttachment = Root.CreateName("incomingAttachment");
+            public static readonly QName IncomingBodyLine1 = Root.CreateName("incomingBodyLine1");
+            public static readonly QName IncomingBodyLine2 = Root.CreateName("incomingBodyLine2");
+            public static readonly QName IncomingBodyLine3 = Root.CreateName("incomingBodyLine3");
+            public static readonly QName IncomingCurrentObject = Root.CreateName("incomingCurrentObject");
+            public static readonly QName IncomingFromAddress = Root.CreateName("incomingFromAddress");
+            public static readonly QName IncomingFromName = Root.CreateName("incomingFromName");
+            public static readonly QName IncomingFromUser = Root.CreateName("incomingFromUser");
+            public static readonly QName IncomingHtmlBody = Root.CreateName("incomingHtmlBody");
+            public static readonly QName IncomingMessageAsAttachment = Root.CreateName("incomingMessageAsAttachment");
+            public static readonly QName IncomingMessageClass = Root.CreateName("IncomingMessage");
+            public static readonly QName IncomingPlainBody = Root.CreateName("incomingPlainBody");
+            public static readonly QName IncomingReply = Root.CreateName("incomingReply");
+            public static readonly QName IncomingSubject = Root.CreateName("incomingSubject");
+            public static readonly QName IsDisabled = Root.CreateName("isDisabled");
+            public static readonly QName Login = Root.CreateName("login");
+            public static readonly QName Name = Root.CreateName("name");
+            public static readonly QName Password = Root.CreateName("password");
+            public static readonly QName PollingInterval = Root.CreateName("pollingInterval");
+            public static readonly QName Port = Root.CreateName("port");
+            public static readonly QName SecurityProperty = Root.CreateName("securityProperty");
+            public static readonly QName SmtpConfiguration = Root.CreateName("smtpConfiguration");
+            public static readonly QName SmtpConfigurationClass = Root.CreateName("SmtpConfiguration");
+            public static readonly QName Timeout = Root.CreateName("timeout");
+            public static readonly QName Version = Root.CreateName("version");
         }
     }
 }

@@ -9,7 +9,6 @@ namespace Calbetro.Platform.Core
     using Calbetro.Platform.Core.Models.Data;
     using Calbetro.Platform.Infrastructure;
     using Calbetro.Platform.Notification;
-    using Calbetro.Platform.Notification.Model;
     using Calbetro.Serial.License;
 
     /// <summary>

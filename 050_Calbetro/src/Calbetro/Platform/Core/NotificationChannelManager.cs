@@ -15,7 +15,6 @@ using Calbetro.Logics;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.EmailHandler;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 using Calbetro.Platform.Notification;
 using Calbetro.Serial.License;
 using Calbetro.Texts.Text.Dalnono.CsharpExport;
@@ -968,8 +967,8 @@ namespace Calbetro.Platform.Core
 				{
 					Id = channel.id,
 					Server = channel.server,
-					Port = (int)Convert.ChangeType(channel.port.Value, typeof(int)),
-					Timeout = channel.timeout != null ? (int)Convert.ChangeType(channel.timeout.Value, typeof(int)) : DefaultTimeout,
+					Port = (int)System.Convert.ChangeType(channel.port.Value, typeof(int)),
+					Timeout = channel.timeout != null ? (int)System.Convert.ChangeType(channel.timeout.Value, typeof(int)) : DefaultTimeout,
 					EnableSsl = channel.enableSsl != null ? channel.enableSsl.Value : false,
 					UseDefaultCredentials=channel.useAuthentication != null && channel.useAuthentication.Value ? ( channel.useDefaultCredentials != null ? channel.useDefaultCredentials.Value : false) : false,
 					Username = channel.useAuthentication != null && channel.useAuthentication.Value && !(channel.useDefaultCredentials != null && channel.useDefaultCredentials.Value) ? channel.login : string.Empty,
@@ -1139,10 +1138,10 @@ namespace Calbetro.Platform.Core
 				try
 				{
 					string objectId = null, replyText = null;
-					var plainBody = ((IncomingMessageHeader) message).PlainBody;
+					var plainBody = message.PlainBody;
 					if (string.IsNullOrEmpty(plainBody))
 					{
-						var htmlBody = ((IncomingMessageHeader)message).Body;
+						var htmlBody = message.Body;
 						if (string.IsNullOrEmpty(htmlBody))
 						{
 							OnIgnoredMessage(message);

@@ -7,7 +7,6 @@ using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Logics.Raw;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.N3;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Notification;
 using NlogWrapper;
@@ -48,6 +47,12 @@ namespace Calbetro.Platform.Core
             public static readonly QName CheckReceiverSecurity = Root.CreateName("checkReceiverSecurity");
 
             public static readonly QName MergeEventPriority = Root.CreateName("mergeEventPriority");
+
+            /// <summary>
+            /// Relates a list of subscribers (accounts, groups, containers) to each account it stands
+            /// for; the ontology's rules derive it.
+            /// </summary>
+            public static readonly QName ExpandSubscribers = Root.CreateName("expandSubscribers");
         }
 
         public struct RecordNotificationParam
@@ -94,7 +99,7 @@ namespace Calbetro.Platform.Core
         {
             this.channelManager = channelManager;
             NotificationManagerBuiltins.Register();
-            Initializer.Initialize(WebConfiguration.DatabaseDir, Log.Instance);
+            Calbetro.Platform.Notification.Initializer.Initialize(WebConfiguration.DatabaseDir, Log.Instance);
 
             workerThread = new NotificationWorkerThread(this);
             workerThread.Start();
@@ -110,7 +115,7 @@ namespace Calbetro.Platform.Core
             {
                 workerThread.WaitChanges();
                 workerThread.Dispose();
-                Initializer.Deinitialize();
+                Calbetro.Platform.Notification.Initializer.Deinitialize();
                 initialized = false;
             }
             Log.Instance.DebugFormatted("NotificationManager closed");
@@ -204,6 +209,14 @@ namespace Calbetro.Platform.Core
                 context.Model.RemoveEntity(subscriptionId);
             }
             return result;
+        }
+
+        /// <summary>
+        /// The accounts that the given subscribers (accounts, groups, containers) stand for.
+        /// </summary>
+        public IEnumerable<QName> ExpandSubscribers(Model model, IEnumerable<QName> subscribers)
+        {
+            return model.GetFacts(subscribers.CreateLiteral(), Names.ExpandSubscribers).ToArray();
         }
 
         public IEnumerable<QName> GetSubscribers(Matcher axioms, QName target)

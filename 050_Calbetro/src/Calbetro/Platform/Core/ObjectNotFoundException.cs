@@ -32,6 +32,20 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
+        /// The object that the request looked for and did not find; the request itself adds nothing
+        /// to the message.
+        /// </summary>
+        public ObjectNotFoundException(RequestContext context, QName item)
+            : this(item)
+        {
+        }
+
+        public ObjectNotFoundException(RequestContext context, string item)
+            : this(item)
+        {
+        }
+
+        /// <summary>
         /// Always a one-element array, even when Item is empty.
         /// </summary>
         public override object ExtraData => new[] { Item };

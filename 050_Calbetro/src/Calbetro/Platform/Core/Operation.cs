@@ -12,6 +12,7 @@ using Calbetro.Logics.Think;
 using Calbetro.Platform.FullTextSearch;
 using Calbetro.Serial.License;
 using Model = Calbetro.Logics.Model;
+using CounterManager = Calbetro.Data.Entity.CounterManager;
 
 namespace Calbetro.Platform.Core {
     /// <summary>
@@ -203,8 +204,8 @@ namespace Calbetro.Platform.Core {
             // check access policy
             if (!context.Session.DisabledSecurity 
             && methodDesc.Requires != null 
-            && methodDesc.Requires != AccountManager.Names.Everyone 
-            && !context.ModelManager.WorkModel.HasFact(context.AccountId, AccountManager.Names.IsMemberOf, methodDesc.Requires)) {
+            && methodDesc.Requires != Core.Names.Account.Everyone 
+            && !context.ModelManager.WorkModel.HasFact(context.AccountId, Core.Names.Account.IsMemberOf, methodDesc.Requires)) {
                 throw new OperationRequiresMembershipException(methodDesc.ToFullString(), methodDesc.Requires, context.AccountId);
             }
 
@@ -443,7 +444,7 @@ namespace Calbetro.Platform.Core {
             public void OnCommit(Matcher source) {
                 // For an asserted counter value, the larger of the asserted and stored values is
                 // kept; for example, asserting 5 when 7 is stored writes 7 back.
-                var asserted = changeSet.Where(c => c.Statement.Predicate.Equals(CounterManager.Names.CounterValue) && c.Operation.Equals(ChangesetItem.OperationType.Assert));
+                var asserted = changeSet.Where(c => c.Statement.Predicate.Equals(CounterManager.Names.CounterValue) && c.Operation.Equals(ChangesetItem.OperationType.Add));
                 List<Statement> stmt = null;
                 foreach (var ch in asserted) {
                     var change = ch;
@@ -472,7 +473,7 @@ namespace Calbetro.Platform.Core {
                     }
                 }
 
-                var retracted = changeSet.Where(c => c.Operation.Equals(ChangesetItem.OperationType.Retract));
+                var retracted = changeSet.Where(c => c.Operation.Equals(ChangesetItem.OperationType.Remove));
                 foreach (var ch in retracted) {
                     var change = ch;
                     // Counter and last-write-date facts are skipped because they are often changed

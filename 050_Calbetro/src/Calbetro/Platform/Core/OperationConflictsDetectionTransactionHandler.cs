@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Logics.Raw;
+using CounterManager = Calbetro.Data.Entity.CounterManager;
 
 // ReSharper disable once CheckNamespace
 namespace Calbetro.Platform.Core
@@ -32,7 +33,7 @@ namespace Calbetro.Platform.Core
             foreach (var statement in changeSet.Where(c => c.Statement.Predicate.Equals(CounterManager.Names.CounterValue) && c.Operation.Equals(ChangesetItem.OperationType.Add)))
             {
                 var statement1 = statement;
-                using (var change = source.Match<object, QName>(null, statement1.Statement.Subject, statement1.Statement.Predicate, null).GetEnumerator())
+                using (var change = source.Match<object, QName>(null, statement1.Statement.Subject, statement1.Statement.Predicate, null))
                 {
                     if (change.MoveNext())
                     {
@@ -79,12 +80,12 @@ namespace Calbetro.Platform.Core
 
                 // A NotExists object means the remover expected no value at all; any matching
                 // statement found now is a conflict.
-                if (Names.Internal.NotExists.Equals(item.Statement.Object))
+                if (Logics.Names.Internal.NotExists.Equals(item.Statement.Object))
                 {
-                    if (Names.Internal.NotExists.Equals(item.Statement.Subject))
+                    if (Logics.Names.Internal.NotExists.Equals(item.Statement.Subject))
                     {
                         // Check whether exists statement with a predicate
-                        using (var existing = source.Match<object, QName, QName>(null, null, item.Statement.Predicate, null).GetEnumerator())
+                        using (var existing = source.Match<object, QName, QName>(null, null, item.Statement.Predicate, null))
                         {
                             if (existing.MoveNext())
                                 throw new ConflictException(item, existing.Current);
@@ -93,7 +94,7 @@ namespace Calbetro.Platform.Core
                     else
                     {
                         // Check whether exists statement with a predicate for item with specified id
-                        using (var existing = source.Match<object, QName>(null, item.Statement.Subject, item.Statement.Predicate, null).GetEnumerator())
+                        using (var existing = source.Match<object, QName>(null, item.Statement.Subject, item.Statement.Predicate, null))
                         {
                             if (existing.MoveNext())
                                 throw new ConflictException(item, existing.Current);
@@ -104,10 +105,10 @@ namespace Calbetro.Platform.Core
                 {
                     // Here a concrete object was expected to be present, except under a NotExists
                     // subject, where any holder of that predicate and object conflicts.
-                    if (Names.Internal.NotExists.Equals(item.Statement.Subject))
+                    if (Logics.Names.Internal.NotExists.Equals(item.Statement.Subject))
                     {
                         // Check whether exists statement with a predicate and object
-                        using (var existing = source.Match<object, QName>(null, null, item.Statement.Predicate, item.Statement.Object).GetEnumerator())
+                        using (var existing = source.Match<object, QName>(null, null, item.Statement.Predicate, item.Statement.Object))
                         {
                             if (existing.MoveNext())
                                 throw new ConflictException(item, existing.Current);

@@ -235,7 +235,7 @@ namespace Calbetro.Platform.Core
             {
                 if (context.Session.LicensingEnabled && serialManager.DetectUnlicensedUsage(context, methodDesc, anyLicenseCheck))
                 {
-                    Log.Instance.WarnFormatted(Text.Dalnono.CsharpExport.LoggingResources.UnlicensedUsage, methodDesc.codeClass, methodDesc.codeMethod);
+                    Log.Instance.WarnFormatted(Texts.Text.Dalnono.CsharpExport.LoggingResources.UnlicensedUsage, methodDesc.codeClass, methodDesc.codeMethod);
                     throw new OperationRequiresLicenseException(ToFullString(methodDesc), context.AccountId);
                 }
                 if (!serialManager.IsEnoughDiskSpace)

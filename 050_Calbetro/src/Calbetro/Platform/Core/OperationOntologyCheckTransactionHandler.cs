@@ -45,7 +45,7 @@ namespace Calbetro.Platform.Core
 
                     // Statements with a NotExists object or subject, or a literal subject, are
                     // conflict markers or values rather than objects, so they are not grouped.
-                    if (!value.Equals(Names.Internal.NotExists) && !subject.Equals(Names.Internal.NotExists) && !subject.IsLiteral())
+                    if (!value.Equals(Logics.Names.Internal.NotExists) && !subject.Equals(Logics.Names.Internal.NotExists) && !subject.IsLiteral())
                     {
                         ChangedObject changedObject;
                         if (!changedObjects.TryGetValue(subject, out changedObject))
@@ -258,9 +258,9 @@ namespace Calbetro.Platform.Core
                 {
                     // An object counts as created when it had no classes, or when it lost no
                     // classes and every stored class is among those being added.
-                    var newClasses = targetAxioms.GetFacts(Id, Names.Common.A);
+                    var newClasses = targetAxioms.GetFacts(Id, Logics.Names.Common.A);
                     ChangedProperty classChanges;
-                    if (!ChangedProperties.TryGetValue(Names.Common.A, out classChanges))
+                    if (!ChangedProperties.TryGetValue(Logics.Names.Common.A, out classChanges))
                         return !newClasses.Any();
                     return classChanges.AddedValues.Count != 0 && classChanges.RemovedValues.Count == 0 && !newClasses.Except(classChanges.AddedValues).Any();
                 }
@@ -274,7 +274,7 @@ namespace Calbetro.Platform.Core
                 get
                 {
                     ChangedProperty classChanges;
-                    if (!ChangedProperties.TryGetValue(Names.Common.A, out classChanges))
+                    if (!ChangedProperties.TryGetValue(Logics.Names.Common.A, out classChanges))
                         return false;
                     // Any class removal is treated as deletion of the whole object.
                     return classChanges.RemovedValues.Count != 0;
@@ -288,9 +288,9 @@ namespace Calbetro.Platform.Core
             {
                 get
                 {
-                    IEnumerable<QName> classes = targetAxioms.GetFacts(Id, Names.Common.A);
+                    IEnumerable<QName> classes = targetAxioms.GetFacts(Id, Logics.Names.Common.A);
                     ChangedProperty classChanges;
-                    if (!ChangedProperties.TryGetValue(Names.Common.A, out classChanges))
+                    if (!ChangedProperties.TryGetValue(Logics.Names.Common.A, out classChanges))
                         return classes;
                     // Исключаем удаленные классы.
                     classes = classes.Except(classChanges.RemovedValues);
@@ -355,7 +355,7 @@ namespace Calbetro.Platform.Core
                 {
                     foreach (var value in property.AddedValues)
                     {
-                        using (var change = source.Match<object, QName>(null, null, property.Id, value).GetEnumerator())
+                        using (var change = source.Match<object, QName>(null, null, property.Id, value))
                         {
                             if (change.MoveNext())
                             {

@@ -1,12 +1,7 @@
 using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Common.Security;
-using Calbetro.Localization.Formatters;
-using Calbetro.Logics.Adapters;
-using Calbetro.Logics.Exceptions;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.Repositories;
 
 namespace Calbetro.Platform.Core
 {

@@ -49,7 +49,7 @@ namespace Calbetro.Platform.Core
             /// Theta's full name is derived from Root, so renaming Root changes every name built
             /// from it.
             /// </summary>
-            public static readonly QName Root = "prediction".CreateName();
+            public static readonly QName Root = Logics.Names.CreateName("prediction");
             public static readonly QName Theta = Root.CreateName("theta");
         }
     }

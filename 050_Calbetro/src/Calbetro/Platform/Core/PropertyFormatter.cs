@@ -5,6 +5,7 @@ using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Export;
+using Hyperlink = Calbetro.Platform.Export.Hyperlink;
 using Calbetro.Platform.Notification;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Texts;
@@ -61,7 +62,13 @@ namespace Calbetro.Platform.Core
             _ctx = ctx;
             _documentProperties = documentProperties;
             LocalizationMap = GetLocalizationMap();
+            EnsureBaseUrl();
+        }
 
+        #endregion
+
+        private static void EnsureBaseUrl()
+        {
             // The base URL is built only once.
             if (null != _baseUrl)
                 return;
@@ -78,7 +85,14 @@ namespace Calbetro.Platform.Core
                        "/Home/Redirect?page=" + uri.PathAndQuery + uri.Fragment;
         }
 
-        #endregion
+        /// <summary>
+        /// The link to an object that the "id" property exports: its id as the title.
+        /// </summary>
+        internal static Hyperlink GetObjectLink(string id)
+        {
+            EnsureBaseUrl();
+            return new Hyperlink(id, _baseUrl + "#obj=" + id);
+        }
 
         private List<ValueFormatted> GetPropertyValues(string property)
         {
@@ -272,7 +286,7 @@ namespace Calbetro.Platform.Core
                     var val = (DateTime)value;
                     // A nonzero document time zone is applied as an hour offset from the stored
                     // value; zero falls back to the server time zone.
-                    val = Math.Abs(_documentProperties.TimeZone - 0) > default(double) ? val.AddHours(_documentProperties.TimeZone) : val.ToServerDateTimeOffset().DateTime;
+                    val = Math.Abs(_documentProperties.TimeZone - 0) > default(double) ? val.AddHours(_documentProperties.TimeZone) : val.ToServerTime();
                     propStr = DateTimeFormatter.Format(val, dataFormat);
                     return new ValueFormatted(propStr, ValueFormat.DateTime);
                 }

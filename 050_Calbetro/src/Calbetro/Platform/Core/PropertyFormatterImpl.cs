@@ -7,7 +7,7 @@ using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Platform.Core
 {
-    public class PropertyFormatterImpl : PropertyFormatter, IDisposable
+    public class PropertyFormatterImpl : Calbetro.Platform.Export.PropertyFormatter, IDisposable
     {
         private readonly Dictionary<string, List<object>> _propertyValues = new Dictionary<string, List<object>>();
         private RequestContext context;

@@ -5,7 +5,7 @@ using System.Threading;
 using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Logics.NTriples;
-using Calbetro.Logics.Ontology.Serializer;
+using static Calbetro.Logics.Ontology.Serializer;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Texts;
 
@@ -78,7 +78,7 @@ namespace Calbetro.Platform.Core
 			var qNameId = id.ToQName();
 
 			if (string.IsNullOrEmpty(id))
-				throw new PlatformException(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.NameOrIdMustBeSpecifiedProperty);
+				throw new PlatformException(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.NameOrIdMustBeSpecifiedProperty);
 
 			// _auditEvent is instance state: a create call switches it to the edit event for the
 			// next call, so one manager instance logs "created" only once per CreateUserProperty.
@@ -102,7 +102,7 @@ namespace Calbetro.Platform.Core
 
 			var type = settings.GetValueOrDefault<string>("type");
 			if (string.IsNullOrEmpty(type))
-				throw new PlatformException(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.FieldTypeMustBeSpecified);
+				throw new PlatformException(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.FieldTypeMustBeSpecified);
 
 			var deleteExisting = false;
 			QName prevPropertyType = null;
@@ -111,7 +111,7 @@ namespace Calbetro.Platform.Core
 			QName oldRule;
 			if (string.IsNullOrEmpty(oldIdProp)) {
 				if (context.Model.HasFact(qNameId, Calbetro.Logics.Names.Common.A, Names.Property.PropertyTemplate))
-					throw new PlatformException(string.Format(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.PropertyAlreadyDefined,
+					throw new PlatformException(string.Format(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.PropertyAlreadyDefined,
 															  name));
 			}
 			else {
@@ -206,7 +206,7 @@ namespace Calbetro.Platform.Core
 								: variant.GetValueOrDefault<QName>("name");
 
 					if (variantName == null)
-						throw new PlatformException(Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.InvalidPropertyVariants);
+						throw new PlatformException(Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.InvalidPropertyVariants);
 					var valueContainerId = id.ToQName().CreateName("values");
 
 					// Id order: a full id is used as given, a short id is placed under the field's

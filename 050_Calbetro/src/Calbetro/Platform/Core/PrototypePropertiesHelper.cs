@@ -25,6 +25,10 @@ namespace Calbetro.Platform.Core
         public bool IsCalculated;
         public bool IsReadonly;
         public bool IsMultivalue;
+        /// <summary>
+        /// The date format the property declares (Undefined when it declares none).
+        /// </summary>
+        public DataFormat DataFormat;
 
         public override string ToString()
         {
@@ -58,6 +62,43 @@ namespace Calbetro.Platform.Core
             QName prototypeClass = context.Model.GetFact(prototypeId, Names.Prototype.PrototypeClass);
             if (prototypeClass != null)
                 props = props.Union(context.Model.GetFacts(prototypeClass, Names.Property.PropertyObject));
+            return ReadProperties(context, props);
+        }
+
+        /// <summary>
+        /// Every property that declares a display type, whatever prototype uses it.
+        /// </summary>
+        public static Dictionary<QName, PrototypeProperty> GetAllProperties(RequestContext context)
+        {
+            var props = Logics.ModelExtension.GetStatementsForPredicate(context.Model, Names.Property.PropertyTypeDisplay).Select(s => s.Subject).Distinct();
+            return ReadProperties(context, props);
+        }
+
+        /// <summary>
+        /// The values of an object's property as the serializer gives them; empty when the object
+        /// has none or the property is unknown.
+        /// </summary>
+        public static object[] GetPropertyValue(RequestContext context, QName objectId, QName propertyId)
+        {
+            var property = context.OntologyCache.GetUserProperty(context, propertyId);
+            if (property == null)
+                return new object[0];
+            var value = Serializer.QueryObjectProperty(context, objectId, property, Serializer.QueryFlags.LongPropertyNames);
+            if (value == null)
+                return new object[0];
+            return (value as IEnumerable<object>)?.ToArray() ?? new[] { value };
+        }
+
+        /// <summary>
+        /// The link to an object as exports show its id.
+        /// </summary>
+        public static Calbetro.Platform.Export.Hyperlink GetHyperlink(RequestContext context, QName id)
+        {
+            return PropertyFormatter.GetObjectLink(id.ToClientString());
+        }
+
+        private static Dictionary<QName, PrototypeProperty> ReadProperties(RequestContext context, IEnumerable<QName> props)
+        {
             var result = new Dictionary<QName, PrototypeProperty>();
             foreach (var prop in props)
             {
@@ -72,6 +113,7 @@ namespace Calbetro.Platform.Core
                     context.Axioms.HasFact(prop, Names.Property.PropertyAttributes, Names.Property.PropertyAttributeReadOnly),
                     context.Axioms.HasFact(prop, Names.Property.PropertyAttributes, Names.Property.PropertyAttributeMultiValue)
                 );
+                instance.DataFormat = EnumMapper.Resolve<DataFormat>(context.Axioms.GetFact(prop, Names.Property.DataFormat));
                 result.Add(prop, instance);
             }
             return result;

@@ -5,6 +5,7 @@ using Calbetro.Localization.Lib;
 using Calbetro.Logics;
 using Calbetro.Logics.N3;
 using Calbetro.Logics.Raw;
+using Calbetro.Platform.Core.Helpers;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
 using Names = Calbetro.Platform.Core.Names;
@@ -29,8 +30,8 @@ namespace Calbetro.Platform.Core
 		/// <param name="id">Идентификатор свойства</param>
 		public void DeleteUserProperty(RequestContext context, QName id)
 		{
-			AuditLog.ObjectOperation(context, AuditEvent.ApplicationFieldDeleted, id, "Field deleted");
-			if (!context.Axioms.HasFact(id, Names.Common.A, Names.Property.PropertyTemplate))
+			AuditLog.ObjectOperation(context, AuditEvent.ApplicationFieldDeleted, id, "Field deleted", "");
+			if (!context.Axioms.HasFact(id, Logics.Names.Common.A, Names.Property.PropertyTemplate))
 				return;
 			var prototypeIds = new List<QName>(context.Model.GetSubjects(Names.Prototype.CustomProperty, id));
 			var options = new PropertyModifyingOptions
@@ -59,7 +60,7 @@ namespace Calbetro.Platform.Core
 		}
 		public QName CreatePropertyConfiguration(RequestContext context, CustomPropertyConfiguration config, QName prototypeId = null)
 		{
-			if (config.Id != null && context.Axioms.HasFact(config.Id, Names.Common.A, Names.Property.PropertyTemplate))
+			if (config.Id != null && context.Axioms.HasFact(config.Id, Logics.Names.Common.A, Names.Property.PropertyTemplate))
 				throw new PropertyWithThisIdAlreadyExists(config.Id.ToClientString());
 			return SetPropertyConfiguration(context, config, prototypeId);
 		}
@@ -71,13 +72,13 @@ namespace Calbetro.Platform.Core
 			// no clearing step uses the id.
 			ClearPropertyInformation(context, config.OldId ?? config.Id, options);
 			var propertyId = config.Id = config.Id ?? config.Name.ToQName();
-			var hadATemplate = context.Axioms.HasFact(propertyId, Names.Common.A, Names.Property.PropertyTemplate);
+			var hadATemplate = context.Axioms.HasFact(propertyId, Logics.Names.Common.A, Names.Property.PropertyTemplate);
 			if (hadATemplate)
-				AuditLog.ObjectOperation(context, AuditEvent.ApplicationFieldEdited, propertyId, "Field edited");
+				AuditLog.ObjectOperation(context, AuditEvent.ApplicationFieldEdited, propertyId, "Field edited", "");
 			else
 			{
-				AuditLog.ObjectOperation(context, AuditEvent.ApplicationFieldCreated, propertyId, "Field created");
-				context.Model.AddFact(propertyId, Names.Common.A, Names.Property.PropertyTemplate);
+				AuditLog.ObjectOperation(context, AuditEvent.ApplicationFieldCreated, propertyId, "Field created", "");
+				context.Model.AddFact(propertyId, Logics.Names.Common.A, Names.Property.PropertyTemplate);
 			}
 			context.Model.ReplaceFactSafe(propertyId, Names.Property.PropertyName, config.Name ?? propertyId.ToClientString());
 			context.Model.ReplaceFactSafe(propertyId, Names.Property.PropertyDescription, config.Description);
@@ -176,29 +177,29 @@ namespace Calbetro.Platform.Core
 				if (config.Variants != null)
 					foreach (var variant in config.Variants)
 					{
-						variants.Add(variant.Id);
+						variants.Add(variant.Id.ToQName());
 						// A variant that was already listed is only renamed and taken out of the
 						// leftover set; whatever remains in the set afterwards was dropped by the
 						// caller and is removed below.
-						if (oldVariantsSet.Contains(variant.Id))
+						if (oldVariantsSet.Contains(variant.Id.ToQName()))
 						{
-							context.Model.ReplaceFactObject(variant.Id, Names.Property.ValueVariantName, variant.Name);
-							oldVariantsSet.Remove(variant.Id);
+							context.Model.ReplaceFactObject(variant.Id.ToQName(), Names.Property.ValueVariantName, variant.Name);
+							oldVariantsSet.Remove(variant.Id.ToQName());
 						}
 						else
 						{
-							context.Model.AddFact(variant.Id, Names.Common.A, Names.Property.ValueVariant);
-							context.Model.AddFact(variant.Id, Names.Property.ValueVariantName, variant.Name);
-							context.Model.AddFact(propertyId, Names.Common.HasA, variant.Id);
-							context.Model.AddFact(propertyId, Names.Common.DeleteA, variant.Id);
+							context.Model.AddFact(variant.Id.ToQName(), Logics.Names.Common.A, Names.Property.ValueVariant);
+							context.Model.AddFact(variant.Id.ToQName(), Names.Property.ValueVariantName, variant.Name);
+							context.Model.AddFact(propertyId, Logics.Names.Common.HasA, variant.Id.ToQName());
+							context.Model.AddFact(propertyId, Logics.Names.Common.DeleteA, variant.Id.ToQName());
 						}
 					}
 				foreach (var variant in oldVariantsSet)
 				{
-					context.Model.RemoveFactObjects(variant, Names.Common.A);
+					context.Model.RemoveFactObjects(variant, Logics.Names.Common.A);
 					context.Model.RemoveFactObjects(variant, Names.Property.ValueVariantName);
-					context.Model.RemoveFact(propertyId, Names.Common.HasA, variant);
-					context.Model.RemoveFact(propertyId, Names.Common.DeleteA, variant);
+					context.Model.RemoveFact(propertyId, Logics.Names.Common.HasA, variant);
+					context.Model.RemoveFact(propertyId, Logics.Names.Common.DeleteA, variant);
 				}
 				// The list is rewritten in the caller's order, so reordering variants with the
 				// same ids only changes this literal.
@@ -220,10 +221,10 @@ namespace Calbetro.Platform.Core
 						var stringWithFilter = RuleHelper.IsDalnonoExpression(filterString)
 							? $"AND(EQUALS($userType, {config.InstanceType.ToClientString()}), {filterString})"
 							: filterString;
-						var queryId = queryManager.EditQuery(context, null, stringWithFilter, propertyIdString);
+						var queryId = queryManager.EditQuery(context, null, stringWithFilter, propertyIdString, null, null, null);
 						context.Model.ReplaceFactSafe(propertyId, Names.Property.PropertyFilterExpression, filterString);
-						context.Model.AddFact(propertyId, Names.Common.HasA, queryId);
-						context.Model.AddFact(propertyId, Names.Common.DeleteA, queryId);
+						context.Model.AddFact(propertyId, Logics.Names.Common.HasA, queryId);
+						context.Model.AddFact(propertyId, Logics.Names.Common.DeleteA, queryId);
 						context.Model.ReplaceFactSafe(propertyId, Names.Property.PropertyValueQuery, queryId);
 					}
 					else
@@ -233,8 +234,8 @@ namespace Calbetro.Platform.Core
 						{
 							queryManager.RemoveQuery(context, queryId);
 							context.Model.RemoveFact(propertyId, Names.Property.PropertyValueQuery, queryId);
-							context.Model.RemoveFact(propertyId, Names.Common.HasA, queryId);
-							context.Model.RemoveFact(propertyId, Names.Common.DeleteA, queryId);
+							context.Model.RemoveFact(propertyId, Logics.Names.Common.HasA, queryId);
+							context.Model.RemoveFact(propertyId, Logics.Names.Common.DeleteA, queryId);
 							context.Model.RemoveFactObjects(propertyId, Names.Property.PropertyFilterExpression);
 						}
 					}
@@ -242,7 +243,7 @@ namespace Calbetro.Platform.Core
 			}
 			// The link is added only when prototypeId is a prototype template in the model and the
 			// link is not already there.
-			if ((prototypeId != null) && context.Model.HasFact(prototypeId, Names.Common.A, Names.Prototype.PrototypeTemplate) &&
+			if ((prototypeId != null) && context.Model.HasFact(prototypeId, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate) &&
 				!context.Axioms.HasFact(prototypeId, Names.Prototype.CustomProperty, propertyId))
 				context.Model.AddFact(prototypeId, Names.Prototype.CustomProperty, propertyId);
 			context.OntologyCache.InvalidateOntologyCache();
@@ -253,7 +254,7 @@ namespace Calbetro.Platform.Core
 		}
 		public void RemovePropertiesFromPrototype(RequestContext ctx, QName prototypeId, IEnumerable<QName> propertyIds)
 		{
-			if ((prototypeId != null) && (propertyIds != null) && ctx.Model.HasFact(prototypeId, Names.Common.A, Names.Prototype.PrototypeTemplate))
+			if ((prototypeId != null) && (propertyIds != null) && ctx.Model.HasFact(prototypeId, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate))
 			{
 				foreach (var propertyId in propertyIds)
 					ctx.Model.RemoveFact(prototypeId, Names.Prototype.CustomProperty, propertyId);
@@ -265,13 +266,13 @@ namespace Calbetro.Platform.Core
 		}
 		private string GetStringValue(RequestContext context, QName value)
 		{
-			if ((value != null) && context.Axioms.HasFact(value, Names.Common.A, LocalizationModel.Names.Resource))
+			if ((value != null) && context.Axioms.HasFact(value, Logics.Names.Common.A, LocalizationModel.Names.Resource))
 				return Serializer.QueryFact(context, value, Serializer.Names.Localization.LocalizedValue).GetValueOrDefault<string>();
 			return value == null ? null : value.GetValueOrDefault<string>();
 		}
 		public List<CustomProperty> ListPrototypeProperty(RequestContext context, QName id)
 		{
-			var isTemplate = context.Axioms.HasFact(id, Names.N3.A, Names.Prototype.PrototypeTemplate);
+			var isTemplate = context.Axioms.HasFact(id, Logics.Names.N3.A, Names.Prototype.PrototypeTemplate);
 			// Null, not an empty list, means the id is not a prototype template.
 			if (!isTemplate)
 				return null;
@@ -287,7 +288,7 @@ namespace Calbetro.Platform.Core
 					Id = methodProperty.Id,
 					Description = methodDescription,
 					Name = Serializer.GetInstanceName(context, methodProperty.Id),
-					DataType = methodProperty.DataType,
+					DataType = (DataType)methodProperty.DataType,
 					DataFormat = methodProperty.DataFormat,
 					IsCalculated = methodProperty.IsCalculated,
 					IsReadonly = methodProperty.IsReadonly,
@@ -300,7 +301,7 @@ namespace Calbetro.Platform.Core
 		}
 		public CustomPropertyConfiguration GetUserPropertyConfiguration(RequestContext context, QName id)
 		{
-			var isProperty = (id != null) && context.Axioms.HasFact(id, Names.N3.A, Names.Property.PropertyTemplate);
+			var isProperty = (id != null) && context.Axioms.HasFact(id, Logics.Names.N3.A, Names.Property.PropertyTemplate);
 			if (!isProperty)
 				return null;
 			var property = id;
@@ -345,7 +346,7 @@ namespace Calbetro.Platform.Core
 			var variants = context.Axioms.GetFact(propertyId, Names.Property.PropertyValueVariant) as IEnumerable<QName>;
 			if (variants == null)
 				return null;
-			return variants.Select(v => new InstanceData { Id = v, Name = Serializer.GetInstanceName(context, v) }).ToList();
+			return variants.Select(v => new InstanceData { Id = v.ToClientString(), Name = Serializer.GetInstanceName(context, v) }).ToList();
 		}
 		private object GetDefaultValue(RequestContext context, QName propertyId)
 		{
@@ -391,20 +392,20 @@ namespace Calbetro.Platform.Core
 				if (variants != null)
 					foreach (var variant in variants)
 					{
-						context.Model.RemoveFactObjects(variant, Names.Common.A);
+						context.Model.RemoveFactObjects(variant, Logics.Names.Common.A);
 						context.Model.RemoveFactObjects(variant, Names.Property.ValueVariantName);
 						// Variant links are removed from every subject, not only this field.
-						context.Model.RemoveFactSubjects(Names.Common.HasA, variant);
-						context.Model.RemoveFactSubjects(Names.Common.DeleteA, variant);
+						context.Model.RemoveFactSubjects(Logics.Names.Common.HasA, variant);
+						context.Model.RemoveFactSubjects(Logics.Names.Common.DeleteA, variant);
 					}
 				context.Model.RemoveFactObjects(propertyId, Names.Property.PropertyValueVariant);
 				var queryId = context.Axioms.GetFact(propertyId, Names.Property.PropertyValueQuery);
 				if (queryId != null)
 				{
 					queryManager.RemoveQuery(context, queryId);
-					context.Model.RemoveFactSubjects(Names.Common.HasA, queryId);
-					context.Model.RemoveFactSubjects(Names.Common.DeleteA, queryId);
-					context.Model.RemoveFactObjects(queryId, Names.Common.A);
+					context.Model.RemoveFactSubjects(Logics.Names.Common.HasA, queryId);
+					context.Model.RemoveFactSubjects(Logics.Names.Common.DeleteA, queryId);
+					context.Model.RemoveFactObjects(queryId, Logics.Names.Common.A);
 					context.Model.RemoveFactObjects(propertyId, Names.Property.PropertyValueQuery);
 					context.Model.RemoveFactObjects(propertyId, Names.Property.PropertyFilterExpression);
 				}
@@ -435,7 +436,7 @@ namespace Calbetro.Platform.Core
 			var property = config.OldId ?? config.Id;
 			var typeId = context.Model.GetFact(property, Names.Property.PropertyType);
 			var needPropertyTypeChanged = (typeId != null) &&
-				(config.DataType != EleganceHelper.GetPropertyDataType(typeId.LocalName));
+				(config.DataType != EnumMapper.Resolve<DataType>(typeId));
 			var isCalculated = context.Model.HasFact(property, Names.Property.PropertyAttributes, Names.Property.PropertyAttributeCalculated);
 			var isMultivalue = context.Model.HasFact(property, Names.Property.PropertyAttributes, Names.Property.PropertyAttributeMultiValue);
 			var requireCalculatedRule = config.IsCalculated && !isCalculated;
@@ -512,7 +513,7 @@ namespace Calbetro.Platform.Core
 				if (tuple != null) ruleSet.Add(tuple);
 				if (flag)
 				{
-					var statements = InstanceEditor.MatchAll(context.Axioms, ruleSet);
+					var statements = ruleSet.SelectMany(r => InstanceEditor.MatchBySubject(context.Axioms, r)).ToArray();
 					foreach (var statement in statements)
 					{
 						// A failed removal is skipped so the remaining statements and rules are

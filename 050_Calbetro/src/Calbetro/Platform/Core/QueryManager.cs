@@ -120,7 +120,7 @@ namespace Calbetro.Platform.Core
                 // for an untyped parameter goes through Convert.ToString rather than becoming
                 // Literals.Null.
                 if (type == null)
-                    val = Convert.ToString(parameter).ToQName();
+                    val = System.Convert.ToString(parameter).ToQName();
                 else if (parameter == null)
                     val = Literals.Null;
                 else if (Calbetro.Platform.Core.Names.Common.ListOfListsType.Equals(type))
@@ -270,6 +270,14 @@ namespace Calbetro.Platform.Core
         {
             // Creating and editing share one path; the caller decides the id.
             return EditQuery(context, queryId, settings);
+        }
+
+        /// <summary>
+        /// The display name of the instance with this client id.
+        /// </summary>
+        public string GetInstanceName(RequestContext context, string id)
+        {
+            return Serializer.GetInstanceName(context, id.ToQName());
         }
 
         public void RemoveQuery(RequestContext context, string id)

@@ -10,9 +10,7 @@ using Calbetro.Serial.License;
 using Newtonsoft.Json;
 using System.Threading;
 using Calbetro.Logics.NTriples;
-using Calbetro.Logics.NTriples.N3;
-using Calbetro.Platform.Exceptions;
-using Calbetro.Platform.Uac;
+using static Calbetro.Logics.NTriples.N3;
 
 namespace Calbetro.Platform.Core
 {

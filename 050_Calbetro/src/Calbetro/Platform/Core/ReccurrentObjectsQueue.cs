@@ -70,7 +70,7 @@ namespace Calbetro.Platform.Core
 			{
 				// Runs as the item's creator, or as the system account when no creator is
 				// recorded.
-				var userId = rawDataModelDirect.GetFact(activeInstance, PrototypeManager.Names.Creator) ?? AccountManager.Names.SystemAccount;
+				var userId = rawDataModelDirect.GetFact(activeInstance, PrototypeManager.Names.Creator) ?? Core.Names.Account.SystemAccount;
 				var session = Application.Instance.LoginById(userId, SessionManager.licensingEnabled, !SessionManager.disabledSecurity);
 				if (!session.IsAuthenticated)
 					throw new UnauthorizedAccessException();

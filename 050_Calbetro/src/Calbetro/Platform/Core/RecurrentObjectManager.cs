@@ -416,7 +416,7 @@ namespace Calbetro.Platform.Core
             SessionIdentity sessionIdentity = Application.Instance.LoginById(creatorId, SessionManager.licensingEnabled, !SessionManager.disabledSecurity);
             if (!sessionIdentity.IsAuthenticated)
             {
-                throw new UnauthorizedAccessException(objectId);
+                throw new Platform.UnauthorizedAccessException(objectId);
             }
 
             // The login result is authenticated a second time by its session id, and both steps
@@ -424,7 +424,7 @@ namespace Calbetro.Platform.Core
             sessionIdentity = Application.Instance.Authenticate(sessionIdentity.SessionId);
             if (!sessionIdentity.IsAuthenticated)
             {
-                throw new UnauthorizedAccessException(objectId);
+                throw new Platform.UnauthorizedAccessException(objectId);
             }
 
             // The license check runs against the creator, not the caller, using the product code
@@ -572,6 +572,14 @@ namespace Calbetro.Platform.Core
             }
 
             return RangeCalculate(context, schedule, dateTime, endDate);
+        }
+
+        /// <summary>
+        /// Whether the schedule has an occurrence starting exactly at date.
+        /// </summary>
+        public bool HasOccurrenceAt(RequestContext context, QName scheduleId, DateTime date)
+        {
+            return RangeCalculate(context, scheduleId, date, date).Any();
         }
 
         public IEnumerable<ScheduledTime> RangeCalculate(RequestContext context, QName scheduleId, DateTime startDate, DateTime endDate)

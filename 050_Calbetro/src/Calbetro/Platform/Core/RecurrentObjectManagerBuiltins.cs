@@ -46,7 +46,7 @@ namespace Calbetro.Platform.Core
             var result = Application.Instance.RecurrentObjectManager.CalculateNextOccurrence(model.Target, dateTimeQn.GetValue<DateTime>(), unit);
             if (!result.HasValue)
                 return false;
-            nextOccurrenceTime = result.Value.ResolveLiteral();
+            nextOccurrenceTime = Literals.ResolveLiteral(result.Value);
             return true;
         }
     }

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Logics.Extensions;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Utilities;
 using QName = Calbetro.Logics.QName;
 
 namespace Calbetro.Platform.Core

@@ -168,7 +168,7 @@ namespace Calbetro.Platform.Core
                 // dataviews are actually an internal profile concept,
                 // so we can safely assign them a new id and be sure there are no id clashes with server-wide general-purpose ids
                 var dataViewId = context.InstanceEditor.CreateInternalId();
-                settings[Calbetro.Logics.Names.Common.Id.LocalName] = dataViewId;
+                settings[Calbetro.Logics.Names.Common.Id.LocalName] = dataViewId.ToClientString();
                 dataViewId = dataViewManager.Create(context, settings);
 
                 context.Model.AddFact(reportId, Names.DataView, dataViewId);

@@ -126,6 +126,7 @@ namespace Calbetro.Platform.Core
             NoLicenseCheck = 1 << 2,
             WriteHistory = 1 << 3,
             QueryHistory = 1 << 4,
+            DeleteObsoleteStreams = 1 << 5,
             DisposeModel = 1 << 6,
             NoTransactionHandler = 1 << 7
         }

@@ -47,6 +47,17 @@ namespace Calbetro.Platform.Core
             UpdateSubscriptions(context, historySubject, historyEvent);
         }
 
+        /// <summary>
+        /// With skipSubscription set the author is not subscribed to the subject, e.g. when the
+        /// change has just taken the author's subscription away.
+        /// </summary>
+        public static void AddHistoryFact(this RequestContext context, QName historySubject, QName historyEvent, IEnumerable<ChangesetItem> changes, bool skipSubscription)
+        {
+            context.HistoryFacts.Add(new HistoryManager.HistoryFact(historyEvent, historySubject, changes));
+            if (!skipSubscription)
+                UpdateSubscriptions(context, historySubject, historyEvent);
+        }
+
         public static void AddHistoryEvent(this RequestContext context, QName historySubject, QName historyEvent)
         {
             // Event without a changeset; null marks that no changes are attached.

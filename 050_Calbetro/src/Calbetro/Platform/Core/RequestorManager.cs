@@ -21,7 +21,7 @@ namespace Calbetro.Platform.Core
         public RequestorWorkspace GetRequestorWorkspace(RequestContext context, QName qId)
         {
             var model = context.Model;
-            var hasWorkspaceClass = model.HasFact(qId, Names.Common.A, Names.Requestor.RequestorWorkspaceClass);
+            var hasWorkspaceClass = model.HasFact(qId, Logics.Names.Common.A, Names.Requestor.RequestorWorkspaceClass);
             if (!hasWorkspaceClass)
             {
                 return null;
@@ -124,7 +124,7 @@ namespace Calbetro.Platform.Core
 
             if (create)
             {
-                model.AddFact(qWorkspace, Names.Common.A, Names.Requestor.RequestorWorkspaceClass);
+                model.AddFact(qWorkspace, Logics.Names.Common.A, Names.Requestor.RequestorWorkspaceClass);
             }
 
             model.ReplaceFactObject(qWorkspace, Names.Requestor.RequestorWorkspaceTitle, workspace.Title);
@@ -142,7 +142,7 @@ namespace Calbetro.Platform.Core
                 {
                     var qRequestorApp = context.InstanceEditor.GenerateCounterId(context, Names.Requestor.RequestorApplicationClass);
 
-                    model.AddFact(qRequestorApp, Names.Common.A, Names.Requestor.RequestorApplicationClass);
+                    model.AddFact(qRequestorApp, Logics.Names.Common.A, Names.Requestor.RequestorApplicationClass);
                     model.AddFact(qWorkspace, Names.Requestor.RequestorWorkspaceApp, qRequestorApp);
                     model.AddFact(qRequestorApp, Names.Requestor.RequestorApplicationContainer, reqApp.Container);
 
@@ -206,7 +206,7 @@ namespace Calbetro.Platform.Core
         {
             var model = context.Model;
             var requestorWorkspaces = new List<RequestorWorkspace>();
-            var qRequestorWorkspaces = model.GetSubjects(Names.Common.A, Names.Requestor.RequestorWorkspaceClass);
+            var qRequestorWorkspaces = model.GetSubjects(Logics.Names.Common.A, Names.Requestor.RequestorWorkspaceClass);
             foreach (var qReqWorkspace in qRequestorWorkspaces)
             {
                 var requestorWorkspace = GetRequestorWorkspace(context, qReqWorkspace);

@@ -42,7 +42,7 @@ namespace Calbetro.Platform.Core
             }
 
             context.Model.RemoveFactObjects(rulesCollectionId, Names.Rule.Rules);
-            context.Model.RemoveFactObjects(rulesCollectionId, Names.Common.A);
+            context.Model.RemoveFactObjects(rulesCollectionId, Logics.Names.Common.A);
             context.Model.RemoveFactObjects(owner, ownerPredicate);
         }
 
@@ -62,7 +62,7 @@ namespace Calbetro.Platform.Core
                 Delete(context, owner, ownerPredicate);
             }
 
-            context.Model.AddFact(rulesCollectionId, Names.Common.A, Names.Rule.RuleCollectionClass);
+            context.Model.AddFact(rulesCollectionId, Logics.Names.Common.A, Names.Rule.RuleCollectionClass);
             context.Model.AddFact(owner, ownerPredicate, rulesCollectionId);
 
             // Duplicate expressions are dropped using exact, case-sensitive comparison. For

@@ -119,9 +119,9 @@ namespace Calbetro.Platform.Core {
                 {
                     throw new ConstantExpressionException(ruleExpression, e);
                 }
-                catch (Exception e)
+                catch (System.Exception e)
                 {
-                    throw new InvalidExpressionException(ruleExpression, e);
+                    throw new InvalidExpressionException(ruleExpression, e.Message, e);
                 }
             }
         }
@@ -213,6 +213,51 @@ namespace Calbetro.Platform.Core {
             EditRule(context, ruleId, null);
         }
 
+        /// <summary>
+        /// Sets the rule that <paramref name="parent"/> links to through <paramref name="parentPredicate"/>:
+        /// the linked rule is rebuilt from the expression (a new one is created when there is none), and a
+        /// blank expression removes it. The rule emits its value under <paramref name="predicate"/>, or under
+        /// the rule's own "value" name when that is null. Returns the rule, or null when it was removed.
+        /// </summary>
+        public QName SetRule(RequestContext context, QName parent, QName parentPredicate, string expression, QName ruleClass, QName target, QName predicate, RuleFlags flags, IEnumerable<string> parameters = null)
+        {
+            if (string.IsNullOrWhiteSpace(expression))
+            {
+                RemoveRule(context, parent, parentPredicate);
+                return null;
+            }
+
+            var ruleId = context.Axioms.GetFact(parent, parentPredicate) ?? context.InstanceEditor.CreateInternalReferenceableId();
+            var settings = new RuleSettings
+            {
+                Source = expression,
+                Target = target,
+                Predicate = predicate ?? ruleId.CreateName("value"),
+                Parameters = parameters,
+                Flags = flags
+            };
+            EditRule(context, ruleId, settings);
+            context.Model.AddFact(ruleId, Logics.Names.Common.A, ruleClass ?? Names.Rule.RuleClass);
+            context.Model.ReplaceFactObject(parent, parentPredicate, ruleId);
+            return ruleId;
+        }
+
+        /// <summary>
+        /// Removes the rule <paramref name="ruleId"/>, or when it is null the rule that <paramref name="parent"/>
+        /// links to through <paramref name="parentPredicate"/>, together with that link.
+        /// </summary>
+        public void RemoveRule(RequestContext context, QName parent, QName parentPredicate, QName ruleId = null)
+        {
+            ruleId = ruleId ?? context.Axioms.GetFact(parent, parentPredicate);
+            if (ruleId == null)
+            {
+                return;
+            }
+
+            RemoveRule(context, ruleId);
+            context.Model.RemoveFact(parent, parentPredicate, ruleId);
+        }
+
         private void RemoveRuleBody(RequestContext context, QName id)
         {
             // Rule parts are any subjects whose RuleId points at this rule.
@@ -237,9 +282,9 @@ namespace Calbetro.Platform.Core {
                 var actionFormula = (Formula)right;
                 Compiler.CheckImplies(conditionFormula, actionFormula, conditionFormula[Logics.Names.N3.Assert.Input] as IEnumerable<QName>, null);
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
-                throw new InvalidRuleException(ruleText, e);
+                throw new InvalidRuleException(e, ruleText);
             }
         }
 
@@ -317,7 +362,9 @@ namespace Calbetro.Platform.Core {
             ///     Specifies that value of rule could depend on other elements of model
             ///     Should be specified for single valued properties and aggregates
             /// </summary>
-            NotConst = 16
+            NotConst = 16,
+
+            EnabledInputOnly = Enabled | InputOnlyRule
         }
 
         private class RuleParts

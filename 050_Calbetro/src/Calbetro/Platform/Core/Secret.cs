@@ -42,7 +42,7 @@ namespace Calbetro.Platform.Core
                 {
                     generator.GetBytes(rawSalt);
                 }
-                return Convert.ToBase64String(rawSalt);
+                return System.Convert.ToBase64String(rawSalt);
             }
         }
 
@@ -63,7 +63,7 @@ namespace Calbetro.Platform.Core
         public virtual bool Validate(string secret)
         {
             var code = Encoding.UTF8.GetBytes(salt + secret);
-            var secretHashed = Convert.ToBase64String(algorithm.ComputeHash(code));
+            var secretHashed = System.Convert.ToBase64String(algorithm.ComputeHash(code));
             return userHash.Equals(FormatHash(salt, secretHashed));
         }
 
@@ -77,7 +77,7 @@ namespace Calbetro.Platform.Core
             var salt = Salt;
             var code = Encoding.UTF8.GetBytes(salt + secret);
             var hash = hashAlgorithm.ComputeHash(code);
-            return FormatHash(salt, Convert.ToBase64String(hash));
+            return FormatHash(salt, System.Convert.ToBase64String(hash));
         }
 
         private static string FormatHash(string salt, string hashedSecret)

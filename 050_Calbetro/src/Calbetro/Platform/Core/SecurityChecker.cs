@@ -9,6 +9,8 @@ using Calbetro.Logics.Raw;
 using Calbetro.Logics.Think;
 using Calbetro.Common;
 using Calbetro.Platform.Core;
+using CounterManager = Calbetro.Data.Entity.CounterManager;
+using Model = Calbetro.Logics.Model;
 
 namespace Calbetro.Platform.Core
 {
@@ -21,7 +23,7 @@ namespace Calbetro.Platform.Core
         {
             // The rule only restates its own pattern; it is parsed so the query can be run with
             // the subject and action bound.
-            var text = (Text)@"@prefix sec: <http://calbetro.com/ontology/security#>. {?s sec:check ?action} => {?s sec:check ?action}.";
+            var text = (Calbetro.Logics.Debug.Text)@"@prefix sec: <http://calbetro.com/ontology/security#>. {?s sec:check ?action} => {?s sec:check ?action}.";
             checkSecurityQuery = N3.Parse(text).Single().MakeContextableQuery("s", "action");
         }
 

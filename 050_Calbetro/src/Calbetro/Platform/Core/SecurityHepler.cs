@@ -16,14 +16,14 @@ namespace Calbetro.Platform.Core
         {
             var accountId = context.AccountId;
             if (!(Account.IsAdmin(context, accountId) || !context.NeedCheckSecurity() 
-                || context.Axioms.GetFacts(subjectId, Names.Common.A).Any(classId => context.Model.HasAxiom(classId, Serializer.Names.NoSecurityCheck, Literals.True))
-                || context.Model.HasFact(subjectId, Serializer.Names.NoSecurityCheck, Literals.True) || context.Model.HasFact(subjectId.CreateLiteral(accountId), SecurityChecker.Names.Check, SecurityChecker.Names.Read)))
+                || context.Axioms.GetFacts(subjectId, Logics.Names.Common.A).Any(classId => context.Model.HasAxiom(classId, Serializer.Names.NoSecurityCheck, Literals.True))
+                || context.Model.HasFact(subjectId, Serializer.Names.NoSecurityCheck, Literals.True) || context.Model.HasFact(ComplexLiteralManager.CreateLiteral(subjectId, accountId), SecurityChecker.Names.Check, SecurityChecker.Names.Read)))
                 throw new AccessDeniedException(context, accountId, subjectId);
         }
 
         public static void CheckObjectRead(this RequestContext context, QName id, params QName[] types)
         {
-            var objectType = context.Axioms.GetFact(id, Names.Common.A);
+            var objectType = context.Axioms.GetFact(id, Logics.Names.Common.A);
             // An id whose type is not among the given types is reported as not found rather than
             // denied, so a caller cannot tell which one applies.
             if (objectType == null || !types.Any(t => t.Equals(objectType)))

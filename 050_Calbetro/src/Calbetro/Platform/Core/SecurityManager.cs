@@ -32,6 +32,11 @@ namespace Calbetro.Platform.Core
 			public static readonly QName BuildAcl = Prefix.CreateName("buildAcl");
 
 			public static readonly QName NoSecurityCheck = Prefix.CreateName("noSecurityCheck");
+
+			/// <summary>
+			/// The security engine's write permission fact, the same name as the ontology's.
+			/// </summary>
+			public static readonly QName WritePermitted = Calbetro.Logics.Ontology.Names.Security.WritePermitted;
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Calbetro.Platform.Core
         public SerializationFormat()
         {
             DateTimeToStringConverter = new DateTimeToStringConverter("O");
-            TimeSpanToStringConverter = new TimeSpanToStringConverter();
+            TimeSpanToStringConverter = new TimeSpanToStringConverter(null);
             DecimalToStringConverter = new DecimalToStringConverter();
             BooleanToStringConverter = new BooleanToStringConverter();
         }

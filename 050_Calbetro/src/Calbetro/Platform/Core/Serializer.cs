@@ -10,6 +10,7 @@ using Calbetro.Logics.NTriples;
 using Calbetro.Logics.Think;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
+using Exception = System.Exception;
 
 namespace Calbetro.Platform.Core
 {
@@ -674,7 +675,7 @@ namespace Calbetro.Platform.Core
 
                         if (propertyInfo.Type.Equals(N3.Xsd.String))
                         {
-                            var stringValue = Convert.ToString(value);
+                            var stringValue = System.Convert.ToString(value);
                             if (string.IsNullOrWhiteSpace(stringValue))
                                 throw new MissingMandatoryPropertyValueException(propertyInfo.Id, id);
                         }

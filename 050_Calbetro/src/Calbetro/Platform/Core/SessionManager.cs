@@ -136,7 +136,7 @@ namespace Calbetro.Platform.Core
                     }
                     // Every live persistent session gets its current expiry written back, so
                     // renewals made by GetSession survive a restart.
-                    using (var transaction = ModelTransactionManager.BeginTransaction(sessionsDb, ModelExtensions.CreateTransactionName(sessionsDb)))
+                    using (var transaction = ModelTransactionManager.BeginTransaction(sessionsDb, sessionsDb.CreateTransactionName()))
                     {
                         foreach (var sessionPair in persistentEntries)
                         {

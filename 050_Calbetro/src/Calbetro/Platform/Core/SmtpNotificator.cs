@@ -15,7 +15,7 @@ namespace Calbetro.Platform.Core
         /// Milliseconds are assumed by the channel; used when the endpoint sets no timeout.
         /// </summary>
         private const int DefaultTimeout = 10000;
-        private IChannel channel;
+        private Channel channel;
 
         public string ChannelId { get; private set; }
 
@@ -55,7 +55,7 @@ namespace Calbetro.Platform.Core
         /// <param name="async">if set to <c>true</c> [async].</param>
         public void UpdateConfiguration(RequestContext context, MessageEndpoint endpoint, bool async = true)
         {
-            var config = new SmtpConfiguration
+            var config = new Calbetro.Platform.Notification.SmtpConfiguration
             {
                 Id = endpoint.Id.ToClientString(), 
                 Server = endpoint.SmtpConfiguration.Host,
@@ -63,7 +63,7 @@ namespace Calbetro.Platform.Core
                 From = endpoint.SmtpConfiguration.From,
                 Timeout = endpoint.SmtpConfiguration.Timeout ?? DefaultTimeout,
                 EnableSsl = endpoint.SmtpConfiguration.UseSsl,
-                UseCredentials = true,
+                UseDefaultCredentials = false,
                 Username = endpoint.SmtpConfiguration.Login,
                 Password = endpoint.SmtpConfiguration.Password
             };

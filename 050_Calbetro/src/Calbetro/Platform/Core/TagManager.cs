@@ -40,7 +40,7 @@ namespace Calbetro.Platform.Core
 			/// The argument is ignored; a struct cannot declare a parameterless constructor, so
 			/// this one exists to create the lock and list.
 			/// </summary>
-			public TagRecordCollection(Object unused)
+			public TagRecordCollection(object unused)
 			{
 				Lock = new System.Threading.ReaderWriterLockSlim(System.Threading.LockRecursionPolicy.SupportsRecursion);
 				Tags = new List<TagRecord>(1024);
@@ -126,6 +126,42 @@ namespace Calbetro.Platform.Core
 			}
 
 			return result;
+		}
+
+		/// <summary>
+		/// Deletes the tag; it leaves the cached list of its type once the request commits. An
+		/// unknown id does nothing.
+		/// </summary>
+		public void Delete(RequestContext context, string tagId)
+		{
+			var tag = context.Data.Tag.Find(tagId);
+			if (tag == null) return;
+
+			context.Data.Tag.Remove(tag);
+			context.Data.SaveChanges();
+
+			var tagsForType = GetTagsForType(context, tag.type);
+			context.AfterCommitEvent += (s, e) =>
+			{
+				tagsForType.Lock.EnterWriteLock();
+				try
+				{
+					tagsForType.Tags.RemoveAll(t => t.Id == tagId);
+				}
+				finally
+				{
+					tagsForType.Lock.ExitWriteLock();
+				}
+			};
+		}
+
+		/// <summary>
+		/// The listed tags are merged into the first one: the others are deleted.
+		/// </summary>
+		public void Merge(RequestContext context, IEnumerable<string> tagIds)
+		{
+			foreach (var tagId in tagIds.Skip(1).ToArray())
+				Delete(context, tagId);
 		}
 
 		/// <summary>

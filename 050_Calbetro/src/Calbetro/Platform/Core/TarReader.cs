@@ -69,12 +69,12 @@ namespace Calbetro.Platform.Core
 
                 // Numeric fields are read without their terminating zero; mode, ids and size are
                 // octal.
-                var mode = Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 100, 7), 8);
-                var userId = Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 108, 7), 8);
-                var groupId = Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 116, 7), 8);
-                var size = Convert.ToInt64(System.Text.Encoding.ASCII.GetString(header, 124, 11), 8);
-                var timeSpan = Convert.ToInt64(System.Text.Encoding.ASCII.GetString(header, 136, 11));
-                var checksum = Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 148, 6));
+                var mode = System.Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 100, 7), 8);
+                var userId = System.Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 108, 7), 8);
+                var groupId = System.Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 116, 7), 8);
+                var size = System.Convert.ToInt64(System.Text.Encoding.ASCII.GetString(header, 124, 11), 8);
+                var timeSpan = System.Convert.ToInt64(System.Text.Encoding.ASCII.GetString(header, 136, 11));
+                var checksum = System.Convert.ToInt32(System.Text.Encoding.ASCII.GetString(header, 148, 6));
 
                 // Checks the declared size against the bytes left, so a damaged header cannot
                 // force a huge allocation.

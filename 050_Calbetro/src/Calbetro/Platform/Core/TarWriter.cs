@@ -59,8 +59,8 @@ namespace Calbetro.Platform.Core
             var now = DateTime.UtcNow;
             var timeSpan = now - utcStartTime;
 
-            var octalStreamSize = Convert.ToString(streamSize, 8).ToString();
-            var octalTimeSpan = Convert.ToString((long)timeSpan.TotalSeconds, 8).ToString();
+            var octalStreamSize = System.Convert.ToString(streamSize, 8).ToString();
+            var octalTimeSpan = System.Convert.ToString((long)timeSpan.TotalSeconds, 8).ToString();
 
             var checksum = 0;
 
@@ -73,7 +73,7 @@ namespace Calbetro.Platform.Core
             // 304 is eight spaces (8 × 32), the value the checksum field counts as while it is
             // being summed.
             checksum += 304;
-            var octalChecksum = Convert.ToString(checksum, 8).ToString();
+            var octalChecksum = System.Convert.ToString(checksum, 8).ToString();
             AppendPaddedString(tarStream, octalChecksum, 8, '0', true, ref checksum);
             AppendPaddedString(tarStream, "0", 1, '0', true, ref checksum);
             // The 100-byte empty field brings the header to 258 bytes, and the 254 zero bytes that

@@ -12,5 +12,11 @@ namespace Calbetro.Platform.Core
         /// </summary>
         /// <param name="newAwakeTime">абсолютное время пробуждения</param>
         void NewAwakeTime(DateTime newAwakeTime);
+
+        /// <summary>
+        /// Задает новое время пробуждения, даже если оно позже текущего
+        /// </summary>
+        /// <param name="newAwakeTime">абсолютное время пробуждения</param>
+        void ForceNewAwakeTime(DateTime newAwakeTime);
     }
 }

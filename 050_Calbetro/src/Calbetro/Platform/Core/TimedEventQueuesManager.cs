@@ -2,6 +2,7 @@ using Calbetro.Platform.Core;
 using System;
 using System.Collections.Generic;
 using System.Threading;
+using Calbetro.Logics;
 
 namespace Calbetro.Platform.Core
 {
@@ -82,6 +83,15 @@ namespace Calbetro.Platform.Core
                 }
             }
 
+            public void ForceNewAwakeTime(DateTime newAwakeTime)
+            {
+                lock (newAwakeTimeLock)
+                {
+                    nextAwakeTime = newAwakeTime;
+                    awakeEvent.Set();
+                }
+            }
+
             private void Awake(object sender)
             {
                 var waitHandles = new WaitHandle[2] { stopEvent, awakeEvent };
@@ -124,6 +134,72 @@ namespace Calbetro.Platform.Core
                             nextAwakeTime = queue.GetAwakeTime();
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Keeps a queue's last awake time as a fact of a model, so the schedule outlasts a restart.
+        /// </summary>
+        public class DefaulTimeCalculatorDataSource
+        {
+            private readonly Model model;
+            private readonly QName subject;
+            private readonly QName lastDatePredicate;
+
+            public DefaulTimeCalculatorDataSource(Model model, QName subject, QName lastDatePredicate)
+            {
+                this.model = model;
+                this.subject = subject;
+                this.lastDatePredicate = lastDatePredicate;
+            }
+
+            /// <summary>
+            /// Null before the first awake.
+            /// </summary>
+            public DateTime? LastAwakeTime
+            {
+                get
+                {
+                    var fact = model.GetFact(subject, lastDatePredicate);
+                    return fact == null ? (DateTime?)null : fact.GetValue<DateTime>();
+                }
+                set { model.ReplaceFactObject(subject, lastDatePredicate, value.Value); }
+            }
+        }
+
+        /// <summary>
+        /// Wakes a queue once a day at a time of day, in UTC or in the default time zone. A day whose
+        /// time has passed since the last awake is due at once.
+        /// </summary>
+        public class EveryDayTimeCalculator
+        {
+            private readonly DefaulTimeCalculatorDataSource dataSource;
+            private readonly TimeSpan timeOfDay;
+            private readonly bool utc;
+
+            public EveryDayTimeCalculator(DefaulTimeCalculatorDataSource dataSource, TimeSpan timeOfDay, bool utc)
+            {
+                this.dataSource = dataSource;
+                this.timeOfDay = timeOfDay;
+                this.utc = utc;
+            }
+
+            /// <summary>
+            /// The first time of day after the last awake (after now when there was none), in UTC.
+            /// </summary>
+            public DateTime GetAwakeTime()
+            {
+                var zone = utc ? TimeZoneInfo.Utc : DateTimeManager.GetDefaultTimeZone();
+                var after = TimeZoneInfo.ConvertTimeFromUtc((dataSource.LastAwakeTime ?? DateTime.UtcNow).ToUniversalTime(), zone);
+                var next = after.Date + timeOfDay;
+                if (next <= after)
+                    next = next.AddDays(1);
+                return TimeZoneInfo.ConvertTimeToUtc(DateTime.SpecifyKind(next, DateTimeKind.Unspecified), zone);
+            }
+
+            public void UpdateLastAwakeTime(DateTime time)
+            {
+                dataSource.LastAwakeTime = time.ToUniversalTime();
             }
         }
 

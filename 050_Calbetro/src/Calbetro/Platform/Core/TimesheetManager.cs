@@ -199,6 +199,97 @@ namespace Calbetro.Platform.Core
             public static readonly QName CurrentActivityStart = Calbetro.Platform.Core.Names.Account.Root.CreateName("currentActivityStart");
             public static string GeneralActivityTemplate = "dalnono.timesheet.activity.GeneralActivity";
             public static string TimesheetPublishStatus_Published = "dalnono.timesheet.published";
+            public static string TimesheetPublishStatus_NotPublished = "dalnono.timesheet.notPublished";
+            public static string TimesheetPublishStatus_Rejected = "dalnono.timesheet.rejected";
+            public static string TimesheetPublishStatus_WaitingForApproval = "dalnono.timesheet.waitingForApproval";
+            public static readonly QName StartDate = Prefix.CreateName("startDate");
+            public static readonly QName EndDate = Prefix.CreateName("endDate");
+        }
+
+        /// <summary>
+        /// Ids of the account's own timesheets that were rejected.
+        /// </summary>
+        public string[] GetRejectedTimesheetsForAccount(RequestContext context, string account)
+        {
+            return GetTimesheets(context, new[] { account }, Names.TimesheetPublishStatus_Rejected);
+        }
+
+        /// <summary>
+        /// Ids of the account's own timesheets that are not published yet.
+        /// </summary>
+        public string[] GetNotPublishedTimesheetsForAccount(RequestContext context, string account)
+        {
+            return GetTimesheets(context, new[] { account }, Names.TimesheetPublishStatus_NotPublished);
+        }
+
+        /// <summary>
+        /// Ids of the timesheets waiting for the account's approval.
+        /// </summary>
+        public string[] GetTimesheetsToApproveForAccount(RequestContext context, string account)
+        {
+            return GetTimesheets(context, GetAccountsApprovedBy(context, account), Names.TimesheetPublishStatus_WaitingForApproval);
+        }
+
+        /// <summary>
+        /// Ids of the not yet submitted timesheets of the accounts the account approves.
+        /// </summary>
+        public string[] GetTimesheetsToApproveNotSubmittedForAccount(RequestContext context, string account)
+        {
+            return GetTimesheets(context, GetAccountsApprovedBy(context, account), Names.TimesheetPublishStatus_NotPublished);
+        }
+
+        /// <summary>
+        /// Ids of the rejected timesheets of the accounts the account approves.
+        /// </summary>
+        public string[] GetTimesheetsToApproveRejectedForAccount(RequestContext context, string account)
+        {
+            return GetTimesheets(context, GetAccountsApprovedBy(context, account), Names.TimesheetPublishStatus_Rejected);
+        }
+
+        /// <summary>
+        /// The timesheet settings that list the account, or the default settings when none does.
+        /// </summary>
+        public string GetAccountTimesheetSettingsId(RequestContext context, string account)
+        {
+            var settings = FindAccountSettings(TimesheetSettings.ExpandSet(context), account);
+            return settings == null ? null : settings.id;
+        }
+
+        private static TimesheetSettings FindAccountSettings(TimesheetSettings[] allSettings, string account)
+        {
+            return allSettings.FirstOrDefault(s => s.accountsRefIds != null && s.accountsRefIds.Contains(account))
+                   ?? allSettings.FirstOrDefault(s => s.@default == true);
+        }
+
+        public TimesheetSettings GetSettings(RequestContext context, string id)
+        {
+            return id == null ? null : TimesheetSettings.ExpandedFind(context, id);
+        }
+
+        private static string[] GetTimesheets(RequestContext context, string[] accounts, string publishStatus)
+        {
+            return accounts
+                .SelectMany(account => context.Data.TimesheetTimesheet.Where(t => t.account == account && t.publishStatus == publishStatus).Select(t => t.id).ToArray())
+                .ToArray();
+        }
+
+        /// <summary>
+        /// The accounts whose timesheet settings have approval on and name the approver as their
+        /// manager or, naming none, whose own manager is the approver.
+        /// </summary>
+        private string[] GetAccountsApprovedBy(RequestContext context, string approver)
+        {
+            var allSettings = TimesheetSettings.ExpandSet(context);
+            return context.Data.AccountAccount.ToArray()
+                .Where(account =>
+                {
+                    var settings = FindAccountSettings(allSettings, account.id);
+                    if (settings == null || settings.approveEnabled != true)
+                        return false;
+                    return (string.IsNullOrEmpty(settings.manager) ? account.manager : settings.manager) == approver;
+                })
+                .Select(account => account.id)
+                .ToArray();
         }
 
         private void FixTimesheetRecord(RequestContext context, string id, TimesheetRecord record)
@@ -275,7 +366,7 @@ namespace Calbetro.Platform.Core
         {
             context.Model.RemoveStatements(accountId, Names.CurrentActivity);
             context.Model.RemoveStatements(accountId, Names.CurrentActivityStart);
-            context.InplaceAdd(new Statement(accountId, Calbetro.Platform.Core.Names.Security.NoSecurityCheck, Literals.True), initializationMode: true);
+            context.InplaceAdd(new Statement(accountId, Calbetro.Platform.Core.Names.Security.NoSecurityCheck, Literals.True), true);
         }
     }
 }

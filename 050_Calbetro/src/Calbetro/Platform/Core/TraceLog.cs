@@ -87,14 +87,14 @@ namespace Calbetro.Platform.Core
 
         try
         {
-          var logName = Infrastructure.WebConfiguration.TraceFilePath;
+          var logName = WebConfiguration.TraceFilePath;
           // With no trace path configured, the flag stays false and the check is repeated on every
           // call.
           if (string.IsNullOrEmpty(logName))
               return;
           var dir = Path.GetDirectoryName(logName);
-          if (!string.IsNullOrEmpty(dir) && !Directory.Exists(dir))
-            Directory.CreateDirectory(dir);
+          if (!string.IsNullOrEmpty(dir) && !System.IO.Directory.Exists(dir))
+            System.IO.Directory.CreateDirectory(dir);
           // Set before the existence test so an existing file is checked only once per process.
           _headersChecked = true;
           if (File.Exists(logName))

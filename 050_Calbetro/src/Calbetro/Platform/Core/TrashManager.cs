@@ -137,6 +137,7 @@ namespace Calbetro.Platform.Core
 
       // Which objects we are actually going to move
       var objects = moveSubtasks ? model.GetFacts(rootId, Core.Names.UserTask.ChildsTree).ToArray() : new[] {rootId};
+      OnTasksDeleted(context, objects);
 
       foreach (var id in objects)
       {
@@ -327,6 +328,7 @@ namespace Calbetro.Platform.Core
       var model = context.Model;
 
       var objects = deleteSubtasks ? model.GetFacts(rootId, Core.Names.UserTask.ChildsTree).ToArray() : new[] {rootId};
+      OnTasksDeleted(context, objects);
 
       foreach (var id in objects)
       {
@@ -352,6 +354,17 @@ namespace Calbetro.Platform.Core
       model.ReplaceFactObject(id, TrashManager.Names.TrashItemDate, DateTime.UtcNow);
       model.ReplaceFactObject(id, TrashManager.Names.TrashSystemType, Core.Names.Account.AccountClass);
       model.ReplaceFactObject(id, TrashManager.Names.TrashTitle, name);
+    }
+
+    /// <summary>
+    /// Tells the task manager about the user tasks among the objects, while they are still in the
+    /// work model.
+    /// </summary>
+    void OnTasksDeleted(RequestContext context, IEnumerable<QName> objects)
+    {
+      var tasks = objects.Where(id => context.Model.HasFact(id, Core.Names.Prototype.SystemType, Core.Names.UserTask.UserTaskTemplate)).ToArray();
+      if (tasks.Length > 0)
+        Application.Instance.UserTaskManager.OnTasksDeleted(context, tasks);
     }
 
     bool CanMoveToTrash(RequestContext context, QName id)

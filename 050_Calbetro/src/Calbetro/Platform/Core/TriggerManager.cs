@@ -6,9 +6,10 @@ using Calbetro.Logics;
 using Calbetro.Logics.Formulae;
 using Calbetro.Logics.NTriples;
 using Calbetro.Logics.Think;
-using Calbetro.Platform.Core.Names;
+using static Calbetro.Platform.Core.Names;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
+using JetBrains.Annotations;
 
 namespace Calbetro.Platform.Core
 {
@@ -108,11 +109,11 @@ namespace Calbetro.Platform.Core
                                 // rather than one list value.
                                 values = queryResult.SelectMany(
                                     st => st.Object.IsList()
-                                        ? st.Object.AsList()
+                                        ? (IEnumerable<QName>)st.Object.AsList()
                                         : new[] {st.Object}).ToArray();
                             }
                         }
-                        catch (Exception e)
+                        catch (System.Exception e)
                         {
                             string message = string.Format("Trigger expression evaluation failed. Parent: {0}, Action: {1}, Object id: {2}, Property {3}.",
                                 parentName, trigger.Action, qObject, trigger.Property.ToClientString());
@@ -133,7 +134,7 @@ namespace Calbetro.Platform.Core
 
                         Tracer.Log(qObject, TraceEvent.ApplyTrigger, TraceSeverity.Info, () =>
                         {
-                            var ruleText = Serializer.GetLocalizedText(context, context.Model.GetFact(trigger.Id, Rule.RuleText));
+                            var ruleText = Serializer.GetLocalizedText(context, context.Model.GetFact(trigger.Id, Core.Names.Rule.RuleText));
                             return string.Format("{0};{1};{2};{3};{4}", parentName, trigger.Action.LocalName, trigger.Property.ToClientString(), ruleText, ClientJsonSerializer.ToJson(values));
                         });
 
@@ -382,7 +383,7 @@ namespace Calbetro.Platform.Core
         public Trigger GetTrigger(RequestContext context, QName qTrigger)
         {
             var qAction = context.Axioms.GetFact(qTrigger, Names.Action);
-            var qRuleText = context.Axioms.GetFact(qTrigger, Rule.RuleText);
+            var qRuleText = context.Axioms.GetFact(qTrigger, Core.Names.Rule.RuleText);
             var trigger = new Trigger
             {
                 Id = qTrigger,

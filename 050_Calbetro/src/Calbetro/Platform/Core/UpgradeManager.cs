@@ -5,13 +5,11 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Calbetro.Common;
-using Calbetro.Data.Entity.LegacyImplementation;
 using Calbetro.Logics;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Extensions;
-using Calbetro.Platform.Infrastructure.Logging;
 using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
+using CounterManager = Calbetro.Data.Entity.CounterManager;
 
 namespace Calbetro.Platform.Core
 {
@@ -77,7 +75,7 @@ namespace Calbetro.Platform.Core
         {
             // A model without a stored version fact is treated as version 1.0, so every migration
             // step whose threshold lies above 1.0 runs against it.
-            var version = modelManager.RawDataModel.GetFact(Infrastructure.QNames.Names.DomainContext, Infrastructure.QNames.Names.Version);
+            var version = modelManager.RawDataModel.GetFact(Platform.Infrastructure.QNames.Names.DomainContext, Platform.Infrastructure.QNames.Names.Version);
             var oldVersion = new Version(1, 0);
             if (version != null)
             {
@@ -148,10 +146,10 @@ namespace Calbetro.Platform.Core
             // and running 1.13.200 records "1.13.200".
             if (currentVer != oldVer)
             {
-                using (var transaction = modelManager.WorkModel.BeginTransaction("upgradeTransaction".CreateConstant()))
+                using (var transaction = modelManager.WorkModel.BeginTransaction(Logics.Names.CreateConstant("upgradeTransaction")))
                 {
                     modelManager.WorkModel.ReplaceFactObject(
-                        Infrastructure.QNames.Names.DomainContext, Infrastructure.QNames.Names.Version, currentVer.ToString());
+                        Platform.Infrastructure.QNames.Names.DomainContext, Platform.Infrastructure.QNames.Names.Version, currentVer.ToString());
                     transaction.Commit();
                 }
             }
@@ -205,13 +203,13 @@ namespace Calbetro.Platform.Core
             // their threshold version, while steps using "> 0" still run at that exact version.
             if (version.CompareTo(new Version(1, 1, 604)) >= 0)
                 return;
-            QDomain domain = "account".CreateConstantDomain();
+            QDomain domain = Logics.Names.CreateConstantDomain("account");
             QName accountClass = domain.CreateName("Account");
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction("RemoveNotifyOnMyChangesTransaction".CreateConstant()))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("RemoveNotifyOnMyChangesTransaction")))
             {
                 // The subjects are copied into an array first, so that the enumeration does not
                 // change while the facts are being replaced.
-                var subjects = transaction.GetSubjects(Names.Common.A, accountClass).ToArray();
+                var subjects = Logics.ModelExtension.GetSubjects(transaction, Logics.Names.Common.A, accountClass).ToArray();
                 foreach (QName key in subjects)
                 {
                     transaction.ReplaceFactObject(key, Names.Account.NotificationSettings, Names.Account.AutosubscribeActive);
@@ -227,15 +225,15 @@ namespace Calbetro.Platform.Core
         /// </summary>
         private void UpgradeNotificationChannels(ModelManager modelManager, Version version)
         {
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction("RemoveNotifyOnMyChangesTransaction".CreateConstant()))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("RemoveNotifyOnMyChangesTransaction")))
             {
                 var model = transaction;
-                var channels = model.GetSubjects(Names.Common.A, NotificationChannelManager.Names.SmtpChannelTemplate).Union(
-                        model.GetSubjects(Names.Common.A,
+                var channels = Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, NotificationChannelManager.Names.SmtpChannelTemplate).Union(
+                        Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A,
                                           NotificationChannelManager.Names.ExchangeChannelTemplate));
                 foreach (var channel in channels)
                 {
-                    model.ReplaceFactObject(channel, Names.Common.A, NotificationChannelManager.Names.ChannelTemplate);
+                    model.ReplaceFactObject(channel, Logics.Names.Common.A, NotificationChannelManager.Names.ChannelTemplate);
                 }
                 transaction.Commit();
             }
@@ -245,21 +243,21 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 1, 630)) >= 0)
                 return;
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction("RemoveNotifyOnMyChangesTransaction".CreateConstant()))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("RemoveNotifyOnMyChangesTransaction")))
             {
                 var model = transaction;
-                var dueDate = "dueDate".CreateConstant();
+                var dueDate = Logics.Names.CreateConstant("dueDate");
                 // The reverse queue link, from due date to task, is added only when the task has
                 // none yet, so running the step twice creates no duplicate link.
-                foreach (var fact in model.GetStatementsForPredicate(dueDate))
+                foreach (var fact in Logics.ModelExtension.GetStatementsForPredicate(model, dueDate))
                 {
-                    if (!model.GetSubjects(OverduedTasksQueue.Names.DueDateQueueReversePredicate, fact.Subject).Any())
+                    if (!Logics.ModelExtension.GetSubjects(model, OverduedTasksQueue.Names.DueDateQueueReversePredicate, fact.Subject).Any())
                         ((Logics.Raw.ModelBuilderAppend) transaction).AddStatement(fact.Object, OverduedTasksQueue.Names.DueDateQueueReversePredicate, fact.Subject);
                 }
-                QDomain accountDomain = "account".CreateConstantDomain();
+                QDomain accountDomain = Logics.Names.CreateConstantDomain("account");
                 {
                     QName accountClass = accountDomain.CreateName("Account");
-                    foreach (var subjects in model.GetSubjects(Names.Common.A, accountClass))
+                    foreach (var subjects in Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, accountClass))
                     {
                         // Accounts that have no due-date notification setting get a default of 2
                         // days; existing values are kept.
@@ -276,10 +274,10 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 1, 6022)) >= 0)
                 return;
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction("AddIsRecurrentColumnToDatasetsTransaction".CreateConstant()))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("AddIsRecurrentColumnToDatasetsTransaction")))
             {
                 var model = transaction;
-                foreach (var dsId in model.GetSubjects(Names.Common.A, Names.Dataset.DataSet))
+                foreach (var dsId in Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, Names.Dataset.DataSet))
                 {
                     // The dataset's columns literal is a list of column ids. A dataset with no
                     // columns, or whose columns value is not a list, is left unchanged.
@@ -296,7 +294,7 @@ namespace Calbetro.Platform.Core
                             // digits with no dashes, the same format used for the other generated
                             // ids in this file.
                             var isRecurrentId = QNames.CreateName(Guid.NewGuid().ToString("N"));
-                            model.AddFact(isRecurrentId, Names.Common.A, Names.Dataset.Column);
+                            model.AddFact(isRecurrentId, Logics.Names.Common.A, Names.Dataset.Column);
                             model.AddFact(isRecurrentId, Names.Dataset.ColumnId, Names.Prototype.IsRecurrent);
                             var literal = ComplexLiteralManager.CreateLiteral(columns.Union(new[] { isRecurrentId }));
                             model.ReplaceFactObject(dsId, Names.Dataset.Columns, literal);
@@ -311,10 +309,10 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 1, 1497)) >= 0)
                 return;
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction("AddPersonalCalendarId".CreateConstant()))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("AddPersonalCalendarId")))
             {
                 var model = transaction;
-                var subjects = model.GetSubjects(Names.Common.A, Names.Account.AccountClass).ToArray();
+                var subjects = Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, Names.Account.AccountClass).ToArray();
                 foreach (var subject in subjects)
                 {
                     // A personal calendar id is generated only for accounts that lack one, so
@@ -335,7 +333,7 @@ namespace Calbetro.Platform.Core
             if (version.CompareTo(new Version(1, 3, 117)) < 0)
             {
                 const string userkey = "userkey";
-                using (var transaction = modelManager.UserDataModel.BeginTransaction("UpgradeUserData".CreateConstant()))
+                using (var transaction = modelManager.UserDataModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeUserData")))
                 {
                     var model = transaction;
                     foreach (var statement in model)
@@ -366,7 +364,7 @@ namespace Calbetro.Platform.Core
                                     {
                                         model.RemoveStatement(statement);
                                         model.AddStatement(statement.Predicate, UserDataManager.Names.LastReadDatePredicate,
-                                                       statement.Subject.CreateLiteral(value2));
+                                                       ComplexLiteralManager.CreateLiteral(statement.Subject, value2));
                                     }
                                 }
                             }
@@ -377,7 +375,7 @@ namespace Calbetro.Platform.Core
             }
             if (version.CompareTo(new Version(1, 3, 117)) < 0)
             {
-                using (var transaction = modelManager.UserDataModel.BeginTransaction("UpgradeUserData2".CreateConstant()))
+                using (var transaction = modelManager.UserDataModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeUserData2")))
                 {
                     var model = transaction;
                     foreach (var statement in model)
@@ -416,10 +414,10 @@ namespace Calbetro.Platform.Core
             QName endDate = TimesheetManager.Names.Prefix.CreateName("endDate");
             QName creationDate = TimesheetManager.Names.Prefix.CreateName("creationDate");
             QName lastWriteDate = TimesheetManager.Names.Prefix.CreateName("lastWriteDate");
-            using (var transaction = modelManager.RawDataModel.BeginTransaction("UpgradeTimesheetRecords".CreateConstant()))
+            using (var transaction = modelManager.RawDataModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeTimesheetRecords")))
             {
                 var transactionModel = transaction;
-                foreach (QName record in transactionModel.GetSubjects(Names.Common.A, TimesheetManager.Names.RecordClass).ToArray())
+                foreach (QName record in Logics.ModelExtension.GetSubjects(transactionModel, Logics.Names.Common.A, TimesheetManager.Names.RecordClass).ToArray())
                 {
                     var record1 = record;
                     var creationDate1 = transactionModel.GetFact(record1, creationDate);
@@ -484,7 +482,7 @@ namespace Calbetro.Platform.Core
                                     // From here record1 refers to the newly created record for the
                                     // next day, so the next loop pass sets that record's duration.
                                     record1 = QNames.CreateName(Guid.NewGuid().ToString("N"));
-                                    transactionModel.AddFact(record1, Names.Common.A);
+                                    transactionModel.AddFact(record1, Logics.Names.Common.A);
                                     transactionModel.AddFact(record1, TimesheetManager.Names.Account, account);
                                     transactionModel.AddFact(record1, TimesheetManager.Names.Target, target);
                                     transactionModel.AddFact(record1, TimesheetManager.Names.Date, remainingDate = remainingDate.AddDays(1));
@@ -503,13 +501,13 @@ namespace Calbetro.Platform.Core
                         }
                     }
                 }
-                foreach (var record in transactionModel.GetSubjects(Names.Common.A, TimesheetManager.Names.RecordClass).ToArray())
+                foreach (var record in Logics.ModelExtension.GetSubjects(transactionModel, Logics.Names.Common.A, TimesheetManager.Names.RecordClass).ToArray())
                 {
                     var recordDate = transactionModel.GetFact(record, TimesheetManager.Names.Date);
                     // The filter compares each subject with the date value rather than with the
                     // record itself, so the record is normally counted among "others" as well.
                     var others =
-                        transactionModel.GetSubjects(TimesheetManager.Names.Date, recordDate).Where(
+                        Logics.ModelExtension.GetSubjects(transactionModel, TimesheetManager.Names.Date, recordDate).Where(
                                 r => !r.Equals(recordDate)).ToArray();
                     if (others.Length > 0)
                     {
@@ -538,7 +536,7 @@ namespace Calbetro.Platform.Core
             using (var transaction = modelManager.RawDataModel.CreateAxiomsContext())
             {
                 var axioms = transaction.Target;
-                using (var transaction2 = modelManager.HistoryModelRaw.BeginTransaction("UpgradeHistoryTransaction".CreateConstant()))
+                using (var transaction2 = modelManager.HistoryModelRaw.BeginTransaction(Logics.Names.CreateConstant("UpgradeHistoryTransaction")))
                 {
                     var model = transaction2;
                     var author = HistoryManager.Names.HistoryPrefix.CreateName("author");
@@ -546,7 +544,7 @@ namespace Calbetro.Platform.Core
                     var event1 = HistoryManager.Names.HistoryPrefix.CreateName("event");
                     var record = HistoryManager.Names.HistoryPrefix.CreateName("record");
                     var container = HistoryManager.Names.HistoryPrefix.CreateName("container");
-                    var records = model.GetStatementsForPredicate(event1).Select(s => s.Subject);
+                    var records = Logics.ModelExtension.GetStatementsForPredicate(model, event1).Select(s => s.Subject);
                     foreach (var rec in records)
                     {
                         var author1 = model.GetFact(rec, author);
@@ -555,7 +553,7 @@ namespace Calbetro.Platform.Core
                         // The subject of the history record is found through the reverse link
                         // (obj, record, rec). That link is removed and replaced by a forward link
                         // from the record.
-                        var obj = model.GetSubjects(record, rec).FirstOrDefault();
+                        var obj = Logics.ModelExtension.GetSubjects(model, record, rec).FirstOrDefault();
                         if (author1 != null)
                         {
                             model.RemoveStatement(rec, author, author1);
@@ -583,9 +581,9 @@ namespace Calbetro.Platform.Core
                         }
                         // The HistoryRecordTemplate type is added only when the record does not
                         // already have it.
-                        if (!model.HasFact(rec, Names.Common.A, HistoryManager.Names.HistoryRecordTemplate))
+                        if (!Logics.ModelExtension.HasFact(model, rec, Logics.Names.Common.A, HistoryManager.Names.HistoryRecordTemplate))
                         {
-                            model.AddStatement(rec, Names.Common.A, HistoryManager.Names.HistoryRecordTemplate);
+                            model.AddStatement(rec, Logics.Names.Common.A, HistoryManager.Names.HistoryRecordTemplate);
                         }
                     }
                     transaction2.Commit();
@@ -597,7 +595,7 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 3, 90)) >= 0)
                 return;
-            using (var transaction = modelManager.RawDataModel.BeginTransaction("UpgradeCounters".CreateConstant()))
+            using (var transaction = modelManager.RawDataModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeCounters")))
             {
                 // Counter values are read from the committed data model, not from the transaction.
                 // Duplicate values for one key are collapsed so that only the highest value is
@@ -625,7 +623,7 @@ namespace Calbetro.Platform.Core
                     // The counter is moved forward only when the identity for value+1 already
                     // exists. It then scans upward and stops after the 11th free identity, not at
                     // the first free one.
-                    if (transaction.GetFacts(counter, Names.Common.A).Any())
+                    if (transaction.GetFacts(counter, Logics.Names.Common.A).Any())
                     {
                         transaction.RemoveFact(pair.Key.CreateLiteral(), CounterManager.Names.CounterValue, counterValue);
                         int counterInvalidsCount = 10;
@@ -633,7 +631,7 @@ namespace Calbetro.Platform.Core
                         {
                             counterValue++;
                             counter = Data.Entity.DataServer.Instance.NameManager.CreateIdentity(pair.Key, counterValue + 1);
-                            if (!transaction.GetFacts(counter, Names.Common.A).Any())
+                            if (!transaction.GetFacts(counter, Logics.Names.Common.A).Any())
                             {
                                 if (counterInvalidsCount-- <= 0)
                                 {
@@ -652,9 +650,9 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 4, 20)) >= 0)
                 return;
-            using (var transaction = modelManager.WorkModel.BeginTransaction("UpgradeDashboards".CreateConstant()))
+            using (var transaction = modelManager.WorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeDashboards")))
             {
-                var dashboardStatements = transaction.GetStatementsForPredicate(DashboardManager.Names.Container).ToArray();
+                var dashboardStatements = Logics.ModelExtension.GetStatementsForPredicate(transaction, DashboardManager.Names.Container).ToArray();
                 foreach (var statement in dashboardStatements)
                 {
                     var dashboard = statement.Subject;
@@ -662,9 +660,9 @@ namespace Calbetro.Platform.Core
                     // A dashboard whose container is not a workspace is re-pointed to the
                     // workspace that holds that container. If no workspace holds it, the dashboard
                     // is removed together with its dependents.
-                    if (!transaction.HasAxiom(container, Names.Common.A, Names.Workspace.WorkspaceTemplate))
+                    if (!transaction.HasAxiom(container, Logics.Names.Common.A, Names.Workspace.WorkspaceTemplate))
                     {
-                        var workspace = transaction.GetSubjects(Names.Container.ContainerItems, container).FirstOrDefault();
+                        var workspace = Logics.ModelExtension.GetSubjects(transaction, Names.Container.ContainerItems, container).FirstOrDefault();
                         if (workspace == null)
                         {
                             transaction.RemoveEntity(dashboard, true);
@@ -684,9 +682,9 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 4, 55)) > 0)
                 return;
-            using (var transaction = modelManager.RawDataModel.BeginTransaction("UpgradeAttachmentTypes".CreateConstant()))
+            using (var transaction = modelManager.RawDataModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeAttachmentTypes")))
             {
-                var revisions = modelManager.RawDataModel.GetSubjects(Names.Common.A, AttachmentManager.Names.Revision).ToArray();
+                var revisions = modelManager.RawDataModel.GetSubjects(Logics.Names.Common.A, AttachmentManager.Names.Revision).ToArray();
                 foreach (var revision in revisions)
                 {
                     // Revisions without a revision type are marked as internal.
@@ -705,7 +703,7 @@ namespace Calbetro.Platform.Core
                 return;
             using (var ctx = Application.Instance.CreateSystemTransactionContext())
             {
-                var prototypes = modelManager.RawDataModel.GetSubjects(Names.Common.A, Names.Prototype.PrototypeTemplate).ToArray();
+                var prototypes = modelManager.RawDataModel.GetSubjects(Logics.Names.Common.A, Names.Prototype.PrototypeTemplate).ToArray();
                 foreach (var prototype in prototypes)
                 {
                     // A prototype gets a library entry in the first workspace found only when no
@@ -714,7 +712,7 @@ namespace Calbetro.Platform.Core
                         continue;
                     if (ctx.Model.HasFact(prototype, Names.Prototype.Trackable, true))
                         continue;
-                    var workspace = ctx.Model.GetSubjects(Names.Common.A, Names.Workspace.WorkspaceTemplate).FirstOrDefault();
+                    var workspace = ctx.Model.GetSubjects(Logics.Names.Common.A, Names.Workspace.WorkspaceTemplate).FirstOrDefault();
                     if (workspace == null)
                         continue;
                     var name = ctx.Model.GetFact(prototype, Names.Prototype.PrototypeName);
@@ -736,9 +734,9 @@ namespace Calbetro.Platform.Core
             // The full-text search folder under the database directory is deleted recursively.
             // This step touches only the file system, not the models.
             var fullTextSearchDir = Path.Combine(WebConfiguration.DatabaseDir, "FullTextSearch");
-            if (Directory.Exists(fullTextSearchDir))
+            if (System.IO.Directory.Exists(fullTextSearchDir))
             {
-                Directory.Delete(fullTextSearchDir, true);
+                System.IO.Directory.Delete(fullTextSearchDir, true);
             }
         }
 
@@ -771,7 +769,7 @@ namespace Calbetro.Platform.Core
             {
                 return rule;
             }
-            if (axioms.HasFact(right.Predicate, Names.Common.A, TriggerManager.Names.TriggerTemplate))
+            if (axioms.HasFact(right.Predicate, Logics.Names.Common.A, TriggerManager.Names.TriggerTemplate))
             {
                 return right.Predicate;
             }
@@ -838,10 +836,10 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 6, 135)) > 0)
                 return;
-            using (var transaction = modelManager.RawDataModel.BeginTransaction("AddMissingDeleteA".CreateConstant()))
+            using (var transaction = modelManager.RawDataModel.BeginTransaction(Logics.Names.CreateConstant("AddMissingDeleteA")))
             {
                 var model = transaction;
-                var statements = model.GetStatementsForPredicate(Logics.Names.Common.HasA);
+                var statements = Logics.ModelExtension.GetStatementsForPredicate(model, Logics.Names.Common.HasA);
                 foreach (var statement in statements)
                 {
                     // Every existing HasA link gets a matching DeleteA link.
@@ -951,7 +949,7 @@ namespace Calbetro.Platform.Core
                         if (dataAccess == null)
                         {
                             dataAccess = context.InstanceEditor.CreateInternalReferenceableId();
-                            context.Model.AddFact(dataAccess, Names.Common.A, Names.Container.DataAccessTemplate);
+                            context.Model.AddFact(dataAccess, Logics.Names.Common.A, Names.Container.DataAccessTemplate);
                             context.Model.AddFact(security, Names.Container.DataAccess, dataAccess);
                             context.Model.AddFact(dataAccess, Names.Container.DataAccessContext, qRole);
                         }
@@ -966,11 +964,11 @@ namespace Calbetro.Platform.Core
                         // A leftover entry is removed only when its context is absent or no longer
                         // has a type. Entries for roles that still exist are kept.
                         if (context1 == null ||
-                            !context.Model.GetFacts(context1, Names.Common.A).Any())
+                            !context.Model.GetFacts(context1, Logics.Names.Common.A).Any())
                         {
                             context.Model.RemoveFactObjects(dataAccess, Names.Container.DataAccessReadOnly);
                             context.Model.RemoveFactObjects(dataAccess, Names.Container.DataAccessHidden);
-                            context.Model.RemoveFact(dataAccess, Names.Common.A, Names.Container.DataAccessTemplate);
+                            context.Model.RemoveFact(dataAccess, Logics.Names.Common.A, Names.Container.DataAccessTemplate);
                             context.Model.RemoveFact(security, Names.Container.DataAccess, dataAccess);
                         }
                     }
@@ -983,10 +981,10 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 10, 133)) > 0)
                 return;
-            using (var transaction = modelManager.RawDataModel.BeginTransaction("FixClientDataUri".CreateConstant()))
+            using (var transaction = modelManager.RawDataModel.BeginTransaction(Logics.Names.CreateConstant("FixClientDataUri")))
             {
                 var model = transaction;
-                var statements = model.GetStatementsForPredicate(ClientDataManager.Names.ClientData);
+                var statements = Logics.ModelExtension.GetStatementsForPredicate(model, ClientDataManager.Names.ClientData);
                 foreach (var statement in statements)
                 {
                     var uri = model.GetFact(statement.Subject, ClientDataManager.Names.ClientDataUri);
@@ -1032,7 +1030,7 @@ namespace Calbetro.Platform.Core
         {
             if (version.CompareTo(new Version(1, 11, 115)) > 0)
                 return;
-            using (var transaction = modelManager.HistoryModelRaw.BeginTransaction("UpgradyHistoryRemoveTuplesQuery".CreateConstant()))
+            using (var transaction = modelManager.HistoryModelRaw.BeginTransaction(Logics.Names.CreateConstant("UpgradyHistoryRemoveTuplesQuery")))
             {
                 var model = transaction;
                 var historyChangeCounter = model.GetFact<int>(HistoryManager.Names.HistoryChangeCounterHolder, HistoryManager.Names.HistoryCounter);
@@ -1044,11 +1042,11 @@ namespace Calbetro.Platform.Core
                 // another. The write transaction is committed and restarted every 10,000 records,
                 // which keeps each commit bounded. The counter is saved before each commit, so ids
                 // keep increasing across commits.
-                foreach (var statement in model.GetStatementsForPredicate(changes))
+                foreach (var statement in Logics.ModelExtension.GetStatementsForPredicate(model, changes))
                 {
                     if (modifier == null)
                     {
-                        modifier = modelManager.HistoryModelRaw.BeginTransaction("UpgradyHistoryRemoveTuples".CreateConstant());
+                        modifier = modelManager.HistoryModelRaw.BeginTransaction(Logics.Names.CreateConstant("UpgradyHistoryRemoveTuples"));
                         builder = modifier;
                     }
                     builder.RemoveStatement(statement);
@@ -1067,7 +1065,7 @@ namespace Calbetro.Platform.Core
                             {
                                 var historyChangeId = HistoryManager.Names.HistoryChangeCounterHolder.CreateIdentity(++historyChangeCounter);
                                 builder.AddStatement(recordId, HistoryManager.Names.HistoryRecordChange, historyChangeId);
-                                builder.AddStatement(historyChangeId, Names.Common.A, HistoryManager.Names.HistoryChangeTemplate);
+                                builder.AddStatement(historyChangeId, Logics.Names.Common.A, HistoryManager.Names.HistoryChangeTemplate);
                                 builder.AddStatement(historyChangeId, HistoryManager.Names.HistoryChangePredicate, changePredicate);
                                 builder.AddStatements(oldIds.Select(o => new Statement(historyChangeId, HistoryManager.Names.HistoryChangeOldObjectId, o)));
                                 builder.AddStatements(newIds.Select(o => new Statement(historyChangeId, HistoryManager.Names.HistoryChangeNewObjectId, o)));
@@ -1170,7 +1168,7 @@ namespace Calbetro.Platform.Core
 
         public void UpgradeStreams(string streamsPath)
         {
-            var streams = Directory.GetFiles(streamsPath);
+            var streams = System.IO.Directory.GetFiles(streamsPath);
             foreach (var stream in streams)
             {
                 var filename = Path.GetFileName(stream);
@@ -1179,9 +1177,9 @@ namespace Calbetro.Platform.Core
                 var partDir = filename.Substring(0, 3);
                 var targetStreamAbsolutePath = Path.Combine(streamsPath, partDir, filename);
                 var directory = Path.GetDirectoryName(targetStreamAbsolutePath);
-                if (!Directory.Exists(directory))
+                if (!System.IO.Directory.Exists(directory))
                 {
-                    Directory.CreateDirectory(directory);
+                    System.IO.Directory.CreateDirectory(directory);
                 }
                 File.Move(stream, targetStreamAbsolutePath);
             }
@@ -1192,10 +1190,10 @@ namespace Calbetro.Platform.Core
             if (version.CompareTo(new Version(1, 12, 190)) > 0)
                 return;
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction("UpgradeUids".CreateConstant()))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeUids")))
             {
                 var model = transaction;
-                foreach (var dataset in model.GetSubjects(Names.Common.A, Names.Dataset.DataSet).ToArray())
+                foreach (var dataset in Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, Names.Dataset.DataSet).ToArray())
                 {
                     var hasColumns = model.GetFacts(dataset, Names.Common.Uid).Any();
                     if (!hasColumns)
@@ -1203,7 +1201,7 @@ namespace Calbetro.Platform.Core
                         transaction.AddFact(dataset, Names.Common.Uid, Guid.NewGuid().ToString("N"));
                     }
                 }
-                foreach (var container in model.GetSubjects(Names.Common.A, Names.Container.Template).ToArray())
+                foreach (var container in Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, Names.Container.Template).ToArray())
                 {
                     var hasColumns = model.GetFacts(container, Names.Common.Uid).Any();
                     if (!hasColumns)
@@ -1211,7 +1209,7 @@ namespace Calbetro.Platform.Core
                         transaction.AddFact(container, Names.Common.Uid, Guid.NewGuid().ToString("N"));
                     }
                 }
-                foreach (var prototype in model.GetSubjects(Names.Common.A, Names.Prototype.PrototypeTemplate).ToArray())
+                foreach (var prototype in Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate).ToArray())
                 {
                     var hasColumns = model.GetFacts(prototype, Names.Common.Uid).Any();
                     if (!hasColumns)
@@ -1241,7 +1239,7 @@ namespace Calbetro.Platform.Core
         public void UpgradeDatasetsWithClientData(RequestContext context)
         {
             var app = Application.Instance;
-            var datasets = context.Model.GetSubjects(Names.Common.A, Names.Dataset.DataSet).ToArray();
+            var datasets = context.Model.GetSubjects(Logics.Names.Common.A, Names.Dataset.DataSet).ToArray();
             var datasetConfigurationManager = app.DatasetConfigurationManager;
             foreach (var dataset in datasets)
             {

@@ -5,7 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Calbetro.Platform.Core.Names;
+using static Calbetro.Platform.Core.Names;
 using Calbetro.Logics.Raw;
 
 namespace Calbetro.Platform.Core
@@ -55,7 +55,7 @@ namespace Calbetro.Platform.Core
                 // with this key. A key with no stored facts yields an empty array, never a missing
                 // entry.
                 var value = context.Model.Match<object, QName>(null, context.AccountId, Names.ValuePredicate, determinant)
-                    .Select(s => s.Object.Skip(1).Single().GetValue()).ToArray();
+                    .Select(s => ((IEnumerable<QName>)s.Object).Skip(1).Single().GetValue()).ToArray();
                 result[key] = value;
             }
             return result;
@@ -114,7 +114,7 @@ namespace Calbetro.Platform.Core
             // Nothing is recorded without an account or while a workspace export or import runs.
             if (context.AccountId == null || context.WorkspaceExportActive() || context.WorkspaceImportActive())
                 return;
-            using (var transaction = modelManager.RawUserDataModel.BeginTransaction())
+            using (var transaction = modelManager.RawUserDataModel.BeginTransaction(modelManager.RawUserDataModel.CreateTransactionName()))
             {
                 // The predicate is specific to the account, so each account keeps its own read
                 // time per instance and a new time replaces the old one.
@@ -142,7 +142,7 @@ namespace Calbetro.Platform.Core
         /// <param name="instance"></param>
         public void DeleteLastReadDateForInstance(QName instance)
         {
-            using (var transaction = modelManager.RawUserDataModel.BeginTransaction())
+            using (var transaction = modelManager.RawUserDataModel.BeginTransaction(modelManager.RawUserDataModel.CreateTransactionName()))
             {
                 using (var matcher = modelManager.RawDataModel.CreateAxiomsContext())
                 {
@@ -152,9 +152,9 @@ namespace Calbetro.Platform.Core
                     {
                         // This matches the shared LastReadDatePredicate with the account as
                         // subject and the instance at the head of the object list.
-                        foreach (var statement in transaction.Match<object, QName>(null, account, UserDataManager.Names.LastReadDatePredicate,  Utils.IsListEquals(instance, null)))
+                        foreach (var statement in Logics.ModelExtension.Match<object, QName>(transaction, null, account, UserDataManager.Names.LastReadDatePredicate,  Utils.IsListEquals(instance, null)).ToArray())
                         {
-                            transaction.RemoveStatement(statement);
+                            Logics.ModelExtension.RemoveStatement(transaction, statement);
                         }
                     }                    
                 }
@@ -195,12 +195,12 @@ namespace Calbetro.Platform.Core
             // model.
             using (var anonContext = Application.Instance.CreateSystemQueryContext(RequestContext.RequestOptions.Default))
             {
-                email = anonContext.Model.GetFact<string>(accountId, Account.Email);
+                email = anonContext.Model.GetFact<string>(accountId, Platform.Core.Names.Account.Email);
                 return new Dictionary<string, object>
                 {
                     { Logics.Names.Common.Id.LocalName, accountId.ToClientString() },
-                    { Account.FullName.LocalName, Serializer.GetInstanceName(anonContext, accountId) },
-                    { Account.Email.LocalName, email },
+                    { Platform.Core.Names.Account.FullName.LocalName, Serializer.GetInstanceName(anonContext, accountId) },
+                    { Platform.Core.Names.Account.Email.LocalName, email },
                     { "language", context.Session.CurrentLanguage },
                     { "version", _version.ToString(3) },
                     { "isRequestor", context.Session.External },

@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
-using Calbetro.Common.Autofac;
 using Calbetro.Data.Entity;
 using Calbetro.Logics;
 using Calbetro.Logics.Debug;
@@ -16,15 +15,13 @@ using Calbetro.Logics.Think;
 using Calbetro.Platform.Core.Objects;
 using Calbetro.Platform.Export;
 using Calbetro.Platform.FullTextSearch;
-using Calbetro.Platform.Import;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Minimal;
 using Calbetro.Platform.Scheduling;
-using Calbetro.Platform.Axiomatic.Api;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Threading;
+using static Calbetro.Common.DictionaryExtension;
 
 namespace Calbetro.Platform.Core
 {
@@ -44,7 +41,7 @@ namespace Calbetro.Platform.Core
         private AttachmentManager attachmentManager;
         
         #region generate Id
-        private static readonly Text queryStr = "{ ?s ?p ?o } => {?s ?p ?o}.";
+        private static readonly Logics.Debug.Text queryStr = "{ ?s ?p ?o } => {?s ?p ?o}.";
         private static readonly ContextableQuery getFactQuery;
         private static readonly ContextableQuery hasFactQuery;
 
@@ -412,6 +409,14 @@ namespace Calbetro.Platform.Core
             return  context.Model.GetFacts(obj.ToQName(), Names.UserObject.AllSubscribers)
                                          .Select(f => f.ToClientString())
                                          .ToArray();
+        }
+
+        /// <summary>
+        /// Whether the requesting account follows (is subscribed to) the object.
+        /// </summary>
+        public bool IsFollow(RequestContext context, string obj)
+        {
+            return notificationManager.IsSubscribed(context, context.AccountId, obj.ToQName());
         }
 
         public void SetFollowers(RequestContext context, string obj, IEnumerable<string> followers)

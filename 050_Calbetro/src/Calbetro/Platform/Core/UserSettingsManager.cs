@@ -68,7 +68,7 @@ namespace Calbetro.Platform.Core
 				Converters =
 				{
 					new IsoDateTimeConverter(),
-					new Ext.Direct.TimeSpanConverter()
+					new Calbetro.Platform.Infrastructure.TimeSpanConverter()
 				}
 			};
 
@@ -87,7 +87,7 @@ namespace Calbetro.Platform.Core
 				Converters =
 				{
 					new IsoDateTimeConverter(),
-					new Ext.Direct.TimeSpanConverter()
+					new Calbetro.Platform.Infrastructure.TimeSpanConverter()
 				}
 			};
 

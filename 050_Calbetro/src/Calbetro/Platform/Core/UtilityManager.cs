@@ -37,7 +37,7 @@ namespace Calbetro.Platform.Core
 		{
 			var spaceClasses = axioms.GetFacts(objectId.ToQName(), Logics.Names.Common.A);
 			if (!spaceClasses.Any())
-				throw new ObjectNotFoundException(null);
+				throw new ObjectNotFoundException((string)null);
 
 			var markId = BuildMarkId(mark, accountId).ToQName();
 			if (!axioms.HasFact(markId, Logics.Names.Common.A, Names.BookmarkClass))

@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using Calbetro.Logics;
-using Calbetro.Logics.Common;
 #pragma warning disable 1591
 
 namespace Calbetro.Platform.Core

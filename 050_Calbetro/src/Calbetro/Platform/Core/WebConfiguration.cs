@@ -38,6 +38,32 @@ namespace Calbetro.Platform.Core
 
 		public static DefaultSmtpConfiguration DefaultSmtpConfig;
 
+		/// <summary>
+		/// The folder of the attachments' streams: the database folder's "streams" unless one is set.
+		/// </summary>
+		public static string StreamsDir
+		{
+			get { return streamsDir ?? Path.Combine(DatabaseDir, "streams"); }
+			set { streamsDir = value; }
+		}
+
+		private static string streamsDir;
+
+		/// <summary>
+		/// Files the audit and trace logs are written to; none is written while they are not set.
+		/// </summary>
+		public static string AuditFilePath;
+
+		public static string TraceFilePath;
+
+		public static string HttpSchema;
+
+		public static string ProductInfo;
+
+		public static bool IsProduction;
+
+		public static int Port;
+
 		static WebConfiguration()
 		{
 			var executingAssembly = Assembly.GetExecutingAssembly();
@@ -49,7 +75,7 @@ namespace Calbetro.Platform.Core
 			var onto = Path.Combine(CurrentDir, "..", "data");
 			// Data files come from the sibling data folder when it exists, otherwise from
 			// Ontologies under CurrentDir.
-			onto = Directory.Exists(onto) ? onto : Path.Combine(CurrentDir, "Ontologies");
+			onto = System.IO.Directory.Exists(onto) ? onto : Path.Combine(CurrentDir, "Ontologies");
 			UploadDir = Path.GetTempPath();
 			// UploadDir always ends with a directory separator.
 			if (!UploadDir.EndsWith(Path.DirectorySeparatorChar.ToString())) UploadDir = UploadDir + Path.DirectorySeparatorChar;

@@ -95,15 +95,15 @@ namespace Calbetro.Platform.Core
             {
                 // Each container is dispatched by its type. Containers with no type at all are
                 // skipped silently.
-                if (context.Model.HasAxiom(qName, Names.Common.A, Names.Task.TaskContainerTemplate))
+                if (context.Model.HasAxiom(qName, Logics.Names.Common.A, Names.Task.TaskContainerTemplate))
                 {
                     Application.Instance.ContainerManager.TaskContainerManager.Delete(context, qName);
                 }
-                else if (context.Model.HasAxiom(qName, Names.Common.A, Names.Requestor.RequestorWorkspaceClass))
+                else if (context.Model.HasAxiom(qName, Logics.Names.Common.A, Names.Requestor.RequestorWorkspaceClass))
                 {
                     Application.Instance.RequestorManager.DeleteRequestorWorkspace(context, qName);
                 }
-                else if (context.Axioms.GetFacts(qName, Names.Common.A).Any())
+                else if (context.Axioms.GetFacts(qName, Logics.Names.Common.A).Any())
                 {
                     // A container with a type this method cannot delete aborts the operation.
                     // Prototypes and earlier containers in the list have already been deleted by
@@ -226,7 +226,7 @@ namespace Calbetro.Platform.Core
                 {
                     // Prototypes that already exist as templates in the model are not imported
                     // again.
-                    if (!exporting.Model.HasFact(prototypeId, Names.Common.A, Names.Prototype.PrototypeTemplate))
+                    if (!exporting.Model.HasFact(prototypeId, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate))
                     {
                         QName prototypeStatements = null;
                         try
@@ -286,7 +286,7 @@ namespace Calbetro.Platform.Core
                 var libraryPrototype = sourceContext.Model.GetFact(libraryId, Names.Library.LibraryPrototype);
                 // Libraries whose prototype is missing, or is not a template in the target, are
                 // skipped.
-                if (libraryPrototype == null || !targetContext.Model.HasFact(libraryPrototype, Names.Common.A, Names.Prototype.PrototypeTemplate))
+                if (libraryPrototype == null || !targetContext.Model.HasFact(libraryPrototype, Logics.Names.Common.A, Names.Prototype.PrototypeTemplate))
                 {
                     continue;
                 }
@@ -460,12 +460,12 @@ namespace Calbetro.Platform.Core
                         // The second level is skipped for literals, untyped objects, containers,
                         // accounts, task container templates, library templates and localization
                         // resources.
-                        if (o.IsLiteral() || !context.Model.GetFacts(o, Names.Common.A).Any()
+                        if (o.IsLiteral() || !context.Model.GetFacts(o, Logics.Names.Common.A).Any()
                             || context.Model.GetFacts(o, Names.Container.ContainerObject).Any() // It is container, don't touch references!
-                            || context.Model.HasFact(o, Names.Common.A, Names.Account.AccountClass) // it is an account, don't touch references!
-                            || context.Model.HasFact(o, Names.Common.A, Names.Task.TaskContainerTemplate) // it is an task container template, don't touch references!
-                            || context.Model.HasFact(o, Names.Common.A, Names.Library.LibraryTemplate) // it is a library template, don't touch references!
-                            || context.Model.HasFact(o, Names.Common.A, LocalizationModel.Names.Resource) // it is a localization resource, don't touch references!
+                            || context.Model.HasFact(o, Logics.Names.Common.A, Names.Account.AccountClass) // it is an account, don't touch references!
+                            || context.Model.HasFact(o, Logics.Names.Common.A, Names.Task.TaskContainerTemplate) // it is an task container template, don't touch references!
+                            || context.Model.HasFact(o, Logics.Names.Common.A, Names.Library.LibraryTemplate) // it is a library template, don't touch references!
+                            || context.Model.HasFact(o, Logics.Names.Common.A, LocalizationModel.Names.Resource) // it is a localization resource, don't touch references!
                             )
                             continue;
                         // Only one level beyond the item is followed. Deeper references are not

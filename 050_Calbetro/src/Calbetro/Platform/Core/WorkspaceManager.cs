@@ -9,10 +9,8 @@ using Calbetro.Common;
 using Calbetro.Data.Entity;
 
 using Calbetro.Logics;
-using Calbetro.Logics.Common;
 using Calbetro.Platform.Infrastructure;
 
-using IModel = Calbetro.Logics.Model.IModel;
 using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
 
 #endregion
@@ -36,16 +34,16 @@ namespace Calbetro.Platform.Core
 			// happens before base.Edit overwrites it.
 			AuditLog.ObjectOperation(context, AuditEvent.WorkspaceEdited, wsId, config.ContainsKey("name") ? Serializer.GetInstanceName(context, wsId) : null, config.GetValueOrDefault<string>("name"));
 
-			var wsItems = config.GetAsEnumerable<object>(Names.Container.Item.LocalName);
+			var wsItems = config.GetAsEnumerable<object>(Platform.Core.Names.Container.Item.LocalName);
 			// The items key is removed so base.Edit does not treat it as an ordinary property.
 			// Items are replaced only if the key was present.
-			var editWsItems = config.Remove(Names.Container.Item.LocalName);
+			var editWsItems = config.Remove(Platform.Core.Names.Container.Item.LocalName);
 
 			base.Edit(context, wsId, config);
 
 			// workspace template:
 
-			context.InstanceEditor.EditSystem(context, wsId, Names.Workspace.WorkspaceTemplate, config);
+			context.InstanceEditor.EditSystem(context, wsId, Platform.Core.Names.Workspace.WorkspaceTemplate, config);
 
 			if (editWsItems)
 			{
@@ -60,22 +58,22 @@ namespace Calbetro.Platform.Core
 			if (wsId == null)
 			{
 				// A missing id is taken from a counter keyed by the workspace template.
-				wsId = context.InstanceEditor.GenerateCounterId(context, Names.Workspace.WorkspaceTemplate);
+				wsId = context.InstanceEditor.GenerateCounterId(context, Platform.Core.Names.Workspace.WorkspaceTemplate);
 			}
 
 			// The audit entry is written before any data is created, so it is logged even if
 			// creation later fails.
 			AuditLog.ObjectOperation(context, AuditEvent.WorkspaceCreated, wsId, null, config.GetValueOrDefault<string>("name"));
 
-			var wsItems = config.GetAsEnumerable<object>(Names.Container.Item.LocalName);
-			var editWsItems = config.Remove(Names.Container.Item.LocalName);
+			var wsItems = config.GetAsEnumerable<object>(Platform.Core.Names.Container.Item.LocalName);
+			var editWsItems = config.Remove(Platform.Core.Names.Container.Item.LocalName);
 
 			// Template filling and item assignment need the workspace instance, so it must exist
 			// first.
 			Create(context, wsId, config);
 
 			// workspace template:
-			context.InstanceEditor.CreateSystem(context, wsId, Names.Workspace.WorkspaceTemplate, config);
+			context.InstanceEditor.CreateSystem(context, wsId, Platform.Core.Names.Workspace.WorkspaceTemplate, config);
 
 			if (workspaceTemplate != null)
 			{
@@ -96,13 +94,13 @@ namespace Calbetro.Platform.Core
 		{
 			// A workspace linked to an account as its private workspace can only be removed while
 			// that account is deleted.
-			if (!deletingAccount && context.Model.GetSubjects(Names.Account.Workspace, wsId).Any())
+			if (!deletingAccount && context.Model.GetSubjects(Platform.Core.Names.Account.Workspace, wsId).Any())
 				throw new PlatformException(Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.CannotDeletePrivateWorkspace);
 
 			// The name is read for the audit log before base.Delete removes the instance.
 			AuditLog.ObjectOperation(context, AuditEvent.WorkspaceDeleted, wsId, Serializer.GetInstanceName(context, wsId), null);
 			base.Delete(context, wsId, true);
-			context.InstanceEditor.DeleteSystem(context, wsId, Names.Workspace.WorkspaceTemplate);
+			context.InstanceEditor.DeleteSystem(context, wsId, Platform.Core.Names.Workspace.WorkspaceTemplate);
 		}
 
 		public void Delete(RequestContext context, string id)
@@ -117,12 +115,12 @@ namespace Calbetro.Platform.Core
 
 		public IEnumerable<IDictionary<string, object>> List(RequestContext context)
 		{
-			return Serializer.QueryObjectCollection(context, Names.Workspace.UserWorkspaceList, Serializer.QueryFlags.Default);
+			return Serializer.QueryObjectCollection(context, Platform.Core.Names.Workspace.UserWorkspaceList, Serializer.QueryFlags.Default);
 		}
 
 		public IEnumerable<IDictionary<string, object>> ListAll(RequestContext context)
 		{
-			return Serializer.QueryObjectCollection(context, Names.Workspace.GlobalWorkspaceList, Serializer.QueryFlags.Default);
+			return Serializer.QueryObjectCollection(context, Platform.Core.Names.Workspace.GlobalWorkspaceList, Serializer.QueryFlags.Default);
 		}
 
 		#region Private methods
@@ -142,7 +140,7 @@ namespace Calbetro.Platform.Core
 				else if (wsItem is IDictionary<string, object>)
 				{
 					// Dictionary items must carry an id entry, or the lookup throws.
-					wsItemId = ((IDictionary<string, object>)wsItem)[Names.Common.Id.LocalName].ToString().ToQName();
+					wsItemId = ((IDictionary<string, object>)wsItem)[Platform.Core.Names.Common.Id.LocalName].ToString().ToQName();
 				}
 				else
 				{
@@ -177,7 +175,7 @@ namespace Calbetro.Platform.Core
 		private void RemoveWorkspaceItems(RequestContext context, QName wsId)
 		{
 			// Entries without an item id give null and are skipped below.
-			var wsItems = context.Model.GetFacts(wsId, Names.Container.Item).Select(wsItem => context.Model.GetFact(wsItem, Names.Container.ItemId)).ToArray();
+			var wsItems = context.Model.GetFacts(wsId, Platform.Core.Names.Container.Item).Select(wsItem => context.Model.GetFact(wsItem, Platform.Core.Names.Container.ItemId)).ToArray();
 			foreach (var wsItem in wsItems)
 			{
 				if (wsItem != null)

@@ -10,14 +10,6 @@ using System.Xml.Serialization;
 using Calbetro.Data.Entity;
 using Calbetro.Logics.N3;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.DomainModel.Abstractions;
-using Calbetro.Platform.DomainModel.Modeling;
-using Calbetro.Platform.NotificationWrappers;
-using Calbetro.Platform.Security;
-using Calbetro.Server;
-using Calbetro.Server.Http;
-using Calbetro.Server.Http.Controller;
-using Calbetro.Server.Http.Security;
 #if G1
 using Calbetro.Storage.Core.Report;
 #endif

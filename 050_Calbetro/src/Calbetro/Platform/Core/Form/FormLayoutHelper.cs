@@ -4,7 +4,6 @@ namespace Calbetro.Platform.Core.Form
     using System.Linq;
 
     using Calbetro.Common;
-    using Calbetro.Platform.Core;
     using Calbetro.Platform.DomainModel;
     using Calbetro.Platform.Infrastructure;
     using Calbetro.Logics;

@@ -25,7 +25,7 @@ namespace Calbetro.Platform.Core.Helpers
                 csp.GetBytes(bytes);
             }
 
-            return Convert.ToBase64String(bytes);
+            return System.Convert.ToBase64String(bytes);
         }
     }
 }

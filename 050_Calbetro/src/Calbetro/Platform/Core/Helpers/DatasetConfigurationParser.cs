@@ -7,9 +7,7 @@ using Calbetro.Logics;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Notification;
-using Calbetro.Platform.Notification.Service.Implementation;
 using Calbetro.Common;
-using Calbetro.Platform.Notification.Service;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

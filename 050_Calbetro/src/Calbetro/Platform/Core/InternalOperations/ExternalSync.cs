@@ -1,6 +1,4 @@
-using Calbetro.Platform.Core.Exceptions;
 using Calbetro.Platform.Core.Operations;
-using Calbetro.Platform.Core.Resources;
    
 
 namespace Calbetro.Platform.Core.InternalOperations

@@ -28,7 +28,7 @@ namespace Calbetro.Platform.Core.Messaging
             UpdateConfiguration(context, data, async);
         }
 
-        private IChannel channel;
+        private Channel channel;
 
         public bool IsDisabled { get; private set; }
 
@@ -68,7 +68,7 @@ namespace Calbetro.Platform.Core.Messaging
         /// With the parameterless constructor, UpdateConfiguration must run before this, or no
         /// channel exists to send through.
         /// </summary>
-        public void Notify(Notification letter)
+        public void Notify(Calbetro.Platform.Notification.Notification letter)
         {
             if (IsDisabled)
             {

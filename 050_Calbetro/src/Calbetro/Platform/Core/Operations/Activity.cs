@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
-using Calbetro.Platform.OperationHandler.Core;
 
 namespace Calbetro.Platform.Core.Operations
 {
-    [PlatformOperation]
     internal class Activity : PlatformOperation
     {
         public string prototype { get; set; }

@@ -7,7 +7,6 @@ namespace Calbetro.Platform.Core.Operations
     using System.Collections;
 
     using Calbetro.Logics;
-    using Calbetro.Platform.Core.Models.External.ServerToClient;
 
     internal sealed class ExternalSync : PlatformOperation
     {

@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Calbetro.Platform.Contracts;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
-using Calbetro.Platform.Mail;
-using Calbetro.Platform.OperationHandler.Core;
 
 namespace Calbetro.Platform.Core.Operations
 {
-    [PlatformOperation]
     internal class MessageEndpoint : PlatformOperation
     {
         public IEnumerable<dynamic> ids { get; set; }

@@ -3,7 +3,6 @@ namespace Calbetro.Platform.Core.Operations
     using System.Collections.Generic;
     using System.Linq;
 
-    using Calbetro.Platform.Core.Services;
 
     /// <summary>
     /// Operation class for the trash: list, move in, restore, delete for good.

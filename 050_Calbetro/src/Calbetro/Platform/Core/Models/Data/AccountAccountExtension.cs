@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using Calbetro.Platform.Core.Models.Expressions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -72,7 +71,7 @@ namespace Calbetro.Platform.Core.Models.Data
             set; 
         }
 
-        [EfRefProperty(false, false, "extensionAccount", "extensionAccount", null, null)]
+        [EfRefProperty(false, false, "extensionAccount", "extensionAccount")]
         public virtual AccountAccount extensionAccountRef { 
             get; 
             set; 

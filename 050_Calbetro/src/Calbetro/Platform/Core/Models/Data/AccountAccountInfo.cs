@@ -7,10 +7,7 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.ServiceModel;
 
     using Calbetro.Data.Entity;
-    using Calbetro.Platform.Core.Impl.Services;
-    using Calbetro.Platform.Impl;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Runtime;
 
     using global::System.Data.Entity;
 

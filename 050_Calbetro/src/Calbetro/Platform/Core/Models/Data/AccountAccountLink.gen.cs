@@ -4,8 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Web.Script.Serialization;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Model;
-using Calbetro.Platform.Infrastructure.DomainModel;
 using Newtonsoft.Json;
 using Calbetro.Data.Entity;
 

@@ -5,8 +5,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Data.Entity;
     using System.Linq;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.OData.ModelBinding;
-    using Calbetro.Platform.Core.Models.Data.Base;
 
     [EfClass]
     public class AccountAccountSettings

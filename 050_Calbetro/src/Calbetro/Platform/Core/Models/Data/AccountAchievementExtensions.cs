@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using Calbetro.Platform.Core.Models.Expressions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -110,12 +110,12 @@ namespace Calbetro.Platform.Core.Models.Data
     public System.Nullable<bool> commonAwardRoot { get; set; }
     public System.Nullable<bool> system { get; set; }
 
-    [EfRefProperty(false, true, "accountAchievementAchievementAwardBackRefIds", "accountAchievementAchievementAwardBack", null, null)]
+    [EfRefProperty(false, true, "accountAchievementAchievementAwardBackRefIds", "accountAchievementAchievementAwardBack")]
     [ScriptIgnore]
     [JsonIgnore]
     public virtual System.Collections.Generic.ICollection<AccountAchievement> accountAchievementAchievementAwardBackRef { get; set; }
 
-    [EfRefProperty(false, true, "accountAccountInfoAwardsBackRefIds", "accountAccountInfoAwardsBack", null, "dalnono.account.info.awards")]
+    [EfRefProperty(false, true, "accountAccountInfoAwardsBackRefIds", "accountAccountInfoAwardsBack")]
     [ScriptIgnore]
     [JsonIgnore]
     public virtual System.Collections.Generic.ICollection<AccountAccountInfo> accountAccountInfoAwardsBackRef { get; set; }
@@ -124,15 +124,15 @@ namespace Calbetro.Platform.Core.Models.Data
     /// Parent links live in the fact store under this predicate. The child side reads the same
     /// predicate in reverse.
     /// </summary>
-    [EfRefProperty(false, false, "awardParentRefIds", "awardParent", null, "dalnono.account.awardParent")]
+    [EfRefProperty(false, false, "awardParentRefIds", "awardParent")]
     public virtual System.Collections.Generic.ICollection<AccountAward> awardParentRef { get; set; }
 
-    [EfRefProperty(false, true, "awardParent1BackRefIds", "awardParent1Back", null, "dalnono.account.awardParent")]
+    [EfRefProperty(false, true, "awardParent1BackRefIds", "awardParent1Back")]
     [ScriptIgnore]
     [JsonIgnore]
     public virtual System.Collections.Generic.ICollection<AccountAward> awardParent1BackRef { get; set; }
 
-    [EfRefProperty(false, false, "awardUsersCanAwardItRefIds", "awardUsersCanAwardIt", null, "dalnono.account.awardUsersCanAwardIt")]
+    [EfRefProperty(false, false, "awardUsersCanAwardItRefIds", "awardUsersCanAwardIt")]
     public virtual System.Collections.Generic.ICollection<AccountAccount> awardUsersCanAwardItRef { get; set; }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace Calbetro.Platform.Core.Models.Data {
 	/// An entity with a string key and four many-to-many link sets. Each link set is exposed both
 	/// as an object collection (...Ref) and as an id array (...RefIds).
 	/// </summary>
-	[global::EfClass]
+	[EfClass]
 	public class AccountGroup{
 		public static IEnumerable<EntityProperty> DefaultCreationProperties;
 		public static IEnumerable<EntityProperty> DefaultEditProperties;
@@ -91,33 +91,33 @@ namespace Calbetro.Platform.Core.Models.Data {
 		public string sid { get; set; }
 
 		//BACK REFERENCES
-		[global::System.Web.Script.Serialization.ScriptIgnore][global::Newtonsoft.Json.JsonIgnore][global::EfRefProperty(false, true, "authenticationLdapMappingRecordIdBackRefIds", "authenticationLdapMappingRecordIdBack")]
+		[global::System.Web.Script.Serialization.ScriptIgnore][global::Newtonsoft.Json.JsonIgnore][EfRefProperty(false, true, "authenticationLdapMappingRecordIdBackRefIds", "authenticationLdapMappingRecordIdBack")]
 		public virtual ICollection<AuthenticationLdapMappingRecord> authenticationLdapMappingRecordIdBackRef {get; set;}
-		[global::EfRefProperty(false, true, "accountAccountUserGroupMembershipBackRefIds", "accountAccountUserGroupMembershipBack")][global::Newtonsoft.Json.JsonIgnore][global::System.Web.Script.Serialization.ScriptIgnore]
+		[EfRefProperty(false, true, "accountAccountUserGroupMembershipBackRefIds", "accountAccountUserGroupMembershipBack")][global::Newtonsoft.Json.JsonIgnore][global::System.Web.Script.Serialization.ScriptIgnore]
 		public virtual ICollection<AccountAccount> accountAccountUserGroupMembershipBackRef {get; set;}
-		[global::EfRefProperty(false, false, "groupParentsRefIds", "groupParents")]
+		[EfRefProperty(false, false, "groupParentsRefIds", "groupParents")]
 		public virtual ICollection<AccountGroup> groupParentsRef {get; set;}
-		[global::System.Web.Script.Serialization.ScriptIgnore][global::Newtonsoft.Json.JsonIgnore][global::EfRefProperty(false, true, "groupParents1BackRefIds", "groupParents1Back")]
+		[global::System.Web.Script.Serialization.ScriptIgnore][global::Newtonsoft.Json.JsonIgnore][EfRefProperty(false, true, "groupParents1BackRefIds", "groupParents1Back")]
 		public virtual ICollection<AccountGroup> groupParents1BackRef {get; set;}
-		[global::EfRefProperty(false, false, "groupUsersRefIds", "groupUsers")]
+		[EfRefProperty(false, false, "groupUsersRefIds", "groupUsers")]
 		public virtual ICollection<AccountAccount> groupUsersRef {get; set;}
-		[global::EfRefProperty(false, false, "memberRefIds", "member")]
+		[EfRefProperty(false, false, "memberRefIds", "member")]
 		public virtual ICollection<Object> memberRef {get; set;}
-		[global::EfRefProperty(false, false, "subGroupsRefIds", "subGroups")]
+		[EfRefProperty(false, false, "subGroupsRefIds", "subGroups")]
 		public virtual ICollection<AccountGroup> subGroupsRef {get; set;}
-		[global::System.Web.Script.Serialization.ScriptIgnore][global::EfRefProperty(false, true, "subGroups1BackRefIds", "subGroups1Back")][global::Newtonsoft.Json.JsonIgnore]
+		[global::System.Web.Script.Serialization.ScriptIgnore][EfRefProperty(false, true, "subGroups1BackRefIds", "subGroups1Back")][global::Newtonsoft.Json.JsonIgnore]
 		public virtual ICollection<AccountGroup> subGroups1BackRef {get; set;}
-		[global::Newtonsoft.Json.JsonIgnore][global::EfRefProperty(false, true, "datasetDataSetSharedWithBackRefIds", "datasetDataSetSharedWithBack")][global::System.Web.Script.Serialization.ScriptIgnore]
+		[global::Newtonsoft.Json.JsonIgnore][EfRefProperty(false, true, "datasetDataSetSharedWithBackRefIds", "datasetDataSetSharedWithBack")][global::System.Web.Script.Serialization.ScriptIgnore]
 		public virtual ICollection<DatasetDataSet> datasetDataSetSharedWithBackRef {get; set;}
 
 		//FOREIGN IDS
-		[global::EfIdProperty(false, false, "groupParentsRef", "groupParents")]
+		[EfIdProperty(false, false, "groupParentsRef", "groupParents")]
 		public virtual string[] groupParentsRefIds { get; set; }
-		[global::EfIdProperty(false, false, "groupUsersRef", "groupUsers")]
+		[EfIdProperty(false, false, "groupUsersRef", "groupUsers")]
 		public virtual string[] groupUsersRefIds { get; set; }
-		[global::EfIdProperty(false, false, "memberRef", "member")]
+		[EfIdProperty(false, false, "memberRef", "member")]
 		public virtual string[] memberRefIds { get; set; }
-		[global::EfIdProperty(false, false, "subGroupsRef", "subGroups")]
+		[EfIdProperty(false, false, "subGroupsRef", "subGroups")]
 		public virtual string[] subGroupsRefIds { get; set; }
 		
 		//CREATE

@@ -56,27 +56,27 @@ namespace Calbetro.Platform.Core.Models.Data
         public virtual ICollection<AccountAccountSettings> accountAccountSettingsSkillBackRef { get; set; }
 
 
-        [EfRefProperty(false, true, "accountAccountSkillBackRefIds", "accountAccountSkillBack", QUri: "dalnono.account.skill")]
+        [EfRefProperty(false, true, "accountAccountSkillBackRefIds", "accountAccountSkillBack")]
         [ScriptIgnore]
         [JsonIgnore]
         public virtual ICollection<AccountAccount> accountAccountSkillBackRef { get; set; }
 
 
-        [EfRefProperty(false, true, "accountAccountInfoSkill1BackRefIds", "accountAccountInfoSkill1Back", QUri: "dalnono.account.info.skill")]
+        [EfRefProperty(false, true, "accountAccountInfoSkill1BackRefIds", "accountAccountInfoSkill1Back")]
         [ScriptIgnore]
         [JsonIgnore]
         public virtual ICollection<AccountAccountInfo> accountAccountInfoSkill1BackRef { get; set; }
 
 
-        [EfRefProperty(false, false, "skillAccountsRefIds", "skillAccounts", QUri: "dalnono.account.skillAccounts")]
+        [EfRefProperty(false, false, "skillAccountsRefIds", "skillAccounts")]
         public virtual ICollection<AccountAccount> skillAccountsRef { get; set; }
 
 
-        [EfRefProperty(false, false, "skillParentRefIds", "skillParent", QUri: "dalnono.account.skillParent")]
+        [EfRefProperty(false, false, "skillParentRefIds", "skillParent")]
         public virtual ICollection<AccountSkill> skillParentRef { get; set; }
 
 
-        [EfRefProperty(false, true, "skillParent1BackRefIds", "skillParent1Back", QUri: "dalnono.account.skillParent")]
+        [EfRefProperty(false, true, "skillParent1BackRefIds", "skillParent1Back")]
         [ScriptIgnore]
         [JsonIgnore]
         public virtual ICollection<AccountSkill> skillParent1BackRef { get; set; }

@@ -1,12 +1,10 @@
 using Calbetro.Platform.Infrastructure;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Spatial;
+using System.Data.Entity.Spatial;
 using System.Linq;
 using Calbetro.Platform.Core.Models.Data;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration.Conventions;
-using Calbetro.Platform.Infrastructure.Configuration;
-using Calbetro.Platform.Infrastructure.SoftwareManagement;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

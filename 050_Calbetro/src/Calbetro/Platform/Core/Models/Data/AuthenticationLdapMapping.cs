@@ -20,18 +20,10 @@ namespace Calbetro.Platform.Core.Models.Data
         /// listRef and listRefIds describe the same "list" column: one holds entities, the other
         /// only their ids.
         /// </summary>
-        [EfRefPropertyAttribute(
-            constrained: false, 
-            inverse: false, 
-            idPropertyName: "listRefIds", 
-            columnName: "list")]
+        [EfRefProperty(false, false, "listRefIds", "list")]
         public virtual ICollection<AuthenticationLdapMappingRecord> listRef { get; set; }
         
-        [EfIdPropertyAttribute(
-            constrained: false, 
-            inverse: false, 
-            refPropertyName: "listRef", 
-            columnName: "list")]
+        [EfIdProperty(false, false, "listRef", "list")]
         public virtual string[] listRefIds { get; set; }
     }
 }

@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Logics.Loient;
-using Calbetro.Ontology;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -37,7 +35,7 @@ namespace Calbetro.Platform.Core.Models.Data
     
     public string id { get; set; }
 
-    [EfRefProperty(false, false, "targetRefIds", "target", null, "dalnono.bookmark.target")]
+    [EfRefProperty(false, false, "targetRefIds", "target")]
     public virtual ICollection<Object> targetRef { get; set; }
 
     [EfIdProperty(false, false, "targetRef", "target")]

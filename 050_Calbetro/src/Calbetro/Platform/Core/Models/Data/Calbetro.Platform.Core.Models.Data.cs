@@ -9,7 +9,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.ServiceModel.Description;
 	using System.Net.Security;
 	using System.Linq.Expressions;
-    using CommonWealthPlatform;
     
 	/// <summary>
 	/// Класс-расширение для выборки коллекций объектов ContainerAttributes
@@ -27,7 +26,7 @@ namespace Calbetro.Platform.Core.Models.Data
 	/// <summary>
 	/// Класс для работы с объектами ContainerAttributes
 	/// </summary>
-	[CommonWealthPlatform.EfClass]
+	[EfClass]
 	public class ContainerAttributes
 	{
 	
@@ -79,7 +78,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			taskContainerTaskContainerAttributes1BackRef = new HashSet<TaskContainerTaskContainer>();
 		}
 		
-		public static ContainerAttributes Create(CommonWealthPlatform.RequestContext context, ContainerAttributes obj)
+		public static ContainerAttributes Create(RequestContext context, ContainerAttributes obj)
 		{
 			// DefaultCreationProperties is declared as IEnumerable, so the "as" cast yields null
 			// if the field is ever reassigned to a non-HashSet collection, and the Contains call
@@ -87,7 +86,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			return Create(context, obj, DefaultCreationProperties as HashSet<ContainerAttributes.Property>);
 		}
 		
-		public static ContainerAttributes Create(CommonWealthPlatform.RequestContext context, ContainerAttributes obj, System.Collections.Generic.HashSet<ContainerAttributes.Property> modifyProperties)
+		public static ContainerAttributes Create(RequestContext context, ContainerAttributes obj, System.Collections.Generic.HashSet<ContainerAttributes.Property> modifyProperties)
 		{
 			// The id is copied only when the property set asks for it; with an empty set the
 			// object is added with whatever id it already carries.
@@ -103,14 +102,14 @@ namespace Calbetro.Platform.Core.Models.Data
 			return obj;
 		}
 		
-		public static ContainerAttributes Edit(CommonWealthPlatform.RequestContext context, string id, ContainerAttributes obj)
+		public static ContainerAttributes Edit(RequestContext context, string id, ContainerAttributes obj)
 		{
 			// DefaultEditProperties is an empty set, so this overload changes no field; it only
 			// confirms that a record with the id exists and returns the tracked entity.
 			return Edit(context, id, obj, DefaultEditProperties as HashSet<ContainerAttributes.Property>);
 		}
 		
-		public static ContainerAttributes Edit(CommonWealthPlatform.RequestContext context, string id, ContainerAttributes obj, System.Collections.Generic.HashSet<ContainerAttributes.Property> modifyProperties)
+		public static ContainerAttributes Edit(RequestContext context, string id, ContainerAttributes obj, System.Collections.Generic.HashSet<ContainerAttributes.Property> modifyProperties)
 		{
 			// SingleOrDefault throws if more than one row shares the id, whereas Find uses
 			// FirstOrDefault and silently takes one of them.
@@ -120,30 +119,30 @@ namespace Calbetro.Platform.Core.Models.Data
 			{
 				// A missing id is reported as an exception rather than a null return, unlike Find
 				// and ExpandedFind.
-				throw new CommonWealthPlatform.ObjectNotFoundException(context, id.ToQName());
+				throw new ObjectNotFoundException(context, id.ToQName());
 			}
 
 			return targetObject;
 		}
 		
-		public static void Set_id(CommonWealthPlatform.RequestContext context, ContainerAttributes target, ContainerAttributes source, bool create)
+		public static void Set_id(RequestContext context, ContainerAttributes target, ContainerAttributes source, bool create)
 		{
 			target.id = source.id;
 		}
 		
-		public static ContainerAttributes Find(CommonWealthPlatform.RequestContext context, string id)
+		public static ContainerAttributes Find(RequestContext context, string id)
 		{
 			return context.Data.ContainerAttributes.Where(o => o.id == id).FirstOrDefault();
 		}
 		
-		public static ContainerAttributes ExpandedFind(CommonWealthPlatform.RequestContext context, string id)
+		public static ContainerAttributes ExpandedFind(RequestContext context, string id)
 		{
 			// SingleOrDefault throws if the id matches several rows; Find on the same filter would
 			// return the first.
 			return ExpandSet(context.Data.ContainerAttributes.Where(o => o.id == id)).SingleOrDefault();
 		}
 		
-		public static ContainerAttributes[] ExpandSet(CommonWealthPlatform.RequestContext context)
+		public static ContainerAttributes[] ExpandSet(RequestContext context)
 		{
 			return ExpandSet(context.Data.ContainerAttributes);
 		}
@@ -164,7 +163,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// <summary>
 		/// The edit query ignores modifyProperties and always starts from the whole set.
 		/// </summary>
-		private static System.Linq.IQueryable<ContainerAttributes> ExpandedSetForEdit(CommonWealthPlatform.RequestContext context, System.Collections.Generic.HashSet<ContainerAttributes.Property> modifyProperties)
+		private static System.Linq.IQueryable<ContainerAttributes> ExpandedSetForEdit(RequestContext context, System.Collections.Generic.HashSet<ContainerAttributes.Property> modifyProperties)
 		{
 			var dbSet = context.Data.ContainerAttributes;
 			return dbSet;
@@ -187,7 +186,7 @@ namespace Calbetro.Platform.Core.Models.Data
 	/// <summary>
 	/// Класс для работы с объектами LdapLdapSettings
 	/// </summary>
-	[CommonWealthPlatform.EfClass]
+	[EfClass]
 	public class LdapLdapSettings
 	{
 	
@@ -232,14 +231,14 @@ namespace Calbetro.Platform.Core.Models.Data
 		public string groupFilter { get; set; }
 	
 		
-		public static LdapLdapSettings Create(CommonWealthPlatform.RequestContext context, LdapLdapSettings obj)
+		public static LdapLdapSettings Create(RequestContext context, LdapLdapSettings obj)
 		{
 			// The "as" cast gives null if DefaultCreationProperties is reassigned to a collection
 			// that is not a HashSet, and the Contains calls below then throw.
 			return Create(context, obj, DefaultCreationProperties as HashSet<LdapLdapSettings.Property>);
 		}
 		
-		public static LdapLdapSettings Create(CommonWealthPlatform.RequestContext context, LdapLdapSettings obj, System.Collections.Generic.HashSet<LdapLdapSettings.Property> modifyProperties)
+		public static LdapLdapSettings Create(RequestContext context, LdapLdapSettings obj, System.Collections.Generic.HashSet<LdapLdapSettings.Property> modifyProperties)
 		{
 			// Each field is copied only when named in modifyProperties; fields not named keep
 			// whatever the incoming object already holds, because obj itself is added.
@@ -282,12 +281,12 @@ namespace Calbetro.Platform.Core.Models.Data
 			return obj;
 		}
 		
-		public static LdapLdapSettings Edit(CommonWealthPlatform.RequestContext context, string id, LdapLdapSettings obj)
+		public static LdapLdapSettings Edit(RequestContext context, string id, LdapLdapSettings obj)
 		{
 			return Edit(context, id, obj, DefaultEditProperties as HashSet<LdapLdapSettings.Property>);
 		}
 		
-		public static LdapLdapSettings Edit(CommonWealthPlatform.RequestContext context, string id, LdapLdapSettings obj, System.Collections.Generic.HashSet<LdapLdapSettings.Property> modifyProperties)
+		public static LdapLdapSettings Edit(RequestContext context, string id, LdapLdapSettings obj, System.Collections.Generic.HashSet<LdapLdapSettings.Property> modifyProperties)
 		{
 			// The entity is loaded from the tracked set, so the field changes below are picked up
 			// as modifications when the context is saved.
@@ -295,7 +294,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			
 			if (targetObject == null)
 			{
-				throw new CommonWealthPlatform.ObjectNotFoundException(context, id.ToQName());
+				throw new ObjectNotFoundException(context, id.ToQName());
 			}
 			
 			// The setters copy values unconditionally, so a null in the incoming object overwrites
@@ -342,55 +341,55 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// The create flag is accepted by every setter but not used; the copy is the same for
 		/// creation and editing.
 		/// </summary>
-		public static void Set_id(CommonWealthPlatform.RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
+		public static void Set_id(RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
 		{
 			target.id = source.id;
 		}
 
-		public static void Set_domain(CommonWealthPlatform.RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
+		public static void Set_domain(RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
 		{
 			target.domain = source.domain;
 		}
 
-		public static void Set_baseDN(CommonWealthPlatform.RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
+		public static void Set_baseDN(RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
 		{
 			target.baseDN = source.baseDN;
 		}
 
-		public static void Set_cacheUpdateInterval(CommonWealthPlatform.RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
+		public static void Set_cacheUpdateInterval(RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
 		{
 			target.cacheUpdateInterval = source.cacheUpdateInterval;
 		}
 
-		public static void Set_syncAccount(CommonWealthPlatform.RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
+		public static void Set_syncAccount(RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
 		{
 			target.syncAccount = source.syncAccount;
 		}
 
-		public static void Set_syncPassword(CommonWealthPlatform.RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
+		public static void Set_syncPassword(RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
 		{
 			target.syncPassword = source.syncPassword;
 		}
 
-		public static void Set_groupFilter(CommonWealthPlatform.RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
+		public static void Set_groupFilter(RequestContext context, LdapLdapSettings target, LdapLdapSettings source, bool create)
 		{
 			target.groupFilter = source.groupFilter;
 		}
 
-		public static LdapLdapSettings Find(CommonWealthPlatform.RequestContext context, string id)
+		public static LdapLdapSettings Find(RequestContext context, string id)
 		{
 			// Returns null when no record has the id; several matches yield one row rather than an
 			// error.
 			return context.Data.LdapLdapSettings.Where(o => o.id == id).FirstOrDefault();
 		}
 		
-		public static LdapLdapSettings ExpandedFind(CommonWealthPlatform.RequestContext context, string id)
+		public static LdapLdapSettings ExpandedFind(RequestContext context, string id)
 		{
 			// Throws when more than one record shares the id and returns null when none does.
 			return ExpandSet(context.Data.LdapLdapSettings.Where(o => o.id == id)).SingleOrDefault();
 		}
 		
-		public static LdapLdapSettings[] ExpandSet(CommonWealthPlatform.RequestContext context)
+		public static LdapLdapSettings[] ExpandSet(RequestContext context)
 		{
 			return ExpandSet(context.Data.LdapLdapSettings);
 		}
@@ -407,7 +406,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			return result;
 		}
 		
-		private static System.Linq.IQueryable<LdapLdapSettings> ExpandedSetForEdit(CommonWealthPlatform.RequestContext context, System.Collections.Generic.HashSet<LdapLdapSettings.Property> modifyProperties)
+		private static System.Linq.IQueryable<LdapLdapSettings> ExpandedSetForEdit(RequestContext context, System.Collections.Generic.HashSet<LdapLdapSettings.Property> modifyProperties)
 		{
 			var dbSet = context.Data.LdapLdapSettings;
 			return dbSet;

@@ -78,56 +78,56 @@ namespace Calbetro.Platform.Core.Models.Data
     /// Target: CalendarException.dayRef
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarExceptionDayBackRefIds", targetPropertyName: "calendarExceptionDayBack")]
+    [EfRefProperty(false, true, "calendarExceptionDayBackRefIds", "calendarExceptionDayBack")]
     public virtual ICollection<CalendarException> calendarExceptionDayBackRef {get; set;}
     
     /// <summary>
     /// Target: CalendarWeek.friday
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarWeekFridayBackRefIds", targetPropertyName: "calendarWeekFridayBack")]
+    [EfRefProperty(false, true, "calendarWeekFridayBackRefIds", "calendarWeekFridayBack")]
     public virtual ICollection<CalendarWeek> calendarWeekFridayBackRef {get; set;}
     
     /// <summary>
     /// Target: CalendarWeek.monday
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarWeekMondayBackRefIds", targetPropertyName: "calendarWeekMondayBack")]
+    [EfRefProperty(false, true, "calendarWeekMondayBackRefIds", "calendarWeekMondayBack")]
     public virtual ICollection<CalendarWeek> calendarWeekMondayBackRef {get; set;}
     
     /// <summary>
     /// Target: CalendarWeek.saturday
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarWeekSaturdayBackRefIds", targetPropertyName: "calendarWeekSaturdayBack")]
+    [EfRefProperty(false, true, "calendarWeekSaturdayBackRefIds", "calendarWeekSaturdayBack")]
     public virtual ICollection<CalendarWeek> calendarWeekSaturdayBackRef {get; set;}
     
     /// <summary>
     /// Target: CalendarWeek.sunday
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarWeekSundayBackRefIds", targetPropertyName: "calendarWeekSundayBack")]
+    [EfRefProperty(false, true, "calendarWeekSundayBackRefIds", "calendarWeekSundayBack")]
     public virtual ICollection<CalendarWeek> calendarWeekSundayBackRef {get; set;}
     
     /// <summary>
     /// Target: CalendarWeek.thursday
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarWeekThursdayBackRefIds", targetPropertyName: "calendarWeekThursdayBack")]
+    [EfRefProperty(false, true, "calendarWeekThursdayBackRefIds", "calendarWeekThursdayBack")]
     public virtual ICollection<CalendarWeek> calendarWeekThursdayBackRef {get; set;}
     
     /// <summary>
     /// Target: CalendarWeek.tuesday
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarWeekTuesdayBackRefIds", targetPropertyName: "calendarWeekTuesdayBack")]
+    [EfRefProperty(false, true, "calendarWeekTuesdayBackRefIds", "calendarWeekTuesdayBack")]
     public virtual ICollection<CalendarWeek> calendarWeekTuesdayBackRef {get; set;}
     
     /// <summary>
     /// Target: CalendarWeek.wednesday
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarWeekWednesdayBackRefIds", targetPropertyName: "calendarWeekWednesdayBack")]
+    [EfRefProperty(false, true, "calendarWeekWednesdayBackRefIds", "calendarWeekWednesdayBack")]
     public virtual ICollection<CalendarWeek> calendarWeekWednesdayBackRef {get; set;}
     
     public static CalendarDay Create(RequestContext context, CalendarDay obj)

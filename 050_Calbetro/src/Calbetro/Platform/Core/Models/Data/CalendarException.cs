@@ -60,7 +60,7 @@ namespace Calbetro.Platform.Core.Models.Data
     /// Target type: CalendarDay
     /// Owner
     /// <summary>
-    [EfIdProperty(isId: true, isMultivalue: false, refPropertyName: "dayRef", targetPropertyName: "day")]
+    [EfIdProperty(true, false, "dayRef", "day")]
     public string day {get; set;}
 
     /// <summary>
@@ -75,7 +75,7 @@ namespace Calbetro.Platform.Core.Models.Data
     /// Target: CalendarCalendar.calendarException
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarCalendarExceptionBackRefIds", targetPropertyName: "calendarCalendarExceptionBack")]
+    [EfRefProperty(false, true, "calendarCalendarExceptionBackRefIds", "calendarCalendarExceptionBack")]
     public virtual ICollection<CalendarCalendar> calendarCalendarExceptionBackRef {get; set;}
     
     public static CalendarException Create(RequestContext context, CalendarException obj)

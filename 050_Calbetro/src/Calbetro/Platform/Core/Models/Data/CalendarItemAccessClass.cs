@@ -29,7 +29,7 @@ namespace Calbetro.Platform.Core.Models.Data
     /// Target: CalendarItemEvent.accessClass
     /// <summary>
     [ScriptIgnore]
-    [EfRefProperty(isOwner: false, isMultivalue: true, idsBackingMultivaluePropertyName: "calendarItemEventAccessClassBackRefIds", targetPropertyName: "calendarItemEventAccessClassBack")]
+    [EfRefProperty(false, true, "calendarItemEventAccessClassBackRefIds", "calendarItemEventAccessClassBack")]
     public virtual ICollection<CalendarItemEvent> calendarItemEventAccessClassBackRef {get; set;}
     
     public enum Property 

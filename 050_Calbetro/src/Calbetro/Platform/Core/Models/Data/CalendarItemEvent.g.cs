@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Core.Models.Data {
     /// <summary>
     /// Запись календаря
     /// </summary>
-    [Calbetro.Platform.Core.Models.Data.EfClass()]
+    [EfClass()]
     public class CalendarItemEvent {
         
         public enum Property {
@@ -64,13 +64,13 @@ namespace Calbetro.Platform.Core.Models.Data {
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfIdProperty(false, false, "containerRef", "container")]
+        [EfIdProperty(false, false, "containerRef", "container")]
         public string container {
             get;
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfIdProperty(false, false, "creatorRef", "creator")]
+        [EfIdProperty(false, false, "creatorRef", "creator")]
         public string creator {
             get;
             set;
@@ -116,37 +116,37 @@ namespace Calbetro.Platform.Core.Models.Data {
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfIdProperty(true, false, "accessClassRef", "accessClass")]
+        [EfIdProperty(true, false, "accessClassRef", "accessClass")]
         public string accessClass {
             get;
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfRefProperty(false, false, "creator", "creator")]
+        [EfRefProperty(false, false, "creator", "creator")]
         public virtual AccountAccount creatorRef {
             get;
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfRefProperty(true, false, "accessClass", "accessClass")]
+        [EfRefProperty(true, false, "accessClass", "accessClass")]
         public virtual CalendarItemAccessClass accessClassRef {
             get;
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfRefProperty(false, false, "container", "container")]
+        [EfRefProperty(false, false, "container", "container")]
         public virtual ContainerContainer containerRef {
             get;
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfRefProperty(true, false, "attendeeRefIds", "attendee")]
+        [EfRefProperty(true, false, "attendeeRefIds", "attendee")]
         public virtual System.Collections.Generic.ICollection<CalendarItemAttendee> attendeeRef {
             get;
             set;
         }
         
-        [Calbetro.Platform.Core.Models.Data.EfIdProperty(true, false, "attendeeRef", "attendee")]
+        [EfIdProperty(true, false, "attendeeRef", "attendee")]
         public virtual string[] attendeeRefIds {
             get;
             set;
@@ -359,7 +359,7 @@ namespace Calbetro.Platform.Core.Models.Data {
         }
         
         public static CalendarItemEvent[] ExpandSet(System.Linq.IQueryable<CalendarItemEvent> source) {
-            return ExpandUnownedMultivalueProperties(System.Data.Entity.DbExtensions.Include(System.Data.Entity.DbExtensions.Include(System.Data.Entity.DbExtensions.Include(System.Data.Entity.DbExtensions.Include(source, o => o.accessClassRef), o => o.attendeeRef), o => System.Linq.Enumerable.Select(o.attendeeRef, o1 => o1.busynessRef)), o => System.Linq.Enumerable.Select(o.attendeeRef, o1 => o1.participationStatusRef)));
+            return ExpandUnownedMultivalueProperties(System.Data.Entity.QueryableExtensions.Include(System.Data.Entity.QueryableExtensions.Include(System.Data.Entity.QueryableExtensions.Include(System.Data.Entity.QueryableExtensions.Include(source, o => o.accessClassRef), o => o.attendeeRef), o => System.Linq.Enumerable.Select(o.attendeeRef, o1 => o1.busynessRef)), o => System.Linq.Enumerable.Select(o.attendeeRef, o1 => o1.participationStatusRef)));
         }
         
         private static CalendarItemEvent[] ExpandUnownedMultivalueProperties(System.Linq.IQueryable<CalendarItemEvent> source) {
@@ -370,14 +370,14 @@ namespace Calbetro.Platform.Core.Models.Data {
         private static System.Linq.IQueryable<CalendarItemEvent> ExpandedSetForEdit(RequestContext context, System.Collections.Generic.HashSet<Property> modifyProperties) {
             System.Linq.IQueryable<CalendarItemEvent> result = context.Data.CalendarItemEvent;
             if (modifyProperties.Contains(Property.accessClassRef)) {
-                result = System.Data.Entity.DbExtensions.Include(result, o => o.accessClassRef);
+                result = System.Data.Entity.QueryableExtensions.Include(result, o => o.accessClassRef);
             }
             if (modifyProperties.Contains(Property.containerRef)) {
-                result = System.Data.Entity.DbExtensions.Include(result, o => o.containerRef);
+                result = System.Data.Entity.QueryableExtensions.Include(result, o => o.containerRef);
             }
             if ((modifyProperties.Contains(Property.attendeeRef)
                         || modifyProperties.Contains(Property.attendeeRefIds))) {
-                result = System.Data.Entity.DbExtensions.Include(result, o => o.attendeeRef);
+                result = System.Data.Entity.QueryableExtensions.Include(result, o => o.attendeeRef);
             }
             return result;
         }

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Entity;
-using System.Data.EntityClient;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Xml.Serialization;
 
-using Calbetro.Platform.Contracts;
-using Calbetro.Core;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -5,8 +5,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Data.Entity;
     using System.Linq;
     using System.Web.Script.Serialization;
-    using Calbetro.Entities.Data;
-    using Calbetro.Entities.Data.Exception;
     
     /// <summary>
     /// Each weekday is stored twice: a string id column and a navigation property to the
@@ -23,40 +21,40 @@ namespace Calbetro.Platform.Core.Models.Data
         /// sundayRef is in the property set, so a value set here alone is kept only when sundayRef
         /// is not being modified.
         /// </summary>
-        [EfIdProperty(Batched = true, Name = "sunday", Fetch = "sundayRef")]
+        [EfIdProperty(true, false, "sundayRef", "sunday")]
         public string sunday { get; set; }
-        [EfIdProperty(Batched = true, Name = "monday", Fetch = "mondayRef")]
+        [EfIdProperty(true, false, "mondayRef", "monday")]
         public string monday { get; set; }
-        [EfIdProperty(Batched = true, Name = "tuesday", Fetch = "tuesdayRef")]
+        [EfIdProperty(true, false, "tuesdayRef", "tuesday")]
         public string tuesday { get; set; }
-        [EfIdProperty(Batched = true, Name = "wednesday", Fetch = "wednesdayRef")]
+        [EfIdProperty(true, false, "wednesdayRef", "wednesday")]
         public string wednesday { get; set; }
-        [EfIdProperty(Batched = true, Name = "thursday", Fetch = "thursdayRef")]
+        [EfIdProperty(true, false, "thursdayRef", "thursday")]
         public string thursday { get; set; }
-        [EfIdProperty(Batched = true, Name = "friday", Fetch = "fridayRef")]
+        [EfIdProperty(true, false, "fridayRef", "friday")]
         public string friday { get; set; }
-        [EfIdProperty(Batched = true, Name = "saturday", Fetch = "saturdayRef")]
+        [EfIdProperty(true, false, "saturdayRef", "saturday")]
         public string saturday { get; set; }
         /// <summary>
         /// Reverse link from the calendars that point at this week. It is excluded from script
         /// serialization, and nothing in this class writes to it.
         /// </summary>
-        [EfRefProperty(Name = "calendarCalendarWeekBackRefIds", Back = "calendarCalendarWeekBack")]
+        [EfRefProperty(false, false, "calendarCalendarWeekBackRefIds", "calendarCalendarWeekBack")]
         [ScriptIgnore]
         public virtual ICollection<CalendarCalendar> calendarCalendarWeekBackRef { get; set; }
-        [EfRefProperty(Batched = true, Name = "friday", Fetch = "friday")]
+        [EfRefProperty(true, false, "friday", "friday")]
         public virtual CalendarDay fridayRef { get; set; }
-        [EfRefProperty(Batched = true, Name = "monday", Fetch = "monday")]
+        [EfRefProperty(true, false, "monday", "monday")]
         public virtual CalendarDay mondayRef { get; set; }
-        [EfRefProperty(Batched = true, Name = "saturday", Fetch = "saturday")]
+        [EfRefProperty(true, false, "saturday", "saturday")]
         public virtual CalendarDay saturdayRef { get; set; }
-        [EfRefProperty(Batched = true, Name = "sunday", Fetch = "sunday")]
+        [EfRefProperty(true, false, "sunday", "sunday")]
         public virtual CalendarDay sundayRef { get; set; }
-        [EfRefProperty(Batched = true, Name = "thursday", Fetch = "thursday")]
+        [EfRefProperty(true, false, "thursday", "thursday")]
         public virtual CalendarDay thursdayRef { get; set; }
-        [EfRefProperty(Batched = true, Name = "tuesday", Fetch = "tuesday")]
+        [EfRefProperty(true, false, "tuesday", "tuesday")]
         public virtual CalendarDay tuesdayRef { get; set; }
-        [EfRefProperty(Batched = true, Name = "wednesday", Fetch = "wednesday")]
+        [EfRefProperty(true, false, "wednesday", "wednesday")]
         public virtual CalendarDay wednesdayRef { get; set; }
 
         /// <summary>

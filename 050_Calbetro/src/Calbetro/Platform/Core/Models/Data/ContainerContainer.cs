@@ -5,7 +5,6 @@ using System.Data.Entity;
 using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Runtime;
 using Calbetro.Platform.Export;
 using Calbetro.Platform.Core.Models;
 using System.Linq.Expressions;
@@ -173,6 +172,50 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		[EfIdProperty(false, false, "reportRef", "report")]
 		public virtual string[] reportRefIds { get; set; }
+
+		/// <summary>
+		/// The container owns its document categories: they are created, edited and removed with
+		/// it, so they cannot be given by id.
+		/// </summary>
+		[EfRefProperty(true, false, "documentCategoriesRefIds", "documentCategories")]
+		public virtual ICollection<DocumentCategory> documentCategoriesRef { get; set; }
+
+		[EfIdProperty(true, false, "documentCategoriesRef", "documentCategories")]
+		public virtual string[] documentCategoriesRefIds { get; set; }
+
+		/// <summary>
+		/// The member accounts (rooms, projects), kept as container:member facts.
+		/// </summary>
+		[EfRefProperty(false, false, "memberRefIds", "member")]
+		public virtual ICollection<AccountAccount> memberRef { get; set; }
+
+		[EfIdProperty(false, false, "memberRef", "member")]
+		public virtual string[] memberRefIds { get; set; }
+
+		[JsonIgnore]
+		[ScriptIgnore]
+		[EfRefProperty(false, true, "calendarItemEventContainerBackRefIds", "calendarItemEventContainerBack")]
+		public virtual ICollection<CalendarItemEvent> calendarItemEventContainerBackRef { get; set; }
+
+		[JsonIgnore]
+		[ScriptIgnore]
+		[EfRefProperty(false, true, "calendarQueryArgsContainerBackRefIds", "calendarQueryArgsContainerBack")]
+		public virtual ICollection<CalendarQueryArgs> calendarQueryArgsContainerBackRef { get; set; }
+
+		[JsonIgnore]
+		[ScriptIgnore]
+		[EfRefProperty(false, true, "documentCategoryCategoryContainerBackRefIds", "documentCategoryCategoryContainerBack")]
+		public virtual ICollection<DocumentCategory> documentCategoryCategoryContainerBackRef { get; set; }
+
+		[JsonIgnore]
+		[ScriptIgnore]
+		[EfRefProperty(false, true, "userTaskContainerBackRefIds", "userTaskContainerBack")]
+		public virtual ICollection<UserTask> userTaskContainerBackRef { get; set; }
+
+		[JsonIgnore]
+		[ScriptIgnore]
+		[EfRefProperty(false, true, "timesheetReportSettingsFilterContainerBackRefIds", "timesheetReportSettingsFilterContainerBack")]
+		public virtual ICollection<TimesheetReportSettings> timesheetReportSettingsFilterContainerBackRef { get; set; }
 		
 		/// <summary>
 		/// The cast only works because DefaultCreationProperties is created as a HashSet. Assigning
@@ -298,7 +341,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			ContainerContainer item = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
 			// A missing container raises ObjectNotFoundException instead of returning null.
 			if (item == null)
-				throw new Infrastructure.ObjectNotFoundException(id.ToQName());
+				throw new ObjectNotFoundException(id.ToQName());
 			if (modifyProperties.Contains(EntityProperty.creatorName))
 			{
 				Set_creatorName(context, item, obj, false);
@@ -471,6 +514,52 @@ namespace Calbetro.Platform.Core.Models.Data
 					target.reportRef.Add(context.Data.DashboardDashboard.Where(o => o.id == id).FirstOrDefault());
 				}
 			}
+		}
+
+		/// <summary>
+		/// Categories of source that already belong to target are edited, the new ones are created
+		/// and the ones no longer listed are removed; a null collection removes them all.
+		/// </summary>
+		public static void Set_documentCategoriesRef(RequestContext context, ContainerContainer target, ContainerContainer source, bool create)
+		{
+			if (source.documentCategoriesRef == null)
+			{
+				if (target.documentCategoriesRef != null)
+				{
+					foreach (var category in target.documentCategoriesRef.ToArray())
+						context.Data.DocumentCategory.Remove(category);
+				}
+				target.documentCategoriesRef = null;
+				return;
+			}
+			var sourceItems = source.documentCategoriesRef.ToArray();
+			var existing = create || target.documentCategoriesRef == null ? new DocumentCategory[0] : target.documentCategoriesRef.ToArray();
+			foreach (var category in existing.Where(e => !sourceItems.Any(n => n.id == e.id)))
+				context.Data.DocumentCategory.Remove(category);
+			target.documentCategoriesRef = sourceItems.Select(n => existing.Any(e => e.id == n.id) ? DocumentCategory.Edit(context, n.id, n) : DocumentCategory.Create(context, n)).ToList();
+		}
+
+		/// <summary>
+		/// Replaces the container:member facts with the ids in source.memberRef; a null collection
+		/// removes every member.
+		/// </summary>
+		public static void Set_memberRef(RequestContext context, ContainerContainer target, ContainerContainer source, bool create)
+		{
+			SetMembers(context, target, source.memberRef == null ? new string[0] : source.memberRef.Select(o => o.id).ToArray());
+		}
+
+		public static void Set_memberRefIds(RequestContext context, ContainerContainer target, ContainerContainer source, bool create)
+		{
+			SetMembers(context, target, source.memberRefIds ?? new string[0]);
+		}
+
+		static void SetMembers(RequestContext context, ContainerContainer target, string[] members)
+		{
+			var targetObjectId = target.id.ToQName();
+			var navigationPropertyId = "dalnono.container.member".ToQName();
+			var old = context.Axioms.GetFacts(targetObjectId, navigationPropertyId).Select(q => q.ToClientString()).ToArray();
+			context.Model.RemoveStatements(old.Except(members).Select(r => new Statement(targetObjectId, navigationPropertyId, r.ToQName())));
+			context.Model.AddStatements(members.Except(old).Select(a => new Statement(targetObjectId, navigationPropertyId, a.ToQName())));
 		}
 
 		/// <summary>

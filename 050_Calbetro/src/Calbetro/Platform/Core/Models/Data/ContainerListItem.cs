@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Collections.Generic;
 using System.DirectoryServices.Protocols;
-using Calbetro.Platform.Core.Controllers;
 using Calbetro.Platform.Infrastructure;
 
 // ReSharper disable once CheckNamespace
@@ -35,7 +34,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public string description { get; set; }
 
-        [EfIdPropertyAttribute(useExplicitForeignKey: false, useImplicitForeignKey: false, idPropertyName: "prototypeIdRef", identityPropertyName: "prototypeId")]
+        [EfIdProperty(false, false, "prototypeIdRef", "prototypeId")]
         public string prototypeId { get; set; }
 
         public string prototypeName { get; set; }
@@ -50,25 +49,25 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public string name { get; set; }
 
-        [EfRefPropertyAttribute(useExplicitForeignKey: false, useImplicitForeignKey: false, refIdPropertyName: "prototypeId", refIdentityPropertyName: "prototypeId")]
+        [EfRefProperty(false, false, "prototypeId", "prototypeId")]
         public virtual Prototype prototypeIdRef { get; set; }
 
-        [EfRefPropertyAttribute(useExplicitForeignKey: false, useImplicitForeignKey: true, refIdPropertyName: "containerContainerListListBackRefIds", refIdentityPropertyName: "containerContainerListListBack")]
+        [EfRefProperty(false, true, "containerContainerListListBackRefIds", "containerContainerListListBack")]
         [JsonIgnore]
         [ScriptIgnore]
         public virtual ICollection<ContainerContainerList> containerContainerListListBackRef { get; set; }
 
-        [EfRefPropertyAttribute(useExplicitForeignKey: false, useImplicitForeignKey: true, refIdPropertyName: "prototypeUsedInBackRefIds", refIdentityPropertyName: "prototypeUsedInBack")]
+        [EfRefProperty(false, true, "prototypeUsedInBackRefIds", "prototypeUsedInBack")]
         [JsonIgnore]
         [ScriptIgnore]
         public virtual ICollection<Prototype> prototypeUsedInBackRef { get; set; }
 
-        [EfRefPropertyAttribute(useExplicitForeignKey: false, useImplicitForeignKey: true, refIdPropertyName: "prototypeListItemUsedIn1BackRefIds", refIdentityPropertyName: "prototypeListItemUsedIn1Back")]
+        [EfRefProperty(false, true, "prototypeListItemUsedIn1BackRefIds", "prototypeListItemUsedIn1Back")]
         [JsonIgnore]
         [ScriptIgnore]
         public virtual ICollection<PrototypeListItem> prototypeListItemUsedIn1BackRef { get; set; }
 
-        [EfRefPropertyAttribute(useExplicitForeignKey: false, useImplicitForeignKey: true, refIdPropertyName: "workspaceWorkspaceListList1BackRefIds", refIdentityPropertyName: "workspaceWorkspaceListList1Back")]
+        [EfRefProperty(false, true, "workspaceWorkspaceListList1BackRefIds", "workspaceWorkspaceListList1Back")]
         [JsonIgnore]
         [ScriptIgnore]
         public virtual ICollection<WorkspaceWorkspaceList> workspaceWorkspaceListList1BackRef { get; set; }

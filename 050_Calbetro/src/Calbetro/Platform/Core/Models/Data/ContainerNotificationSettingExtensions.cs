@@ -1,11 +1,9 @@
 using System.Data.Entity;
 using System.Linq;
 using System.DirectoryServices.Protocols;
-using Calbetro.Platform.Core.Controllers;
 
 // ReSharper disable once CheckNamespace
 
-using Calbetro.Platform.Core.Models.Reference;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -9,7 +9,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Web;
 	using System.Web.Script.Serialization;
 	using Calbetro.Logics;
-	using Calbetro.Platform.Host;
 
 	[EfClass]
 	public class ConversationConversation
@@ -76,19 +75,19 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public bool? isDialog { get; set; }
 
-		[EfRefProperty(false, false, "creator", "creator", null, null)]
+		[EfRefProperty(false, false, "creator", "creator")]
 		public virtual AccountAccount creatorRef { get; set; }
 
-		[EfRefProperty(false, false, "documentsRefIds", "documents", null, "dalnono.conversation.documents")]
+		[EfRefProperty(false, false, "documentsRefIds", "documents")]
 		public virtual ICollection<DocumentDocument> documentsRef { get; set; }
 
-		[EfRefProperty(false, false, "memberRefIds", "member", null, "dalnono.conversation.member")]
+		[EfRefProperty(false, false, "memberRefIds", "member")]
 		public virtual ICollection<Object> memberRef { get; set; }
 
-		[EfRefProperty(false, false, "systemTypeRefIds", "systemType", null, "dalnono.systemType")]
+		[EfRefProperty(false, false, "systemTypeRefIds", "systemType")]
 		public virtual ICollection<Object> systemTypeRef { get; set; }
 
-		[EfRefProperty(false, true, "documentDocumentSharedWithConversationsBackRefIds", "documentDocumentSharedWithConversationsBack", null, "dalnono.document.sharedWithConversations")]
+		[EfRefProperty(false, true, "documentDocumentSharedWithConversationsBackRefIds", "documentDocumentSharedWithConversationsBack")]
 		[ScriptIgnore]
 		[Newtonsoft.Json.JsonIgnore]
 		public virtual ICollection<DocumentDocument> documentDocumentSharedWithConversationsBackRef { get; set; }

@@ -9,12 +9,9 @@ namespace Calbetro.Platform.Core.Models.Data
     using Calbetro.Logics;
     using Calbetro.Platform;
 
-    using Calbetro.Platform.Extensions;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Storage;
 
     using Calbetro.Platform.DomainModel;
-    using Calbetro.Platform.Storage.Entity;
     using Newtonsoft.Json;
 
     [EfClass]

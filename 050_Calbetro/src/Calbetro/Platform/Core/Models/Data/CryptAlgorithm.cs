@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Web.Script.Serialization;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.DataAccess;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
 

@@ -4,9 +4,8 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.DataAccess;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
 

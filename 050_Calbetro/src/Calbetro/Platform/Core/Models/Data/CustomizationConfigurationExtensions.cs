@@ -1,9 +1,8 @@
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.DataAccess;
 using Newtonsoft.Json;
 
 namespace Calbetro.Platform.Core.Models.Data

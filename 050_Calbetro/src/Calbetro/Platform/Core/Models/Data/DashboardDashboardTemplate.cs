@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Data.Entity;
-using Calbetro.Data.Entity.Infrastructure;
 using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Platform.Core.Models.Data

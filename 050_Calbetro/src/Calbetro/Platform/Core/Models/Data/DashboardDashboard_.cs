@@ -5,9 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Web.Script.Serialization;
 
-using Calbetro.Core;
 using Calbetro.Data.Entity;
-using Calbetro.Platform.Core.Workspace;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
 
@@ -266,7 +264,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		{
 			// The ids are copied into an array first, so clearing target.widgetRef cannot disturb
 			// enumeration when source and target are the same object, as they are in Create.
-			var sourceIds = source.widgetRef != null ? source.widgetRef.Select(o => o.id).ToArray() : EmptyArray<string>.Value;
+			var sourceIds = source.widgetRef != null ? source.widgetRef.Select(o => o.id).ToArray() : System.Array.Empty<string>();
 			// target.widgetRef must be non-null here. The constructor guarantees it on create, and
 			// ExpandedSetForEdit includes it on edit.
 			target.widgetRef.Clear();
@@ -278,7 +276,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		{
 			// A null id array is treated as empty and removes all widgets. An empty array does the
 			// same.
-			var sourceIds = source.widgetRefIds ?? EmptyArray<string>.Value;
+			var sourceIds = source.widgetRefIds ?? System.Array.Empty<string>();
 			target.widgetRef.Clear();
 			foreach (var id in sourceIds)
 				target.widgetRef.Add(context.Data.DashboardWidget.FirstOrDefault(o => o.id == id));

@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Data.Entity;
-using Calbetro.Data.Entity.Infrastructure;
 using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Platform.Core.Models.Data

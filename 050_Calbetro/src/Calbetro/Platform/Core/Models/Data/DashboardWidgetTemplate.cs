@@ -7,10 +7,8 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
     using System.Linq.Expressions;
-    using Calbetro.Data.Memstore;
     using Calbetro.Platform.Infrastructure;
     using Calbetro.Logics.Formulae;
-    using Calbetro.Platform.Core;
 
     /// <summary>
     /// Extension form so a template query can be expanded inline, as in query.Expand().

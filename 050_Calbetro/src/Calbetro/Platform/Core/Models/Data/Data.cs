@@ -7,7 +7,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using Calbetro.Platform.Infrastructure;
 	using Newtonsoft.Json;
 	using Calbetro.Logics;
-	using Calbetro.Platform.DomainModel.Model;
 	using System.Data.Entity;
 	using System.Web.Script.Serialization;
 

@@ -1,7 +1,6 @@
 using System.Data.Entity;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using Calbetro.Data.Memstore;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Logics.Formulae;
 using Calbetro.Platform.Core;

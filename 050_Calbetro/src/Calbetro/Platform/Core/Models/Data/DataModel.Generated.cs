@@ -6,19 +6,11 @@ using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Web.Http.OData;
-using System.Web.Http.OData.Extensions;
 using System.Web.Script.Serialization;
 using Calbetro.Data.Entity;
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Infrastructure;
-using DotNetOpenAuth.Messaging;
-using Microsoft.OData.Core;
-using Microsoft.OData.Core.UriParser.Semantic;
 using System.Data.SqlTypes;
-using Calbetro.Data.Entity.RelationalSchema;
-using Calbetro.Util;
-using Calbetro.Data.Entity.Store;
 using System.Linq.Expressions;
 
 namespace Calbetro.Platform.Core.Models.Data

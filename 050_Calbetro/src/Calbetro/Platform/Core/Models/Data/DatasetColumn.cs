@@ -6,8 +6,6 @@ namespace Calbetro.Platform.Core.Models.Data {
     using System.Linq.Expressions;
     using System.Web.Script.Serialization;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Contracts;
-    using Calbetro.Platform.Infrastructure.Serialization;
     using Newtonsoft.Json;
 
     /// <summary>

@@ -343,10 +343,10 @@ namespace Calbetro.Platform.Core.Models.Data
 		public string id { get; set; }
 		public bool? noSecurityCheck { get; set; }
 
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"containerRef", refType:"container")]
+		[EfIdProperty(false, false, "containerRef", "container")]
 		public string container { get; set; }
 
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"queryRef", refType:"query")]
+		[EfIdProperty(false, false, "queryRef", "query")]
 		public string query { get; set; }
 		public string expression { get; set; }
 		public string name { get; set; }
@@ -356,78 +356,78 @@ namespace Calbetro.Platform.Core.Models.Data
 		public bool? system { get; set; }
 		public int? itemsLimit { get; set; }
 
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"emailSettingsRef", refType:"emailSettings")]
+		[EfIdProperty(false, false, "emailSettingsRef", "emailSettings")]
 		public string emailSettings { get; set; }
 		public DateTime? lastWriteDate { get; set; }
 
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"modifiedByRef", refType:"modifiedBy")]
+		[EfIdProperty(false, false, "modifiedByRef", "modifiedBy")]
 		public string modifiedBy { get; set; }
 		public string clientData { get; set; }
 		public string clientDataUri { get; set; }
 		
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"modifiedBy", backRefType:"modifiedBy")]
+		[EfRefProperty(false, false, "modifiedBy", "modifiedBy")]
 		public virtual AccountAccount modifiedByRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"container", backRefType:"container")]
+		[EfRefProperty(false, false, "container", "container")]
 		public virtual ContainerContainer containerRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"emailSettings", backRefType:"emailSettings")]
+		[EfRefProperty(false, false, "emailSettings", "emailSettings")]
 		public virtual DatasetEmailSettings emailSettingsRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"query", backRefType:"query")]
+		[EfRefProperty(false, false, "query", "query")]
 		public virtual QueryUserQuery queryRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"datasetDataSetArrayDataConfigBackRefIds", backRefType:"datasetDataSetArrayDataConfigBack")]
+		[EfRefProperty(false, true, "datasetDataSetArrayDataConfigBackRefIds", "datasetDataSetArrayDataConfigBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<DatasetDataSetArrayData> datasetDataSetArrayDataConfigBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"datasetDataSetDataConfigBackRefIds", backRefType:"datasetDataSetDataConfigBack")]
+		[EfRefProperty(false, true, "datasetDataSetDataConfigBackRefIds", "datasetDataSetDataConfigBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<DatasetDataSetData> datasetDataSetDataConfigBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"datasetQueryConfigIdBackRefIds", backRefType:"datasetQueryConfigIdBack")]
+		[EfRefProperty(false, true, "datasetQueryConfigIdBackRefIds", "datasetQueryConfigIdBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<DatasetQueryConfig> datasetQueryConfigIdBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"dataviewDataViewSourceDatasetBackRefIds", backRefType:"dataviewDataViewSourceDatasetBack")]
+		[EfRefProperty(false, true, "dataviewDataViewSourceDatasetBackRefIds", "dataviewDataViewSourceDatasetBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<DataviewDataView> dataviewDataViewSourceDatasetBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"dataviewDataViewTargetDatasetBackRefIds", backRefType:"dataviewDataViewTargetDatasetBack")]
+		[EfRefProperty(false, true, "dataviewDataViewTargetDatasetBackRefIds", "dataviewDataViewTargetDatasetBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<DataviewDataView> dataviewDataViewTargetDatasetBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"externalPageGroupDataSetBackRefIds", backRefType:"externalPageGroupDataSetBack")]
+		[EfRefProperty(false, true, "externalPageGroupDataSetBackRefIds", "externalPageGroupDataSetBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<ExternalPageGroup> externalPageGroupDataSetBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"formDataSetDataConfigBackRefIds", backRefType:"formDataSetDataConfigBack")]
+		[EfRefProperty(false, true, "formDataSetDataConfigBackRefIds", "formDataSetDataConfigBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<FormDataSetData> formDataSetDataConfigBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"formDataViewDataConfigBackRefIds", backRefType:"formDataViewDataConfigBack")]
+		[EfRefProperty(false, true, "formDataViewDataConfigBackRefIds", "formDataViewDataConfigBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<FormDataViewData> formDataViewDataConfigBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"outlookObjectTypeQueryChangedObjectsBackRefIds", backRefType:"outlookObjectTypeQueryChangedObjectsBack")]
+		[EfRefProperty(false, true, "outlookObjectTypeQueryChangedObjectsBackRefIds", "outlookObjectTypeQueryChangedObjectsBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<OutlookObjectType> outlookObjectTypeQueryChangedObjectsBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"outlookObjectTypeQueryLastSyncObjectsBackRefIds", backRefType:"outlookObjectTypeQueryLastSyncObjectsBack")]
+		[EfRefProperty(false, true, "outlookObjectTypeQueryLastSyncObjectsBackRefIds", "outlookObjectTypeQueryLastSyncObjectsBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<OutlookObjectType> outlookObjectTypeQueryLastSyncObjectsBackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"containerContainerDatasetBackRefIds", backRefType:"containerContainerDatasetBack")]
+		[EfRefProperty(false, true, "containerContainerDatasetBackRefIds", "containerContainerDatasetBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<ContainerContainer> containerContainerDatasetBackRef { get; set; }
@@ -436,49 +436,49 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// The collection and its id array describe the same link. ExpandSet fills the array from
 		/// the stored rows, and the RefIds setter turns an array back into records.
 		/// </summary>
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"sharedWithRefIds", backRefType:"sharedWith")]
+		[EfRefProperty(false, false, "sharedWithRefIds", "sharedWith")]
 		public virtual ICollection<AccountGroup> sharedWithRef { get; set; }
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"sharedWithRef", refType:"sharedWith")]
+		[EfIdProperty(false, false, "sharedWithRef", "sharedWith")]
 		public virtual string[] sharedWithRefIds { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"sourceContainerRefIds", backRefType:"sourceContainer")]
+		[EfRefProperty(false, false, "sourceContainerRefIds", "sourceContainer")]
 		public virtual ICollection<ContainerContainer> sourceContainerRef { get; set; }
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"sourceContainerRef", refType:"sourceContainer")]
+		[EfIdProperty(false, false, "sourceContainerRef", "sourceContainer")]
 		public virtual string[] sourceContainerRefIds { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"sourceItemPrototypeRefIds", backRefType:"sourceItemPrototype")]
+		[EfRefProperty(false, false, "sourceItemPrototypeRefIds", "sourceItemPrototype")]
 		public virtual ICollection<Prototype> sourceItemPrototypeRef { get; set; }
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"sourceItemPrototypeRef", refType:"sourceItemPrototype")]
+		[EfIdProperty(false, false, "sourceItemPrototypeRef", "sourceItemPrototype")]
 		public virtual string[] sourceItemPrototypeRefIds { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"libraryLibraryDataset1BackRefIds", backRefType:"libraryLibraryDataset1Back")]
+		[EfRefProperty(false, true, "libraryLibraryDataset1BackRefIds", "libraryLibraryDataset1Back")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<LibraryLibrary> libraryLibraryDataset1BackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"taskContainerTaskContainerDataset2BackRefIds", backRefType:"taskContainerTaskContainerDataset2Back")]
+		[EfRefProperty(false, true, "taskContainerTaskContainerDataset2BackRefIds", "taskContainerTaskContainerDataset2Back")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<TaskContainerTaskContainer> taskContainerTaskContainerDataset2BackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:true, backRefProperty:"workspaceWorkspaceDataset3BackRefIds", backRefType:"workspaceWorkspaceDataset3Back")]
+		[EfRefProperty(false, true, "workspaceWorkspaceDataset3BackRefIds", "workspaceWorkspaceDataset3Back")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<WorkspaceWorkspace> workspaceWorkspaceDataset3BackRef { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"columnsRefIds", backRefType:"columns")]
+		[EfRefProperty(false, false, "columnsRefIds", "columns")]
 		public virtual ICollection<DatasetColumn> columnsRef { get; set; }
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"columnsRef", refType:"columns")]
+		[EfIdProperty(false, false, "columnsRef", "columns")]
 		public virtual string[] columnsRefIds { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"groupByRefIds", backRefType:"groupBy")]
+		[EfRefProperty(false, false, "groupByRefIds", "groupBy")]
 		public virtual ICollection<DatasetGroupBy> groupByRef { get; set; }
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"groupByRef", refType:"groupBy")]
+		[EfIdProperty(false, false, "groupByRef", "groupBy")]
 		public virtual string[] groupByRefIds { get; set; }
 
-		[EfRefProperty(isOwner:false, isMultivalue:false, backRefProperty:"sortByRefIds", backRefType:"sortBy")]
+		[EfRefProperty(false, false, "sortByRefIds", "sortBy")]
 		public virtual ICollection<DatasetSortBy> sortByRef { get; set; }
-		[EfIdProperty(isOwner:false, isMultivalue:false, refProperty:"sortByRef", refType:"sortBy")]
+		[EfIdProperty(false, false, "sortByRef", "sortBy")]
 		public virtual string[] sortByRefIds { get; set; }
 
 

@@ -126,7 +126,7 @@ namespace Calbetro.Platform.Core.Models.Data
             var entity = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
             if ((entity == null))
             {
-                throw new Infrastructure.ObjectNotFoundException(id.ToQName());
+                throw new ObjectNotFoundException(id.ToQName());
             }
             // Edit never changes id, even when id is in modifyProperties. Neither Create nor Edit
             // calls the column setters. When both config and configRef are requested, config is

@@ -92,7 +92,7 @@ namespace Calbetro.Platform.Core.Models.Data
             var entity = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
             if ((entity == null))
             {
-                throw new Infrastructure.ObjectNotFoundException(id.ToQName());
+                throw new ObjectNotFoundException(id.ToQName());
             }
             // Only item is checked here, so putting id in modifyProperties has no effect in Edit.
             if (modifyProperties.Contains(EntityProperty.item))

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Platform.Core.Models.Common;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.AbstractTypes;
-using Calbetro.Platform.Infrastructure.ManagedDataview;
-using Calbetro.Platform.Infrastructure.Models;
-using Calbetro.Platform.Infrastructure.PathQuerying;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

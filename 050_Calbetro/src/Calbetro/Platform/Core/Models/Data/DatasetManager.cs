@@ -2,25 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using Calbetro.Platform.Contracts;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Localization;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Models;
-using Calbetro.Platform.Infrastructure.Models.Data;
 using Calbetro.Data.Entity;
-using Calbetro.Platform.Core.Models.DatasetCreateParameters;
 using Calbetro.Logics;
-using Calbetro.Logics.Builders;
-using Calbetro.Logics.Directories;
-using Calbetro.Logics.Exceptions;
 using Calbetro.Logics.Ontology;
-using Calbetro.Logics.Ontology.Performance;
 using Calbetro.Platform.Core.Models;
-using Calbetro.Platform.Core.Models.DatasetEventArgs;
-using Calbetro.Platform.Core.Models.Filters;
-using Calbetro.Platform.Core.Models.Objects;
-using Calbetro.Platform.Infrastructure.Exceptions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -101,7 +89,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			var entity = ExpandedSetForEdit(context, modifyProperties)
 				.SingleOrDefault(o => o.id == id);
 			if(entity == null)
-				throw new Calbetro.Platform.Infrastructure.ObjectNotFoundException(id.ToQName());
+				throw new ObjectNotFoundException(id.ToQName());
 			
 			// When both listRef and listRefIds are requested, listRefIds runs last and its ids
 			// win.
@@ -313,7 +301,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			var entity = ExpandedSetForEdit(context, modifyProperties)
 				.SingleOrDefault(o => o.id == id);
 			if(entity == null)
-				throw new Calbetro.Platform.Infrastructure.ObjectNotFoundException(id.ToQName());
+				throw new ObjectNotFoundException(id.ToQName());
 			
 			if(modifyProperties.Contains(DatasetListItem.EntityProperty.id1))
 				Set_id1(context, entity, obj, false);

@@ -14,7 +14,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Dynamic;
     using System.Web.Script.Serialization;
     using Newtonsoft.Json;
-    using EntityFramework.Extensions;
     using Calbetro.Platform.Infrastructure;
     #endregion
     [EfClass]
@@ -91,7 +90,7 @@ namespace Calbetro.Platform.Core.Models.Data
             if(dbObj == null)
             {
                 // A missing id is reported as an exception, not as a null return.
-                throw new ObjectNotFoundException(id.ToQName());
+                throw new Calbetro.Platform.Core.ObjectNotFoundException(id.ToQName());
             }
             // Only the chosen fields are copied from obj onto the tracked row. Other fields keep
             // their stored values, even where obj holds null.

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.EntityContext;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -5,7 +5,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Linq;
     using Calbetro.Data.Entity;
     using Calbetro.Logics;
-    using Ontology;
     
     /// <summary>
     /// Lets a LINQ query over comment types be materialised with .Expand(), so callers do not need

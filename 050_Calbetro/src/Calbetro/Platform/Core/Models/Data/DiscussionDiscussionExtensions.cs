@@ -3,7 +3,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Linq;
     using Calbetro.Data.Entity;
     using Calbetro.Logics;
-    using Ontology;
     
     public static class DiscussionDiscussionExtensions
     {

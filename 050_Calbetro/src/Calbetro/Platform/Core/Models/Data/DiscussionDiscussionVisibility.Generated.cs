@@ -8,10 +8,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 
-using Calbetro.Data.Resources;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Directory.Bootstrap;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Logics.Loient;
-using Calbetro.Ontology;
 
 
 namespace Calbetro.Platform.Core.Models.Data
@@ -69,14 +67,14 @@ namespace Calbetro.Platform.Core.Models.Data
                         public string categoryTitle { get; set; }
                         
         
-                [EfRefProperty(false, false, "categoryContainer", "categoryContainer", null, null)]
+                [EfRefProperty(false, false, "categoryContainer", "categoryContainer")]
                 public virtual ContainerContainer categoryContainerRef { get; set; }
 
                 /// <summary>
                 /// Kept out of JSON and script serialization, which also keeps the serializers from
                 /// following the document links back to this category.
                 /// </summary>
-                [EfRefProperty(false, true, "documentDocumentCategoriesBackRefIds", "documentDocumentCategoriesBack", null, "dalnono.document.categories")]
+                [EfRefProperty(false, true, "documentDocumentCategoriesBackRefIds", "documentDocumentCategoriesBack")]
                 [System.Web.Script.Serialization.ScriptIgnore]
                 [Newtonsoft.Json.JsonIgnore]
                 public virtual ICollection<DocumentDocument> documentDocumentCategoriesBackRef
@@ -85,7 +83,7 @@ namespace Calbetro.Platform.Core.Models.Data
                       set;
                 }
 
-                [EfRefProperty(false, true, "containerContainerDocumentCategoriesBackRefIds", "containerContainerDocumentCategoriesBack", null, "dalnono.container.documentCategories")]
+                [EfRefProperty(false, true, "containerContainerDocumentCategoriesBackRefIds", "containerContainerDocumentCategoriesBack")]
                 [System.Web.Script.Serialization.ScriptIgnore]
                 [Newtonsoft.Json.JsonIgnore]
                 public virtual ICollection<ContainerContainer> containerContainerDocumentCategoriesBackRef

@@ -6,12 +6,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 
-using Calbetro.Data.Resources;
-using Calbetro.Logics.Brain.Context;
 using Calbetro.Logics.Ontology;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Directory.Bootstrap;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

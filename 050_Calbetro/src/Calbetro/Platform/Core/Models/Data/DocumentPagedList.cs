@@ -48,7 +48,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// Both link properties map to the same fact predicate, so each may overwrite the other's
         /// changes when both are set in one call.
         /// </summary>
-        [EfRefProperty(false, false, "pagedDocumentsRefIds", "pagedDocuments", null, "dalnono.document.pagedDocuments")]
+        [EfRefProperty(false, false, "pagedDocumentsRefIds", "pagedDocuments")]
         public virtual ICollection<DocumentDocument> pagedDocumentsRef { get; set; }
 
         [EfIdProperty(false, false, "pagedDocumentsRef", "pagedDocuments")]

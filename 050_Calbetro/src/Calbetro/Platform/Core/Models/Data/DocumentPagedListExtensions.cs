@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Logics.Loient;
-using Calbetro.Ontology;
 
 
 namespace Calbetro.Platform.Core.Models.Data

@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using Calbetro.Core;
-using Calbetro.Core.Context;
-using Calbetro.Core.Extensions;
-using Calbetro.Data.Context;
-using Core.Models.Data;
-using Calbetro.Ext.Common;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.EntityContext;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -7,7 +7,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Linq.Expressions;
 	using System.Web.Script.Serialization;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.Core;
 	using Calbetro.Platform.Core.Models;
 	using Newtonsoft.Json;
 	

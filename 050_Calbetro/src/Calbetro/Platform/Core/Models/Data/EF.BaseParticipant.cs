@@ -4,7 +4,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Collections.Generic;
     using System.Linq;
     using Calbetro.Logics;
-    using Calbetro.Platform.Core.Metadata;
     
     /// <summary>
     /// Record for tabbed search results. Its item and tab links are stored as statements in the
@@ -43,28 +42,28 @@ namespace Calbetro.Platform.Core.Models.Data
             set;
         }
 
-        [EfRefProperty(isRequired: false, isBackReference: false, inverseEndIdPropertyName: "itemsRefIds", inverseEndPropertyName: "items", labelQName: null, expression: "dalnono.search.results.items")]
+        [EfRefProperty(false, false, "itemsRefIds", "items")]
         public virtual ICollection< SearchSearchItem > itemsRef // dalnono.search.results.items
         {
             get;
             set;
         }
 
-        [EfRefProperty(isRequired: false, isBackReference: false, inverseEndIdPropertyName: "tabsRefIds", inverseEndPropertyName: "tabs", labelQName: null, expression: "dalnono.search.results.tabs")]
+        [EfRefProperty(false, false, "tabsRefIds", "tabs")]
         public virtual ICollection< Object > tabsRef // dalnono.search.results.tabs
         {
             get;
             set;
         }
 
-        [EfIdProperty(isRequired: false, isID: false, inverseEndPropertyName: "itemsRef", inverseEndIdPropertyName: "items")]
+        [EfIdProperty(false, false, "itemsRef", "items")]
         public virtual string[] itemsRefIds
         {
             get;
             set;
         }
 
-        [EfIdProperty(isRequired: false, isID: false, inverseEndPropertyName: "tabsRef", inverseEndIdPropertyName: "tabs")]
+        [EfIdProperty(false, false, "tabsRef", "tabs")]
         public virtual string[] tabsRefIds
         {
             get;

@@ -2,6 +2,5 @@ namespace Calbetro.Platform.Core.Models.Data
 {
     using Calbetro.Logics;
     using Newtonsoft.Json;
-    using Calbetro.Platform.Core.Metadata;
     
 }

@@ -2,7 +2,6 @@ namespace Calbetro.Platform.Core.Models.Data
 {
     using System.Linq;
     using Calbetro.Logics;
-    using Calbetro.Platform.Core.Metadata;
     
     /// <summary>
     /// Fluent wrapper so a manager type query can be expanded with a RequestContext via ExpandSet.

@@ -5,7 +5,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Linq;
     using Calbetro.Logics;
     using Newtonsoft.Json;
-    using Calbetro.Platform.Core.Metadata;
     
     /// <summary>
     /// Lets a query be expanded fluently, e.g.
@@ -50,7 +49,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// Hidden from both Json.NET and JavaScriptSerializer, so serializing a report type does
         /// not walk into the settings that point back at it.
         /// </summary>
-        [System.Web.Script.Serialization.ScriptIgnore][JsonIgnore][EfRefProperty(isRequired: false, isBackReference: true, inverseEndIdPropertyName: "timesheetReportSettingsReportTypeBackRefIds", inverseEndPropertyName: "timesheetReportSettingsReportTypeBack", labelQName: null, expression: null)]
+        [System.Web.Script.Serialization.ScriptIgnore][JsonIgnore][EfRefProperty(false, true, "timesheetReportSettingsReportTypeBackRefIds", "timesheetReportSettingsReportTypeBack")]
         public virtual ICollection<TimesheetReportSettings > timesheetReportSettingsReportTypeBackRef
         {
             get;

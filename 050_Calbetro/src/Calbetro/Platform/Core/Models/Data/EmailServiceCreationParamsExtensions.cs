@@ -3,11 +3,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Platform.Core.Localization;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.DynamicModeling;
 using Calbetro.Common;
-using Calbetro.Expression;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

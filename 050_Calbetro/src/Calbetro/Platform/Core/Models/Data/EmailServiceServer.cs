@@ -86,7 +86,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		///<summary>
 		/// Описание: Шифрование.
 		/// </summary>
-		[EfIdProperty(required: true, multivalue: false, refName: "encryptionRef", refType: "encryption")]
+		[EfIdProperty(true, false, "encryptionRef", "encryption")]
 		public string encryption { get; set; }
 
 		///<summary>
@@ -97,7 +97,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		///<summary>
 		/// Описание: Шифрование.
 		/// </summary>
-		[EfRefProperty(required: true, multivalue: false, refType: "encryption", propName: "encryption")]
+		[EfRefProperty(true, false, "encryption", "encryption")]
 		public virtual EmailServiceServerEncryption encryptionRef { get; set; }
 		/// <summary>
 		/// This is left out of both JSON serializers, so serialized servers never include the
@@ -105,7 +105,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// </summary>
 		[JsonIgnore]
 		[ScriptIgnore]
-		[EfRefProperty(required: false, multivalue: true, refType: "emailServiceServiceServerBackRefIds", propName: "emailServiceServiceServerBack")]
+		[EfRefProperty(false, true, "emailServiceServiceServerBackRefIds", "emailServiceServiceServerBack")]
 		public virtual ICollection<Calbetro.Platform.Core.Models.Data.EmailServiceService> emailServiceServiceServerBackRef { get; set; }
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// </summary>
 		[ScriptIgnore]
 		[JsonIgnore]
-		[EfRefProperty(required: false, multivalue: true, refType: "notificationChannelReplyServerBackRefIds", propName: "notificationChannelReplyServerBack")]
+		[EfRefProperty(false, true, "notificationChannelReplyServerBackRefIds", "notificationChannelReplyServerBack")]
 		public virtual ICollection<Calbetro.Platform.Core.Models.Data.NotificationChannel> notificationChannelReplyServerBackRef { get; set; }
 
 		/// <summary>

@@ -61,7 +61,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// </summary>
 		[JsonIgnore]
 		[ScriptIgnore]
-		[EfRefProperty(required: false, multivalue: true, refType: "emailServiceServerEncryptionBackRefIds", propName: "emailServiceServerEncryptionBack")]
+		[EfRefProperty(false, true, "emailServiceServerEncryptionBackRefIds", "emailServiceServerEncryptionBack")]
 		public virtual ICollection<Calbetro.Platform.Core.Models.Data.EmailServiceServer> emailServiceServerEncryptionBackRef { get; set; }
 
 		/// <summary>

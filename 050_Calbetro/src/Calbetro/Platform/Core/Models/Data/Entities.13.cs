@@ -1,10 +1,10 @@
 using System;
 using System.Data.Common;
 using System.Data.Entity;
-using System.Data.EntityClient;
-using System.Data.Metadata.Edm;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Diagnostics.CodeAnalysis;
 using Calbetro.Platform.Core.Models;
 

@@ -10,11 +10,6 @@ namespace Calbetro.Platform.Core.Models.Data
         #region FormDecoratorRange original methods
 
 
-        /// <summary>
-        /// Set of FormDecoratorRange rows. Queries and changes against it go through this context
-        /// instance.
-        /// </summary>
-        public DbSet<FormDecoratorRange> FormDecoratorRange { get; set; }
 
         #endregion FormDecoratorRange original methods
 

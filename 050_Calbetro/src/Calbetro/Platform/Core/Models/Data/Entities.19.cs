@@ -8,12 +8,6 @@ namespace Calbetro.Platform.Core.Models.Data
     public partial class Entities : DbContext
     {
         /// <summary>
-        /// Each set pairs with static events of the form Action&lt;Entities, entity&gt;. A handler
-        /// gets the context that raised the event along with the record, so it can query or change
-        /// that same context.
-        /// </summary>
-        public DbSet<LicensingAccountProductInfo> LicensingAccountProductInfo { get; set; }
-        /// <summary>
         /// These events are static, so one subscription applies to every Entities instance in the
         /// process. Subscribe once, not once per context, or the handler runs several times. A
         /// static event also holds its handlers, which keeps their targets alive until they

@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Core.Models.Data
     using System;
     using System.Data.Entity;
     using System.ComponentModel.DataAnnotations.Schema;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Data.Entity.Infrastructure;
     
     public partial class Entities : DbContext

@@ -3,15 +3,11 @@ using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using Calbetro.Common;
-using Calbetro.Platform.Core.Models.Dto;
 using Calbetro.Platform.Expression;
 using Calbetro.Platform.FullTextSearch;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.ObjectFactory;
-using Calbetro.Platform.Logging;
 using Calbetro.Platform.Scheduling;
 using System.Data.Entity.Core.Objects;
-using Serial.License.KeyGeneration.BitsConverter;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration.Conventions;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -16,11 +16,6 @@ namespace Calbetro.Platform.Core.Models.Data
     public partial class Entities : DbContext
     {
         #region Расширения для свойства NotificationRecipientRecipientRole
-        /// <summary>
-        /// Only delete events are declared for this set, so no Added or Modified events exist for
-        /// it.
-        /// </summary>
-        public DbSet<NotificationRecipientRecipientRole> NotificationRecipientRecipientRole { get; set; }
 
         /// <summary>
         /// These events are static, so a handler subscribed once fires for every Entities instance;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration.Conventions;
-using Calbetro.Platform.Infrastructure.Models.Data;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Entity;
-using Calbetro.Platform.Core.Models.Data.Base;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -2,17 +2,12 @@ namespace Calbetro.Platform.Core.Models.Data {
     using System;
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     
     /// <summary>
     /// Произвольный контекст данных модели "Entities"
     /// </summary>
     public partial class Entities : DbContext {
-        /// <summary>
-        /// Each DbSet property is followed by the events for the same entity type; keep a new
-        /// table's DbSet and its events together in that order.
-        /// </summary>
-        public DbSet<SearchFieldMatch> SearchFieldMatch { get; set; }
 
         /// <summary>
         /// This event is static, so a handler receives deletions from every Entities instance; the

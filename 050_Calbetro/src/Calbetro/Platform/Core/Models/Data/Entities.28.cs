@@ -16,11 +16,6 @@ namespace Calbetro.Platform.Core.Models.Data
         public static event Action<Entities, TimesheetQueryArgs> OnPreTimesheetQueryArgsDeleted; 
         public static event Action<Entities, TimesheetQueryArgs> OnPostTimesheetQueryArgsDeleted; 
     
-        /// <summary>
-        /// DbContext discovers each DbSet property and maps its entity type to a table, so renaming
-        /// or removing one changes the model.
-        /// </summary>
-        public DbSet<TimesheetQueryArgs> TimesheetQueryArgs { get; set; }
 
         public static event Action<Entities, TimesheetQueryRecordList> OnPreTimesheetQueryRecordListAdded; 
         public static event Action<Entities, TimesheetQueryRecordList> OnPostTimesheetQueryRecordListAdded; 

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.Metadata.Edm;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Data;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Reflection;
 using System.Data.Entity.Infrastructure;
 using Calbetro.Data.Entity;

@@ -19,13 +19,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DatasetSystemDataSetInsertedPostHandler : DatasetSystemDataSetInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDatasetSystemDataSetAdded : OnPreDatasetSystemDataSetAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DatasetSystemDataSetUpdatedPostHandler : DatasetSystemDataSetUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDatasetSystemDataSetModified : OnPreDatasetSystemDataSetModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DatasetSystemDataSetDeletedPostHandler : DatasetSystemDataSetDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDatasetSystemDataSetDeleted : OnPreDatasetSystemDataSetDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -39,13 +39,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DataviewDataViewInsertedPostHandler : DataviewDataViewInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDataviewDataViewAdded : OnPreDataviewDataViewAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DataviewDataViewUpdatedPostHandler : DataviewDataViewUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDataviewDataViewModified : OnPreDataviewDataViewModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DataviewDataViewDeletedPostHandler : DataviewDataViewDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgg : cgf)?.Invoke(this, entity);
                     break;
             }
         }
@@ -59,13 +59,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DataviewFilterInsertedPostHandler : DataviewFilterInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgi : cgh)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DataviewFilterUpdatedPostHandler : DataviewFilterUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgk : cgj)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DataviewFilterDeletedPostHandler : DataviewFilterDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgm : cgl)?.Invoke(this, entity);
                     break;
             }
         }
@@ -80,13 +80,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DefaultValueInsertedPostHandler : DefaultValueInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgo : cgn)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DefaultValueUpdatedPostHandler : DefaultValueUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgq : cgp)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DefaultValueDeletedPostHandler : DefaultValueDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgs : cgr)?.Invoke(this, entity);
                     break;
             }
         }
@@ -99,13 +99,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DocumentationClassInsertedPostHandler : DocumentationClassInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgu : cgt)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DocumentationClassUpdatedPostHandler : DocumentationClassUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgw : cgv)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DocumentationClassDeletedPostHandler : DocumentationClassDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cgy : cgx)?.Invoke(this, entity);
                     break;
             }
         }
@@ -119,13 +119,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DocumentationDocumentationInsertedPostHandler : DocumentationDocumentationInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cha : cgz)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DocumentationDocumentationUpdatedPostHandler : DocumentationDocumentationUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chc : chb)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DocumentationDocumentationDeletedPostHandler : DocumentationDocumentationDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? che : chd)?.Invoke(this, entity);
                     break;
             }
         }
@@ -139,13 +139,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DocumentationMethodInsertedPostHandler : DocumentationMethodInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chg : chf)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DocumentationMethodUpdatedPostHandler : DocumentationMethodUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chi : chh)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DocumentationMethodDeletedPostHandler : DocumentationMethodDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chk : chj)?.Invoke(this, entity);
                     break;
             }
         }
@@ -159,13 +159,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DocumentationNamespaceInsertedPostHandler : DocumentationNamespaceInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chm : chl)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DocumentationNamespaceUpdatedPostHandler : DocumentationNamespaceUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cho : chn)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DocumentationNamespaceDeletedPostHandler : DocumentationNamespaceDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chq : chp)?.Invoke(this, entity);
                     break;
             }
         }
@@ -178,13 +178,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DocumentationObjectInsertedPostHandler : DocumentationObjectInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chs : chr)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DocumentationObjectUpdatedPostHandler : DocumentationObjectUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chu : cht)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DocumentationObjectDeletedPostHandler : DocumentationObjectDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chw : chv)?.Invoke(this, entity);
                     break;
             }
         }
@@ -197,13 +197,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DocumentationParameterInsertedPostHandler : DocumentationParameterInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? chy : chx)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DocumentationParameterUpdatedPostHandler : DocumentationParameterUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cia : chz)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DocumentationParameterDeletedPostHandler : DocumentationParameterDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cic : cib)?.Invoke(this, entity);
                     break;
             }
         }
@@ -216,13 +216,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DocumentationPropertyInsertedPostHandler : DocumentationPropertyInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cif : cie)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DocumentationPropertyUpdatedPostHandler : DocumentationPropertyUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cih : cig)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DocumentationPropertyDeletedPostHandler : DocumentationPropertyDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cij : cii)?.Invoke(this, entity);
                     break;
             }
         }
@@ -236,13 +236,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? DynamicPropertyValueAndTypeInsertedPostHandler : DynamicPropertyValueAndTypeInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDynamicPropertyValueAndTypeAdded : OnPreDynamicPropertyValueAndTypeAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? DynamicPropertyValueAndTypeUpdatedPostHandler : DynamicPropertyValueAndTypeUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDynamicPropertyValueAndTypeModified : OnPreDynamicPropertyValueAndTypeModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? DynamicPropertyValueAndTypeDeletedPostHandler : DynamicPropertyValueAndTypeDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostDynamicPropertyValueAndTypeDeleted : OnPreDynamicPropertyValueAndTypeDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -256,13 +256,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? EmailServiceCreationParamsInsertedPostHandler : EmailServiceCreationParamsInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceCreationParamsAdded : OnPreEmailServiceCreationParamsAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? EmailServiceCreationParamsUpdatedPostHandler : EmailServiceCreationParamsUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceCreationParamsModified : OnPreEmailServiceCreationParamsModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? EmailServiceCreationParamsDeletedPostHandler : EmailServiceCreationParamsDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceCreationParamsDeleted : OnPreEmailServiceCreationParamsDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -276,13 +276,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? EmailServiceServerInsertedPostHandler : EmailServiceServerInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceServerAdded : OnPreEmailServiceServerAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? EmailServiceServerUpdatedPostHandler : EmailServiceServerUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceServerModified : OnPreEmailServiceServerModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? EmailServiceServerDeletedPostHandler : EmailServiceServerDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceServerDeleted : OnPreEmailServiceServerDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -295,13 +295,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? EmailServiceServerEncryptionInsertedPostHandler : EmailServiceServerEncryptionInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceServerEncryptionAdded : OnPreEmailServiceServerEncryptionAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? EmailServiceServerEncryptionUpdatedPostHandler : EmailServiceServerEncryptionUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceServerEncryptionModified : OnPreEmailServiceServerEncryptionModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? EmailServiceServerEncryptionDeletedPostHandler : EmailServiceServerEncryptionDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceServerEncryptionDeleted : OnPreEmailServiceServerEncryptionDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -314,13 +314,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? EmailServiceServiceInsertedPostHandler : EmailServiceServiceInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostEmailServiceServiceAdded : OnPreEmailServiceServiceAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? EmailServiceServiceUpdatedPostHandler : EmailServiceServiceUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjl : cjk)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? EmailServiceServiceDeletedPostHandler : EmailServiceServiceDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjn : cjm)?.Invoke(this, entity);
                     break;
             }
         }
@@ -333,13 +333,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? EmailServiceServiceAttributesInsertedPostHandler : EmailServiceServiceAttributesInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjp : cjo)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? EmailServiceServiceAttributesUpdatedPostHandler : EmailServiceServiceAttributesUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjr : cjq)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? EmailServiceServiceAttributesDeletedPostHandler : EmailServiceServiceAttributesDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjt : cjs)?.Invoke(this, entity);
                     break;
             }
         }
@@ -352,13 +352,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExportDocumentPropertiesInsertedPostHandler : ExportDocumentPropertiesInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjv : cju)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExportDocumentPropertiesUpdatedPostHandler : ExportDocumentPropertiesUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjx : cjw)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExportDocumentPropertiesDeletedPostHandler : ExportDocumentPropertiesDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cjz : cjy)?.Invoke(this, entity);
                     break;
             }
         }
@@ -372,13 +372,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExportDocumentTemplateInsertedPostHandler : ExportDocumentTemplateInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? ckb : cka)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExportDocumentTemplateUpdatedPostHandler : ExportDocumentTemplateUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? ckd : ckc)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExportDocumentTemplateDeletedPostHandler : ExportDocumentTemplateDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? ckf : cke)?.Invoke(this, entity);
                     break;
             }
         }
@@ -391,13 +391,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExportExcelPropertiesInsertedPostHandler : ExportExcelPropertiesInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? ckh : ckg)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExportExcelPropertiesUpdatedPostHandler : ExportExcelPropertiesUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? ckj : cki)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExportExcelPropertiesDeletedPostHandler : ExportExcelPropertiesDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExportExcelPropertiesDeleted : OnPreExportExcelPropertiesDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -410,13 +410,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExportTemplateFileTemplateFileInsertedPostHandler : ExportTemplateFileTemplateFileInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExportTemplateFileTemplateFileAdded : OnPreExportTemplateFileTemplateFileAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExportTemplateFileTemplateFileUpdatedPostHandler : ExportTemplateFileTemplateFileUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExportTemplateFileTemplateFileModified : OnPreExportTemplateFileTemplateFileModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExportTemplateFileTemplateFileDeletedPostHandler : ExportTemplateFileTemplateFileDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExportTemplateFileTemplateFileDeleted : OnPreExportTemplateFileTemplateFileDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -429,13 +429,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExternalDomainDomainInsertedPostHandler : ExternalDomainDomainInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalDomainDomainAdded : OnPreExternalDomainDomainAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExternalDomainDomainUpdatedPostHandler : ExternalDomainDomainUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalDomainDomainModified : OnPreExternalDomainDomainModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExternalDomainDomainDeletedPostHandler : ExternalDomainDomainDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalDomainDomainDeleted : OnPreExternalDomainDomainDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -448,13 +448,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExternalPageDisplayOptionInsertedPostHandler : ExternalPageDisplayOptionInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageDisplayOptionAdded : OnPreExternalPageDisplayOptionAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExternalPageDisplayOptionUpdatedPostHandler : ExternalPageDisplayOptionUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageDisplayOptionModified : OnPreExternalPageDisplayOptionModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExternalPageDisplayOptionDeletedPostHandler : ExternalPageDisplayOptionDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageDisplayOptionDeleted : OnPreExternalPageDisplayOptionDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -467,13 +467,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExternalPageDisplayPropertyInsertedPostHandler : ExternalPageDisplayPropertyInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageDisplayPropertyAdded : OnPreExternalPageDisplayPropertyAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExternalPageDisplayPropertyUpdatedPostHandler : ExternalPageDisplayPropertyUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageDisplayPropertyModified : OnPreExternalPageDisplayPropertyModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExternalPageDisplayPropertyDeletedPostHandler : ExternalPageDisplayPropertyDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageDisplayPropertyDeleted : OnPreExternalPageDisplayPropertyDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -486,13 +486,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExternalPageExternalAppInsertedPostHandler : ExternalPageExternalAppInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageExternalAppAdded : OnPreExternalPageExternalAppAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExternalPageExternalAppUpdatedPostHandler : ExternalPageExternalAppUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageExternalAppModified : OnPreExternalPageExternalAppModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExternalPageExternalAppDeletedPostHandler : ExternalPageExternalAppDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageExternalAppDeleted : OnPreExternalPageExternalAppDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -505,13 +505,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExternalPageExternalWorkspaceInsertedPostHandler : ExternalPageExternalWorkspaceInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageExternalWorkspaceAdded : OnPreExternalPageExternalWorkspaceAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExternalPageExternalWorkspaceUpdatedPostHandler : ExternalPageExternalWorkspaceUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageExternalWorkspaceModified : OnPreExternalPageExternalWorkspaceModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExternalPageExternalWorkspaceDeletedPostHandler : ExternalPageExternalWorkspaceDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageExternalWorkspaceDeleted : OnPreExternalPageExternalWorkspaceDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -524,13 +524,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExternalPageGroupInsertedPostHandler : ExternalPageGroupInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageGroupAdded : OnPreExternalPageGroupAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExternalPageGroupUpdatedPostHandler : ExternalPageGroupUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageGroupModified : OnPreExternalPageGroupModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExternalPageGroupDeletedPostHandler : ExternalPageGroupDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPageGroupDeleted : OnPreExternalPageGroupDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -544,13 +544,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? ExternalPagePageInsertedPostHandler : ExternalPagePageInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPagePageAdded : OnPreExternalPagePageAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? ExternalPagePageUpdatedPostHandler : ExternalPagePageUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPagePageModified : OnPreExternalPagePageModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? ExternalPagePageDeletedPostHandler : ExternalPagePageDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostExternalPagePageDeleted : OnPreExternalPagePageDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -563,13 +563,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormDataPoolInsertedPostHandler : FormDataPoolInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmj : OnPreFormDataPoolAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormDataPoolUpdatedPostHandler : FormDataPoolUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cml : cmk)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormDataPoolDeletedPostHandler : FormDataPoolDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmn : cmm)?.Invoke(this, entity);
                     break;
             }
         }
@@ -582,13 +582,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormDataSetDataInsertedPostHandler : FormDataSetDataInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmp : cmo)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormDataSetDataUpdatedPostHandler : FormDataSetDataUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmr : cmq)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormDataSetDataDeletedPostHandler : FormDataSetDataDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmt : cms)?.Invoke(this, entity);
                     break;
             }
         }
@@ -601,13 +601,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormDataSourceInsertedPostHandler : FormDataSourceInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmv : cmu)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormDataSourceUpdatedPostHandler : FormDataSourceUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmx : dalnono)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormDataSourceDeletedPostHandler : FormDataSourceDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cmz : cmy)?.Invoke(this, entity);
                     break;
             }
         }
@@ -620,13 +620,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormDataViewDataInsertedPostHandler : FormDataViewDataInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cnb : cna)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormDataViewDataUpdatedPostHandler : FormDataViewDataUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cnd : cnc)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormDataViewDataDeletedPostHandler : FormDataViewDataDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cnf : cne)?.Invoke(this, entity);
                     break;
             }
         }
@@ -639,13 +639,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormDecoratorInsertedPostHandler : FormDecoratorInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cnh : cng)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormDecoratorUpdatedPostHandler : FormDecoratorUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cnj : cni)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormDecoratorDeletedPostHandler : FormDecoratorDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? cnl : cnk)?.Invoke(this, entity);
                     break;
             }
         }
@@ -658,13 +658,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormDecoratorRangeInsertedPostHandler : FormDecoratorRangeInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormDecoratorRangeAdded : _onPreFormDecoratorRangeAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormDecoratorRangeUpdatedPostHandler : FormDecoratorRangeUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormDecoratorRangeModified : _onPreFormDecoratorRangeModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormDecoratorRangeDeletedPostHandler : FormDecoratorRangeDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormDecoratorRangeDeleted : _onPreFormDecoratorRangeDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -677,13 +677,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormDecoratorVariantInsertedPostHandler : FormDecoratorVariantInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormDecoratorVariantAdded : _onPreFormDecoratorVariantAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormDecoratorVariantUpdatedPostHandler : FormDecoratorVariantUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormDecoratorVariantModified : _onPreFormDecoratorVariantModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormDecoratorVariantDeletedPostHandler : FormDecoratorVariantDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormDecoratorVariantDeleted : _onPreFormDecoratorVariantDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -697,13 +697,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormFormInsertedPostHandler : FormFormInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormAdded : _onPreFormFormAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormFormUpdatedPostHandler : FormFormUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormModified : _onPreFormFormModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormFormDeletedPostHandler : FormFormDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormDeleted : _onPreFormFormDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -716,13 +716,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormFormDataInsertedPostHandler : FormFormDataInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormDataAdded : _onPreFormFormDataAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormFormDataUpdatedPostHandler : FormFormDataUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormDataModified : _onPreFormFormDataModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormFormDataDeletedPostHandler : FormFormDataDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormDataDeleted : _onPreFormFormDataDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -735,13 +735,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormFormDataItemInsertedPostHandler : FormFormDataItemInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormDataItemAdded : _onPreFormFormDataItemAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormFormDataItemUpdatedPostHandler : FormFormDataItemUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? _onPostFormFormDataItemModified : _onPreFormFormDataItemModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormFormDataItemDeletedPostHandler : FormFormDataItemDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostFormFormDataItemDeleted : OnPreFormFormDataItemDeleted)?.Invoke(this, entity);
                     break;
             }
         }
@@ -755,13 +755,13 @@ namespace Calbetro.Platform.Core.Models.Data
             switch (state)
             {
                 case EntityState.Added:
-                    (postHandler ? FormFormLayoutContainerInsertedPostHandler : FormFormLayoutContainerInsertedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostFormFormLayoutContainerAdded : OnPreFormFormLayoutContainerAdded)?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
-                    (postHandler ? FormFormLayoutContainerUpdatedPostHandler : FormFormLayoutContainerUpdatedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostFormFormLayoutContainerModified : OnPreFormFormLayoutContainerModified)?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
-                    (postHandler ? FormFormLayoutContainerDeletedPostHandler : FormFormLayoutContainerDeletedPreHandler)?.Invoke(this, entity);
+                    (postHandler ? OnPostFormFormLayoutContainerDeleted : OnPreFormFormLayoutContainerDeleted)?.Invoke(this, entity);
                     break;
             }
         }

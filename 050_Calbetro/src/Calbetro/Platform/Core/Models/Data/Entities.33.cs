@@ -26,23 +26,23 @@ namespace Calbetro.Platform.Core.Models.Data
                     // removed on another thread between the check and the call, the call still
                     // uses the value already read.
                     if (postHandler)
-                        OnFormFormLayoutElementInserted?.Invoke(this, entity);
+                        OnPostFormFormLayoutElementAdded?.Invoke(this, entity);
                     else
-                        OnFormFormLayoutElementInserting?.Invoke(this, entity);
+                        OnPreFormFormLayoutElementAdded?.Invoke(this, entity);
                     // Each case ends in break because C# does not allow falling through to the
                     // next case. Removing it would not compile.
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFormFormLayoutElementUpdated?.Invoke(this, entity);
+                        OnPostFormFormLayoutElementModified?.Invoke(this, entity);
                     else
-                        OnFormFormLayoutElementUpdating?.Invoke(this, entity);
+                        OnPreFormFormLayoutElementModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFormFormLayoutElementDeleted?.Invoke(this, entity);
+                        OnPostFormFormLayoutElementDeleted?.Invoke(this, entity);
                     else
-                        OnFormFormLayoutElementDeleting?.Invoke(this, entity);
+                        OnPreFormFormLayoutElementDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -60,21 +60,21 @@ namespace Calbetro.Platform.Core.Models.Data
                     // drove the save. With several handlers registered, the ones after the failing
                     // one do not run.
                     if (postHandler)
-                        OnFormFormListInserted?.Invoke(this, entity);
+                        OnPostFormFormListAdded?.Invoke(this, entity);
                     else
-                        OnFormFormListInserting?.Invoke(this, entity);
+                        OnPreFormFormListAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFormFormListUpdated?.Invoke(this, entity);
+                        OnPostFormFormListModified?.Invoke(this, entity);
                     else
-                        OnFormFormListUpdating?.Invoke(this, entity);
+                        OnPreFormFormListModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFormFormListDeleted?.Invoke(this, entity);
+                        OnPostFormFormListDeleted?.Invoke(this, entity);
                     else
-                        OnFormFormListDeleting?.Invoke(this, entity);
+                        OnPreFormFormListDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -91,21 +91,21 @@ namespace Calbetro.Platform.Core.Models.Data
                 // this mapping consistent across every entity type below.
                 case EntityState.Added:
                     if (postHandler)
-                        OnFormInstanceItemInserted?.Invoke(this, entity);
+                        OnPostFormInstanceItemAdded?.Invoke(this, entity);
                     else
-                        OnFormInstanceItemInserting?.Invoke(this, entity);
+                        OnPreFormInstanceItemAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFormInstanceItemUpdated?.Invoke(this, entity);
+                        OnPostFormInstanceItemModified?.Invoke(this, entity);
                     else
-                        OnFormInstanceItemUpdating?.Invoke(this, entity);
+                        OnPreFormInstanceItemModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFormInstanceItemDeleted?.Invoke(this, entity);
+                        OnPostFormInstanceItemDeleted?.Invoke(this, entity);
                     else
-                        OnFormInstanceItemDeleting?.Invoke(this, entity);
+                        OnPreFormInstanceItemDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -120,22 +120,22 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnFormPropertyInserted?.Invoke(this, entity);
+                        OnPostFormPropertyAdded?.Invoke(this, entity);
                     else
-                        OnFormPropertyInserting?.Invoke(this, entity);
+                        OnPreFormPropertyAdded?.Invoke(this, entity);
                     break;
                 // Modified maps to the Updating/Updated pair.
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFormPropertyUpdated?.Invoke(this, entity);
+                        OnPostFormPropertyModified?.Invoke(this, entity);
                     else
-                        OnFormPropertyUpdating?.Invoke(this, entity);
+                        OnPreFormPropertyModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFormPropertyDeleted?.Invoke(this, entity);
+                        OnPostFormPropertyDeleted?.Invoke(this, entity);
                     else
-                        OnFormPropertyDeleting?.Invoke(this, entity);
+                        OnPreFormPropertyDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -149,24 +149,24 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnFormPropertyAccessTypeInserted?.Invoke(this, entity);
+                        OnPostFormPropertyAccessTypeAdded?.Invoke(this, entity);
                     else
-                        OnFormPropertyAccessTypeInserting?.Invoke(this, entity);
+                        OnPreFormPropertyAccessTypeAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFormPropertyAccessTypeUpdated?.Invoke(this, entity);
+                        OnPostFormPropertyAccessTypeModified?.Invoke(this, entity);
                     else
-                        OnFormPropertyAccessTypeUpdating?.Invoke(this, entity);
+                        OnPreFormPropertyAccessTypeModified?.Invoke(this, entity);
                     break;
                 // Deleted maps to the Deleting/Deleted pair. At the after-save point the entity's
                 // row has already been removed, so the instance passed in describes a record that
                 // no longer exists in storage.
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFormPropertyAccessTypeDeleted?.Invoke(this, entity);
+                        OnPostFormPropertyAccessTypeDeleted?.Invoke(this, entity);
                     else
-                        OnFormPropertyAccessTypeDeleting?.Invoke(this, entity);
+                        OnPreFormPropertyAccessTypeDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -181,21 +181,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnFunctionCategoryInserted?.Invoke(this, entity);
+                        OnPostFunctionCategoryAdded?.Invoke(this, entity);
                     else
-                        OnFunctionCategoryInserting?.Invoke(this, entity);
+                        OnPreFunctionCategoryAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFunctionCategoryUpdated?.Invoke(this, entity);
+                        OnPostFunctionCategoryModified?.Invoke(this, entity);
                     else
-                        OnFunctionCategoryUpdating?.Invoke(this, entity);
+                        OnPreFunctionCategoryModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFunctionCategoryDeleted?.Invoke(this, entity);
+                        OnPostFunctionCategoryDeleted?.Invoke(this, entity);
                     else
-                        OnFunctionCategoryDeleting?.Invoke(this, entity);
+                        OnPreFunctionCategoryDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -209,21 +209,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnFunctionFunctionInserted?.Invoke(this, entity);
+                        OnPostFunctionFunctionAdded?.Invoke(this, entity);
                     else
-                        OnFunctionFunctionInserting?.Invoke(this, entity);
+                        OnPreFunctionFunctionAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFunctionFunctionUpdated?.Invoke(this, entity);
+                        OnPostFunctionFunctionModified?.Invoke(this, entity);
                     else
-                        OnFunctionFunctionUpdating?.Invoke(this, entity);
+                        OnPreFunctionFunctionModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFunctionFunctionDeleted?.Invoke(this, entity);
+                        OnPostFunctionFunctionDeleted?.Invoke(this, entity);
                     else
-                        OnFunctionFunctionDeleting?.Invoke(this, entity);
+                        OnPreFunctionFunctionDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -237,21 +237,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnFunctionFunctionListInserted?.Invoke(this, entity);
+                        OnPostFunctionFunctionListAdded?.Invoke(this, entity);
                     else
-                        OnFunctionFunctionListInserting?.Invoke(this, entity);
+                        OnPreFunctionFunctionListAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFunctionFunctionListUpdated?.Invoke(this, entity);
+                        OnPostFunctionFunctionListModified?.Invoke(this, entity);
                     else
-                        OnFunctionFunctionListUpdating?.Invoke(this, entity);
+                        OnPreFunctionFunctionListModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFunctionFunctionListDeleted?.Invoke(this, entity);
+                        OnPostFunctionFunctionListDeleted?.Invoke(this, entity);
                     else
-                        OnFunctionFunctionListDeleting?.Invoke(this, entity);
+                        OnPreFunctionFunctionListDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -265,21 +265,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnFunctionParameterInserted?.Invoke(this, entity);
+                        OnPostFunctionParameterAdded?.Invoke(this, entity);
                     else
-                        OnFunctionParameterInserting?.Invoke(this, entity);
+                        OnPreFunctionParameterAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFunctionParameterUpdated?.Invoke(this, entity);
+                        OnPostFunctionParameterModified?.Invoke(this, entity);
                     else
-                        OnFunctionParameterUpdating?.Invoke(this, entity);
+                        OnPreFunctionParameterModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFunctionParameterDeleted?.Invoke(this, entity);
+                        OnPostFunctionParameterDeleted?.Invoke(this, entity);
                     else
-                        OnFunctionParameterDeleting?.Invoke(this, entity);
+                        OnPreFunctionParameterDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -293,21 +293,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnFunctionParameterTypeInserted?.Invoke(this, entity);
+                        OnPostFunctionParameterTypeAdded?.Invoke(this, entity);
                     else
-                        OnFunctionParameterTypeInserting?.Invoke(this, entity);
+                        OnPreFunctionParameterTypeAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnFunctionParameterTypeUpdated?.Invoke(this, entity);
+                        OnPostFunctionParameterTypeModified?.Invoke(this, entity);
                     else
-                        OnFunctionParameterTypeUpdating?.Invoke(this, entity);
+                        OnPreFunctionParameterTypeModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnFunctionParameterTypeDeleted?.Invoke(this, entity);
+                        OnPostFunctionParameterTypeDeleted?.Invoke(this, entity);
                     else
-                        OnFunctionParameterTypeDeleting?.Invoke(this, entity);
+                        OnPreFunctionParameterTypeDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -321,21 +321,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnGroupArchitectsItemInserted?.Invoke(this, entity);
+                        OnPostGroupArchitectsItemAdded?.Invoke(this, entity);
                     else
-                        OnGroupArchitectsItemInserting?.Invoke(this, entity);
+                        OnPreGroupArchitectsItemAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnGroupArchitectsItemUpdated?.Invoke(this, entity);
+                        OnPostGroupArchitectsItemModified?.Invoke(this, entity);
                     else
-                        OnGroupArchitectsItemUpdating?.Invoke(this, entity);
+                        OnPreGroupArchitectsItemModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnGroupArchitectsItemDeleted?.Invoke(this, entity);
+                        OnPostGroupArchitectsItemDeleted?.Invoke(this, entity);
                     else
-                        OnGroupArchitectsItemDeleting?.Invoke(this, entity);
+                        OnPreGroupArchitectsItemDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -351,21 +351,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnHistoryChangeInserted?.Invoke(this, entity);
+                        OnPostHistoryChangeAdded?.Invoke(this, entity);
                     else
-                        OnHistoryChangeInserting?.Invoke(this, entity);
+                        OnPreHistoryChangeAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnHistoryChangeUpdated?.Invoke(this, entity);
+                        OnPostHistoryChangeModified?.Invoke(this, entity);
                     else
-                        OnHistoryChangeUpdating?.Invoke(this, entity);
+                        OnPreHistoryChangeModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnHistoryChangeDeleted?.Invoke(this, entity);
+                        OnPostHistoryChangeDeleted?.Invoke(this, entity);
                     else
-                        OnHistoryChangeDeleting?.Invoke(this, entity);
+                        OnPreHistoryChangeDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -379,21 +379,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnHistoryChangeChangedObjectInserted?.Invoke(this, entity);
+                        OnPostHistoryChangeChangedObjectAdded?.Invoke(this, entity);
                     else
-                        OnHistoryChangeChangedObjectInserting?.Invoke(this, entity);
+                        OnPreHistoryChangeChangedObjectAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnHistoryChangeChangedObjectUpdated?.Invoke(this, entity);
+                        OnPostHistoryChangeChangedObjectModified?.Invoke(this, entity);
                     else
-                        OnHistoryChangeChangedObjectUpdating?.Invoke(this, entity);
+                        OnPreHistoryChangeChangedObjectModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnHistoryChangeChangedObjectDeleted?.Invoke(this, entity);
+                        OnPostHistoryChangeChangedObjectDeleted?.Invoke(this, entity);
                     else
-                        OnHistoryChangeChangedObjectDeleting?.Invoke(this, entity);
+                        OnPreHistoryChangeChangedObjectDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -407,21 +407,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnHistoryEventEventInserted?.Invoke(this, entity);
+                        OnPostHistoryEventEventAdded?.Invoke(this, entity);
                     else
-                        OnHistoryEventEventInserting?.Invoke(this, entity);
+                        OnPreHistoryEventEventAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnHistoryEventEventUpdated?.Invoke(this, entity);
+                        OnPostHistoryEventEventModified?.Invoke(this, entity);
                     else
-                        OnHistoryEventEventUpdating?.Invoke(this, entity);
+                        OnPreHistoryEventEventModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnHistoryEventEventDeleted?.Invoke(this, entity);
+                        OnPostHistoryEventEventDeleted?.Invoke(this, entity);
                     else
-                        OnHistoryEventEventDeleting?.Invoke(this, entity);
+                        OnPreHistoryEventEventDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -435,21 +435,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnHistoryRecordInserted?.Invoke(this, entity);
+                        OnPostHistoryRecordAdded?.Invoke(this, entity);
                     else
-                        OnHistoryRecordInserting?.Invoke(this, entity);
+                        OnPreHistoryRecordAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnHistoryRecordUpdated?.Invoke(this, entity);
+                        OnPostHistoryRecordModified?.Invoke(this, entity);
                     else
-                        OnHistoryRecordUpdating?.Invoke(this, entity);
+                        OnPreHistoryRecordModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnHistoryRecordDeleted?.Invoke(this, entity);
+                        OnPostHistoryRecordDeleted?.Invoke(this, entity);
                     else
-                        OnHistoryRecordDeleting?.Invoke(this, entity);
+                        OnPreHistoryRecordDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -463,21 +463,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnImportCsvFieldInserted?.Invoke(this, entity);
+                        OnPostImportCsvFieldAdded?.Invoke(this, entity);
                     else
-                        OnImportCsvFieldInserting?.Invoke(this, entity);
+                        OnPreImportCsvFieldAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnImportCsvFieldUpdated?.Invoke(this, entity);
+                        OnPostImportCsvFieldModified?.Invoke(this, entity);
                     else
-                        OnImportCsvFieldUpdating?.Invoke(this, entity);
+                        OnPreImportCsvFieldModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnImportCsvFieldDeleted?.Invoke(this, entity);
+                        OnPostImportCsvFieldDeleted?.Invoke(this, entity);
                     else
-                        OnImportCsvFieldDeleting?.Invoke(this, entity);
+                        OnPreImportCsvFieldDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -491,21 +491,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnImportCsvParametersInserted?.Invoke(this, entity);
+                        OnPostImportCsvParametersAdded?.Invoke(this, entity);
                     else
-                        OnImportCsvParametersInserting?.Invoke(this, entity);
+                        OnPreImportCsvParametersAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnImportCsvParametersUpdated?.Invoke(this, entity);
+                        OnPostImportCsvParametersModified?.Invoke(this, entity);
                     else
-                        OnImportCsvParametersUpdating?.Invoke(this, entity);
+                        OnPreImportCsvParametersModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnImportCsvParametersDeleted?.Invoke(this, entity);
+                        OnPostImportCsvParametersDeleted?.Invoke(this, entity);
                     else
-                        OnImportCsvParametersDeleting?.Invoke(this, entity);
+                        OnPreImportCsvParametersDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -519,21 +519,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnImportCsvResultInserted?.Invoke(this, entity);
+                        OnPostImportCsvResultAdded?.Invoke(this, entity);
                     else
-                        OnImportCsvResultInserting?.Invoke(this, entity);
+                        OnPreImportCsvResultAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnImportCsvResultUpdated?.Invoke(this, entity);
+                        OnPostImportCsvResultModified?.Invoke(this, entity);
                     else
-                        OnImportCsvResultUpdating?.Invoke(this, entity);
+                        OnPreImportCsvResultModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnImportCsvResultDeleted?.Invoke(this, entity);
+                        OnPostImportCsvResultDeleted?.Invoke(this, entity);
                     else
-                        OnImportCsvResultDeleting?.Invoke(this, entity);
+                        OnPreImportCsvResultDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -547,21 +547,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnImportEncodingInserted?.Invoke(this, entity);
+                        OnPostImportEncodingAdded?.Invoke(this, entity);
                     else
-                        OnImportEncodingInserting?.Invoke(this, entity);
+                        OnPreImportEncodingAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnImportEncodingUpdated?.Invoke(this, entity);
+                        OnPostImportEncodingModified?.Invoke(this, entity);
                     else
-                        OnImportEncodingUpdating?.Invoke(this, entity);
+                        OnPreImportEncodingModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnImportEncodingDeleted?.Invoke(this, entity);
+                        OnPostImportEncodingDeleted?.Invoke(this, entity);
                     else
-                        OnImportEncodingDeleting?.Invoke(this, entity);
+                        OnPreImportEncodingDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -575,21 +575,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLibraryLibraryListInserted?.Invoke(this, entity);
+                        OnPostLibraryLibraryListAdded?.Invoke(this, entity);
                     else
-                        OnLibraryLibraryListInserting?.Invoke(this, entity);
+                        OnPreLibraryLibraryListAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLibraryLibraryListUpdated?.Invoke(this, entity);
+                        OnPostLibraryLibraryListModified?.Invoke(this, entity);
                     else
-                        OnLibraryLibraryListUpdating?.Invoke(this, entity);
+                        OnPreLibraryLibraryListModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLibraryLibraryListDeleted?.Invoke(this, entity);
+                        OnPostLibraryLibraryListDeleted?.Invoke(this, entity);
                     else
-                        OnLibraryLibraryListDeleting?.Invoke(this, entity);
+                        OnPreLibraryLibraryListDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -603,21 +603,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLibraryListItemInserted?.Invoke(this, entity);
+                        OnPostLibraryListItemAdded?.Invoke(this, entity);
                     else
-                        OnLibraryListItemInserting?.Invoke(this, entity);
+                        OnPreLibraryListItemAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLibraryListItemUpdated?.Invoke(this, entity);
+                        OnPostLibraryListItemModified?.Invoke(this, entity);
                     else
-                        OnLibraryListItemUpdating?.Invoke(this, entity);
+                        OnPreLibraryListItemModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLibraryListItemDeleted?.Invoke(this, entity);
+                        OnPostLibraryListItemDeleted?.Invoke(this, entity);
                     else
-                        OnLibraryListItemDeleting?.Invoke(this, entity);
+                        OnPreLibraryListItemDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -631,21 +631,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLicensingAccountProductInfoInserted?.Invoke(this, entity);
+                        OnPostLicensingAccountProductInfoAdded?.Invoke(this, entity);
                     else
-                        OnLicensingAccountProductInfoInserting?.Invoke(this, entity);
+                        OnPreLicensingAccountProductInfoAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLicensingAccountProductInfoUpdated?.Invoke(this, entity);
+                        OnPostLicensingAccountProductInfoModified?.Invoke(this, entity);
                     else
-                        OnLicensingAccountProductInfoUpdating?.Invoke(this, entity);
+                        OnPreLicensingAccountProductInfoModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLicensingAccountProductInfoDeleted?.Invoke(this, entity);
+                        OnPostLicensingAccountProductInfoDeleted?.Invoke(this, entity);
                     else
-                        OnLicensingAccountProductInfoDeleting?.Invoke(this, entity);
+                        OnPreLicensingAccountProductInfoDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -659,21 +659,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLicensingActivationResourceInserted?.Invoke(this, entity);
+                        OnPostLicensingActivationResourceAdded?.Invoke(this, entity);
                     else
-                        OnLicensingActivationResourceInserting?.Invoke(this, entity);
+                        OnPreLicensingActivationResourceAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLicensingActivationResourceUpdated?.Invoke(this, entity);
+                        OnPostLicensingActivationResourceModified?.Invoke(this, entity);
                     else
-                        OnLicensingActivationResourceUpdating?.Invoke(this, entity);
+                        OnPreLicensingActivationResourceModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLicensingActivationResourceDeleted?.Invoke(this, entity);
+                        OnPostLicensingActivationResourceDeleted?.Invoke(this, entity);
                     else
-                        OnLicensingActivationResourceDeleting?.Invoke(this, entity);
+                        OnPreLicensingActivationResourceDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -687,21 +687,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLicensingCustomerInserted?.Invoke(this, entity);
+                        OnPostLicensingCustomerAdded?.Invoke(this, entity);
                     else
-                        OnLicensingCustomerInserting?.Invoke(this, entity);
+                        OnPreLicensingCustomerAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLicensingCustomerUpdated?.Invoke(this, entity);
+                        OnPostLicensingCustomerModified?.Invoke(this, entity);
                     else
-                        OnLicensingCustomerUpdating?.Invoke(this, entity);
+                        OnPreLicensingCustomerModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLicensingCustomerDeleted?.Invoke(this, entity);
+                        OnPostLicensingCustomerDeleted?.Invoke(this, entity);
                     else
-                        OnLicensingCustomerDeleting?.Invoke(this, entity);
+                        OnPreLicensingCustomerDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -715,21 +715,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLicensingNetworkSettingsInserted?.Invoke(this, entity);
+                        OnPostLicensingNetworkSettingsAdded?.Invoke(this, entity);
                     else
-                        OnLicensingNetworkSettingsInserting?.Invoke(this, entity);
+                        OnPreLicensingNetworkSettingsAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLicensingNetworkSettingsUpdated?.Invoke(this, entity);
+                        OnPostLicensingNetworkSettingsModified?.Invoke(this, entity);
                     else
-                        OnLicensingNetworkSettingsUpdating?.Invoke(this, entity);
+                        OnPreLicensingNetworkSettingsModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLicensingNetworkSettingsDeleted?.Invoke(this, entity);
+                        OnPostLicensingNetworkSettingsDeleted?.Invoke(this, entity);
                     else
-                        OnLicensingNetworkSettingsDeleting?.Invoke(this, entity);
+                        OnPreLicensingNetworkSettingsDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -743,21 +743,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLicensingProductInserted?.Invoke(this, entity);
+                        OnPostLicensingProductAdded?.Invoke(this, entity);
                     else
-                        OnLicensingProductInserting?.Invoke(this, entity);
+                        OnPreLicensingProductAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLicensingProductUpdated?.Invoke(this, entity);
+                        OnPostLicensingProductModified?.Invoke(this, entity);
                     else
-                        OnLicensingProductUpdating?.Invoke(this, entity);
+                        OnPreLicensingProductModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLicensingProductDeleted?.Invoke(this, entity);
+                        OnPostLicensingProductDeleted?.Invoke(this, entity);
                     else
-                        OnLicensingProductDeleting?.Invoke(this, entity);
+                        OnPreLicensingProductDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -771,21 +771,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnLicensingRoleInserted?.Invoke(this, entity);
+                        OnPostLicensingRoleAdded?.Invoke(this, entity);
                     else
-                        OnLicensingRoleInserting?.Invoke(this, entity);
+                        OnPreLicensingRoleAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnLicensingRoleUpdated?.Invoke(this, entity);
+                        OnPostLicensingRoleModified?.Invoke(this, entity);
                     else
-                        OnLicensingRoleUpdating?.Invoke(this, entity);
+                        OnPreLicensingRoleModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnLicensingRoleDeleted?.Invoke(this, entity);
+                        OnPostLicensingRoleDeleted?.Invoke(this, entity);
                     else
-                        OnLicensingRoleDeleting?.Invoke(this, entity);
+                        OnPreLicensingRoleDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -799,21 +799,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationChannelInserted?.Invoke(this, entity);
+                        OnPostNotificationChannelAdded?.Invoke(this, entity);
                     else
-                        OnNotificationChannelInserting?.Invoke(this, entity);
+                        OnPreNotificationChannelAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationChannelUpdated?.Invoke(this, entity);
+                        OnPostNotificationChannelModified?.Invoke(this, entity);
                     else
-                        OnNotificationChannelUpdating?.Invoke(this, entity);
+                        OnPreNotificationChannelModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationChannelDeleted?.Invoke(this, entity);
+                        OnPostNotificationChannelDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationChannelDeleting?.Invoke(this, entity);
+                        OnPreNotificationChannelDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -827,21 +827,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationIosMessageInserted?.Invoke(this, entity);
+                        OnPostNotificationIosMessageAdded?.Invoke(this, entity);
                     else
-                        OnNotificationIosMessageInserting?.Invoke(this, entity);
+                        OnPreNotificationIosMessageAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationIosMessageUpdated?.Invoke(this, entity);
+                        OnPostNotificationIosMessageModified?.Invoke(this, entity);
                     else
-                        OnNotificationIosMessageUpdating?.Invoke(this, entity);
+                        OnPreNotificationIosMessageModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationIosMessageDeleted?.Invoke(this, entity);
+                        OnPostNotificationIosMessageDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationIosMessageDeleting?.Invoke(this, entity);
+                        OnPreNotificationIosMessageDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -855,21 +855,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationLetterInserted?.Invoke(this, entity);
+                        OnPostNotificationLetterAdded?.Invoke(this, entity);
                     else
-                        OnNotificationLetterInserting?.Invoke(this, entity);
+                        OnPreNotificationLetterAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationLetterUpdated?.Invoke(this, entity);
+                        OnPostNotificationLetterModified?.Invoke(this, entity);
                     else
-                        OnNotificationLetterUpdating?.Invoke(this, entity);
+                        OnPreNotificationLetterModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationLetterDeleted?.Invoke(this, entity);
+                        OnPostNotificationLetterDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationLetterDeleting?.Invoke(this, entity);
+                        OnPreNotificationLetterDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -883,21 +883,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationLetterCustomHeaderInserted?.Invoke(this, entity);
+                        OnPostNotificationLetterCustomHeaderAdded?.Invoke(this, entity);
                     else
-                        OnNotificationLetterCustomHeaderInserting?.Invoke(this, entity);
+                        OnPreNotificationLetterCustomHeaderAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationLetterCustomHeaderUpdated?.Invoke(this, entity);
+                        OnPostNotificationLetterCustomHeaderModified?.Invoke(this, entity);
                     else
-                        OnNotificationLetterCustomHeaderUpdating?.Invoke(this, entity);
+                        OnPreNotificationLetterCustomHeaderModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationLetterCustomHeaderDeleted?.Invoke(this, entity);
+                        OnPostNotificationLetterCustomHeaderDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationLetterCustomHeaderDeleting?.Invoke(this, entity);
+                        OnPreNotificationLetterCustomHeaderDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -911,21 +911,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationMessageTypeInserted?.Invoke(this, entity);
+                        OnPostNotificationMessageTypeAdded?.Invoke(this, entity);
                     else
-                        OnNotificationMessageTypeInserting?.Invoke(this, entity);
+                        OnPreNotificationMessageTypeAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationMessageTypeUpdated?.Invoke(this, entity);
+                        OnPostNotificationMessageTypeModified?.Invoke(this, entity);
                     else
-                        OnNotificationMessageTypeUpdating?.Invoke(this, entity);
+                        OnPreNotificationMessageTypeModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationMessageTypeDeleted?.Invoke(this, entity);
+                        OnPostNotificationMessageTypeDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationMessageTypeDeleting?.Invoke(this, entity);
+                        OnPreNotificationMessageTypeDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -939,21 +939,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationNotificationChannelTypeInserted?.Invoke(this, entity);
+                        OnPostNotificationNotificationChannelTypeAdded?.Invoke(this, entity);
                     else
-                        OnNotificationNotificationChannelTypeInserting?.Invoke(this, entity);
+                        OnPreNotificationNotificationChannelTypeAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationNotificationChannelTypeUpdated?.Invoke(this, entity);
+                        OnPostNotificationNotificationChannelTypeModified?.Invoke(this, entity);
                     else
-                        OnNotificationNotificationChannelTypeUpdating?.Invoke(this, entity);
+                        OnPreNotificationNotificationChannelTypeModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationNotificationChannelTypeDeleted?.Invoke(this, entity);
+                        OnPostNotificationNotificationChannelTypeDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationNotificationChannelTypeDeleting?.Invoke(this, entity);
+                        OnPreNotificationNotificationChannelTypeDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -967,21 +967,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationRecipientRecipientInserted?.Invoke(this, entity);
+                        OnPostNotificationRecipientRecipientAdded?.Invoke(this, entity);
                     else
-                        OnNotificationRecipientRecipientInserting?.Invoke(this, entity);
+                        OnPreNotificationRecipientRecipientAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationRecipientRecipientUpdated?.Invoke(this, entity);
+                        OnPostNotificationRecipientRecipientModified?.Invoke(this, entity);
                     else
-                        OnNotificationRecipientRecipientUpdating?.Invoke(this, entity);
+                        OnPreNotificationRecipientRecipientModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationRecipientRecipientDeleted?.Invoke(this, entity);
+                        OnPostNotificationRecipientRecipientDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationRecipientRecipientDeleting?.Invoke(this, entity);
+                        OnPreNotificationRecipientRecipientDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -995,21 +995,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationRecipientRecipientRoleInserted?.Invoke(this, entity);
+                        OnPostNotificationRecipientRecipientRoleAdded?.Invoke(this, entity);
                     else
-                        OnNotificationRecipientRecipientRoleInserting?.Invoke(this, entity);
+                        OnPreNotificationRecipientRecipientRoleAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationRecipientRecipientRoleUpdated?.Invoke(this, entity);
+                        OnPostNotificationRecipientRecipientRoleModified?.Invoke(this, entity);
                     else
-                        OnNotificationRecipientRecipientRoleUpdating?.Invoke(this, entity);
+                        OnPreNotificationRecipientRecipientRoleModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationRecipientRecipientRoleDeleted?.Invoke(this, entity);
+                        OnPostNotificationRecipientRecipientRoleDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationRecipientRecipientRoleDeleting?.Invoke(this, entity);
+                        OnPreNotificationRecipientRecipientRoleDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -1023,21 +1023,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationSubscriptionInserted?.Invoke(this, entity);
+                        OnPostNotificationSubscriptionAdded?.Invoke(this, entity);
                     else
-                        OnNotificationSubscriptionInserting?.Invoke(this, entity);
+                        OnPreNotificationSubscriptionAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationSubscriptionUpdated?.Invoke(this, entity);
+                        OnPostNotificationSubscriptionModified?.Invoke(this, entity);
                     else
-                        OnNotificationSubscriptionUpdating?.Invoke(this, entity);
+                        OnPreNotificationSubscriptionModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationSubscriptionDeleted?.Invoke(this, entity);
+                        OnPostNotificationSubscriptionDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationSubscriptionDeleting?.Invoke(this, entity);
+                        OnPreNotificationSubscriptionDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -1051,21 +1051,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnNotificationSubscriptionTypeInserted?.Invoke(this, entity);
+                        OnPostNotificationSubscriptionTypeAdded?.Invoke(this, entity);
                     else
-                        OnNotificationSubscriptionTypeInserting?.Invoke(this, entity);
+                        OnPreNotificationSubscriptionTypeAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnNotificationSubscriptionTypeUpdated?.Invoke(this, entity);
+                        OnPostNotificationSubscriptionTypeModified?.Invoke(this, entity);
                     else
-                        OnNotificationSubscriptionTypeUpdating?.Invoke(this, entity);
+                        OnPreNotificationSubscriptionTypeModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnNotificationSubscriptionTypeDeleted?.Invoke(this, entity);
+                        OnPostNotificationSubscriptionTypeDeleted?.Invoke(this, entity);
                     else
-                        OnNotificationSubscriptionTypeDeleting?.Invoke(this, entity);
+                        OnPreNotificationSubscriptionTypeDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -1080,21 +1080,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnObjectInserted?.Invoke(this, entity);
+                        OnPostObjectAdded?.Invoke(this, entity);
                     else
-                        OnObjectInserting?.Invoke(this, entity);
+                        OnPreObjectAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnObjectUpdated?.Invoke(this, entity);
+                        OnPostObjectModified?.Invoke(this, entity);
                     else
-                        OnObjectUpdating?.Invoke(this, entity);
+                        OnPreObjectModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnObjectDeleted?.Invoke(this, entity);
+                        OnPostObjectDeleted?.Invoke(this, entity);
                     else
-                        OnObjectDeleting?.Invoke(this, entity);
+                        OnPreObjectDeleted?.Invoke(this, entity);
                     break;
             }
         }
@@ -1109,21 +1109,21 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 case EntityState.Added:
                     if (postHandler)
-                        OnObjectInfoLinkInserted?.Invoke(this, entity);
+                        OnPostObjectInfoLinkAdded?.Invoke(this, entity);
                     else
-                        OnObjectInfoLinkInserting?.Invoke(this, entity);
+                        OnPreObjectInfoLinkAdded?.Invoke(this, entity);
                     break;
                 case EntityState.Modified:
                     if (postHandler)
-                        OnObjectInfoLinkUpdated?.Invoke(this, entity);
+                        OnPostObjectInfoLinkModified?.Invoke(this, entity);
                     else
-                        OnObjectInfoLinkUpdating?.Invoke(this, entity);
+                        OnPreObjectInfoLinkModified?.Invoke(this, entity);
                     break;
                 case EntityState.Deleted:
                     if (postHandler)
-                        OnObjectInfoLinkDeleted?.Invoke(this, entity);
+                        OnPostObjectInfoLinkDeleted?.Invoke(this, entity);
                     else
-                        OnObjectInfoLinkDeleting?.Invoke(this, entity);
+                        OnPreObjectInfoLinkDeleted?.Invoke(this, entity);
                     break;
             }
         }

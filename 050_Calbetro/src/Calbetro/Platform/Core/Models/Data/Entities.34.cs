@@ -29,20 +29,20 @@ public partial class Entities : DbContext
                 // The ?. operator reads the event field once, so a subscriber that unsubscribes
                 // between the null check and the call cannot cause a null reference. An exception
                 // thrown by a handler is not caught here and reaches whoever called this method.
-                if (postHandler) OnObjectInfoObjectInfoOnAdded?.Invoke(this, entity);
-                else OnObjectInfoObjectInfoOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostObjectInfoObjectInfoAdded?.Invoke(this, entity);
+                else OnPreObjectInfoObjectInfoAdded?.Invoke(this, entity);
                 break;
             // Modified covers any pending property change. Nothing here checks which properties
             // changed, so handlers must compare values themselves if that matters.
             case EntityState.Modified:
-                if (postHandler) OnObjectInfoObjectInfoOnUpdated?.Invoke(this, entity);
-                else OnObjectInfoObjectInfoOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostObjectInfoObjectInfoModified?.Invoke(this, entity);
+                else OnPreObjectInfoObjectInfoModified?.Invoke(this, entity);
                 break;
             // On Deleted the entity object is still passed whole, so a delete handler can read its
             // values before or after removal.
             case EntityState.Deleted:
-                if (postHandler) OnObjectInfoObjectInfoOnDeleted?.Invoke(this, entity);
-                else OnObjectInfoObjectInfoOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostObjectInfoObjectInfoDeleted?.Invoke(this, entity);
+                else OnPreObjectInfoObjectInfoDeleted?.Invoke(this, entity);
                 break;
             // Unchanged and Detached fall through here on purpose, so a tracked entity with no
             // pending change raises no hook. Any other value is also ignored.
@@ -62,16 +62,16 @@ public partial class Entities : DbContext
             case EntityState.Added:
                 // The "-ed" events run only when the caller passes postHandler true. Work that
                 // needs the stored result belongs there, not in the "-ing" handler.
-                if (postHandler) OnOutlookCodeMethodOnAdded?.Invoke(this, entity);
-                else OnOutlookCodeMethodOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookCodeMethodAdded?.Invoke(this, entity);
+                else OnPreOutlookCodeMethodAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnOutlookCodeMethodOnUpdated?.Invoke(this, entity);
-                else OnOutlookCodeMethodOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookCodeMethodModified?.Invoke(this, entity);
+                else OnPreOutlookCodeMethodModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnOutlookCodeMethodOnDeleted?.Invoke(this, entity);
-                else OnOutlookCodeMethodOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookCodeMethodDeleted?.Invoke(this, entity);
+                else OnPreOutlookCodeMethodDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -87,16 +87,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnOutlookObjectTypeOnAdded?.Invoke(this, entity);
-                else OnOutlookObjectTypeOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookObjectTypeAdded?.Invoke(this, entity);
+                else OnPreOutlookObjectTypeAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnOutlookObjectTypeOnUpdated?.Invoke(this, entity);
-                else OnOutlookObjectTypeOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookObjectTypeModified?.Invoke(this, entity);
+                else OnPreOutlookObjectTypeModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnOutlookObjectTypeOnDeleted?.Invoke(this, entity);
-                else OnOutlookObjectTypeOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookObjectTypeDeleted?.Invoke(this, entity);
+                else OnPreOutlookObjectTypeDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -112,16 +112,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnOutlookSyncArgsOnAdded?.Invoke(this, entity);
-                else OnOutlookSyncArgsOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookSyncArgsAdded?.Invoke(this, entity);
+                else OnPreOutlookSyncArgsAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnOutlookSyncArgsOnUpdated?.Invoke(this, entity);
-                else OnOutlookSyncArgsOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookSyncArgsModified?.Invoke(this, entity);
+                else OnPreOutlookSyncArgsModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnOutlookSyncArgsOnDeleted?.Invoke(this, entity);
-                else OnOutlookSyncArgsOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookSyncArgsDeleted?.Invoke(this, entity);
+                else OnPreOutlookSyncArgsDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -137,16 +137,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnOutlookSyncOptionOnAdded?.Invoke(this, entity);
-                else OnOutlookSyncOptionOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostOutlookSyncOptionAdded?.Invoke(this, entity);
+                else OnPreOutlookSyncOptionAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnOutlookSyncOptionOnUpdated?.Invoke(this, entity);
-                else OnOutlookSyncOptionOnUpdating?.Invoke(this, entity);
+                if (postHandler) cyy?.Invoke(this, entity);
+                else OnPreOutlookSyncOptionModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnOutlookSyncOptionOnDeleted?.Invoke(this, entity);
-                else OnOutlookSyncOptionOnDeleting?.Invoke(this, entity);
+                if (postHandler) cza?.Invoke(this, entity);
+                else cyz?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -161,16 +161,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPredictionFeatureOnAdded?.Invoke(this, entity);
-                else OnPredictionFeatureOnAdding?.Invoke(this, entity);
+                if (postHandler) czc?.Invoke(this, entity);
+                else czb?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPredictionFeatureOnUpdated?.Invoke(this, entity);
-                else OnPredictionFeatureOnUpdating?.Invoke(this, entity);
+                if (postHandler) cze?.Invoke(this, entity);
+                else czd?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPredictionFeatureOnDeleted?.Invoke(this, entity);
-                else OnPredictionFeatureOnDeleting?.Invoke(this, entity);
+                if (postHandler) czg?.Invoke(this, entity);
+                else czf?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -186,16 +186,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPredictionLearningModelOnAdded?.Invoke(this, entity);
-                else OnPredictionLearningModelOnAdding?.Invoke(this, entity);
+                if (postHandler) czi?.Invoke(this, entity);
+                else czh?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPredictionLearningModelOnUpdated?.Invoke(this, entity);
-                else OnPredictionLearningModelOnUpdating?.Invoke(this, entity);
+                if (postHandler) czk?.Invoke(this, entity);
+                else czj?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPredictionLearningModelOnDeleted?.Invoke(this, entity);
-                else OnPredictionLearningModelOnDeleting?.Invoke(this, entity);
+                if (postHandler) czm?.Invoke(this, entity);
+                else czl?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -211,16 +211,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPrivilegePrivilegeOnAdded?.Invoke(this, entity);
-                else OnPrivilegePrivilegeOnAdding?.Invoke(this, entity);
+                if (postHandler) czo?.Invoke(this, entity);
+                else czn?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPrivilegePrivilegeOnUpdated?.Invoke(this, entity);
-                else OnPrivilegePrivilegeOnUpdating?.Invoke(this, entity);
+                if (postHandler) czq?.Invoke(this, entity);
+                else czp?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPrivilegePrivilegeOnDeleted?.Invoke(this, entity);
-                else OnPrivilegePrivilegeOnDeleting?.Invoke(this, entity);
+                if (postHandler) czs?.Invoke(this, entity);
+                else czr?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -235,16 +235,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPropertiesListItemOnAdded?.Invoke(this, entity);
-                else OnPropertiesListItemOnAdding?.Invoke(this, entity);
+                if (postHandler) czu?.Invoke(this, entity);
+                else czt?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPropertiesListItemOnUpdated?.Invoke(this, entity);
-                else OnPropertiesListItemOnUpdating?.Invoke(this, entity);
+                if (postHandler) czw?.Invoke(this, entity);
+                else czv?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPropertiesListItemOnDeleted?.Invoke(this, entity);
-                else OnPropertiesListItemOnDeleting?.Invoke(this, entity);
+                if (postHandler) czy?.Invoke(this, entity);
+                else czx?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -259,16 +259,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPropertyAttributeOnAdded?.Invoke(this, entity);
-                else OnPropertyAttributeOnAdding?.Invoke(this, entity);
+                if (postHandler) daa?.Invoke(this, entity);
+                else czz?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPropertyAttributeOnUpdated?.Invoke(this, entity);
-                else OnPropertyAttributeOnUpdating?.Invoke(this, entity);
+                if (postHandler) dac?.Invoke(this, entity);
+                else dab?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPropertyAttributeOnDeleted?.Invoke(this, entity);
-                else OnPropertyAttributeOnDeleting?.Invoke(this, entity);
+                if (postHandler) dae?.Invoke(this, entity);
+                else dad?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -284,16 +284,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPropertyListOnAdded?.Invoke(this, entity);
-                else OnPropertyListOnAdding?.Invoke(this, entity);
+                if (postHandler) dag?.Invoke(this, entity);
+                else daf?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPropertyListOnUpdated?.Invoke(this, entity);
-                else OnPropertyListOnUpdating?.Invoke(this, entity);
+                if (postHandler) dai?.Invoke(this, entity);
+                else dah?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPropertyListOnDeleted?.Invoke(this, entity);
-                else OnPropertyListOnDeleting?.Invoke(this, entity);
+                if (postHandler) dak?.Invoke(this, entity);
+                else daj?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -309,16 +309,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPrototypeOnAdded?.Invoke(this, entity);
-                else OnPrototypeOnAdding?.Invoke(this, entity);
+                if (postHandler) dam?.Invoke(this, entity);
+                else dal?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPrototypeOnUpdated?.Invoke(this, entity);
-                else OnPrototypeOnUpdating?.Invoke(this, entity);
+                if (postHandler) dao?.Invoke(this, entity);
+                else dan?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPrototypeOnDeleted?.Invoke(this, entity);
-                else OnPrototypeOnDeleting?.Invoke(this, entity);
+                if (postHandler) daq?.Invoke(this, entity);
+                else dap?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -333,16 +333,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPrototypeListItemOnAdded?.Invoke(this, entity);
-                else OnPrototypeListItemOnAdding?.Invoke(this, entity);
+                if (postHandler) das?.Invoke(this, entity);
+                else dar?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPrototypeListItemOnUpdated?.Invoke(this, entity);
-                else OnPrototypeListItemOnUpdating?.Invoke(this, entity);
+                if (postHandler) dau?.Invoke(this, entity);
+                else dat?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPrototypeListItemOnDeleted?.Invoke(this, entity);
-                else OnPrototypeListItemOnDeleting?.Invoke(this, entity);
+                if (postHandler) daw?.Invoke(this, entity);
+                else dav?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -357,16 +357,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnPrototypeRelatedInstanceItemOnAdded?.Invoke(this, entity);
-                else OnPrototypeRelatedInstanceItemOnAdding?.Invoke(this, entity);
+                if (postHandler) daz?.Invoke(this, entity);
+                else dax?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnPrototypeRelatedInstanceItemOnUpdated?.Invoke(this, entity);
-                else OnPrototypeRelatedInstanceItemOnUpdating?.Invoke(this, entity);
+                if (postHandler) dbb?.Invoke(this, entity);
+                else dba?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnPrototypeRelatedInstanceItemOnDeleted?.Invoke(this, entity);
-                else OnPrototypeRelatedInstanceItemOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostPrototypeRelatedInstanceItemDeleted?.Invoke(this, entity);
+                else OnPrePrototypeRelatedInstanceItemDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -381,16 +381,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnQueryAllQueriesListOnAdded?.Invoke(this, entity);
-                else OnQueryAllQueriesListOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostQueryAllQueriesListAdded?.Invoke(this, entity);
+                else OnPreQueryAllQueriesListAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnQueryAllQueriesListOnUpdated?.Invoke(this, entity);
-                else OnQueryAllQueriesListOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostQueryAllQueriesListModified?.Invoke(this, entity);
+                else OnPreQueryAllQueriesListModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnQueryAllQueriesListOnDeleted?.Invoke(this, entity);
-                else OnQueryAllQueriesListOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostQueryAllQueriesListDeleted?.Invoke(this, entity);
+                else OnPreQueryAllQueriesListDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -405,16 +405,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnQueryInstanceItemOnAdded?.Invoke(this, entity);
-                else OnQueryInstanceItemOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostQueryInstanceItemAdded?.Invoke(this, entity);
+                else OnPreQueryInstanceItemAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnQueryInstanceItemOnUpdated?.Invoke(this, entity);
-                else OnQueryInstanceItemOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostQueryInstanceItemModified?.Invoke(this, entity);
+                else OnPreQueryInstanceItemModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnQueryInstanceItemOnDeleted?.Invoke(this, entity);
-                else OnQueryInstanceItemOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostQueryInstanceItemDeleted?.Invoke(this, entity);
+                else OnPreQueryInstanceItemDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -430,16 +430,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnQueryInstanceListOnAdded?.Invoke(this, entity);
-                else OnQueryInstanceListOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostQueryInstanceListAdded?.Invoke(this, entity);
+                else OnPreQueryInstanceListAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnQueryInstanceListOnUpdated?.Invoke(this, entity);
-                else OnQueryInstanceListOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostQueryInstanceListModified?.Invoke(this, entity);
+                else OnPreQueryInstanceListModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnQueryInstanceListOnDeleted?.Invoke(this, entity);
-                else OnQueryInstanceListOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostQueryInstanceListDeleted?.Invoke(this, entity);
+                else OnPreQueryInstanceListDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -454,16 +454,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnQueryParameterOnAdded?.Invoke(this, entity);
-                else OnQueryParameterOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostQueryParameterAdded?.Invoke(this, entity);
+                else OnPreQueryParameterAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnQueryParameterOnUpdated?.Invoke(this, entity);
-                else OnQueryParameterOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostQueryParameterModified?.Invoke(this, entity);
+                else OnPreQueryParameterModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnQueryParameterOnDeleted?.Invoke(this, entity);
-                else OnQueryParameterOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostQueryParameterDeleted?.Invoke(this, entity);
+                else OnPreQueryParameterDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -478,16 +478,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnQueryQueryConfigOnAdded?.Invoke(this, entity);
-                else OnQueryQueryConfigOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostQueryQueryConfigAdded?.Invoke(this, entity);
+                else OnPreQueryQueryConfigAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnQueryQueryConfigOnUpdated?.Invoke(this, entity);
-                else OnQueryQueryConfigOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostQueryQueryConfigModified?.Invoke(this, entity);
+                else OnPreQueryQueryConfigModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnQueryQueryConfigOnDeleted?.Invoke(this, entity);
-                else OnQueryQueryConfigOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostQueryQueryConfigDeleted?.Invoke(this, entity);
+                else OnPreQueryQueryConfigDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -502,16 +502,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnRuleAllRulesListOnAdded?.Invoke(this, entity);
-                else OnRuleAllRulesListOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostRuleAllRulesListAdded?.Invoke(this, entity);
+                else OnPreRuleAllRulesListAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnRuleAllRulesListOnUpdated?.Invoke(this, entity);
-                else OnRuleAllRulesListOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostRuleAllRulesListModified?.Invoke(this, entity);
+                else OnPreRuleAllRulesListModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnRuleAllRulesListOnDeleted?.Invoke(this, entity);
-                else OnRuleAllRulesListOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostRuleAllRulesListDeleted?.Invoke(this, entity);
+                else OnPreRuleAllRulesListDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -527,16 +527,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnRuleRuleOnAdded?.Invoke(this, entity);
-                else OnRuleRuleOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostRuleRuleAdded?.Invoke(this, entity);
+                else OnPreRuleRuleAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnRuleRuleOnUpdated?.Invoke(this, entity);
-                else OnRuleRuleOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostRuleRuleModified?.Invoke(this, entity);
+                else OnPreRuleRuleModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnRuleRuleOnDeleted?.Invoke(this, entity);
-                else OnRuleRuleOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostRuleRuleDeleted?.Invoke(this, entity);
+                else OnPreRuleRuleDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -551,16 +551,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnScheduleScheduleOnAdded?.Invoke(this, entity);
-                else OnScheduleScheduleOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostScheduleScheduleAdded?.Invoke(this, entity);
+                else OnPreScheduleScheduleAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnScheduleScheduleOnUpdated?.Invoke(this, entity);
-                else OnScheduleScheduleOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostScheduleScheduleModified?.Invoke(this, entity);
+                else OnPreScheduleScheduleModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnScheduleScheduleOnDeleted?.Invoke(this, entity);
-                else OnScheduleScheduleOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostScheduleScheduleDeleted?.Invoke(this, entity);
+                else OnPreScheduleScheduleDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -575,16 +575,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnSearchFieldMatchOnAdded?.Invoke(this, entity);
-                else OnSearchFieldMatchOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostSearchFieldMatchAdded?.Invoke(this, entity);
+                else OnPreSearchFieldMatchAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnSearchFieldMatchOnUpdated?.Invoke(this, entity);
-                else OnSearchFieldMatchOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostSearchFieldMatchModified?.Invoke(this, entity);
+                else OnPreSearchFieldMatchModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnSearchFieldMatchOnDeleted?.Invoke(this, entity);
-                else OnSearchFieldMatchOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostSearchFieldMatchDeleted?.Invoke(this, entity);
+                else OnPreSearchFieldMatchDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -599,16 +599,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnSearchParametersParametersOnAdded?.Invoke(this, entity);
-                else OnSearchParametersParametersOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostSearchParametersParametersAdded?.Invoke(this, entity);
+                else OnPreSearchParametersParametersAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnSearchParametersParametersOnUpdated?.Invoke(this, entity);
-                else OnSearchParametersParametersOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostSearchParametersParametersModified?.Invoke(this, entity);
+                else OnPreSearchParametersParametersModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnSearchParametersParametersOnDeleted?.Invoke(this, entity);
-                else OnSearchParametersParametersOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostSearchParametersParametersDeleted?.Invoke(this, entity);
+                else OnPreSearchParametersParametersDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -623,16 +623,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnSearchSearchItemOnAdded?.Invoke(this, entity);
-                else OnSearchSearchItemOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostSearchSearchItemAdded?.Invoke(this, entity);
+                else OnPreSearchSearchItemAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnSearchSearchItemOnUpdated?.Invoke(this, entity);
-                else OnSearchSearchItemOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostSearchSearchItemModified?.Invoke(this, entity);
+                else OnPreSearchSearchItemModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnSearchSearchItemOnDeleted?.Invoke(this, entity);
-                else OnSearchSearchItemOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostSearchSearchItemDeleted?.Invoke(this, entity);
+                else OnPreSearchSearchItemDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -647,16 +647,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTaskInfoTaskInfoOnAdded?.Invoke(this, entity);
-                else OnTaskInfoTaskInfoOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTaskInfoTaskInfoAdded?.Invoke(this, entity);
+                else OnPreTaskInfoTaskInfoAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTaskInfoTaskInfoOnUpdated?.Invoke(this, entity);
-                else OnTaskInfoTaskInfoOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTaskInfoTaskInfoModified?.Invoke(this, entity);
+                else OnPreTaskInfoTaskInfoModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTaskInfoTaskInfoOnDeleted?.Invoke(this, entity);
-                else OnTaskInfoTaskInfoOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTaskInfoTaskInfoDeleted?.Invoke(this, entity);
+                else OnPreTaskInfoTaskInfoDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -672,16 +672,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTaskContainerListOnAdded?.Invoke(this, entity);
-                else OnTaskContainerListOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTaskContainerListAdded?.Invoke(this, entity);
+                else OnPreTaskContainerListAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTaskContainerListOnUpdated?.Invoke(this, entity);
-                else OnTaskContainerListOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTaskContainerListModified?.Invoke(this, entity);
+                else OnPreTaskContainerListModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTaskContainerListOnDeleted?.Invoke(this, entity);
-                else OnTaskContainerListOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTaskContainerListDeleted?.Invoke(this, entity);
+                else OnPreTaskContainerListDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -696,16 +696,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTaskContainerListItemOnAdded?.Invoke(this, entity);
-                else OnTaskContainerListItemOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTaskContainerListItemAdded?.Invoke(this, entity);
+                else OnPreTaskContainerListItemAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTaskContainerListItemOnUpdated?.Invoke(this, entity);
-                else OnTaskContainerListItemOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTaskContainerListItemModified?.Invoke(this, entity);
+                else OnPreTaskContainerListItemModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTaskContainerListItemOnDeleted?.Invoke(this, entity);
-                else OnTaskContainerListItemOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTaskContainerListItemDeleted?.Invoke(this, entity);
+                else OnPreTaskContainerListItemDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -720,16 +720,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTimesheetActivityActivityOnAdded?.Invoke(this, entity);
-                else OnTimesheetActivityActivityOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetActivityActivityAdded?.Invoke(this, entity);
+                else OnPreTimesheetActivityActivityAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTimesheetActivityActivityOnUpdated?.Invoke(this, entity);
-                else OnTimesheetActivityActivityOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetActivityActivityModified?.Invoke(this, entity);
+                else OnPreTimesheetActivityActivityModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTimesheetActivityActivityOnDeleted?.Invoke(this, entity);
-                else OnTimesheetActivityActivityOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetActivityActivityDeleted?.Invoke(this, entity);
+                else OnPreTimesheetActivityActivityDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -744,16 +744,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTimesheetActivityGeneralActivityOnAdded?.Invoke(this, entity);
-                else OnTimesheetActivityGeneralActivityOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetActivityGeneralActivityAdded?.Invoke(this, entity);
+                else OnPreTimesheetActivityGeneralActivityAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTimesheetActivityGeneralActivityOnUpdated?.Invoke(this, entity);
-                else OnTimesheetActivityGeneralActivityOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetActivityGeneralActivityModified?.Invoke(this, entity);
+                else OnPreTimesheetActivityGeneralActivityModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTimesheetActivityGeneralActivityOnDeleted?.Invoke(this, entity);
-                else OnTimesheetActivityGeneralActivityOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetActivityGeneralActivityDeleted?.Invoke(this, entity);
+                else OnPreTimesheetActivityGeneralActivityDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -768,16 +768,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTimesheetPublishStatusOnAdded?.Invoke(this, entity);
-                else OnTimesheetPublishStatusOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetPublishStatusAdded?.Invoke(this, entity);
+                else OnPreTimesheetPublishStatusAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTimesheetPublishStatusOnUpdated?.Invoke(this, entity);
-                else OnTimesheetPublishStatusOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetPublishStatusModified?.Invoke(this, entity);
+                else OnPreTimesheetPublishStatusModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTimesheetPublishStatusOnDeleted?.Invoke(this, entity);
-                else OnTimesheetPublishStatusOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetPublishStatusDeleted?.Invoke(this, entity);
+                else OnPreTimesheetPublishStatusDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -792,16 +792,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTimesheetQueryArgsOnAdded?.Invoke(this, entity);
-                else OnTimesheetQueryArgsOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetQueryArgsAdded?.Invoke(this, entity);
+                else OnPreTimesheetQueryArgsAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTimesheetQueryArgsOnUpdated?.Invoke(this, entity);
-                else OnTimesheetQueryArgsOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetQueryArgsModified?.Invoke(this, entity);
+                else OnPreTimesheetQueryArgsModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTimesheetQueryArgsOnDeleted?.Invoke(this, entity);
-                else OnTimesheetQueryArgsOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetQueryArgsDeleted?.Invoke(this, entity);
+                else OnPreTimesheetQueryArgsDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -816,16 +816,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTimesheetQueryRecordListOnAdded?.Invoke(this, entity);
-                else OnTimesheetQueryRecordListOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetQueryRecordListAdded?.Invoke(this, entity);
+                else OnPreTimesheetQueryRecordListAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTimesheetQueryRecordListOnUpdated?.Invoke(this, entity);
-                else OnTimesheetQueryRecordListOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetQueryRecordListModified?.Invoke(this, entity);
+                else OnPreTimesheetQueryRecordListModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTimesheetQueryRecordListOnDeleted?.Invoke(this, entity);
-                else OnTimesheetQueryRecordListOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetQueryRecordListDeleted?.Invoke(this, entity);
+                else OnPreTimesheetQueryRecordListDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -841,16 +841,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTimesheetRecordOnAdded?.Invoke(this, entity);
-                else OnTimesheetRecordOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetRecordAdded?.Invoke(this, entity);
+                else OnPreTimesheetRecordAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTimesheetRecordOnUpdated?.Invoke(this, entity);
-                else OnTimesheetRecordOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetRecordModified?.Invoke(this, entity);
+                else OnPreTimesheetRecordModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTimesheetRecordOnDeleted?.Invoke(this, entity);
-                else OnTimesheetRecordOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetRecordDeleted?.Invoke(this, entity);
+                else OnPreTimesheetRecordDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -865,16 +865,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTimesheetTimesheetOnAdded?.Invoke(this, entity);
-                else OnTimesheetTimesheetOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetTimesheetAdded?.Invoke(this, entity);
+                else OnPreTimesheetTimesheetAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTimesheetTimesheetOnUpdated?.Invoke(this, entity);
-                else OnTimesheetTimesheetOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetTimesheetModified?.Invoke(this, entity);
+                else OnPreTimesheetTimesheetModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTimesheetTimesheetOnDeleted?.Invoke(this, entity);
-                else OnTimesheetTimesheetOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTimesheetTimesheetDeleted?.Invoke(this, entity);
+                else OnPreTimesheetTimesheetDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -890,16 +890,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTrashTrashItemOnAdded?.Invoke(this, entity);
-                else OnTrashTrashItemOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTrashTrashItemAdded?.Invoke(this, entity);
+                else OnPreTrashTrashItemAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTrashTrashItemOnUpdated?.Invoke(this, entity);
-                else OnTrashTrashItemOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTrashTrashItemModified?.Invoke(this, entity);
+                else OnPreTrashTrashItemModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTrashTrashItemOnDeleted?.Invoke(this, entity);
-                else OnTrashTrashItemOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTrashTrashItemDeleted?.Invoke(this, entity);
+                else OnPreTrashTrashItemDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -914,16 +914,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTrashTrashItemsListOnAdded?.Invoke(this, entity);
-                else OnTrashTrashItemsListOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTrashTrashItemsListAdded?.Invoke(this, entity);
+                else OnPreTrashTrashItemsListAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTrashTrashItemsListOnUpdated?.Invoke(this, entity);
-                else OnTrashTrashItemsListOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTrashTrashItemsListModified?.Invoke(this, entity);
+                else OnPreTrashTrashItemsListModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTrashTrashItemsListOnDeleted?.Invoke(this, entity);
-                else OnTrashTrashItemsListOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTrashTrashItemsListDeleted?.Invoke(this, entity);
+                else OnPreTrashTrashItemsListDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -939,16 +939,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnTriggerActionOnAdded?.Invoke(this, entity);
-                else OnTriggerActionOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostTriggerActionAdded?.Invoke(this, entity);
+                else OnPreTriggerActionAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnTriggerActionOnUpdated?.Invoke(this, entity);
-                else OnTriggerActionOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostTriggerActionModified?.Invoke(this, entity);
+                else OnPreTriggerActionModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnTriggerActionOnDeleted?.Invoke(this, entity);
-                else OnTriggerActionOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostTriggerActionDeleted?.Invoke(this, entity);
+                else OnPreTriggerActionDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached
@@ -964,16 +964,16 @@ public partial class Entities : DbContext
         switch (state)
         {
             case EntityState.Added:
-                if (postHandler) OnUiActionOnAdded?.Invoke(this, entity);
-                else OnUiActionOnAdding?.Invoke(this, entity);
+                if (postHandler) OnPostUiActionAdded?.Invoke(this, entity);
+                else OnPreUiActionAdded?.Invoke(this, entity);
                 break;
             case EntityState.Modified:
-                if (postHandler) OnUiActionOnUpdated?.Invoke(this, entity);
-                else OnUiActionOnUpdating?.Invoke(this, entity);
+                if (postHandler) OnPostUiActionModified?.Invoke(this, entity);
+                else OnPreUiActionModified?.Invoke(this, entity);
                 break;
             case EntityState.Deleted:
-                if (postHandler) OnUiActionOnDeleted?.Invoke(this, entity);
-                else OnUiActionOnDeleting?.Invoke(this, entity);
+                if (postHandler) OnPostUiActionDeleted?.Invoke(this, entity);
+                else OnPreUiActionDeleted?.Invoke(this, entity);
                 break;
             default:
                 // unchanged, detached

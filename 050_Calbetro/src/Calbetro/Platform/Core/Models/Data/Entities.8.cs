@@ -1,7 +1,7 @@
 using System;
 using System.Threading;
 using System.Data.Entity;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using System.Xml.Serialization;
 
 namespace Calbetro.Platform.Core.Models.Data

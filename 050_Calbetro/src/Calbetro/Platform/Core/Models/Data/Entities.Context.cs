@@ -4,8 +4,8 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Data;
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;
     
     public partial class Entities : DbContext
@@ -154,7 +154,6 @@ namespace Calbetro.Platform.Core.Models.Data
 
         public static event Action<Entities, AccountAccountSettings> OnPostAccountAccountSettingsDeleted;
 
-        public DbSet<AccountFavoriteItem> AccountFavoriteItem { get; set; }
 
         public static event Action<Entities, AccountFavoriteItem> OnPreAccountFavoriteItemAdded;
 

@@ -26,15 +26,15 @@ namespace Calbetro.Platform.Core.Models.Data
 				// The entity is passed to listeners without a null check. A null entity reaches
 				// subscribers as null.
 				case EntityState.Added:
-					(postHandler ? AuthenticationAuthenticationSchemeModifiedAdded : AuthenticationAuthenticationSchemeModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationAuthenticationSchemeAdded : OnPreAuthenticationAuthenticationSchemeAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? AuthenticationAuthenticationSchemeModifiedModified : AuthenticationAuthenticationSchemeModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationAuthenticationSchemeModified : OnPreAuthenticationAuthenticationSchemeModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? AuthenticationAuthenticationSchemeModifiedDeleted : AuthenticationAuthenticationSchemeModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationAuthenticationSchemeDeleted : OnPreAuthenticationAuthenticationSchemeDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -48,15 +48,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? AuthenticationLdapGoupModifiedAdded : AuthenticationLdapGoupModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapGoupAdded : OnPreAuthenticationLdapGoupAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? AuthenticationLdapGoupModifiedModified : AuthenticationLdapGoupModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapGoupModified : OnPreAuthenticationLdapGoupModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? AuthenticationLdapGoupModifiedDeleted : AuthenticationLdapGoupModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapGoupDeleted : OnPreAuthenticationLdapGoupDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -70,15 +70,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? AuthenticationLdapMappingModifiedAdded : AuthenticationLdapMappingModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapMappingAdded : OnPreAuthenticationLdapMappingAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? AuthenticationLdapMappingModifiedModified : AuthenticationLdapMappingModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapMappingModified : OnPreAuthenticationLdapMappingModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? AuthenticationLdapMappingModifiedDeleted : AuthenticationLdapMappingModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapMappingDeleted : OnPreAuthenticationLdapMappingDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -93,15 +93,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? AuthenticationLdapMappingRecordModifiedAdded : AuthenticationLdapMappingRecordModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapMappingRecordAdded : OnPreAuthenticationLdapMappingRecordAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? AuthenticationLdapMappingRecordModifiedModified : AuthenticationLdapMappingRecordModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapMappingRecordModified : OnPreAuthenticationLdapMappingRecordModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? AuthenticationLdapMappingRecordModifiedDeleted : AuthenticationLdapMappingRecordModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostAuthenticationLdapMappingRecordDeleted : OnPreAuthenticationLdapMappingRecordDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -115,15 +115,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? BackupVersionModifiedAdded : BackupVersionModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostBackupVersionAdded : OnPreBackupVersionAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? BackupVersionModifiedModified : BackupVersionModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? bxv : OnPreBackupVersionModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? BackupVersionModifiedDeleted : BackupVersionModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? bxx : bxw)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -136,15 +136,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? CommentCommentModifiedAdded : CommentCommentModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? bxz : bxy)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? CommentCommentModifiedModified : CommentCommentModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? byb : bya)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? CommentCommentModifiedDeleted : CommentCommentModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? byd : byc)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -158,15 +158,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ConfigurationConfigurationModifiedAdded : ConfigurationConfigurationModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? byf : bye)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ConfigurationConfigurationModifiedModified : ConfigurationConfigurationModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? byh : byg)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ConfigurationConfigurationModifiedDeleted : ConfigurationConfigurationModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? byj : byi)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -180,15 +180,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerContainerModifiedAdded : ContainerContainerModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? byl : byk)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerContainerModifiedModified : ContainerContainerModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? byn : bym)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerContainerModifiedDeleted : ContainerContainerModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? byp : byo)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -201,15 +201,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerContainerItemModifiedAdded : ContainerContainerItemModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? byr : byq)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerContainerItemModifiedModified : ContainerContainerItemModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? byt : bys)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerContainerItemModifiedDeleted : ContainerContainerItemModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? byv : byu)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -222,15 +222,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerContainerListModifiedAdded : ContainerContainerListModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerContainerListAdded : byw)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerContainerListModifiedModified : ContainerContainerListModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerContainerListModified : OnPreContainerContainerListModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerContainerListModifiedDeleted : ContainerContainerListModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerContainerListDeleted : OnPreContainerContainerListDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -243,15 +243,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerDataAccessModifiedAdded : ContainerDataAccessModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerDataAccessAdded : OnPreContainerDataAccessAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerDataAccessModifiedModified : ContainerDataAccessModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerDataAccessModified : OnPreContainerDataAccessModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerDataAccessModifiedDeleted : ContainerDataAccessModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerDataAccessDeleted : OnPreContainerDataAccessDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -265,15 +265,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerListItemModifiedAdded : ContainerListItemModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerListItemAdded : OnPreContainerListItemAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerListItemModifiedModified : ContainerListItemModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerListItemModified : OnPreContainerListItemModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerListItemModifiedDeleted : ContainerListItemModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerListItemDeleted : OnPreContainerListItemDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -286,15 +286,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerNotificationSettingModifiedAdded : ContainerNotificationSettingModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerNotificationSettingAdded : OnPreContainerNotificationSettingAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerNotificationSettingModifiedModified : ContainerNotificationSettingModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerNotificationSettingModified : OnPreContainerNotificationSettingModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerNotificationSettingModifiedDeleted : ContainerNotificationSettingModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerNotificationSettingDeleted : OnPreContainerNotificationSettingDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -307,15 +307,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerRoleModifiedAdded : ContainerRoleModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerRoleAdded : OnPreContainerRoleAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerRoleModifiedModified : ContainerRoleModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostContainerRoleModified : OnPreContainerRoleModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerRoleModifiedDeleted : ContainerRoleModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? bzz : bzy)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -329,15 +329,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? ContainerSecurityModifiedAdded : ContainerSecurityModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cab : caa)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? ContainerSecurityModifiedModified : ContainerSecurityModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cad : cac)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? ContainerSecurityModifiedDeleted : ContainerSecurityModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? caf : cae)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -350,15 +350,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? CryptAlgorithmModifiedAdded : CryptAlgorithmModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cah : cag)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? CryptAlgorithmModifiedModified : CryptAlgorithmModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? caj : cai)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? CryptAlgorithmModifiedDeleted : CryptAlgorithmModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cal : cak)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -371,15 +371,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? CryptEncryptSettingsModifiedAdded : CryptEncryptSettingsModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? can : cam)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? CryptEncryptSettingsModifiedModified : CryptEncryptSettingsModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cap : cao)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? CryptEncryptSettingsModifiedDeleted : CryptEncryptSettingsModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? car : caq)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -392,15 +392,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? CustomizationConfigurationModifiedAdded : CustomizationConfigurationModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cat : cas)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? CustomizationConfigurationModifiedModified : CustomizationConfigurationModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cav : cau)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? CustomizationConfigurationModifiedDeleted : CustomizationConfigurationModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cax : caw)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -413,15 +413,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DashboardAttributesModifiedAdded : DashboardAttributesModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? caz : cay)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DashboardAttributesModifiedModified : DashboardAttributesModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cbb : cba)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DashboardAttributesModifiedDeleted : DashboardAttributesModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cbd : cbc)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -435,15 +435,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DashboardDashboardModifiedAdded : DashboardDashboardModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cbf : cbe)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DashboardDashboardModifiedModified : DashboardDashboardModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cbh : cbg)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DashboardDashboardModifiedDeleted : DashboardDashboardModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cbj : cbi)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -456,15 +456,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DashboardDashboardListModifiedAdded : DashboardDashboardListModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cbl : cbk)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DashboardDashboardListModifiedModified : DashboardDashboardListModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cbn : cbm)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DashboardDashboardListModifiedDeleted : DashboardDashboardListModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cbp : cbo)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -477,15 +477,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DashboardListItemModifiedAdded : DashboardListItemModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cbr : cbq)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DashboardListItemModifiedModified : DashboardListItemModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cbt : cbs)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DashboardListItemModifiedDeleted : DashboardListItemModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cbv : cbu)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -498,15 +498,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DashboardWidgetModifiedAdded : DashboardWidgetModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cbx : cbw)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DashboardWidgetModifiedModified : DashboardWidgetModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cbz : cby)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DashboardWidgetModifiedDeleted : DashboardWidgetModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDashboardWidgetDeleted : cca)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -520,15 +520,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DashboardWidgetListModifiedAdded : DashboardWidgetListModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDashboardWidgetListAdded : OnPreDashboardWidgetListAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DashboardWidgetListModifiedModified : DashboardWidgetListModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDashboardWidgetListModified : OnPreDashboardWidgetListModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DashboardWidgetListModifiedDeleted : DashboardWidgetListModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDashboardWidgetListDeleted : OnPreDashboardWidgetListDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -541,15 +541,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DataModelModifiedAdded : DataModelModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDataModelAdded : OnPreDataModelAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DataModelModifiedModified : DataModelModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDataModelModified : OnPreDataModelModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DataModelModifiedDeleted : DataModelModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDataModelDeleted : OnPreDataModelDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -562,15 +562,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetColumnModifiedAdded : DatasetColumnModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetColumnAdded : OnPreDatasetColumnAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetColumnModifiedModified : DatasetColumnModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetColumnModified : OnPreDatasetColumnModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetColumnModifiedDeleted : DatasetColumnModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetColumnDeleted : OnPreDatasetColumnDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -584,15 +584,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetDataSetModifiedAdded : DatasetDataSetModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetDataSetAdded : OnPreDatasetDataSetAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetDataSetModifiedModified : DatasetDataSetModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetDataSetModified : OnPreDatasetDataSetModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetDataSetModifiedDeleted : DatasetDataSetModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetDataSetDeleted : OnPreDatasetDataSetDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -605,15 +605,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetDataSetArrayDataModifiedAdded : DatasetDataSetArrayDataModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetDataSetArrayDataAdded : OnPreDatasetDataSetArrayDataAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetDataSetArrayDataModifiedModified : DatasetDataSetArrayDataModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cdd : OnPreDatasetDataSetArrayDataModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetDataSetArrayDataModifiedDeleted : DatasetDataSetArrayDataModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cdf : cde)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -626,15 +626,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetDataSetArrayItemDataModifiedAdded : DatasetDataSetArrayItemDataModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cdh : cdg)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetDataSetArrayItemDataModifiedModified : DatasetDataSetArrayItemDataModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cdj : cdi)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetDataSetArrayItemDataModifiedDeleted : DatasetDataSetArrayItemDataModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cdl : cdk)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -647,15 +647,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetDataSetDataModifiedAdded : DatasetDataSetDataModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cdn : cdm)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetDataSetDataModifiedModified : DatasetDataSetDataModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cdp : cdo)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetDataSetDataModifiedDeleted : DatasetDataSetDataModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cdr : cdq)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -668,15 +668,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetDataSetItemDataModifiedAdded : DatasetDataSetItemDataModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cdt : cds)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetDataSetItemDataModifiedModified : DatasetDataSetItemDataModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? cdv : cdu)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetDataSetItemDataModifiedDeleted : DatasetDataSetItemDataModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? cdx : cdw)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -689,15 +689,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetEmailSettingsModifiedAdded : DatasetEmailSettingsModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? cdz : cdy)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetEmailSettingsModifiedModified : DatasetEmailSettingsModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? ceb : cea)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetEmailSettingsModifiedDeleted : DatasetEmailSettingsModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetEmailSettingsDeleted : OnPreDatasetEmailSettingsDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -711,15 +711,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetGroupByModifiedAdded : DatasetGroupByModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetGroupByAdded : OnPreDatasetGroupByAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetGroupByModifiedModified : DatasetGroupByModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetGroupByModified : OnPreDatasetGroupByModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetGroupByModifiedDeleted : DatasetGroupByModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetGroupByDeleted : OnPreDatasetGroupByDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -732,15 +732,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetGroupbyAlgorithmModifiedAdded : DatasetGroupbyAlgorithmModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetGroupbyAlgorithmAdded : OnPreDatasetGroupbyAlgorithmAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetGroupbyAlgorithmModifiedModified : DatasetGroupbyAlgorithmModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetGroupbyAlgorithmModified : OnPreDatasetGroupbyAlgorithmModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetGroupbyAlgorithmModifiedDeleted : DatasetGroupbyAlgorithmModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetGroupbyAlgorithmDeleted : OnPreDatasetGroupbyAlgorithmDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -753,15 +753,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetListModifiedAdded : DatasetListModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetListAdded : OnPreDatasetListAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetListModifiedModified : DatasetListModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetListModified : OnPreDatasetListModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetListModifiedDeleted : DatasetListModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetListDeleted : OnPreDatasetListDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -774,15 +774,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetListItemModifiedAdded : DatasetListItemModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetListItemAdded : OnPreDatasetListItemAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetListItemModifiedModified : DatasetListItemModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetListItemModified : OnPreDatasetListItemModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetListItemModifiedDeleted : DatasetListItemModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetListItemDeleted : OnPreDatasetListItemDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -795,15 +795,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetQueryConfigModifiedAdded : DatasetQueryConfigModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetQueryConfigAdded : OnPreDatasetQueryConfigAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetQueryConfigModifiedModified : DatasetQueryConfigModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetQueryConfigModified : OnPreDatasetQueryConfigModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetQueryConfigModifiedDeleted : DatasetQueryConfigModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetQueryConfigDeleted : OnPreDatasetQueryConfigDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -816,15 +816,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetQueryRangeModifiedAdded : DatasetQueryRangeModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetQueryRangeAdded : OnPreDatasetQueryRangeAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetQueryRangeModifiedModified : DatasetQueryRangeModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetQueryRangeModified : OnPreDatasetQueryRangeModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetQueryRangeModifiedDeleted : DatasetQueryRangeModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetQueryRangeDeleted : OnPreDatasetQueryRangeDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}
@@ -839,15 +839,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			switch (state)
 			{
 				case EntityState.Added:
-					(postHandler ? DatasetSortByModifiedAdded : DatasetSortByModifiedPreHandlerAdded)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetSortByAdded : OnPreDatasetSortByAdded)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Modified:
-					(postHandler ? DatasetSortByModifiedModified : DatasetSortByModifiedPreHandlerModified)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetSortByModified : OnPreDatasetSortByModified)?.Invoke(this, entity);
 					break;
 
 				case EntityState.Deleted:
-					(postHandler ? DatasetSortByModifiedDeleted : DatasetSortByModifiedPreHandlerDeleted)?.Invoke(this, entity);
+					(postHandler ? OnPostDatasetSortByDeleted : OnPreDatasetSortByDeleted)?.Invoke(this, entity);
 					break;
 			}
 		}

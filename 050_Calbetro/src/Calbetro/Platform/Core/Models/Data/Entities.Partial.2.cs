@@ -10,7 +10,6 @@ namespace Calbetro.Platform.Core.Models.Data
         /// context.DocumentationProperty.
         /// </summary>
         public DbSet<DocumentationProperty> DocumentationProperty { get; set; }
-        public DbSet<DynamicPropertyValueAndType> DynamicPropertyValueAndType { get; set; }
         public DbSet<DocumentationParameter> DocumentationParameter { get; set; }
         public DbSet<DocumentationNamespace> DocumentationNamespace { get; set; }
         public DbSet<DocumentationObject> DocumentationObject { get; set; }

@@ -76,7 +76,6 @@ namespace Calbetro.Platform.Core.Models.Data
         
         
 
-        public DbSet<FormProperty> FormProperty { get ; set; }
 
 
         /// <summary>

@@ -182,10 +182,6 @@ namespace Calbetro.Platform.Core.Models.Data
             remove { daw -= value; }
         }
 
-        /// <summary>
-        /// This set is initialised by Entity Framework in the same way as the property list set.
-        /// </summary>
-        public System.Data.Entity.DbSet<PrototypeRelatedInstanceItem> PrototypeRelatedInstanceItem { get; set; }
     
         /// <summary>
         /// Related instance items offer hooks for adding and changing only.

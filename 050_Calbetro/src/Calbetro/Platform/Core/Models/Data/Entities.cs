@@ -2,9 +2,8 @@ namespace Calbetro.Platform.Core.Models.Data
 {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using Calbetro.Platform.Core.Models.Data.Mapping;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
 
     public partial class Entities : DbContext
     {

@@ -5,7 +5,7 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
-    using System.Data.Metadata.Edm;
+    using System.Data.Entity.Core.Metadata.Edm;
 
     public partial class Entities : DbContext
     {
@@ -32,11 +32,6 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public DbSet<ExternalPageDisplayOption> ExternalPageDisplayOption { get; set; }
 
-        /// <summary>
-        /// This set is separate from ExternalPageDisplayOption. Its added, modified and deleted
-        /// records raise their own events, not the option ones.
-        /// </summary>
-        public DbSet<ExternalPageDisplayProperty> ExternalPageDisplayProperty { get; set; }
 
         /// <summary>
         /// Represents OnPreExportExcelPropertiesDeleted event handler.

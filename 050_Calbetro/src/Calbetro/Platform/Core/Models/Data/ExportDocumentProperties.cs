@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Platform.Infrastructure;
-using Infrastructure;
-using Infrastructure.ElasticDb;
-using Infrastructure.ElasticDb.Configuration;
-using Infrastructure.ElasticDb.Configuration.Metadata;
-using Infrastructure.Entities;
-using Infrastructure.Extensions;
 using System.Data.Entity;
 
 namespace Calbetro.Platform.Core.Models.Data

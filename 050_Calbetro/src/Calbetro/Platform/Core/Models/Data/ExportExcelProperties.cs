@@ -1,7 +1,7 @@
 namespace Calbetro.Platform.Core.Models.Data
 {
     using System;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;

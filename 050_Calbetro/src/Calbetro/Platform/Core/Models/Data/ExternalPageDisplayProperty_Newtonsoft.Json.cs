@@ -7,8 +7,6 @@ using System.Web.Script.Serialization;
 using Calbetro.Data.Entity;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
-using Calbetro.Platform.Infrastructure.Extensions;
 using Newtonsoft.Json;
 namespace Calbetro.Platform.Core.Models.Data
 {

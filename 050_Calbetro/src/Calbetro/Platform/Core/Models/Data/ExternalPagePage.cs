@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
-using Calbetro.Platform.Core.Models.Util;
 using System.Data;
-using Calbetro.Platform.Core.Context;
 using System.Data.Entity;
 
 namespace Calbetro.Platform.Core.Models.Data

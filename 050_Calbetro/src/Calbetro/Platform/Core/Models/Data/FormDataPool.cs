@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Web.Script.Serialization;
-using Calbetro.Data.Entity.Expansion;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Notification;
 using Newtonsoft.Json;
-using RequestContext = Calbetro.Platform.Core.Services.Database.RequestContext;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -7,23 +7,11 @@ using System.Linq;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 using Calbetro.Logics;
-using Calbetro.Logics.Common.Models;
 using Calbetro.Platform.Core.Models;
-using Calbetro.Platform.Core.Models.SystemItems;
-using Calbetro.Platform.Core.Services;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Services;
-using Calbetro.Platform.Infrastructure.Tools;
 using Calbetro.Texts.Text;
 using String = System.String;
-using Calbetro.Platform.Core.Workflowing.RequestContextValidators;
-using Calbetro.Platform.Core.Workspaces.ResponseContractItems;
-using Calbetro.Platform.Core.Workspaces.ResponseContractItems.Workspaces;
-using Calbetro.Platform.Core.Backuping.Serialization;
-using Calbetro.Platform.Core.Models.Runtime;
-using Calbetro.Platform.Core.Validation;
-using Calbetro.Platform.DomainModel.Decorators;
  
 namespace Calbetro.Platform.Core.Models.Data 
 {

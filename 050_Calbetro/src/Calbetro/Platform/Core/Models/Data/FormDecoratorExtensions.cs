@@ -2,8 +2,6 @@ using System.Linq;
 using System.Linq.Expressions;
 
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Logics.Models;
-using Calbetro.Platform.Core.Utils;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

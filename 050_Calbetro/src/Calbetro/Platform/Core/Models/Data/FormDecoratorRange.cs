@@ -3,15 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Platform.Contracts;
-using Calbetro.Platform.Core.Expressions;
 using Calbetro.Platform.Core.Infrastructure;
-using Calbetro.Platform.Core.Models.Contracts;
-using Calbetro.Platform.DomainModel.Contracts;
-using Calbetro.Platform.DomainModel.Processing;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
-using Calbetro.Platform.Infrastructure.Resources;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

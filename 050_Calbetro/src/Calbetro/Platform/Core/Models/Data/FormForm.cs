@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
 using Calbetro.Common;
-using Calbetro.Logics.Ontology.DataContracts;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

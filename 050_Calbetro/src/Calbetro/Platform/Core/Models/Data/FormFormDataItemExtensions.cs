@@ -2,8 +2,6 @@ namespace Calbetro.Platform.Core.Models.Data
 {
     using System.Linq;
 
-    using Calbetro.Platform.DomainModel.Expression;
-    using Calbetro.Platform.Expression.DomainModel;
 
     /// <summary>
     ///     Расширение для запроса

@@ -9,7 +9,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Linq;
 	using System.Linq.Expressions;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.Infrastructure.DomainModel;
 		
 	[EfClass]
 	public class FormFormList
@@ -91,7 +90,7 @@ namespace Calbetro.Platform.Core.Models.Data
 				// stored links.
 				target_ = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
 				if (target_ == null)
-					throw new Calbetro.Platform.Infrastructure.ObjectNotFoundException(id.ToQName());
+					throw new ObjectNotFoundException(id.ToQName());
 				if (modifyProperties.Contains(EntityProperty.listRef))
 					Set_listRef(context, target_, obj, false);
 				if (modifyProperties.Contains(EntityProperty.listRefIds))

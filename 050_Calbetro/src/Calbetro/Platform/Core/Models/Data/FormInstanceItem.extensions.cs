@@ -6,7 +6,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Linq;
 	using System.Linq.Expressions;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.Infrastructure.DomainModel;
 	
 	
 	public static class FormInstanceItemExtensions

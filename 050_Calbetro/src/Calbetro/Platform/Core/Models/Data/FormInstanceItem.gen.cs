@@ -11,7 +11,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Web.Script.Serialization;
 	using Newtonsoft.Json;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.Infrastructure.DomainModel;
 		
 	[EfClass]
 	public class FormInstanceItem
@@ -95,7 +94,7 @@ namespace Calbetro.Platform.Core.Models.Data
 				FormInstanceItem target_;
 				target_ = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
 				if (target_ == null)
-					throw new Calbetro.Platform.Infrastructure.ObjectNotFoundException(id.ToQName());
+					throw new ObjectNotFoundException(id.ToQName());
 				if (modifyProperties.Contains(EntityProperty.id1))
 					Set_id1(context, target_, obj, false);
 				if (modifyProperties.Contains(EntityProperty.name))

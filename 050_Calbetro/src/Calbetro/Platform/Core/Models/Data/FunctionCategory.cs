@@ -6,12 +6,10 @@ using System.Web.Script.Serialization;
 using System.Linq;
 using Calbetro.Platform;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Code;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Linq.Expressions;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Core.DomainModel;
 using Calbetro.Platform.FullTextSearch;
 
 // -----------------------------

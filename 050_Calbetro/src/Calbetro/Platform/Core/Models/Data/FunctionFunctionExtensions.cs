@@ -4,15 +4,11 @@ using System.Web.Script.Serialization;
 using System.Linq;
 using Calbetro.Platform;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Code;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Linq.Expressions;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Core.DomainModel;
 using Calbetro.Platform.FullTextSearch;
-using Calbetro.Platform.Core.Models.ValueType;
-using ValueType=Calbetro.Platform.Core.Models.ValueType;
 
 // -----------------------------
 // This file is auto-generated.

@@ -1,20 +1,11 @@
 using System;
 using System.Linq;
-using Calbetro.Platform.Core.Validators;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 using System.Data.Entity;
-using Calbetro.Platform.Core.Cql;
-using Calbetro.Platform.Data.Infrastructure;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Validation;
-using Calbetro.Platform.Objects.DAL.Native;
-using Calbetro.Platform.Objects.DAL.Native.Data;
-using Calbetro.Platform.Objects.DAL.Native.Model;
-using Calbetro.Platform.Objects.DAL.Native.Security;
 using Calbetro.Common;
 using _ = Calbetro.Platform.Core.RequestContext;
-using ___ = Calbetro.Platform.Core.ObjectSerializers;
 
 namespace Calbetro.Platform.Core.Models.Data {
 	/// <summary>

@@ -11,7 +11,7 @@ namespace Calbetro.Platform.Core.Models.Data
     /// Stored in the GroupArchitectsItem set, so every query here narrows it with OfType to reach
     /// only administrator entries.
     /// </summary>
-    [global::EfClass()]
+    [EfClass()]
     public class GroupAdministratorsItem : GroupArchitectsItem
     {
     	/// <summary>

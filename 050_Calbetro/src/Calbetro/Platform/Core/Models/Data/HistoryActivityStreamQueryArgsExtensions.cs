@@ -1,12 +1,6 @@
 using System.Linq;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using Calbetro.Core;
-using Calbetro.Core.Context;
-using Calbetro.Core.Extensions;
-using Calbetro.Data.Context;
-using Core.Models.Data;
-using Calbetro.Ext.Common;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -11,7 +11,7 @@ namespace Calbetro.Platform.Core.Models.Data
     /// A single property change, linking to its old and new values and to the history records that
     /// hold it.
     /// </summary>
-    [global::EfClass()]
+    [EfClass()]
     public class HistoryChange
     {
     	/// <summary>

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Web.Script.Serialization;
 using System.Xml.Serialization;
-using Calbetro.Platform.Core.Data;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

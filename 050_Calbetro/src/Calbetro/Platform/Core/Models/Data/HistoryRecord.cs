@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Data.Entity.Poco;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
-using Calbetro.Platform.Infrastructure.Extensions;
 using System.Data.Entity;
 using Newtonsoft.Json;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -28,7 +27,7 @@ namespace Calbetro.Platform.Core.Models.Data
             /// Derived from encodingRef: Set_encodingRef overwrites it with the linked record's id,
             /// or null when the link is cleared.
             /// </summary>
-            [EfIdProperty(gen: true, upd: false, refProp: "encodingRef", coll: "encoding")]
+            [EfIdProperty(true, false, "encodingRef", "encoding")]
             public string encoding { get; set; }
 
         
@@ -39,7 +38,7 @@ namespace Calbetro.Platform.Core.Models.Data
             /// Derived from keyFieldMappingRef the same way; Set_keyFieldMappingRef overwrites it
             /// after creating, editing or removing the linked field.
             /// </summary>
-            [EfIdProperty(gen: true, upd: false, refProp: "keyFieldMappingRef", coll: "keyFieldMapping")]
+            [EfIdProperty(true, false, "keyFieldMappingRef", "keyFieldMapping")]
             public string keyFieldMapping { get; set; }
 
         
@@ -61,7 +60,7 @@ namespace Calbetro.Platform.Core.Models.Data
         [EfRefProperty(true, false, "fieldMappingsRefIds", "fieldMappings")]
         public virtual ICollection<Platform.Core.Models.Data.ImportCsvField> fieldMappingsRef { get; set; }
 
-        [EfIdProperty(gen: true, upd: false, refProp: "fieldMappingsRef", coll: "fieldMappings")]
+        [EfIdProperty(true, false, "fieldMappingsRef", "fieldMappings")]
         public virtual string[] fieldMappingsRefIds { get; set; }
 
         /// <summary>

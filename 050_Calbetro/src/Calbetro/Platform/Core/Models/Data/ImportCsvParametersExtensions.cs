@@ -3,12 +3,9 @@ using System.Linq.Expressions;
 using System.Collections.Concurrent;
 using System.Reflection.Emit;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.ExtensionMethods;
-using Calbetro.Platform.Core.Logics;
 using Calbetro.Data.Entity;
 using Calbetro.Logics.Ontology;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 using Newtonsoft.Json;
 
 namespace Calbetro.Platform.Core.Models.Data

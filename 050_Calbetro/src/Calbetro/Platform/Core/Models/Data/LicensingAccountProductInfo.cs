@@ -59,7 +59,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		public Nullable<double> freeDiskSpacePercent { get; set; }		
 		public Nullable<double> freeDiskSpaceBytes { get; set; }		
 		/// Id of <see cref="WorkspaceWorkspace"/> object containing sample data
-		[EfIdProperty(readOnly: false, derived: false, refPropertyName: "sampleDataWorkspaceIdRef", refPropertyAlias: "sampleDataWorkspaceId")]
+		[EfIdProperty(false, false, "sampleDataWorkspaceIdRef", "sampleDataWorkspaceId")]
 		public string sampleDataWorkspaceId { get; set; }		
 		/// aliasesed replacemnet for sampleDataWorkspaceIdRef id property
 		[EfRefProperty(false, false, "sampleDataWorkspaceId", "sampleDataWorkspaceId")]
@@ -71,10 +71,10 @@ namespace Calbetro.Platform.Core.Models.Data
 		[EfRefProperty(false, false, "rolesRefIds", "roles")]
 		public virtual ICollection<LicensingRole> rolesRef { get; set; }			
 		/// <see cref="LicensingProduct"/> aliasesed (products) collection navigation property
-		[EfIdProperty(readOnly: false, derived: false, refPropertyName: "productsRef", refPropertyAlias: "products")]
+		[EfIdProperty(false, false, "productsRef", "products")]
 		public virtual string[] productsRefIds { get; set; }		
 		/// <see cref="LicensingRole"/> aliasesed (roles) collection navigation property
-		[EfIdProperty(readOnly: false, derived: false, refPropertyName: "rolesRef", refPropertyAlias: "roles")]
+		[EfIdProperty(false, false, "rolesRef", "roles")]
 		public virtual string[] rolesRefIds { get; set; }
 
 		public static LicensingAccountProductInfo Create(RequestContext context, LicensingAccountProductInfo obj)

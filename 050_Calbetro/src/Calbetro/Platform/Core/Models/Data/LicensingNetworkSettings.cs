@@ -7,7 +7,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Linq.Expressions;
     using System.Web.Script.Serialization;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Exceptions;
     using Newtonsoft.Json;
 
     /// <summary>

@@ -3,13 +3,12 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration.Conventions;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Models;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -61,10 +60,10 @@ namespace Calbetro.Platform.Core.Models.Data
         /// parameterRefIds is not mapped from the database; it is filled only by ExpandSet and read
         /// by Set_parameterRefIds.
         /// </summary>
-        [EfRefProperty( isBackRef:  false, isEnumerable:  false, idsPropertyName:  "parameterRefIds", navPropertyName:  "parameter" )]
+        [EfRefProperty(false, false, "parameterRefIds", "parameter")]
         public virtual ICollection<Object> parameterRef { get; set; }
 
-        [EfIdProperty( isBackRef:  false, isEnumerable:  false, refPropertyName:  "parameterRef", navPropertyName:  "parameter" )]
+        [EfIdProperty(false, false, "parameterRef", "parameter")]
         public virtual string[] parameterRefIds { get; set; }
         
 
@@ -296,12 +295,12 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         [JsonIgnore]
         [ScriptIgnore]
-        [EfRefProperty( isBackRef:  false, isEnumerable:  true, idsPropertyName:  "exportTemplateFileTemplateFileExportNameRuleBackRefIds", navPropertyName:  "exportTemplateFileTemplateFileExportNameRuleBack" )]
+        [EfRefProperty(false, true, "exportTemplateFileTemplateFileExportNameRuleBackRefIds", "exportTemplateFileTemplateFileExportNameRuleBack")]
         public virtual ICollection<ExportTemplateFileTemplateFile> exportTemplateFileTemplateFileExportNameRuleBackRef { get; set; }
 
         [ScriptIgnore]
         [JsonIgnore]
-        [EfRefProperty( isBackRef:  false, isEnumerable:  true, idsPropertyName:  "ruleAllRulesListListBackRefIds", navPropertyName:  "ruleAllRulesListListBack" )]
+        [EfRefProperty(false, true, "ruleAllRulesListListBackRefIds", "ruleAllRulesListListBack")]
         public virtual ICollection<RuleAllRulesList> ruleAllRulesListListBackRef { get; set; }
         
 

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Web.Script.Serialization;
-using Calbetro.Platform.Core.Model.Infrastructure;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
 

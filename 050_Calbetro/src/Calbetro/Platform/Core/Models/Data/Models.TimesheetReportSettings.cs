@@ -5,11 +5,7 @@ using System.Web;
 using System.Web.Script.Serialization;
 using System.Web.UI;
 using Calbetro.Data;
-using Calbetro.Data.Hibernate;
-using Calbetro.Platform.Service.Nq;
 using Newtonsoft.Json;
-using PropertyChangedEventArgs = Calbetro.Service.Nq.PropertyChangedEventArgs;
-using PropertyChangedEventHandler = Calbetro.Service.Nq.PropertyChangedEventHandler;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

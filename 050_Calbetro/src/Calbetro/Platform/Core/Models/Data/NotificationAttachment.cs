@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using Calbetro.Logics;
-using Calbetro.Platform.Core.Services.Cache;
-using Calbetro.Platform.Core.Utilities.Localization;
 using Calbetro.Logics.Repository;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
@@ -63,13 +61,13 @@ namespace Calbetro.Platform.Core.Models.Data
 		public string path { get; set; }
 		public string streamId { get; set; }
 		
-		[EfRefProperty(isNullable: false, isOwner: true, idMember: "notificationLetterAttachmentsBackRefIds", refMember: "notificationLetterAttachmentsBack", inverseRefMember: null, relationName: "dalnono.notification.notificationLetterAttachments")]
+		[EfRefProperty(false, true, "notificationLetterAttachmentsBackRefIds", "notificationLetterAttachmentsBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<NotificationLetter> notificationLetterAttachmentsBackRef { get; set; }
 
 		
-		[EfRefProperty(isNullable: false, isOwner: true, idMember: "notificationLetterLinkedResourcesBackRefIds", refMember: "notificationLetterLinkedResourcesBack", inverseRefMember: null, relationName: "dalnono.notification.notificationLetterLinkedResources")]
+		[EfRefProperty(false, true, "notificationLetterLinkedResourcesBackRefIds", "notificationLetterLinkedResourcesBack")]
 		[JsonIgnore]
 		[ScriptIgnore]
 		public virtual ICollection<NotificationLetter> notificationLetterLinkedResourcesBackRef { get; set; }
@@ -276,10 +274,10 @@ namespace Calbetro.Platform.Core.Models.Data
 		public string id { get; set; }
 		public string key { get; set; }
 		
-		[EfRefProperty(isNullable: false, isOwner: false, idMember: "itemRefIds", refMember: "item", inverseRefMember: null, relationName: "dalnono.reminder.item")]
+		[EfRefProperty(false, false, "itemRefIds", "item")]
 		public virtual ICollection<Object> itemRef { get; set; }
 		
-		[EfIdProperty(isNullable: false, isOwner: false, targetMember: "itemRef", targetRelation: "item")]
+		[EfIdProperty(false, false, "itemRef", "item")]
 		public virtual string[] itemRefIds { get; set; }
 		
 		public static ReminderData Create(RequestContext context, ReminderData obj)

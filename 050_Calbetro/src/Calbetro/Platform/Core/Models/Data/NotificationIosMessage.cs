@@ -5,11 +5,8 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 
-using Calbetro.Platform.Core.Utilities;
-using Calbetro.Platform.Core.Models.Utility;
 
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -23,13 +20,13 @@ namespace Calbetro.Platform.Core.Models.Data
         public static IEnumerable<EntityProperty> DefaultEditProperties     = new HashSet<EntityProperty> { EntityProperty.channel, EntityProperty.receiverId, EntityProperty.payload, EntityProperty.typeRef };
 
         public string id { get; set; }
-        [EfIdProperty( expandable: true, eager: false, referenceName: nameof(typeRef), name: nameof(type) )]
+        [EfIdProperty(true, false, nameof(typeRef), nameof(type))]
         public string type { get; set; }
         public string channel { get; set; }
         public string receiverId { get; set; }
         public string payload { get; set; }
 
-        [EfRefProperty( expandable: true, eager: false, idPropertyName: nameof(type), name: nameof(type) )]
+        [EfRefProperty(true, false, nameof(type), nameof(type))]
         public virtual NotificationMessageType typeRef { get; set; }
 
         public enum EntityProperty

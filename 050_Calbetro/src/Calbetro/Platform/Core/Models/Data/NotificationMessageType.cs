@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 
@@ -67,7 +66,7 @@ namespace Calbetro.Platform.Core.Models.Data
             // exception below.
             var target = ExpandedSetForEdit(context, modifyProperties).Where(o => o.id == id).SingleOrDefault();
             if (target == null)
-                throw ObjectNotFoundException.Create(id.ToQName());
+                throw new ObjectNotFoundException(id.ToQName());
 
             // With no editable properties, this only checks that the record exists and returns it
             // unchanged; obj is not read.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 
@@ -79,7 +78,7 @@ namespace Calbetro.Platform.Core.Models.Data
             // instead.
             var target = ExpandedSetForEdit(context, modifyProperties).Where(o => o.id == id).SingleOrDefault();
             if (target == null)
-                throw ObjectNotFoundException.Create(id.ToQName());
+                throw new ObjectNotFoundException(id.ToQName());
 
             // The found entity is returned as is, since no property of obj is copied onto it.
             return target;

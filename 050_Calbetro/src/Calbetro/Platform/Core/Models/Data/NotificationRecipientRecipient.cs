@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 
@@ -74,7 +73,7 @@ namespace Calbetro.Platform.Core.Models.Data
             // More than one row with this id throws; none leads to the not-found exception.
             var target = ExpandedSetForEdit(context, modifyProperties).Where(o => o.id == id).SingleOrDefault();
             if (target == null)
-                throw ObjectNotFoundException.Create(id.ToQName());
+                throw new ObjectNotFoundException(id.ToQName());
 
             // No field of obj is applied; the caller gets the stored record.
             return target;

@@ -2,7 +2,6 @@ using System.Linq;
 
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Exceptions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

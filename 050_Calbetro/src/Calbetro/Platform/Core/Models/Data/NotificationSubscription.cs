@@ -44,14 +44,14 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// Scalar key column for the subscriptionTypeRef navigation; keep both in step when
 		/// editing.
 		/// </summary>
-		[EfIdPropertyAttribute(false /*pk*/, false /*iref*/, "subscriptionTypeRef" /*dbName*/, "subscriptionType" /*name*/)]
+		[EfIdProperty(false, false, "subscriptionTypeRef" /*dbName*/, "subscriptionType" /*name*/)]
         public string subscriptionType { get; set; }
         public string subscriptionTarget { get; set; }
-		[EfIdPropertyAttribute(false /*pk*/, false /*iref*/, "subscriptionSubscriberRef" /*dbName*/, "subscriptionSubscriber" /*name*/)]
+		[EfIdProperty(false, false, "subscriptionSubscriberRef" /*dbName*/, "subscriptionSubscriber" /*name*/)]
         public string subscriptionSubscriber { get; set; }
-    	[EfRefPropertyAttribute(false /*coll*/, false /*opt*/, "subscriptionSubscriber" /*fk*/, "subscriptionSubscriber" /*name*/)]
+    	[EfRefProperty(false, false, "subscriptionSubscriber" /*fk*/, "subscriptionSubscriber" /*name*/)]
         public virtual Platform.Core.Models.Data.AccountAccount subscriptionSubscriberRef { get; set; }
-    	[EfRefPropertyAttribute(false /*coll*/, false /*opt*/, "subscriptionType" /*fk*/, "subscriptionType" /*name*/)]
+    	[EfRefProperty(false, false, "subscriptionType" /*fk*/, "subscriptionType" /*name*/)]
         public virtual Platform.Core.Models.Data.NotificationSubscriptionType subscriptionTypeRef { get; set; }
 		
 		public static NotificationSubscription Create(RequestContext context, NotificationSubscription obj)

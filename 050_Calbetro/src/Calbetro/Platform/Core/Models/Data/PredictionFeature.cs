@@ -4,11 +4,8 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using System.Data.Entity;
 using Calbetro.Logics.N3;
-using Calbetro.Platform.Core.Models.Operations;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Core.Properties;
 using Calbetro.Data.Entity;
-using Calbetro.Platform.Core.Utils;
 using Calbetro.Logics;
 using Newtonsoft.Json;
 

@@ -8,20 +8,10 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Security.AccessControl;
-using Calbetro.Core;
-using Calbetro.Core.Context;
-using Calbetro.Platform.Core.Exceptions;
 using Calbetro.Data;
-using Calbetro.Data.Caching;
-using Calbetro.Data.Caching.Configuration;
-using Calbetro.Data.DataConstraints;
 using Calbetro.Data.Entity;
-using Calbetro.Data.Entity.Extensions;
-using Calbetro.Data.Plugins;
-using Calbetro.Infrastructure;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Models.Type;
 using Newtonsoft.Json.Linq;
 
 namespace Calbetro.Platform.Core.Models.Data

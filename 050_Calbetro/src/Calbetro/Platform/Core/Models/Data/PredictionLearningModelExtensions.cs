@@ -1,11 +1,8 @@
 using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Logics.N3;
-using Calbetro.Platform.Core.Models.Operations;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Core.Properties;
 using Calbetro.Data.Entity;
-using Calbetro.Platform.Core.Utils;
 using Calbetro.Logics;
 
 namespace Calbetro.Platform.Core.Models.Data {

@@ -1,11 +1,8 @@
 #pragma warning disable 1591
 
 using System.Linq;
-using Calbetro.Core;
-using Calbetro.Core.Context;
 using Calbetro.Platform.Core;
 using Newtonsoft.Json.Linq;
-using Calbetro.Storage.Core;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -53,7 +53,7 @@ namespace Calbetro.Platform.Core.Models.Data
         public string description { get; set; }
 
         [ScriptIgnore, JsonIgnore]
-        [EfRefProperty(IsBackRef = true, Ids = "containerRolePrivilegeBackRefIds", Objects = "containerRolePrivilegeBack")]
+        [EfRefProperty(true, false, "containerRolePrivilegeBackRefIds", "containerRolePrivilegeBack")]
         public virtual ICollection<ContainerRole> containerRolePrivilegeBackRef { get; set; }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Web.Script.Serialization;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
-using Serialization;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using System.Web.Script.Serialization;
 using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json;
-using Serialization;
 using System.ComponentModel.DataAnnotations;
 
 namespace Calbetro.Platform.Core.Models.Data

@@ -4,20 +4,8 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Core.Models.Security;
-using Calbetro.Platform.Core.Services;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.Core.Models;
-using Calbetro.Platform.Core.Models.Documents;
-using Calbetro.Platform.Core.Models.Processes;
-using Calbetro.Platform.Core.Models.Activities;
-using Calbetro.Platform.Core.Models.Access;
-using Calbetro.Platform.Core.Models.Notification;
-using Calbetro.Platform.Core.Models.Design;
-using Calbetro.Platform.Core.Models.Globalization;
-using Calbetro.Platform.Core.Models.Documents.Rendering;
-using Calbetro.Platform.Core.Models.Lineage;
-using Calbetro.Platform.Core.Models.AuthenticationTokens;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -5,13 +5,7 @@ using System.ServiceModel;
 using System.Runtime.Remoting.Messaging;
 using System.Data.Entity;
 using Calbetro.Data.Entity;
-using Calbetro.Data.Entity.Configuration;
-using Calbetro.Data.Entity.Providers;
-using Calbetro.Data.Entity.Server;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Compilation;
-using Calbetro.Platform.Infrastructure.Compilation.CodeGeneration;
-using Calbetro.Platform.Infrastructure.Exceptions;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -41,13 +35,13 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public string id { get; set; }
 
-		[EfRefProperty(uniqueOwner: false, isBackRef: false, refIds: "listRefIds", backrefName: "list")]
+		[EfRefProperty(false, false, "listRefIds", "list")]
 		public virtual ICollection<QueryUserQuery> listRef { get; set; }
 
 		/// <summary>
 		/// Ссылка на object.id
 		/// </summary>
-		[EfIdProperty(uniqueOwner: false, isBackRef: false, refName: "listRef", backrefName: "list")]
+		[EfIdProperty(false, false, "listRef", "list")]
 		public virtual string[] listRefIds { get; set; }
 
 		public static QueryAllQueriesList Create(RequestContext context, QueryAllQueriesList obj)

@@ -1,8 +1,6 @@
 namespace Calbetro.Platform.Core.Models.Data
 {
-	using Calbetro.Platform.Core;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.Contracts;
 	using Newtonsoft.Json;
 	using System;
 	using System.Collections;
@@ -85,7 +83,7 @@ id
 			// The id is not in the set Edit applies, so an existing record keeps its id whatever
 			// obj carries.
 			var target = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
-			if (target == null) { throw new Calbetro.Platform.Contracts.ObjectNotFoundException(id.ToQName()); }
+			if (target == null) { throw new ObjectNotFoundException(id.ToQName()); }
             if (modifyProperties.Contains(EntityProperty.listRef)) { Set_listRef(context, target: target, source: obj, create: false); }
             if (modifyProperties.Contains(EntityProperty.listRefIds)) { Set_listRefIds(context, target: target, source: obj, create: false); }
             

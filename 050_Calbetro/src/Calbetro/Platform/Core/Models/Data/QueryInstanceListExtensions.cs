@@ -1,12 +1,6 @@
 using System.Linq;
 using System.Web.Script.Serialization;
 using Calbetro.Data.Entity;
-using Calbetro.Data.Entity.Configuration;
-using Calbetro.Data.Entity.Server;
-using Calbetro.Platform.Infrastructure.Compilation;
-using Calbetro.Platform.Infrastructure.Compilation.CodeGeneration;
-using Calbetro.Platform.Infrastructure.Exceptions;
-using Calbetro.Storage.Core;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -1,8 +1,6 @@
 namespace Calbetro.Platform.Core.Models.Data
 {
-	using Calbetro.Platform.Core;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.Contracts;
 	using Newtonsoft.Json;
 	using System;
 	using System.Collections;
@@ -93,7 +91,7 @@ id
 			// none does, which is turned into ObjectNotFoundException.
 			var target = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
 			// Only name, description and type can be changed here; an id in obj is ignored.
-			if (target == null) { throw new Calbetro.Platform.Contracts.ObjectNotFoundException(id.ToQName()); }
+			if (target == null) { throw new ObjectNotFoundException(id.ToQName()); }
             if (modifyProperties.Contains(EntityProperty.name)) { Set_name(context, target: target, source: obj, create: false); }
             if (modifyProperties.Contains(EntityProperty.description)) { Set_description(context, target: target, source: obj, create: false); }
             if (modifyProperties.Contains(EntityProperty.type)) { Set_type(context, target: target, source: obj, create: false); }

@@ -2,14 +2,12 @@ namespace Calbetro.Platform.Core.Models.Data
 {
 	using Calbetro.Platform.Core;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.Contracts;
 	using Newtonsoft.Json;
 	using System.ComponentModel.Composition;
 	using System.Linq;
 	using System.Linq.Expressions;
 	using System.Web.Script.Serialization;
 	using System.ServiceModel;
-	using Calbetro.Platform.Core.Query;
 	
 	
 	public static class QueryQueryConfigExtensions

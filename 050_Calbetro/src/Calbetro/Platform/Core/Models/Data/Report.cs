@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Platform.Core.Features.Security.DataModels;
 using Calbetro.Common;
 using System.Web.Script.Serialization;
 using System.Data.Entity;
 using Calbetro.Logics.Ontology;
-using TLBP;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -76,7 +74,7 @@ namespace Calbetro.Platform.Core.Models.Data {
 		/// id1 holds the key of the ReportReport that id1Ref points to. The attributes pair the two
 		/// properties by name.
 		/// </summary>
-		[EfIdProperty(allowedValuesSource : false, allowValuesOutsideSource : false, refPropertyId : "id1Ref", targetClassId : "id1")]
+		[EfIdProperty(false, false, "id1Ref", "id1")]
 		public string id1 { get; set; }
 
 		public string name { get; set; }
@@ -86,14 +84,14 @@ namespace Calbetro.Platform.Core.Models.Data {
 		/// <summary>
 		/// This is the navigation side of id1. It is virtual so EF can lazy-load it.
 		/// </summary>
-		[EfRefProperty(allowedValuesSource : false, isCollection : false, idPropertyId : "id1", targetClassId : "id1")]
+		[EfRefProperty(false, false, "id1", "id1")]
 		public virtual ReportReport id1Ref { get; set; }
 
 		/// <summary>
 		/// The back-reference is excluded from JavaScriptSerializer output, so serialising an item
 		/// does not follow the link back into the lists that contain it.
 		/// </summary>
-		[EfRefProperty(allowedValuesSource : false, isCollection : true, idPropertyId : "reportAllReportsListListBackRefIds", targetClassId : "reportAllReportsListListBack")]
+		[EfRefProperty(false, true, "reportAllReportsListListBackRefIds", "reportAllReportsListListBack")]
 		[System.Web.Script.Serialization.ScriptIgnore]
 		public virtual System.Collections.Generic.ICollection<ReportAllReportsList> reportAllReportsListListBackRef { get; set; }
 
@@ -366,33 +364,33 @@ namespace Calbetro.Platform.Core.Models.Data {
 		/// container, form and dataView each hold the key of the object in the matching Ref
 		/// property. The attributes name the partner property.
 		/// </summary>
-		[EfIdProperty(allowedValuesSource : false, allowValuesOutsideSource : false, refPropertyId : "containerRef", targetClassId : "container")]
+		[EfIdProperty(false, false, "containerRef", "container")]
 		public string container { get; set; }
 
 		public string name { get; set; }
 
 		public string description { get; set; }
 
-		[EfIdProperty(allowedValuesSource : false, allowValuesOutsideSource : false, refPropertyId : "formRef", targetClassId : "form")]
+		[EfIdProperty(false, false, "formRef", "form")]
 		public string form { get; set; }
 
-		[EfIdProperty(allowedValuesSource : false, allowValuesOutsideSource : false, refPropertyId : "dataViewRef", targetClassId : "dataView")]
+		[EfIdProperty(false, false, "dataViewRef", "dataView")]
 		public string dataView { get; set; }
 
-		[EfRefProperty(allowedValuesSource : false, isCollection : false, idPropertyId : "container", targetClassId : "container")]
+		[EfRefProperty(false, false, "container", "container")]
 		public virtual ContainerContainer containerRef { get; set; }
 
-		[EfRefProperty(allowedValuesSource : false, isCollection : false, idPropertyId : "dataView", targetClassId : "dataView")]
+		[EfRefProperty(false, false, "dataView", "dataView")]
 		public virtual DataviewDataView dataViewRef { get; set; }
 
-		[EfRefProperty(allowedValuesSource : false, isCollection : false, idPropertyId : "form", targetClassId : "form")]
+		[EfRefProperty(false, false, "form", "form")]
 		public virtual FormForm formRef { get; set; }
 
 		/// <summary>
 		/// Excluded from JavaScriptSerializer output, so serialising a report does not walk every
 		/// list item that points to it.
 		/// </summary>
-		[EfRefProperty(allowedValuesSource : false, isCollection : true, idPropertyId : "reportReportListItemIdBackRefIds", targetClassId : "reportReportListItemIdBack")]
+		[EfRefProperty(false, true, "reportReportListItemIdBackRefIds", "reportReportListItemIdBack")]
 		[System.Web.Script.Serialization.ScriptIgnore]
 		public virtual System.Collections.Generic.ICollection<ReportReportListItem> reportReportListItemIdBackRef { get; set; }
 

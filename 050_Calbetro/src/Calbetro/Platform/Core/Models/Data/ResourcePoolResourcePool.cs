@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Web.Script.Serialization;
 using Calbetro.Data.Entity;
 using Calbetro.Logics;
-using Calbetro.Platform.Core.Http;
 using Newtonsoft.Json;
 
 namespace Calbetro.Platform.Core.Models.Data
@@ -56,9 +55,9 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		[EfRefProperty(false, false, "manager", "manager")]
 		public virtual AccountAccount managerRef { get; set; }
-		[EfRefProperty(false, false, "memberRefIds", "member", null, "dalnono.resourcePool.member")]
+		[EfRefProperty(false, false, "memberRefIds", "member")]
 		public virtual ICollection<AccountAccount> memberRef { get; set; }
-		[EfRefProperty(false, true, "timesheetReportSettingsFilterPoolBackRefIds", "timesheetReportSettingsFilterPoolBack", null, "dalnono.timesheet.report.filterPool"), JsonIgnore, ScriptIgnore]
+		[EfRefProperty(false, true, "timesheetReportSettingsFilterPoolBackRefIds", "timesheetReportSettingsFilterPoolBack"), JsonIgnore, ScriptIgnore]
 		public virtual ICollection<TimesheetReportSettings> timesheetReportSettingsFilterPoolBackRef { get; set; }
 
 		#endregion

@@ -29,10 +29,10 @@ namespace Calbetro.Platform.Core.Models.Data {
 
 		public bool? @public { get; set; }
 
-		[EfRefProperty(false, false, "owner", "owner", null, null)]
+		[EfRefProperty(false, false, "owner", "owner")]
 		public virtual AccountAccount ownerRef { get; set; }
 
-		[EfRefProperty(false, false, "systemTypeRefIds", "systemType", null, "dalnono.systemType")]
+		[EfRefProperty(false, false, "systemTypeRefIds", "systemType")]
 		public virtual ICollection<Object> systemTypeRef { get; set; }
 
 		[EfIdProperty(false, false, "systemTypeRef", "systemType")]

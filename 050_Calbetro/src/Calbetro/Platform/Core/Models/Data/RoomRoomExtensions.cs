@@ -1,7 +1,6 @@
 using System.Linq;
 using Calbetro.Data.Entity;
 using Calbetro.Logics;
-using Calbetro.Platform.Core.Http;
 
 namespace Calbetro.Platform.Core.Models.Data {
 	public static class RoomRoomExtensions {

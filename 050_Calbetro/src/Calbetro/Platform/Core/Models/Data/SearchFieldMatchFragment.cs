@@ -53,7 +53,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		[ScriptIgnore]
 		[JsonIgnore]
-		[EfRefProperty(isOnePkSide:false, isManyFkSide:true, includeProperty: "searchFieldMatchPropertyValueFragmentBackRefIds", backRefPropertyToOutput: "searchFieldMatchPropertyValueFragmentBack", backRefTable: "dalnono.search.propertyValueFragment")]
+		[EfRefProperty(false, true, "searchFieldMatchPropertyValueFragmentBackRefIds", "searchFieldMatchPropertyValueFragmentBack")]
 		public virtual ICollection<SearchFieldMatch> searchFieldMatchPropertyValueFragmentBackRef { get; set; }
 
 		#endregion

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using Calbetro.Platform.Core.Notification;
 using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Platform.Core.Models.Data

@@ -88,9 +88,9 @@ namespace Calbetro.Platform.Core.Models.Data
 		public string state { get; set; }
 		public DateTime? creationDate { get; set; }
 		public DateTime? lastWriteDate { get; set; }
-		[EfRefProperty(itemsOwner: false, itemsCascadeDelete: false, idPropertyName: "matchRefIds", inverseSetName: "match")]
+		[EfRefProperty(false, false, "matchRefIds", "match")]
 		public virtual ICollection<SearchFieldMatch> matchRef { get; set; }
-		[EfIdProperty(itemsOwner: false, itemsCascadeDelete: false, refPropertyName: "matchRef", inverseSetName: "match")]
+		[EfIdProperty(false, false, "matchRef", "match")]
 		public virtual string[] matchRefIds { get; set; }
 
 		public static SearchSearchItem Create(RequestContext context, SearchSearchItem obj)

@@ -9,16 +9,9 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Linq.Expressions;
     using System.Web;
     using System.Xml.Serialization;
-    using Calbetro.Logics.Engine;
-    using Calbetro.Logics.Extensions;
     using Calbetro.Logics.Ontology;
-    using Calbetro.Logics.Services;
-    using Calbetro.Platform.Convert;
-    using Calbetro.Platform.Core.Annotations;
-    using Calbetro.Platform.Core.Services;
     using Calbetro.Platform.FullTextSearch;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Json;
 
     [EfClass]
     public class TimesheetTimesheet
@@ -312,17 +305,9 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Linq.Expressions;
     using System.Web;
     using System.Xml.Serialization;
-    using Calbetro.Logics.Engine;
-    using Calbetro.Logics.Extensions;
     using Calbetro.Logics.Ontology;
-    using Calbetro.Logics.Services;
-    using Calbetro.Platform.Convert;
-    using Calbetro.Platform.Core.Annotations;
-    using Calbetro.Platform.Core.Services;
-    using Calbetro.Logics.Trash;
     using Calbetro.Platform.FullTextSearch;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Json;
     
     public static class TrashTrashItemExtensions
     {

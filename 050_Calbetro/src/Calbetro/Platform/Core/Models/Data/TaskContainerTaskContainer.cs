@@ -1,6 +1,5 @@
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Serialization;
 using Calbetro.Platform.Infrastructure;
 
 using System;

@@ -1,13 +1,10 @@
 namespace Calbetro.Platform.Core.Models.Data {
     using System;
     using System.Linq;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Data.Entity;
     using System.Collections.Generic;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Exceptions;
-    using Calbetro.Platform.Core;
-    using Calbetro.Platform.Core.Providers;
     /// <summary>
     /// Query extension so callers can write query.Expand() and get materialized tasks via
     /// ExpandSet.
@@ -17,7 +14,7 @@ namespace Calbetro.Platform.Core.Models.Data {
             return TaskInfoTaskInfo.ExpandSet(source);
         }
     }
-    [Calbetro.Platform.Infrastructure.Data.EfClass()]
+    [EfClass()]
     public class TaskInfoTaskInfo {
         public enum EntityProperty {
             id,
@@ -57,12 +54,12 @@ namespace Calbetro.Platform.Core.Models.Data {
             get;
             set;
         }
-        [Calbetro.Platform.Infrastructure.Data.EfIdProperty(false, false, "assigneeRef", "assignee")]
+        [EfIdProperty(false, false, "assigneeRef", "assignee")]
         public string assignee {
             get;
             set;
         }
-        [Calbetro.Platform.Infrastructure.Data.EfIdProperty(false, false, "statusRef", "status")]
+        [EfIdProperty(false, false, "statusRef", "status")]
         public string status {
             get;
             set;
@@ -75,12 +72,12 @@ namespace Calbetro.Platform.Core.Models.Data {
             get;
             set;
         }
-        [Calbetro.Platform.Infrastructure.Data.EfRefProperty(false, false, "assignee", "assignee")]
+        [EfRefProperty(false, false, "assignee", "assignee")]
         public virtual ObjectInfoLink assigneeRef {
             get;
             set;
         }
-        [Calbetro.Platform.Infrastructure.Data.EfRefProperty(false, false, "status", "status")]
+        [EfRefProperty(false, false, "status", "status")]
         public virtual ObjectInfoLink statusRef {
             get;
             set;
@@ -136,7 +133,7 @@ namespace Calbetro.Platform.Core.Models.Data {
             if ((target == null)) {
                 // A missing id raises ObjectNotFoundException rather than returning null, unlike
                 // Find.
-                throw new Calbetro.Platform.Infrastructure.Exceptions.ObjectNotFoundException(id.ToQName());
+                throw new ObjectNotFoundException(id.ToQName());
             }
             // The id is never copied in Edit, even if listed, so the key stays the one looked up.
             if ((modifyProperties.Contains(EntityProperty.title))) {

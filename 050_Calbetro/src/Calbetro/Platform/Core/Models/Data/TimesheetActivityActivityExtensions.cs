@@ -1,11 +1,9 @@
 namespace Calbetro.Platform.Core.Models.Data {
     using System.Linq;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Data.Entity;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Exceptions;
     using Calbetro.Platform.Core;
-    using Calbetro.Platform.Core.Providers;
     public static class TimesheetActivityActivityExtensions {
         /// <summary>
         /// Query extension that materializes activities through

@@ -3,18 +3,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Data.Entity;
-using Calbetro.Logics.Repository.Enums;
-using Calbetro.Platform.Core.Models.Requests;
-using Calbetro.Platform.Core.Properties;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.DomainModel.Lookup;
-using Calbetro.Platform.DomainModel.Structures;
 using Calbetro.Platform.Expression;
-using Calbetro.Platform.Infrastructure.Attributes;
-using Calbetro.Platform.Infrastructure.CriterionTypes;
-using Calbetro.Platform.Infrastructure.DataSources;
 using Newtonsoft.Json;
-using ObjectManager.Abstractions.ObjectOperations;
 #pragma warning disable 1591
 
 

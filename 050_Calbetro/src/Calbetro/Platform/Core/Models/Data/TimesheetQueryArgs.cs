@@ -5,9 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Business.Services.Managers;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Core.Internals;
 
 
 namespace Calbetro.Platform.Core.Models.Data

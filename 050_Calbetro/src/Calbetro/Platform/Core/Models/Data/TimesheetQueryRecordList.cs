@@ -8,7 +8,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Data.Entity;
 	using System.Linq;
 	using System.Linq.Expressions;
-	using Calbetro.Core.Entity.Attributes;
 	using Calbetro.Platform.Infrastructure;
     using Newtonsoft.Json;
     using System.Web.Script.Serialization;
@@ -59,10 +58,10 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// The records are held by this list, but deleting the list keeps them. listRefIds is the
 		/// matching id-only view of the same links.
 		/// </summary>
-		[EfRefProperty(referencesAreContainedByMe: true, releaseReferencesWhenContainerDeleted: false, propertyIdsName: "listRefIds", containerPropertyName: "list")]
+		[EfRefProperty(true, false, "listRefIds", "list")]
 		public virtual ICollection<TimesheetRecord> listRef { get; set; }
 	
-		[EfIdProperty(referencesAreContainedByMe: true, releaseReferencesWhenContainerDeleted: false, propertyReferencesName: "listRef", containerPropertyName: "list")]
+		[EfIdProperty(true, false, "listRef", "list")]
 		public virtual string[] listRefIds { get; set; }
 	
 		public static TimesheetQueryRecordList Create(RequestContext context, TimesheetQueryRecordList obj)

@@ -8,7 +8,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Data.Entity;
 	using System.Linq;
 	using System.Linq.Expressions;
-	using Calbetro.Core.Entity.Attributes;
 	using Calbetro.Platform.Infrastructure;
     using Newtonsoft.Json;
     using System.Web.Script.Serialization;
@@ -59,7 +58,7 @@ namespace Calbetro.Platform.Core.Models.Data
 	
 		public string id { get; set; }
 	
-		[EfIdProperty(referencesAreContainedByMe: false, releaseReferencesWhenContainerDeleted: false, propertyReferencesName: "accountRef", containerPropertyName: "account")]
+		[EfIdProperty(false, false, "accountRef", "account")]
 		public string account { get; set; }
 	
 		public string accountName { get; set; }
@@ -80,20 +79,20 @@ namespace Calbetro.Platform.Core.Models.Data
 	
 		public bool? isRecordPublished { get; set; }
 	
-		[EfRefProperty(referencesAreContainedByMe: false, releaseReferencesWhenContainerDeleted: false, propertyIdsName: "account", containerPropertyName: "account")]
+		[EfRefProperty(false, false, "account", "account")]
 		public virtual AccountAccount accountRef { get; set; }
 	
 		/// <summary>
 		/// These back-references are skipped by both JSON serializers, which keeps records from
 		/// serializing their containers in a loop. They are released when a container is deleted.
 		/// </summary>
-		[EfRefProperty(referencesAreContainedByMe: false, releaseReferencesWhenContainerDeleted: true, propertyIdsName: "timesheetActivityActivityItemRecordBackRefIds", containerPropertyName: "timesheetActivityActivityItemRecordBack"), ScriptIgnore, JsonIgnore]
+		[EfRefProperty(false, true, "timesheetActivityActivityItemRecordBackRefIds", "timesheetActivityActivityItemRecordBack"), ScriptIgnore, JsonIgnore]
 		public virtual ICollection<TimesheetActivityActivity> timesheetActivityActivityItemRecordBackRef { get; set; }
 	
-		[EfRefProperty(referencesAreContainedByMe: false, releaseReferencesWhenContainerDeleted: true, propertyIdsName: "timesheetQueryRecordListListBackRefIds", containerPropertyName: "timesheetQueryRecordListListBack"), ScriptIgnore, JsonIgnore]
+		[EfRefProperty(false, true, "timesheetQueryRecordListListBackRefIds", "timesheetQueryRecordListListBack"), ScriptIgnore, JsonIgnore]
 		public virtual ICollection<TimesheetQueryRecordList> timesheetQueryRecordListListBackRef { get; set; }
 	
-		[EfRefProperty(referencesAreContainedByMe: false, releaseReferencesWhenContainerDeleted: true, propertyIdsName: "timesheetTimesheetRecordBackRefIds", containerPropertyName: "timesheetTimesheetRecordBack"), ScriptIgnore, JsonIgnore]
+		[EfRefProperty(false, true, "timesheetTimesheetRecordBackRefIds", "timesheetTimesheetRecordBack"), ScriptIgnore, JsonIgnore]
 		public virtual ICollection<TimesheetTimesheet> timesheetTimesheetRecordBackRef { get; set; }
 	
 		public static TimesheetRecord Create(RequestContext context, TimesheetRecord obj)

@@ -1,21 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Caching;
-using UpdatedCalbetroPlatform.Core;
-using UpdatedCalbetroPlatform.Core.Models.Data.PlatformData;
-using UpdatedCalbetroPlatform.Core.Models.MetaData;
-using UpdatedCalbetroPlatform.Core.Models.MetaData.Distribution;
-using UpdatedCalbetroPlatform.Core.Services.Data._MetaData.DataSchema;
-using UpdatedCalbetroPlatform.Ontology;
-using UpdatedCalbetroPlatform.Ontology.PropertyTypes;
-using UpdatedCalbetroPlatform.Core.Models.TimeSheet;
 
 using System;
 using System.Data.Entity;
 using System.Web.Script.Serialization;
 using Calbetro.Data.Entity;
-using Calbetro.Platform.Core.Models.TimeSheet;
 using Newtonsoft.Json;
 
 namespace Calbetro.Platform.Core.Models.Data
@@ -49,8 +39,7 @@ namespace Calbetro.Platform.Core.Models.Data
 	    /// Back reference to the settings that own this column type; it is hidden from JSON
 	    /// serialization and not set by Create or Edit.
 	    /// </summary>
-	    [EfRefProperty(isMultivalue: false, isOwned: true, idsProperty: "timesheetReportSettingsColumnsTypeBackRefIds",
-	        getOtherEndMethodName: "timesheetReportSettingsColumnsTypeBack")]
+	    [EfRefProperty(false, true, "timesheetReportSettingsColumnsTypeBackRefIds", "timesheetReportSettingsColumnsTypeBack")]
 	    [JsonIgnore]
 	    [ScriptIgnore]
 	    public virtual ICollection<TimesheetReportSettings> timesheetReportSettingsColumnsTypeBackRef
@@ -104,7 +93,7 @@ namespace Calbetro.Platform.Core.Models.Data
             if (dbObject == null)
             {
                 // A missing record is reported as not found instead of being created.
-                throw new Calbetro.Data.ObjectNotFoundException(context, id.ToQName());
+                throw new ObjectNotFoundException(context, id.ToQName());
             }
 
             // An id is copied onto the stored record only when id is listed; the default edit set

@@ -6,7 +6,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Web;
 	using System.Web.Script.Serialization;
 	using Calbetro.Logics;
-	using Calbetro.Platform.Host;
 
 	public static class TimesheetReportColumnsTypeExtensions
 	{

@@ -1,21 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Caching;
-using UpdatedCalbetroPlatform.Core;
-using UpdatedCalbetroPlatform.Core.Models.Data.PlatformData;
-using UpdatedCalbetroPlatform.Core.Models.MetaData;
-using UpdatedCalbetroPlatform.Core.Models.MetaData.Distribution;
-using UpdatedCalbetroPlatform.Core.Services.Data._MetaData.DataSchema;
-using UpdatedCalbetroPlatform.Ontology;
-using UpdatedCalbetroPlatform.Ontology.PropertyTypes;
-using UpdatedCalbetroPlatform.Core.Models.TimeSheet;
 
 using System;
 using System.Data.Entity;
 using System.Web.Script.Serialization;
 using Calbetro.Data.Entity;
-using Calbetro.Platform.Core.Models.TimeSheet;
 using Newtonsoft.Json;
 
 namespace Calbetro.Platform.Core.Models.Data
@@ -45,22 +35,21 @@ namespace Calbetro.Platform.Core.Models.Data
 			set;
 		}
 
-	    [EfIdProperty(isMultivalue: true, isOwned: false, propertyName: "groupingTypeRef", refPropertyName: "groupingType")]
+	    [EfIdProperty(true, false, "groupingTypeRef", "groupingType")]
 	    public string groupingType
 		{
 			get;
 			set;
 		}
 
-	    [EfRefProperty(isMultivalue: true, isOwned: false, idsProperty: "groupingType", getOtherEndMethodName: "groupingType")]
+	    [EfRefProperty(true, false, "groupingType", "groupingType")]
 	    public virtual TimesheetReportGroupingType groupingTypeRef
 		{
 			get;
 			set;
 		}
 
-	    [EfRefProperty(isMultivalue: false, isOwned: true, idsProperty: "timesheetReportSettingsGroupingBackRefIds",
-	        getOtherEndMethodName: "timesheetReportSettingsGroupingBack", refQNameValue: "dalnono.timesheet.report.grouping")]
+	    [EfRefProperty(false, true, "timesheetReportSettingsGroupingBackRefIds", "timesheetReportSettingsGroupingBack")]
 	    [JsonIgnore]
 	    [ScriptIgnore]
 	    public virtual ICollection<TimesheetReportSettings> timesheetReportSettingsGroupingBackRef
@@ -126,7 +115,7 @@ namespace Calbetro.Platform.Core.Models.Data
             // Editing an id with no stored row throws instead of adding one.
             if (dbObject == null)
             {
-                throw new Calbetro.Data.ObjectNotFoundException(context, id.ToQName());
+                throw new ObjectNotFoundException(context, id.ToQName());
             }
 
             // Unlike Create, Edit can change the id when the caller lists it.

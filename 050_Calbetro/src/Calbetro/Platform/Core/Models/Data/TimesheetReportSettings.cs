@@ -36,25 +36,25 @@ namespace Calbetro.Platform.Core.Models.Data
         public string viewType {get;set;}
         public Nullable<bool> publishedRecords {get;set;}
 
-        [EfRefProperty(false, false, "owner", "owner", null, null)]
+        [EfRefProperty(false, false, "owner", "owner")]
         public virtual AccountAccount ownerRef { get; set; }
-        [EfRefProperty(true, false, "columnsType", "columnsType", null, null)]
+        [EfRefProperty(true, false, "columnsType", "columnsType")]
         public virtual TimesheetReportColumnsType columnsTypeRef { get; set; }
-        [EfRefProperty(true, false, "periodType", "periodType", null, null)]
+        [EfRefProperty(true, false, "periodType", "periodType")]
         public virtual TimesheetReportPeriodType periodTypeRef { get; set; }
-        [EfRefProperty(true, false, "reportType", "reportType", null, null)]
+        [EfRefProperty(true, false, "reportType", "reportType")]
         public virtual TimesheetReportReportType reportTypeRef { get; set; }
-        [EfRefProperty(true, false, "viewType", "viewType", null, null)]
+        [EfRefProperty(true, false, "viewType", "viewType")]
         public virtual TimesheetReportViewType viewTypeRef { get; set; }
-        [EfRefProperty(false, false, "filterAccountRefIds", "filterAccount", null, "dalnono.timesheet.report.filterAccount")]
+        [EfRefProperty(false, false, "filterAccountRefIds", "filterAccount")]
         public virtual ICollection<Object> filterAccountRef { get; set; }
-        [EfRefProperty(false, false, "filterContainerRefIds", "filterContainer", null, "dalnono.timesheet.report.filterContainer")]
+        [EfRefProperty(false, false, "filterContainerRefIds", "filterContainer")]
         public virtual ICollection<ContainerContainer> filterContainerRef { get; set; }
-        [EfRefProperty(false, false, "filterPoolRefIds", "filterPool", null, "dalnono.timesheet.report.filterPool")]
+        [EfRefProperty(false, false, "filterPoolRefIds", "filterPool")]
         public virtual ICollection<ResourcePoolResourcePool> filterPoolRef { get; set; }
-        [EfRefProperty(false, false, "filterTargetRefIds", "filterTarget", null, "dalnono.timesheet.report.filterTarget")]
+        [EfRefProperty(false, false, "filterTargetRefIds", "filterTarget")]
         public virtual ICollection<Object> filterTargetRef { get; set; }
-        [EfRefProperty(true, false, "groupingRefIds", "grouping", null, "dalnono.timesheet.report.grouping")]
+        [EfRefProperty(true, false, "groupingRefIds", "grouping")]
         public virtual ICollection<TimesheetReportGrouping> groupingRef { get; set; }
 
         [EfIdProperty(false, false, "filterAccountRef", "filterAccount")]

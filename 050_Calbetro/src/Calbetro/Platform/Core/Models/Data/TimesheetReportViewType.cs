@@ -5,14 +5,11 @@ using System.Linq.Expressions;
 using System.Web.Script.Serialization;
 using Calbetro.Common;
 using Calbetro.Data.Entity;
-using Calbetro.Platform.Core.Extensions;
-using Calbetro.Scheduling;
 using Calbetro.Logics.Ontology;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using NLog;
 using System.Collections;
-using Calbetro.Platform.Core.Linq;
 namespace Calbetro.Platform.Core.Models.Data {
 	/// <summary>
 	/// Extension entry point so a LINQ query over view types can be run and materialized with the
@@ -38,7 +35,7 @@ namespace Calbetro.Platform.Core.Models.Data {
 		   timesheetReportSettingsViewTypeBackRef = new HashSet<TimesheetReportSettings>();
 	   }
 	   public string id { get; set; }
-	   [EfRefProperty(false, true, "timesheetReportSettingsViewTypeBackRefIds", "timesheetReportSettingsViewTypeBack", null, null)]
+	   [EfRefProperty(false, true, "timesheetReportSettingsViewTypeBackRefIds", "timesheetReportSettingsViewTypeBack")]
 	   [ScriptIgnore]
 	   [JsonIgnore]
 	   public virtual ICollection<TimesheetReportSettings> timesheetReportSettingsViewTypeBackRef { get; set; }

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Core.Server; 
 using Calbetro.Logics;
 
 namespace Calbetro.Platform.Core.Models.Data
@@ -109,7 +108,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// The accounts relation is stored under this statement predicate, which the setters and
         /// ExpandUnownedMultivalueProperties also use by name; all of these must change together.
         /// </summary>
-        [EfRefProperty(false, false, "accountsRefIds", "accounts", null, "dalnono.timesheet.settings.accounts")]
+        [EfRefProperty(false, false, "accountsRefIds", "accounts")]
         public virtual ICollection<AccountAccount> accountsRef { get; set; }
 
         [EfIdProperty(false, false, "accountsRef", "accounts")]

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Web;
 using System.Web.Script.Serialization;
-using Calbetro.Platform.Core.Properties;
 using Newtonsoft.Json;
 using EntityState = System.Data.Entity.EntityState;
 using Timer = System.Timers.Timer;

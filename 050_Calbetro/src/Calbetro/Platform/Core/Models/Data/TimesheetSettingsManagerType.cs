@@ -40,7 +40,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         [JsonIgnore]
         [ScriptIgnore]
-        [EfRefProperty(false, true, "timesheetSettingsManagerTypeBackRefIds", "timesheetSettingsManagerTypeBack", null, null)]
+        [EfRefProperty(false, true, "timesheetSettingsManagerTypeBackRefIds", "timesheetSettingsManagerTypeBack")]
         public virtual ICollection<TimesheetSettings> timesheetSettingsManagerTypeBackRef { get; set; }
 
         #endregion

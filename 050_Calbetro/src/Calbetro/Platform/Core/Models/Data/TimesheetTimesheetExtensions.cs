@@ -4,7 +4,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Data.Entity;
 	using System.Linq;
 	using System.Linq.Expressions;
-	using Calbetro.Core.Entity.Attributes;
 	using Calbetro.Platform.Infrastructure;
     using Newtonsoft.Json;
     using System.Web.Script.Serialization;

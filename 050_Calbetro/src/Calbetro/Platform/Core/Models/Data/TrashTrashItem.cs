@@ -10,22 +10,10 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Data.Entity;
     using System.Linq.Expressions;
     using Calbetro.Logics;
-    using Calbetro.Logics.Repository.Models;
     using Calbetro.Platform.Core.Models;
     using Calbetro.Platform.Core.Models.Data;
-    using Calbetro.Platform.Core.Models.Entities;
-    using Calbetro.Platform.Core.Runtime;
-    using Calbetro.Platform.Import.Model;
     using Calbetro.Platform.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Common;
-    using Calbetro.Platform.Infrastructure.Models.Integration;
-    using Calbetro.Platform.Infrastructure.Models.Reporting;
-    using Calbetro.Platform.Infrastructure.Runtime;
-    using Calbetro.Logics.Infrastructure;
-    using Calbetro.Platform.Infrastructure.Queries;
-    using Calbetro.Platform.Infrastructure.Requests;
     using Calbetro.Logics.Ontology;
-    using Calbetro.Platform.Core.Models.Constants;
     using Newtonsoft.Json;
     using System.Web.Script.Serialization;
 

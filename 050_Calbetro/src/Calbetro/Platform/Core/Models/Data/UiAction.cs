@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using Calbetro.Platform.Infrastructure;

@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Data.Entity;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Reflection.Emit;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;

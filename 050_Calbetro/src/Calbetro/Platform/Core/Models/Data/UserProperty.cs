@@ -4,7 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Data.Entity;
 using Calbetro.Platform.Core.Models;
-using Calbetro.Platform.Core.Models.Contracts;
 using Newtonsoft.Json;
 using Calbetro.Data.Entity;
 using System.Web.Script.Serialization;

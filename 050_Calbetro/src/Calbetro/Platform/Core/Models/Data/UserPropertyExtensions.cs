@@ -2,10 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
-using Calbetro.Platform.Core.Model;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Expressions;
-using Calbetro.Platform.Infrastructure.Instrumentation;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Calbetro.Data.Entity;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Core;
-using Calbetro.Core.Entity;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

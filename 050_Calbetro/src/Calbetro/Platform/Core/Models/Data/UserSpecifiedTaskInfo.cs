@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Data;
 namespace Calbetro.Platform.Core.Models.Data {
   [EfClass]
   public class UserSpecifiedTaskInfo {
@@ -25,16 +24,14 @@ namespace Calbetro.Platform.Core.Models.Data {
     public static IEnumerable<EntityProperty> DefaultCreationProperties = new HashSet<EntityProperty> { EntityProperty.id, EntityProperty.priority, EntityProperty.userTaskId, EntityProperty.owner };
     public static IEnumerable<EntityProperty> DefaultEditProperties = new HashSet<EntityProperty> { EntityProperty.priority, EntityProperty.userTaskId, EntityProperty.owner };
     public string id { get; set; }
-    [EfIdProperty(defineValueProperty: false, signalDependency: false, referencePropertyName: "userTaskIdRef", foreignKeyPropertyName: "userTaskId")]
+    [EfIdProperty(false, false, "userTaskIdRef", "userTaskId")]
     public string userTaskId { get; set; }
     public int priority { get; set; }
-    [EfIdProperty(defineValueProperty: false, signalDependency: false, referencePropertyName: "ownerRef", foreignKeyPropertyName: "owner")]
+    [EfIdProperty(false, false, "ownerRef", "owner")]
     public string owner { get; set; }
-    [EfRefProperty(signalDependency: false, isInverse: false, foreignKeyPropertyName: "owner", dependentPropertyName: "owner", 
-    inverseTypeName: null, inversePropertyName: null)]
+    [EfRefProperty(false, false, "owner", "owner")]
     public virtual AccountAccount ownerRef { get; set; }
-    [EfRefProperty(signalDependency: false, isInverse: false, foreignKeyPropertyName: "userTaskId", dependentPropertyName: "userTaskId", 
-    inverseTypeName: null, inversePropertyName: null)]
+    [EfRefProperty(false, false, "userTaskId", "userTaskId")]
     public virtual UserTask userTaskIdRef { get; set; }
     public static UserSpecifiedTaskInfo Create(RequestContext context, UserSpecifiedTaskInfo obj) {
       // The cast works only while DefaultCreationProperties holds a HashSet; assigning another

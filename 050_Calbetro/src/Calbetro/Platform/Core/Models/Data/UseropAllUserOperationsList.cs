@@ -32,14 +32,14 @@ namespace Calbetro.Platform.Core.Models.Data
 
         // REFERENCES
         #region references
-        [EfRefProperty(false, false, nameof(listRefIds), nameof(UseropUserOperation.list))]
+        [EfRefProperty(false, false, nameof(listRefIds), "list")]
         public virtual ICollection<UseropUserOperation> listRef { get; set; }
 
         /// <summary>
         /// Not read from the store; ExpandSet fills it from listRef, so it is empty on entities
         /// loaded by Find.
         /// </summary>
-        [EfIdProperty(false, false, nameof(listRef), nameof(UseropUserOperation.list))]
+        [EfIdProperty(false, false, nameof(listRef), "list")]
         public virtual string[] listRefIds { get; set; }
 
         #endregion

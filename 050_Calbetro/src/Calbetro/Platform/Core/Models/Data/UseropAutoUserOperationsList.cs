@@ -39,10 +39,10 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public string id{ get; set; }
 
-		[EfRefProperty(Lazy = false, FieldName = "list", RefListName = "listRefIds")]
+		[EfRefProperty(false, false, "listRefIds", "list")]
 		public virtual ICollection<UseropUserOperation> listRef{ get; set; }
 
-		[EfIdProperty(Lazy = false, FieldName = "list", RefName ="listRef")]
+		[EfIdProperty(false, false, "listRef", "list")]
 		public virtual string[] listRefIds{ get; set; }
 		
 		public static UseropAutoUserOperationsList Create(RequestContext context, UseropAutoUserOperationsList obj)

@@ -5,10 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
-using Calbetro.Platform.Core.Model;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Expressions;
-using Calbetro.Platform.Infrastructure.Instrumentation;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 
@@ -85,7 +82,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			set;
 		}
 		
-		[EfRefProperty (isOwner: false, isRequired: true, refIdsPropertyName: "useropUserOperationActionParamBackRefIds", backRefPropertyName: "useropUserOperationActionParamBack")]
+		[EfRefProperty(false, true, "useropUserOperationActionParamBackRefIds", "useropUserOperationActionParamBack")]
 		[ScriptIgnore]
 		[JsonIgnore]
 		public virtual ICollection<UseropUserOperation> useropUserOperationActionParamBackRef { get; set; }

@@ -5,10 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Linq;
-using Calbetro.Platform.Core.Model;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Expressions;
-using Calbetro.Platform.Infrastructure.Instrumentation;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 
@@ -63,9 +60,9 @@ namespace Calbetro.Platform.Core.Models.Data
 			set;
 		}
 		
-		[EfRefProperty (isOwner: false, isRequired: false, refIdsPropertyName: "listRefIds", backRefPropertyName: "list")]
+		[EfRefProperty(false, false, "listRefIds", "list")]
 		public virtual ICollection<UseropUserOperation> listRef { get; set; }
-		[EfIdProperty (isOwner: false, isRequired: false, refPropertyName: "listRef", backRefPropertyName: "list")]
+		[EfIdProperty(false, false, "listRef", "list")]
 		public virtual string[] listRefIds { get; set; }
 		
 		#region

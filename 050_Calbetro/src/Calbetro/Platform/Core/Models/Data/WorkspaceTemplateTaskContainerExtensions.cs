@@ -1,6 +1,5 @@
 using System.Data.Entity;
 using System.Linq;
-using Calbetro.Platform.Core.Models.Data.Lambda;
 using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Platform.Core.Models.Data

@@ -7,7 +7,6 @@ namespace Calbetro.Platform.Core.Models.Data
     using System.Linq.Expressions;
     using Calbetro.Common;
     using Calbetro.Data.Entity;
-    using Calbetro.Platform.Core;
     using Calbetro.Platform.Core.Models;
     using Calbetro.Platform.Infrastructure;
 

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Serialization;
 using System.Linq;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;

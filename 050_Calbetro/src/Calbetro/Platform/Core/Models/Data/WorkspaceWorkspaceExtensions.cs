@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Linq.Expressions;
-using Calbetro.Platform.Core.Extensionss;
 
 
 namespace Calbetro.Platform.Core.Models.Data

@@ -5,7 +5,6 @@ namespace Calbetro.Platform.Core.Models.Data
 	using System.Data.Entity;
 	using System.Linq;
 	using Calbetro.Platform.Infrastructure;
-	using Calbetro.Platform.DomainModel.Constructor;
 
 	[EfClass]
 	public class WorkspaceWorkspaceList

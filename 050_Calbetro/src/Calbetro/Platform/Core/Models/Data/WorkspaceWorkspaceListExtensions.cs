@@ -1,6 +1,5 @@
 using System.Linq;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Serialization;
 
 namespace Calbetro.Platform.Core.Models.Data
 {

@@ -4,8 +4,6 @@ namespace Calbetro.Platform.Core.Models.Data {
 	using System.Data.Entity;
 	using System.Linq;
 	
-	using Calbetro.Ext.Direct;
-	using Calbetro.Ext.Direct.Attributes;
 	using Calbetro.Logics;
 
 	using Expression = System.Linq.Expressions.Expression;
@@ -107,23 +105,23 @@ namespace Calbetro.Platform.Core.Models.Data {
 		/// <summary>
 		/// This reference shares its key with the achievementAwardedBy id property.
 		/// </summary>
-		[EfRefProperty(false, false, "achievementAwardedBy", "achievementAwardedBy", null, null)]
+		[EfRefProperty(false, false, "achievementAwardedBy", "achievementAwardedBy")]
 		public virtual AccountAccount achievementAwardedByRef { get; set; }
 		
-		[EfRefProperty(false, false, "achievementAward", "achievementAward", null, null)]
+		[EfRefProperty(false, false, "achievementAward", "achievementAward")]
 		public virtual AccountAward achievementAwardRef { get; set; }
 		
 		/// <summary>
 		/// The list of accounts is stored as facts under this property name, not as a database
 		/// column.
 		/// </summary>
-		[EfRefProperty(false, false, "achievementAccountsRefIds", "achievementAccounts", null, "dalnono.account.achievementAccounts")]
+		[EfRefProperty(false, false, "achievementAccountsRefIds", "achievementAccounts")]
 		public virtual ICollection<AccountAccount> achievementAccountsRef { get; set; }
 		
-		[EfRefProperty(false, false, "achievementSharedWithRefIds", "achievementSharedWith", null, "dalnono.account.achievementSharedWith")]
+		[EfRefProperty(false, false, "achievementSharedWithRefIds", "achievementSharedWith")]
 		public virtual ICollection<Object> achievementSharedWithRef { get; set; }
 		
-		[EfRefProperty(false, false, "systemTypeRefIds", "systemType", null, "dalnono.systemType")]
+		[EfRefProperty(false, false, "systemTypeRefIds", "systemType")]
 		public virtual ICollection<Object> systemTypeRef { get; set; }
 		
 		

@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Script.Serialization;
 using Calbetro.Data.Entity;
-using Calbetro.Data.Entity.Configuration;
-using Calbetro.Data.Entity.Server;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Compilation;
-using Calbetro.Platform.Infrastructure.Compilation.CodeGeneration;
-using Calbetro.Platform.Infrastructure.Exceptions;
-using Calbetro.Storage.Core;
 
 namespace Calbetro.Platform.Core.Models.Data
 {
@@ -52,7 +46,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// The back-reference is excluded from both JSON serializers, so serialized items carry no
         /// list links.
         /// </summary>
-        [EfRefProperty(uniqueOwner: false, isBackRef: true, refIds: "queryInstanceListListBackRefIds", backrefName: "queryInstanceListListBack")]
+        [EfRefProperty(false, true, "queryInstanceListListBackRefIds", "queryInstanceListListBack")]
         [ScriptIgnore]
         [Newtonsoft.Json.JsonIgnoreAttribute]
         public virtual ICollection<QueryInstanceList> queryInstanceListListBackRef { get; set; }

@@ -6,7 +6,6 @@ namespace Calbetro.Platform.Core.Operations.Administration
     using System.IO;
     using System.Linq;
 
-    using Calbetro.Platform.Core.Services;
 
     #endregion
 

@@ -5,7 +5,6 @@ namespace Calbetro.Platform.Core.Operations.Administration
     using System.Collections.Generic;
     using System.Linq;
 
-    using Calbetro.Platform.Core.Services;
     using Calbetro.Serial.License;
 
     #endregion

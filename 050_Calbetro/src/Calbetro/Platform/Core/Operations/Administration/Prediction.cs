@@ -1,7 +1,6 @@
 namespace Calbetro.Platform.Core.Operations.Administration
 {
     using System.Collections.Generic;
-    using Calbetro.Platform.Core.Services;
 
     /// <summary>
     /// Базовые операции с предсказательными моделями.

@@ -1,0 +1,6 @@
+namespace Calbetro.Platform.Core
+{
+    public class ImapServerSettings
+    {
+    }
+}
