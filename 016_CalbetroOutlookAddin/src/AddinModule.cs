@@ -122,9 +122,9 @@ namespace Calbetro.OutlookAddin
         /// </summary>
         private static readonly Dictionary<int, OutlookVersion> versions = new Dictionary<int, OutlookVersion>
         {
-            {15, OutlookVersion.Ver15},
-            {14, OutlookVersion.Ver14},
-            {12, OutlookVersion.Ver12}
+            {15, OutlookVersion.v2013},
+            {14, OutlookVersion.v2010},
+            {12, OutlookVersion.v2007}
         };
 
         private string userObjectId;
@@ -344,6 +344,7 @@ namespace Calbetro.OutlookAddin
             // images32x32
             // 
             this.images32x32.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("images32x32.ImageStream")));
+            AddBlankImages(this.images32x32, 9);
             this.images32x32.TransparentColor = System.Drawing.Color.Transparent;
             this.images32x32.Images.SetKeyName(0, "new_task_32.png");
             this.images32x32.Images.SetKeyName(1, "new_workflow_32.png");
@@ -526,6 +527,7 @@ namespace Calbetro.OutlookAddin
             // images16x16
             // 
             this.images16x16.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("images16x16.ImageStream")));
+            AddBlankImages(this.images16x16, 4);
             this.images16x16.TransparentColor = System.Drawing.Color.Transparent;
             this.images16x16.Images.SetKeyName(0, "Task16x16transparent.png");
             this.images16x16.Images.SetKeyName(1, "Task_16.png");
@@ -857,13 +859,13 @@ namespace Calbetro.OutlookAddin
                 ApplyOutlookLanguage(OutlookLanguage);
             }
             userSettingsManager.Language = OutlookLanguage.LCID;
-            if (OutlookVersion == OutlookVersion.Ver15) {
+            if (OutlookVersion == OutlookVersion.v2013) {
                 // The tab caption is uppercased only for Ver15. This runs after localization has
                 // set the caption.
                 adxRibbonTab.Caption = adxRibbonTab.Caption.ToUpper();
-                ResourceProvider.Style = ResourceStyle.Metro;
+                ResourceProvider.Style = ResourceStyle.Modern;
             } else {
-                ResourceProvider.Style = ResourceStyle.Default;
+                ResourceProvider.Style = ResourceStyle.OldFashioned;
             }
             // This runs after ResourceProvider.Style is set, so the images that are re-added use
             // the matching style.
@@ -960,7 +962,7 @@ namespace Calbetro.OutlookAddin
             {
                 // Any major version not in the table falls back to Ver12. For example, host
                 // version 16 is reported as Ver12.
-                if (!versions.ContainsKey(HostMajorVersion)) return OutlookVersion.Ver12;
+                if (!versions.ContainsKey(HostMajorVersion)) return OutlookVersion.v2007;
                 return versions[HostMajorVersion];
             }
         }
@@ -1253,7 +1255,7 @@ namespace Calbetro.OutlookAddin
                 dataManager.Clear();
                 // On Ver15 a reload that is not at startup clears the data and re-publishes the
                 // context, but never rebuilds or refreshes the folder tree.
-                if (!atStartUp && OutlookVersion == OutlookVersion.Ver15) {
+                if (!atStartUp && OutlookVersion == OutlookVersion.v2013) {
                     ReloadSolutionCompleted();
                     SetCurrentContext();
                     return;
@@ -1273,6 +1275,12 @@ namespace Calbetro.OutlookAddin
                 else
                 {
                     CreateTree(dataProvider);
+                    // A tree without an account (the Windows identity could not be read) loads
+                    // nothing, so nothing else would end the reload.
+                    if (tree.Account == null)
+                    {
+                        ReloadSolutionCompleted();
+                    }
                 }
             }
             catch (Exception exception)
@@ -1356,7 +1364,7 @@ namespace Calbetro.OutlookAddin
             messageProxy.Scope = scope;
         }
 
-        internal Dispatcher Dispatcher { get; private set; }
+        internal UiDispatcher Dispatcher { get; private set; }
 
         private ImageList LoadFolderIconsList()
         {
@@ -1462,7 +1470,7 @@ namespace Calbetro.OutlookAddin
                 if (wasAddinFolder && !isAddinFolder)
                 {
                     mainMenu.Suspend();
-                    if (OutlookVersion != OutlookVersion.Ver12)
+                    if (OutlookVersion != OutlookVersion.v2007)
                     {
                         try
                         {
@@ -1538,13 +1546,13 @@ namespace Calbetro.OutlookAddin
 
         private void MakeVersionSpecificAdjustments()
         {
-            if (OutlookVersion != OutlookVersion.Ver12)
+            if (OutlookVersion != OutlookVersion.v2007)
             {
                 // The classic main menu is shown in ribbon versions only for Ver12. Later versions
                 // use the ribbon tab alone.
                 adxOlExplorerMainMenu.UseForRibbon = false;
             }
-            if (OutlookVersion == OutlookVersion.Ver15)
+            if (OutlookVersion == OutlookVersion.v2013)
             {
                 // On Ver15 the drop-to-create form is placed at the bottom of the navigation pane
                 // instead of in the designer layout.
@@ -1588,7 +1596,7 @@ namespace Calbetro.OutlookAddin
             {
                 // Ver12 always uses the generic Outlook title. Other versions use it only when the
                 // tree has no name for the path.
-                if (OutlookVersion == OutlookVersion.Ver12) return OutlookAddinResources.MicrosoftOutlook;
+                if (OutlookVersion == OutlookVersion.v2007) return OutlookAddinResources.MicrosoftOutlook;
                 return tree.GetNameByPath(currentFolderPath) ?? OutlookAddinResources.MicrosoftOutlook;
             }
         }
@@ -1668,15 +1676,14 @@ namespace Calbetro.OutlookAddin
 
                 module.mainMenu.UpdateTaskOperations(validFolder && isTask);
                 module.mainMenu.UpdateOperationButtonEnabled(ChangeSelectedItemsMessage.OperationId.Delete, message.Data.CanDelete());
-                // MarkComplete is enabled by whether the item allows the Add form action, not by a
-                // completion flag.
-                module.mainMenu.UpdateOperationButtonEnabled(ChangeSelectedItemsMessage.OperationId.MarkComplete, message.Data.CanExecute(Platform.DomainModel.FormActionType.Add));
-                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.HighImportance, Controller.HighPriority(message.Data));
-                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.LowImportance, Controller.LowPriority(message.Data));
-                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.Today, Controller.DueToday(message.Data));
-                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.Tomorrow, Controller.DueTomorrow(message.Data));
-                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.ThisWeek, Controller.DueThisWeek(message.Data));
-                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.NextWeek, Controller.DueNextWeek(message.Data));
+                // MarkComplete is enabled by whether the item allows completing the task.
+                module.mainMenu.UpdateOperationButtonEnabled(ChangeSelectedItemsMessage.OperationId.Complete, message.Data.CanExecute(Platform.DomainModel.FormActionType.CompleteTask));
+                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.ImportanceHigh, Controller.HighPriority(message.Data));
+                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.ImportanceLow, Controller.LowPriority(message.Data));
+                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.FollowUpToday, Controller.DueToday(message.Data));
+                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.FollowUpTomorrow, Controller.DueTomorrow(message.Data));
+                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.FollowUpThisWeek, Controller.DueThisWeek(message.Data));
+                module.mainMenu.UpdateOperationButtonPressed(ChangeSelectedItemsMessage.OperationId.FollowUpNextWeek, Controller.DueNextWeek(message.Data));
             }
 
             #endregion
@@ -1800,7 +1807,7 @@ namespace Calbetro.OutlookAddin
             public void Handle(FavoritesChangedMessage message)
             {
                 // On Ver15, favorites changes do not refresh the tree.
-                if (module.OutlookVersion == OutlookVersion.Ver15)
+                if (module.OutlookVersion == OutlookVersion.v2013)
                 {
                     return;
                 }
@@ -1920,7 +1927,7 @@ namespace Calbetro.OutlookAddin
                     .Except(new[]
                     {
                         ChangeSelectedItemsMessage.OperationId.Delete,
-                        ChangeSelectedItemsMessage.OperationId.None
+                        ChangeSelectedItemsMessage.OperationId.Nothing
                     })
                     .ToArray();
                 foreach (ChangeSelectedItemsMessage.OperationId operation in operations)
@@ -1940,41 +1947,41 @@ namespace Calbetro.OutlookAddin
                 {
                     // None is a no-op. MarkComplete and Delete are buttons without a pressed
                     // state, so callers must never pass them here.
-                    case ChangeSelectedItemsMessage.OperationId.None:
+                    case ChangeSelectedItemsMessage.OperationId.Nothing:
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.MarkComplete:
+                    case ChangeSelectedItemsMessage.OperationId.Complete:
                         throw new InvalidOperationException();
-                    case ChangeSelectedItemsMessage.OperationId.HighImportance:
+                    case ChangeSelectedItemsMessage.OperationId.ImportanceHigh:
                         module.adxRibbonButtonHighImportance.Pressed = isPressed;
                         module.adxMenuButtonHighImportance.State = ToState(isPressed);
                         module.adxCommandBarButtonHighImportance.State = ToState(isPressed);
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.LowImportance:
+                    case ChangeSelectedItemsMessage.OperationId.ImportanceLow:
                         module.adxRibbonButtonLowImportance.Pressed = isPressed;
                         module.adxMenuButtonLowImportance.State = ToState(isPressed);
                         module.adxCommandBarButtonLowImportance.State = ToState(isPressed);
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.NoDate:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpNoDate:
                         module.adxRibbonButtonNoDate.Pressed = isPressed;
                         module.adxMenuButtonNoDate.State = ToState(isPressed);
                         module.adxCommandBarButtonNoDate.State = ToState(isPressed);
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.Today:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpToday:
                         module.adxRibbonButtonToday.Pressed = isPressed;
                         module.adxMenuButtonToday.State = ToState(isPressed);
                         module.adxCommandBarButtonToday.State = ToState(isPressed);
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.Tomorrow:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpTomorrow:
                         module.adxRibbonButtonTomorrow.Pressed = isPressed;
                         module.adxMenuButtonTomorrow.State = ToState(isPressed);
                         module.adxCommandBarButtonTomorrow.State = ToState(isPressed);
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.ThisWeek:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpThisWeek:
                         module.adxRibbonButtonThisWeek.Pressed = isPressed;
                         module.adxMenuButtonThisWeek.State = ToState(isPressed);
                         module.adxCommandBarButtonThisWeek.State = ToState(isPressed);
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.NextWeek:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpNextWeek:
                         module.adxRibbonButtonNextWeek.Pressed = isPressed;
                         module.adxMenuButtonNextWeek.State = ToState(isPressed);
                         module.adxCommandBarButtonNextWeek.State = ToState(isPressed);
@@ -1992,44 +1999,44 @@ namespace Calbetro.OutlookAddin
             {
                 switch (operationId)
                 {
-                    case ChangeSelectedItemsMessage.OperationId.None:
+                    case ChangeSelectedItemsMessage.OperationId.Nothing:
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.MarkComplete:
+                    case ChangeSelectedItemsMessage.OperationId.Complete:
                         module.adxRibbonButtonMarkComplete.Enabled = isEnabled;
                         module.adxMenuButtonMarkComplete.Enabled = isEnabled;
                         module.adxCommandBarButtonMarkComplete.Enabled = isEnabled;
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.HighImportance:
+                    case ChangeSelectedItemsMessage.OperationId.ImportanceHigh:
                         module.adxRibbonButtonHighImportance.Enabled = isEnabled;
                         module.adxMenuButtonHighImportance.Enabled = isEnabled;
                         module.adxCommandBarButtonHighImportance.Enabled = isEnabled;
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.LowImportance:
+                    case ChangeSelectedItemsMessage.OperationId.ImportanceLow:
                         module.adxRibbonButtonLowImportance.Enabled = isEnabled;
                         module.adxMenuButtonLowImportance.Enabled = isEnabled;
                         module.adxCommandBarButtonLowImportance.Enabled = isEnabled;
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.NoDate:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpNoDate:
                         module.adxRibbonButtonNoDate.Enabled = isEnabled;
                         module.adxMenuButtonNoDate.Enabled = isEnabled;
                         module.adxCommandBarButtonNoDate.Enabled = isEnabled;
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.Today:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpToday:
                         module.adxRibbonButtonToday.Enabled = isEnabled;
                         module.adxMenuButtonToday.Enabled = isEnabled;
                         module.adxCommandBarButtonToday.Enabled = isEnabled;
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.Tomorrow:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpTomorrow:
                         module.adxRibbonButtonTomorrow.Enabled = isEnabled;
                         module.adxMenuButtonTomorrow.Enabled = isEnabled;
                         module.adxCommandBarButtonTomorrow.Enabled = isEnabled;
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.ThisWeek:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpThisWeek:
                         module.adxRibbonButtonThisWeek.Enabled = isEnabled;
                         module.adxMenuButtonThisWeek.Enabled = isEnabled;
                         module.adxCommandBarButtonThisWeek.Enabled = isEnabled;
                         break;
-                    case ChangeSelectedItemsMessage.OperationId.NextWeek:
+                    case ChangeSelectedItemsMessage.OperationId.FollowUpNextWeek:
                         module.adxRibbonButtonNextWeek.Enabled = isEnabled;
                         module.adxMenuButtonNextWeek.Enabled = isEnabled;
                         module.adxCommandBarButtonNextWeek.Enabled = isEnabled;
@@ -2098,11 +2105,11 @@ namespace Calbetro.OutlookAddin
                             LocalNewText = text;
                             UpdateLocalNewImageIndex(UserObjectImageIndex.Task);
                             break;
-                        case PrototypeKind.Instance:
+                        case PrototypeKind.StaticUserObject:
                             LocalNewText = text;
                             UpdateLocalNewImageIndex(UserObjectImageIndex.StaticItem);
                             break;
-                        case PrototypeKind.Workflow:
+                        case PrototypeKind.TrackerUserObject:
                             LocalNewText = text;
                             UpdateLocalNewImageIndex(UserObjectImageIndex.WorkflowItem);
                             break;
@@ -2274,7 +2281,7 @@ namespace Calbetro.OutlookAddin
 
         private void adxCommandBarButtonMarkComplete_Click(object sender)
         {
-            var message = new ChangeSelectedItemsMessage(ChangeSelectedItemsMessage.OperationId.MarkComplete, userObjectId);
+            var message = new ChangeSelectedItemsMessage(ChangeSelectedItemsMessage.OperationId.Complete, userObjectId);
             IoC.Get<IEventAggregator>().Publish(message);
         }
         
@@ -2320,44 +2327,44 @@ namespace Calbetro.OutlookAddin
         }
         
         private void adxCommandBarButtonHighImportance_Click(object sender) {
-            OnActionHandler(ChangeSelectedItemsMessage.OperationId.HighImportance);
+            OnActionHandler(ChangeSelectedItemsMessage.OperationId.ImportanceHigh);
         }
 
         private void adxCommandBarButtonLowImportance_Click(object sender) {
-            OnActionHandler(ChangeSelectedItemsMessage.OperationId.LowImportance);
+            OnActionHandler(ChangeSelectedItemsMessage.OperationId.ImportanceLow);
         }
 
         private void adxCommandBarButtonNextWeek_Click(object sender) {
-            OnActionHandler(ChangeSelectedItemsMessage.OperationId.NextWeek);
+            OnActionHandler(ChangeSelectedItemsMessage.OperationId.FollowUpNextWeek);
         }
 
         private void adxCommandBarButtonNoDate_Click(object sender) {
-            OnActionHandler(ChangeSelectedItemsMessage.OperationId.NoDate);
+            OnActionHandler(ChangeSelectedItemsMessage.OperationId.FollowUpNoDate);
         }
 
         private void adxCommandBarButtonThisWeek_Click(object sender) {
-            OnActionHandler(ChangeSelectedItemsMessage.OperationId.ThisWeek);
+            OnActionHandler(ChangeSelectedItemsMessage.OperationId.FollowUpThisWeek);
         }
 
         private void adxCommandBarButtonToday_Click(object sender) {
-            OnActionHandler(ChangeSelectedItemsMessage.OperationId.Today);
+            OnActionHandler(ChangeSelectedItemsMessage.OperationId.FollowUpToday);
         }
 
         private void adxCommandBarButtonTomorrow_Click(object sender) {
-            OnActionHandler(ChangeSelectedItemsMessage.OperationId.Tomorrow);
+            OnActionHandler(ChangeSelectedItemsMessage.OperationId.FollowUpTomorrow);
         }
 
         private void InitOperations()
         {
             // Ribbon button ids are unique keys, so a second call would throw on the duplicate
             // Add.
-            operations.Add(adxRibbonButtonHighImportance.Id, ChangeSelectedItemsMessage.OperationId.HighImportance);
-            operations.Add(adxRibbonButtonLowImportance.Id, ChangeSelectedItemsMessage.OperationId.LowImportance);
-            operations.Add(adxRibbonButtonNoDate.Id, ChangeSelectedItemsMessage.OperationId.NoDate);
-            operations.Add(adxRibbonButtonNextWeek.Id, ChangeSelectedItemsMessage.OperationId.NextWeek);
-            operations.Add(adxRibbonButtonToday.Id, ChangeSelectedItemsMessage.OperationId.Today);
-            operations.Add(adxRibbonButtonTomorrow.Id, ChangeSelectedItemsMessage.OperationId.Tomorrow);
-            operations.Add(adxRibbonButtonThisWeek.Id, ChangeSelectedItemsMessage.OperationId.ThisWeek);
+            operations.Add(adxRibbonButtonHighImportance.Id, ChangeSelectedItemsMessage.OperationId.ImportanceHigh);
+            operations.Add(adxRibbonButtonLowImportance.Id, ChangeSelectedItemsMessage.OperationId.ImportanceLow);
+            operations.Add(adxRibbonButtonNoDate.Id, ChangeSelectedItemsMessage.OperationId.FollowUpNoDate);
+            operations.Add(adxRibbonButtonNextWeek.Id, ChangeSelectedItemsMessage.OperationId.FollowUpNextWeek);
+            operations.Add(adxRibbonButtonToday.Id, ChangeSelectedItemsMessage.OperationId.FollowUpToday);
+            operations.Add(adxRibbonButtonTomorrow.Id, ChangeSelectedItemsMessage.OperationId.FollowUpTomorrow);
+            operations.Add(adxRibbonButtonThisWeek.Id, ChangeSelectedItemsMessage.OperationId.FollowUpThisWeek);
         }
 
         private void OnActionHandler(object sender, IRibbonControl control, bool pressed)

@@ -25,10 +25,10 @@ namespace Calbetro.OutlookAddin
         private readonly Dictionary<AddinModule.FormType, CleanupCallback> cleanupCallbacks = new Dictionary<AddinModule.FormType, CleanupCallback>();
         private readonly Dictionary<CalbetroPredefinedNumbers, string> names = new Dictionary<CalbetroPredefinedNumbers, string>
             {
-                { CalbetroPredefinedNumbers.Favorites, OutlookAddin.ExplorerPredefinedResources.FolderFavoritesName },
-                { CalbetroPredefinedNumbers.MyLists, OutlookAddin.ExplorerPredefinedResources.FolderMyListsName },
-                { CalbetroPredefinedNumbers.SharedLists, OutlookAddin.ExplorerPredefinedResources.FolderSharedListsName },
-                { CalbetroPredefinedNumbers.OtherGroups, OutlookAddin.ExplorerPredefinedResources.FolderOtherGroupsName },
+                { CalbetroPredefinedNumbers.Favorites, Core.Text.OutlookAddin.ExplorerPredefinedResources.FolderFavoritesName },
+                { CalbetroPredefinedNumbers.MyLists, Core.Text.OutlookAddin.ExplorerPredefinedResources.FolderMyListsName },
+                { CalbetroPredefinedNumbers.SharedLists, Core.Text.OutlookAddin.ExplorerPredefinedResources.FolderSharedListsName },
+                { CalbetroPredefinedNumbers.OtherGroups, Core.Text.OutlookAddin.ExplorerPredefinedResources.FolderOtherGroupsName },
             };
         /// <summary>
         /// Index of every created folder by prefixed path. All lookups and removals use this key.

@@ -18,6 +18,8 @@ namespace DevExpress.LookAndFeel
 		public bool UseDefaultLookAndFeel { get; set; } = true;
 		public bool UseWindowsXPTheme { get; set; }
 		public void SetSkinStyle(string skinName) { SkinName = skinName; Style = LookAndFeelStyle.Skin; }
+		/// <summary>The skin in use: a control's own one, or the default's while it follows the default.</summary>
+		public string ActiveSkinName { get { return UseDefaultLookAndFeel && this != Default ? Default.ActiveSkinName : SkinName; } }
 	}
 
 	public class DefaultLookAndFeel : Component
@@ -56,5 +58,43 @@ public class SkinManager
 		}
 		public static void EnableFormSkins() { FormSkinsEnabled = true; }
 		public static bool FormSkinsEnabled { get; private set; }
+	}
+
+	/// <summary>The names of a skin's common colours.</summary>
+	public static class CommonColors
+	{
+		public const string Control = "Control";
+	}
+
+	/// <summary>A skin's colours by name; here the system colour of that name.</summary>
+	public class SkinColors
+	{
+		public Color this[string name] { get { return Color.FromName(name); } }
+		public Color GetColor(string name) { return this[name]; }
+	}
+
+	public class Skin
+	{
+		internal Skin(string name) { Name = name; }
+		public string Name { get; private set; }
+		public SkinColors Colors { get; } = new SkinColors();
+	}
+
+	/// <summary>The common part of the skin that a look and feel uses.</summary>
+	public static class CommonSkins
+	{
+		public static Skin GetSkin(UserLookAndFeel lookAndFeel) { return new Skin((lookAndFeel ?? UserLookAndFeel.Default).ActiveSkinName); }
+	}
+}
+
+namespace DevExpress.UserSkins
+{
+	/// <summary>
+	/// The bonus skins: drawings of the skinned look. WinForms draws its own look here, so there is
+	/// nothing to register.
+	/// </summary>
+	public static class BonusSkins
+	{
+		public static void Register() { }
 	}
 }

@@ -38,6 +38,13 @@ namespace DevExpress.XtraEditors
 	public class LabelControl : Label
 	{
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
+		/// <summary>Whether the text is HTML: its line breaks (&lt;br&gt;) break the line and other tags are dropped.</summary>
+		public bool AllowHtmlString { get; set; }
+		public override string Text
+		{
+			get { return base.Text; }
+			set { base.Text = AllowHtmlString && value != null ? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(value, @"<br\s*/?>", Environment.NewLine, System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]*>", string.Empty) : value; }
+		}
 		public LabelAutoSizeMode AutoSizeMode { get; set; }
 		public object StyleController { get; set; }
 		protected bool ShowLineShadow { get; set; }
@@ -58,6 +65,7 @@ namespace DevExpress.XtraEditors
 		public string ToolTip { get; set; }
 		public bool AutoWidthInLayoutControl { get; set; }
 		public bool AutoSizeInLayoutControl { get; set; }
+		public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 	}
 
 	public class DropDownButton : SimpleButton
@@ -72,6 +80,30 @@ namespace DevExpress.XtraEditors
 		public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 		public void BeginInit() { }
 		public void EndInit() { }
+	}
+
+	public enum SplitFixedPanel { None, Panel1, Panel2 }
+
+	/// <summary>One side of a SplitContainerControl; MinSize is its least width.</summary>
+	public class SplitGroupPanel : PanelControl
+	{
+		private readonly SplitterPanel panel;
+		internal SplitGroupPanel(SplitterPanel panel) { this.panel = panel; Dock = DockStyle.Fill; panel.Controls.Add(this); }
+		public int MinSize { get; set; }
+	}
+
+	/// <summary>Two panels side by side on a SplitContainer; SplitterPosition is the first panel's width.</summary>
+	public class SplitContainerControl : SplitContainer, ISupportInitialize
+	{
+		public SplitContainerControl() { Panel1 = new SplitGroupPanel(base.Panel1); Panel2 = new SplitGroupPanel(base.Panel2); SplitterMoved += (s, e) => { var h = SplitterPositionChanged; if (h != null) h(this, EventArgs.Empty); }; }
+		public new SplitGroupPanel Panel1 { get; private set; }
+		public new SplitGroupPanel Panel2 { get; private set; }
+		public new SplitFixedPanel FixedPanel { get { return (SplitFixedPanel)(int)base.FixedPanel; } set { base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; } }
+		public int SplitterPosition { get { return SplitterDistance; } set { SplitterDistance = Math.Max(Panel1MinSize, value); } }
+		public event EventHandler SplitterPositionChanged;
+		public void BeginInit() { }
+		/// <summary>The panels' least widths hold when they fit in the control.</summary>
+		public void EndInit() { if (Panel1.MinSize + Panel2.MinSize + SplitterWidth <= Width) { Panel1MinSize = Panel1.MinSize; Panel2MinSize = Panel2.MinSize; } }
 	}
 
 	public class GroupControl : GroupBox, ISupportInitialize
@@ -90,7 +122,12 @@ public class BaseEdit : Control, ISupportInitialize
 		protected object fEditValue;
 		protected object fOldEditValue;
 		private readonly RepositoryItem properties;
-		public BaseEdit() { properties = CreateRepositoryItem(); properties.OwnerEdit = this; }
+		public BaseEdit()
+		{
+			var registered = DevExpress.XtraEditors.Registrator.EditorRegistrationInfo.Default.Editors[EditorTypeName];
+			properties = registered != null ? (RepositoryItem)Activator.CreateInstance(registered.RepositoryType) : CreateRepositoryItem();
+			properties.OwnerEdit = this;
+		}
 		protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
 		public RepositoryItem Properties { get { return properties; } }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -108,8 +145,11 @@ public class BaseEdit : Control, ISupportInitialize
 					return;
 				fOldEditValue = fEditValue;
 				fEditValue = value;
+				var firstChange = !IsModified;
 				IsModified = true;
 				OnEditValueChanged();
+				var modified = Modified;
+				if (firstChange && modified != null) modified(this, EventArgs.Empty);
 			}
 		}
 		public object OldEditValue { get { return fOldEditValue; } }
@@ -119,9 +159,11 @@ public class BaseEdit : Control, ISupportInitialize
 		public object StyleController { get; set; }
 		public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
 		public event EventHandler EditValueChanged;
+		/// <summary>Raised when the value first changes after the editor was (re)set unmodified.</summary>
+		public event EventHandler Modified;
 		public event ChangingEventHandler EditValueChanging;
 		protected virtual void OnEditValueChanging(ChangingEventArgs e) { var handler = EditValueChanging; if (handler != null) handler(this, e); }
-		protected virtual void OnEditValueChanged() { var handler = EditValueChanged; if (handler != null) handler(this, EventArgs.Empty); }
+		protected virtual void OnEditValueChanged() { var handler = EditValueChanged; if (handler != null) handler(this, EventArgs.Empty); properties.RaiseEditValueChanged(this); }
 		public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
 		public DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo GetViewInfo() { var box = Controls.Count > 0 ? Controls[0] : null; return this is MemoEdit ? new DevExpress.XtraEditors.ViewInfo.MemoEditViewInfo(this, box) : new DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo(this, box); }
 		public void BeginInit() { }
@@ -137,20 +179,34 @@ public class TextEdit : BaseEdit
 		{
 			Controls.Add(Box);
 			Height = Box.PreferredHeight;
-			Box.TextChanged += (s, e) => { if (!updating) EditValue = Box.Text; base.OnTextChanged(e); };
+			Box.TextChanged += (s, e) => { if (!updating && Manager == null) EditValue = Box.Text; base.OnTextChanged(e); };
+			// Through a mask the text is read when it is left: a text that does not fit shows the value again.
+			Box.Leave += (s, e) => { var manager = Manager; if (manager == null) return; manager.SetInitialEditValue(EditValue); if (manager.SetEditText(Box.Text)) EditValue = manager.GetCurrentEditValue(); ShowValue(); };
 		}
+		private DevExpress.Data.Mask.MaskManager manager;
+		private bool managerCreated;
+		private DevExpress.Data.Mask.MaskManager Manager { get { if (!managerCreated) { managerCreated = true; manager = CreateMaskManager(Properties.Mask); } return manager; } }
+		/// <summary>The mask engine that formats and reads the text; none here, the text is the value.</summary>
+		protected virtual DevExpress.Data.Mask.MaskManager CreateMaskManager(DevExpress.XtraEditors.Mask.MaskProperties mask) { return null; }
 		protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
 		public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 		public override string Text { get { return Box.Text; } set { EditValue = value; } }
 		protected override void OnEditValueChanged()
 		{
-			var text = EditValue == null ? string.Empty : Convert.ToString(EditValue, System.Globalization.CultureInfo.CurrentCulture);
+			ShowValue();
+			base.OnEditValueChanged();
+		}
+		private void ShowValue()
+		{
+			var manager = Manager;
+			if (manager != null) manager.SetInitialEditValue(EditValue);
+			var text = manager != null ? manager.GetCurrentEditText() : EditValue == null ? string.Empty : Convert.ToString(EditValue, System.Globalization.CultureInfo.CurrentCulture);
 			if (Box.Text != text)
 			{
 				updating = true;
 				try { Box.Text = text; } finally { updating = false; }
 			}
-			base.OnEditValueChanged();
+			
 		}
 		public void SelectAll() { Box.SelectAll(); }
 		public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
@@ -250,7 +306,12 @@ public class ComboBoxEdit : BaseEdit
 			Height = Box.PreferredHeight;
 			ItemList.Changed += (s, e) => { Box.Items.Clear(); foreach (var item in ItemList) Box.Items.Add(item); Sync(); };
 			Box.SelectedIndexChanged += (s, e) => { if (!updating) EditValue = Box.SelectedIndex < 0 ? null : ValueOf(Box.SelectedItem); };
+			Box.DropDownClosed += (s, e) => Properties.RaiseClosed(this, new ClosedEventArgs(cancelled ? PopupCloseMode.Cancel : PopupCloseMode.Normal));
 		}
+		private bool cancelled;
+		public bool IsEditorActive { get { return ContainsFocus; } }
+		public void ShowPopup() { cancelled = false; Box.DroppedDown = true; }
+		public void CancelPopup() { cancelled = true; Box.DroppedDown = false; }
 		/// <summary>The items shown; EditValue holds the value of the chosen one when it is chosen.</summary>
 		protected virtual DevExpress.XtraEditors.Controls.INotifyingList ItemList { get { return Properties.Items; } }
 		protected virtual object ValueOf(object item) { return item; }
@@ -432,6 +493,7 @@ namespace DevExpress.XtraEditors.Controls
 		public Image Image { get; set; }
 		public object Tag { get; set; }
 		public string ToolTip { get; set; }
+		public bool IsDefaultButton { get; set; }
 	}
 
 	public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>
@@ -574,6 +636,16 @@ public class RepositoryItem : Component, ISupportInitialize
 		public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
 		public virtual string EditorTypeName { get { return GetType().Name; } }
+		public ExportMode ExportMode { get; set; }
+		/// <summary>The text a value shows as: by the format's string when given, else the value's own text.</summary>
+		public virtual string GetDisplayText(FormatInfo format, object editValue)
+		{
+			if (editValue == null) return string.Empty;
+			var formattable = editValue as IFormattable;
+			return format != null && !string.IsNullOrEmpty(format.FormatString) && formattable != null ? formattable.ToString(format.FormatString, System.Globalization.CultureInfo.CurrentCulture) : Convert.ToString(editValue, System.Globalization.CultureInfo.CurrentCulture);
+		}
+		public event EventHandler EditValueChanged;
+		internal void RaiseEditValueChanged(object edit) { var h = EditValueChanged; if (h != null) h(edit, EventArgs.Empty); }
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
@@ -598,6 +670,7 @@ public class RepositoryItem : Component, ISupportInitialize
 		public int EditValueChangedDelay { get; set; }
 		public string NullValuePrompt { get; set; }
 		public bool NullValuePromptShowForEmptyValue { get; set; }
+		public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
 	}
 
 	public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -640,16 +713,31 @@ public class RepositoryItem : Component, ISupportInitialize
 		public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
 		public bool ShowToday { get; set; } = true;
 		public DevExpress.Utils.DefaultBoolean VistaEditTime { get; set; }
+		public DevExpress.Utils.DefaultBoolean VistaDisplayMode { get; set; }
+		public bool AllowMouseWheel { get; set; } = true;
 	}
+
+	public enum ExportMode { Default, Value, DisplayText }
 
 	public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
 	{
+		public RepositoryItemTimeEdit() { Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime; Mask.EditMask = "T"; }
+		/// <summary>The mask the editor edits with: a standard pattern letter of the culture becomes its pattern.</summary>
+		public virtual string GetFormatMaskAccessFunction(string editMask, System.Globalization.CultureInfo culture)
+		{
+			var info = (culture ?? System.Globalization.CultureInfo.CurrentCulture).DateTimeFormat;
+			return editMask == "T" ? info.LongTimePattern : editMask == "t" ? info.ShortTimePattern : editMask;
+		}
 	}
 
 	public class RepositoryItemComboBox : RepositoryItemButtonEdit
 	{
 		public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
 		public int DropDownRows { get; set; } = 7;
+		public bool CycleOnDblClick { get; set; } = true;
+		public bool ImmediatePopup { get; set; }
+		public event ClosedEventHandler Closed;
+		internal void RaiseClosed(object edit, ClosedEventArgs e) { var h = Closed; if (h != null) h(edit, e); }
 	}
 
 	public class RepositoryItemImageComboBox : RepositoryItemComboBox
@@ -681,13 +769,13 @@ public class RepositoryItem : Component, ISupportInitialize
 		public object ValueChecked { get; set; } = true;
 		public object ValueUnchecked { get; set; } = false;
 		public HorzAlignment GlyphAlignment { get; set; }
+		public bool AutoWidth { get; set; }
 	}
 
 	public class RepositoryItemRadioGroup : RepositoryItem
 	{
 		public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
 		public int Columns { get; set; }
-		public event System.EventHandler EditValueChanged;
 	}
 
 	public class RepositoryItemPictureEdit : RepositoryItem
@@ -701,6 +789,11 @@ public class RepositoryItem : Component, ISupportInitialize
 
 	public class RepositoryItemRichTextEdit : RepositoryItem
 	{
+		public DefaultBoolean AllowHtmlDraw { get; set; }
+		public DevExpress.XtraRichEdit.DocumentFormat DocumentFormat { get; set; }
+		public string EncodingWebName { get; set; }
+		public DevExpress.XtraRichEdit.BehaviorOptions OptionsBehavior { get; } = new DevExpress.XtraRichEdit.BehaviorOptions();
+		public bool ShowCaretInReadOnly { get; set; } = true;
 	}
 }
 
@@ -726,6 +819,11 @@ public class MaskProperties
 		public bool SaveLiteral { get; set; } = true;
 		public bool ShowPlaceHolders { get; set; } = true;
 		public DevExpress.Utils.DefaultBoolean BeepOnError { get; set; }
+		public virtual void Assign(MaskProperties source)
+		{
+			MaskType = source.MaskType; EditMask = source.EditMask; UseMaskAsDisplayFormat = source.UseMaskAsDisplayFormat; IgnoreMaskBlank = source.IgnoreMaskBlank;
+			Culture = source.Culture; PlaceHolder = source.PlaceHolder; SaveLiteral = source.SaveLiteral; ShowPlaceHolders = source.ShowPlaceHolders; BeepOnError = source.BeepOnError;
+		}
 	}
 }
 
@@ -820,6 +918,18 @@ public class DXValidationProvider : Component
 
 	public enum ValidationMode { Manual, Auto }
 
+	public enum ConditionOperator { IsBlank, IsNotBlank }
+
+	/// <summary>Checks a value against a condition.</summary>
+	public static class ValidationHelper
+	{
+		public static bool Validate(object value, ConditionOperator conditionOperator, object value1, object value2, System.Collections.ICollection values)
+		{
+			var blank = value == null || value is DBNull || (value is string && string.IsNullOrWhiteSpace((string)value)) || (value is System.Collections.ICollection && ((System.Collections.ICollection)value).Count == 0);
+			return conditionOperator == ConditionOperator.IsBlank ? blank : !blank;
+		}
+	}
+
 	public class DXErrorProvider : Component
 	{
 		private readonly ErrorProvider errors = new ErrorProvider();
@@ -855,5 +965,7 @@ public class ProgressPanel : Label
 		public string Description { get { return description; } set { description = value; base.Text = caption + Environment.NewLine + description; } }
 		public bool ShowCaption { get; set; } = true;
 		public bool ShowDescription { get; set; } = true;
+		public bool AutoHeight { get { return AutoSize; } set { AutoSize = value; } }
+		public bool AutoWidth { get { return AutoSize; } set { AutoSize = value; } }
 	}
 }

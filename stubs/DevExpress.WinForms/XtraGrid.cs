@@ -24,6 +24,7 @@ namespace DevExpress.XtraGrid
 	public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
 	{
 		public void AddRange(RepositoryItem[] items) { foreach (var item in items) Add(item); }
+		public RepositoryItem this[string name] { get { foreach (var item in this) if (item.Name == name) return item; return null; } }
 	}
 
 	/// <summary>Shows its MainView's rows in a DataGridView.</summary>
@@ -32,7 +33,7 @@ public class GridControl : Control, ISupportInitialize
 		internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, MultiSelect = false };
 		private object dataSource;
 		private BaseView mainView;
-		public GridControl() { Controls.Add(Grid); }
+		public GridControl() { Controls.Add(Grid); Grid.DoubleClick += (s, e) => { var view = mainView as DevExpress.XtraGrid.Views.Grid.GridView; if (view != null) view.RaiseDoubleClick(); }; }
 		public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
 		public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 		public BaseView MainView { get { return mainView; } set { mainView = value; if (mainView != null) mainView.GridControl = this; RefreshDataSource(); } }
@@ -73,7 +74,7 @@ namespace DevExpress.XtraGrid.Columns
 		public bool AllowShowHide { get; set; } = true;
 		public bool ShowInCustomizationForm { get; set; } = true;
 		public bool AllowFocus { get; set; } = true;
-		public bool AllowGroup { get; set; } = true;
+		public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
 		public bool AllowSize { get; set; } = true;
 		public bool FixedWidth { get; set; }
 		public bool ShowCaption { get; set; } = true;
@@ -85,6 +86,16 @@ namespace DevExpress.XtraGrid.Columns
 		public bool AllowFilter { get; set; } = true;
 		public AutoFilterCondition AutoFilterCondition { get; set; }
 		public bool AllowAutoFilter { get; set; } = true;
+		public DefaultBoolean FilterBySortField { get; set; } = DefaultBoolean.Default;
+		public DefaultBoolean AllowFilterModeChanging { get; set; } = DefaultBoolean.Default;
+	}
+
+	/// <summary>A column's filter: a DataView row filter over the view's fields.</summary>
+	public class ColumnFilterInfo
+	{
+		public ColumnFilterInfo() { }
+		public ColumnFilterInfo(string filterString) { FilterString = filterString; }
+		public string FilterString { get; private set; }
 	}
 
 	public class GridColumn : Component
@@ -92,6 +103,9 @@ namespace DevExpress.XtraGrid.Columns
 		public string Name { get; set; }
 		public string Caption { get; set; }
 		public string FieldName { get; set; }
+		public string FieldNameSortGroup { get; set; }
+		private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
+		public ColumnFilterInfo FilterInfo { get { return filterInfo; } set { filterInfo = value ?? new ColumnFilterInfo(); if (View != null) View.RefreshData(); } }
 		public bool Visible { get; set; } = true;
 		public int VisibleIndex { get; set; } = -1;
 		public int Width { get; set; } = 75;
@@ -129,6 +143,11 @@ namespace DevExpress.XtraGrid.Columns
 		public GridColumn AddVisible(string fieldName, string caption) { var c = new GridColumn { FieldName = fieldName, Caption = caption, VisibleIndex = Count }; Add(c); return c; }
 		public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 		protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, item); item.View = view; }
+	}
+
+	public class GridColumnSortInfoCollection : System.Collections.ObjectModel.Collection<GridColumnSortInfo>
+	{
+		public void AddRange(GridColumnSortInfo[] infos) { foreach (var info in infos) Add(info); }
 	}
 
 	public class GridColumnSortInfo
@@ -182,7 +201,7 @@ public class ColumnView : BaseView
 		private int focused = -1;
 		public ColumnView() { Columns = new GridColumnCollection(this); }
 		public GridColumnCollection Columns { get; private set; }
-		public System.Collections.ObjectModel.Collection<GridColumnSortInfo> SortInfo { get; } = new System.Collections.ObjectModel.Collection<GridColumnSortInfo>();
+		public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
 		public int RowCount { get { return rows.Count; } }
 		public string FindFilterText { get { return findFilterText; } set { ApplyFindFilter(value); } }
 		public void ApplyFindFilter(string text) { findFilterText = text; Reload(); }
@@ -259,6 +278,7 @@ public class ColumnView : BaseView
 				foreach (var row in list)
 					if (string.IsNullOrEmpty(findFilterText) || visible.Exists(c => Convert.ToString(Value(row, c.FieldName)).IndexOf(findFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0))
 						rows.Add(row);
+			ApplyColumnFilters();
 			if (grid == null) return;
 			var view = grid.Grid;
 			view.Rows.Clear();
@@ -275,6 +295,20 @@ public class ColumnView : BaseView
 			FocusedRowHandle = 0;
 			view.CurrentCellChanged -= OnCurrentCellChanged;
 			view.CurrentCellChanged += OnCurrentCellChanged;
+		}
+		/// <summary>Keeps the rows that pass every column's filter, each read as a DataView row filter over the columns' values as text.</summary>
+		private void ApplyColumnFilters()
+		{
+			var filters = new List<string>();
+			foreach (var column in Columns) if (!string.IsNullOrEmpty(column.FilterInfo.FilterString)) filters.Add("(" + column.FilterInfo.FilterString + ")");
+			if (filters.Count == 0 || rows.Count == 0) return;
+			var table = new System.Data.DataTable();
+			foreach (var column in Columns) if (column.FieldName != null && !table.Columns.Contains(column.FieldName)) table.Columns.Add(column.FieldName, typeof(string));
+			foreach (var row in rows) { var r = table.NewRow(); foreach (System.Data.DataColumn c in table.Columns) r[c] = Convert.ToString(Value(row, c.ColumnName)); table.Rows.Add(r); }
+			var kept = new List<object>();
+			foreach (var match in table.Select(string.Join(" AND ", filters))) kept.Add(rows[table.Rows.IndexOf(match)]);
+			rows.Clear();
+			rows.AddRange(kept);
 		}
 		private void OnCurrentCellChanged(object sender, EventArgs e) { var row = GridControl.Grid.CurrentRow; if (row != null) FocusedRowHandle = row.Index; }
 		internal static object Value(object row, string field)
@@ -427,7 +461,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public int TopRowIndex { get; set; }
 		public int RowHeight { get; set; } = -1;
 		public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-		public int GroupCount { get { return 0; } }
+		public int GroupCount { get; set; }
+		public event System.EventHandler DoubleClick;
+		internal void RaiseDoubleClick() { var h = DoubleClick; if (h != null) h(this, EventArgs.Empty); }
 		public ViewInfo.GridHitInfo CalcHitInfo(Point point) { var grid = GridControl == null ? null : GridControl.Grid; if (grid == null) return new ViewInfo.GridHitInfo(-1); var hit = grid.HitTest(point.X - grid.Left, point.Y - grid.Top); return new ViewInfo.GridHitInfo(hit.Type == DataGridViewHitTestType.Cell ? hit.RowIndex : -1); }
 		public bool IsGroupRow(int rowHandle) { return false; }
 		public void ExpandAllGroups() { }

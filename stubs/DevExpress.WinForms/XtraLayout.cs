@@ -29,6 +29,7 @@ namespace DevExpress.XtraLayout
 		public DefaultBoolean IsReadOnly { get; set; } = DefaultBoolean.Default;
 		public bool UseDefaultDragAndDropRendering { get; set; } = true;
 		public bool AllowItemSkinning { get; set; }
+		public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
 	}
 
 	public class OptionsCustomizationForm
@@ -84,6 +85,10 @@ public class BaseLayoutItem : Component, ISupportInitialize
 		public int Height { get; set; }
 		public bool ShowInCustomizationForm { get; set; } = true;
 		public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
+		/// <summary>The caption's appearance as drawn: the item's own, with the control's font where it has none.</summary>
+		public AppearanceObject PaintAppearanceItemCaption { get { var owner = Owner; return new AppearanceObject { Font = AppearanceItemCaption.Font ?? (owner != null ? owner.Font : Control.DefaultFont), ForeColor = AppearanceItemCaption.ForeColor }; } }
+		public bool AllowHtmlStringInCaption { get; set; }
+		public int ImageToTextDistance { get; set; } = 5;
 		public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
 		public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
 		public LayoutControlGroup Parent { get; internal set; }
@@ -116,6 +121,10 @@ public class BaseLayoutItem : Component, ISupportInitialize
 		public Control Control { get { return control; } set { control = value; OnChanged(); } }
 		internal override void Hide() { if (control != null) control.Visible = false; }
 		public DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
+		/// <summary>Whether the control takes the item's whole width; otherwise it keeps its own width.</summary>
+		public bool FillControlToClientArea { get; set; } = true;
+		public bool TrimClientAreaToControl { get; set; } = true;
+		public ContentAlignment ControlAlignment { get; set; } = ContentAlignment.TopLeft;
 	}
 
 	/// <summary>The area an item gives its control.</summary>
@@ -150,7 +159,12 @@ public class BaseLayoutItemViewInfo
 public class LayoutControlGroup : BaseLayoutItem
 	{
 		private readonly LayoutItemCollection items;
+		private bool enabled = true;
 		public LayoutControlGroup() { items = new GroupItems(this); }
+		/// <summary>Whether the controls of the group's items take input.</summary>
+		public bool Enabled { get { return enabled && (Parent == null || Parent.Enabled); } set { enabled = value; OnChanged(); } }
+		public bool AllowHide { get; set; } = true;
+		public bool AllowDrawBackground { get; set; } = true;
 		public LayoutItemCollection Items { get { return items; } }
 		internal LayoutControl OwnerControl { get; set; }
 		public bool GroupBordersVisible { get; set; } = true;
@@ -199,6 +213,27 @@ public class LayoutControl : Panel, ISupportInitialize
 		private LayoutControlGroup root;
 		private readonly List<Label> captions = new List<Label>();
 		public LayoutControl() { AutoScroll = true; Root = new LayoutControlGroup(); }
+		public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+		public LayoutControlGroup AddGroup(LayoutControlGroup group) { return root.AddGroup(group); }
+		public BaseLayoutItem AddItem(BaseLayoutItem item) { return root.AddItem(item); }
+		/// <summary>Removes every item from Root; with clearHiddenItems and disposeItems as given (hidden items are not kept apart here).</summary>
+		public void Clear(bool clearHiddenItems, bool disposeItems)
+		{
+			var items = new List<BaseLayoutItem>(root.Items);
+			root.Clear();
+			foreach (var item in items)
+			{
+				foreach (var control in ControlsOf(item)) Controls.Remove(control);
+				if (disposeItems) item.Dispose();
+			}
+		}
+		private static IEnumerable<Control> ControlsOf(BaseLayoutItem item)
+		{
+			var controlItem = item as LayoutControlItem;
+			if (controlItem != null && controlItem.Control != null) yield return controlItem.Control;
+			var group = item as LayoutControlGroup;
+			if (group != null) foreach (var inner in group.Items) foreach (var c in ControlsOf(inner)) yield return c;
+		}
 		public LayoutControl(bool createDefaultRoot) : this() { }
 		public LayoutControlGroup Root { get { return root; } set { root = value; if (root != null) root.OwnerControl = this; PerformLayout(); } }
 		public LayoutItemCollection Items { get { var all = new LayoutItemCollection(); Collect(root, all); return all; } }
@@ -246,8 +281,9 @@ public class LayoutControl : Panel, ISupportInitialize
 				if (control == null) { y += textWidth > 0 ? 20 : 0; continue; }
 				if (control.Parent != this) Controls.Add(control);
 				control.Visible = true;
+				control.Enabled = group.Enabled;
 				control.Location = new Point(x + textWidth + 2, y + 2);
-				control.Width = Math.Max(20, ClientSize.Width - control.Left - 4);
+				if (((LayoutControlItem)item).FillControlToClientArea) control.Width = Math.Max(20, ClientSize.Width - control.Left - 4);
 				y += control.Height + 4;
 			}
 		}

@@ -40,6 +40,8 @@ namespace DevExpress.XtraRichEdit
 		public RichEditBaseValueSource FontSource { get; set; }
 		public RichEditBaseValueSource ForeColorSource { get; set; }
 		public DocumentCapability ShowPopupMenu { get; set; }
+		public DocumentCapability CreateNew { get; set; }
+		public DocumentCapability Open { get; set; }
 	}
 
 	public class DocumentCapabilitiesOptions
@@ -78,6 +80,14 @@ namespace DevExpress.XtraRichEdit
 		public ExportOptions Export { get; } = new ExportOptions();
 	}
 
+	/// <summary>The view in use; its back colour is the control's.</summary>
+	public class RichEditView
+	{
+		private readonly Control owner;
+		internal RichEditView(Control owner) { this.owner = owner; }
+		public Color BackColor { get { return owner.BackColor; } set { owner.BackColor = value; } }
+	}
+
 	public class SimpleView
 	{
 		public Color BackColor { get; set; }
@@ -106,6 +116,8 @@ public class RichEditControl : RichTextBox
 		public RichEditControlOptions Options { get; } = new RichEditControlOptions();
 		public RichEditViews Views { get; } = new RichEditViews();
 		public RichEditViewType ActiveViewType { get; set; }
+		public RichEditView ActiveView { get { return new RichEditView(this); } }
+		public string RtfText { get { return Rtf; } set { Rtf = value; } }
 		public bool ShowCaretInReadOnly { get; set; } = true;
 		public object MenuManager { get; set; }
 		public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? DevExpress.XtraEditors.Controls.BorderStyles.NoBorder : DevExpress.XtraEditors.Controls.BorderStyles.Default; } set { base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D; } }

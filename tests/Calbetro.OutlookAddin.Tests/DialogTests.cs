@@ -1,15 +1,20 @@
 using System;
-using System.Net;
+using System.Linq;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data.Model;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
 using Calbetro.OutlookAddin.Core.Util;
 using Calbetro.OutlookAddin.UI;
-using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
+using Calbetro.OutlookAddin.UI.Controls.UserObject;
+using Calbetro.OutlookAddin.UI.Forms.UserObject;
 using Calbetro.OutlookAddin.UI.Forms.Recurrence;
 using Calbetro.OutlookAddin.UI.Framework;
+using Calbetro.Platform.DomainModel;
+using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
+using FormData = Calbetro.OutlookAddin.Core.Data.Model.FormData;
+using Orientation = Calbetro.Platform.DomainModel.Orientation;
 using Ninject;
 using Xunit;
 
@@ -23,34 +28,48 @@ namespace Calbetro.OutlookAddin.Tests
     {
         public DialogTests()
         {
-            IoC.Kernel = new StandardKernel(new UiNinjectModule());
+            var kernel = new StandardKernel(new CoreNinjectModule(), new UiNinjectModule());
+            kernel.Bind<IOutlook>().ToConstant(new Outlook2010());
+            IoC.Kernel = kernel;
         }
 
         [Fact]
-        public void Setup_connection_with_a_wrong_password_shows_the_logon_error()
+        public void The_new_item_dialog_opens_and_returns_the_values_entered()
         {
-            using (var server = new LoginServer(HttpStatusCode.InternalServerError, "error"))
-            {
-                var windowManager = IoC.Get<IWindowManager>();
-                var form = windowManager.CreateForm<ConnectionParametersForm>();
-                form.Controller.Display(new ConnectionParameters(server.Address, "anna", "wrong", false));
-                string shown = null;
-                form.Shown += (s, e) =>
+            var form = IoC.Get<IWindowManager>().CreateForm<UserObjectForm>();
+            var title = new FormData.DataSource("title", new Reference[0], false, true);
+            var dueDate = new FormData.DataSource("dueDate", new Reference[0], false, false);
+            var data = new FormData(
+                null,
+                new[]
                     {
-                        form.Controller.Apply();
-                        WhenTrue(form, () => !string.IsNullOrEmpty(form.ParametersControl.ErrorText), () =>
-                            {
-                                shown = form.ParametersControl.ErrorText;
-                                form.BeginInvoke(new Action(() => form.Close(false)));
-                            });
-                    };
+                        new FormData.FieldInfo(title, DatasourceAccessType.Editable, PropertyDataType.String, false, new object[0], new Reference[0], null),
+                        new FormData.FieldInfo(dueDate, DatasourceAccessType.Editable, PropertyDataType.DateTime, false, new object[0], new Reference[0], null)
+                    },
+                new UserProperty[0],
+                new ActionInfo[0],
+                new FormData.FormConfig("form", "dalnono.defaultUserTaskPrototype", new[] { title, dueDate }),
+                new Reference[0],
+                new Visibility[0]);
+            var layout = new FormLayoutContainer("root", null, new IFormLayoutNode[]
+                {
+                    new FormLayoutElement("t", "Title", "title", null, false, false, FormComponentType.SingleLineText, Orientation.Horizontal, DataFormat.Undefined),
+                    new FormLayoutElement("d", "Due", "dueDate", null, false, false, FormComponentType.Date, Orientation.Horizontal, DataFormat.ShortDate)
+                }, FormContainerType.VBox, FormComponentType.Undefined);
+            UserObjectData entered = null;
+            form.Shown += (s, e) =>
+                {
+                    form.UserObjectControl.RenderUserObject(false, true, data, layout, new Reference[0]);
+                    Editor(form.UserObjectControl.Form.FindField("title")).EditValue = "Write the report";
+                    Editor(form.UserObjectControl.Form.FindField("dueDate")).EditValue = new DateTime(2030, 5, 17);
+                    entered = form.UserObjectControl.Form.GetModifiedData();
+                    form.BeginInvoke(new Action(() => form.Close(false)));
+                };
 
-                var result = windowManager.DisplayDialog(form);
+            form.ShowDialog();
 
-                Assert.False(result);
-                Assert.Equal(ErrorsResources.ErrorLoginNotMatch, shown);
-                Assert.Equal("/Login.asmx/LoginEx", server.LastPath);
-            }
+            Assert.Equal("Write the report", entered.Title);
+            Assert.Equal(new DateTime(2030, 5, 17), entered.Properties["dueDate"]);
         }
 
         [Fact]
@@ -90,22 +109,30 @@ namespace Calbetro.OutlookAddin.Tests
             Assert.False(collected.WaitComplete);
         }
 
-        /// <summary>
-        /// Polls on the UI thread until the condition holds (at most 20 s), then acts.
-        /// </summary>
-        private static void WhenTrue(Form form, Func<bool> condition, Action action)
+        /// <summary>The editor a field shows.</summary>
+        private static BaseEdit Editor(IFormField field)
         {
-            var started = DateTime.UtcNow;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-                {
-                    if (!condition() && DateTime.UtcNow - started < TimeSpan.FromSeconds(20))
-                        return;
-                    timer.Stop();
-                    timer.Dispose();
-                    action();
-                };
-            timer.Start();
+            return AllControls(field.Control.Control).OfType<BaseEdit>().First();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control control)
+        {
+            yield return control;
+            foreach (Control child in control.Controls)
+                foreach (var inner in AllControls(child))
+                    yield return inner;
+        }
+
+        private sealed class Outlook2010 : IOutlook
+        {
+            public OutlookVersion OutlookVersion
+            {
+                get { return OutlookVersion.v2010; }
+            }
+
+            public void Restart()
+            {
+            }
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Calbetro.OutlookAddin.Forms
         /// </summary>
         private void Localization()
         {
-            this.Text = OutlookAddin.CalbetroWebViewForm.FormText;
+            this.Text = Core.Text.OutlookAddin.CalbetroWebViewForm.FormText;
         }
 
         protected override void Dispose(bool disposing)
@@ -42,7 +42,7 @@ namespace Calbetro.OutlookAddin.Forms
             this.ClientSize = new Size(300, 300);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "ADXOlCalbetroWebViewForm";
-            this.Text = OutlookAddin.CalbetroWebViewForm.FormText;
+            this.Text = Core.Text.OutlookAddin.CalbetroWebViewForm.FormText;
         }
     }
 }

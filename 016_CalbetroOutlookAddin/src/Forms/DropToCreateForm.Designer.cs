@@ -10,7 +10,7 @@ namespace Calbetro.OutlookAddin.Forms
 
     using Calbetro.OutlookAddin.Core.Data;
     using Calbetro.OutlookAddin.Core.Data.Model;
-    using Calbetro.OutlookAddin.Core.Data.Model.FormData;
+    using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
     using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
     using Calbetro.OutlookAddin.Core.Util;
     using Calbetro.OutlookAddin.Next;
@@ -288,7 +288,7 @@ namespace Calbetro.OutlookAddin.Forms
             // 
             this.closeButton.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.closeButton.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.closeButton.Image = MyResources.close_icon;
+            this.closeButton.Image = UI.ResourceProvider.close_icon;
             this.closeButton.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.closeButton.Location = new System.Drawing.Point(187, 2);
             this.closeButton.Margin = new System.Windows.Forms.Padding(2);

@@ -13,6 +13,7 @@ using Calbetro.OutlookAddin.UI.Messages;
 using Calbetro.OutlookAddin.UI.Forms.UserObject;
 using Calbetro.OutlookAddin.UI.Controls.SelectContainer;
 using Calbetro.OutlookAddin.Core.Model;
+using Container = Calbetro.OutlookAddin.Core.Data.Model.Container;
 
 namespace Calbetro.OutlookAddin.UI.Controllers
 {
@@ -94,14 +95,14 @@ namespace Calbetro.OutlookAddin.UI.Controllers
 						? filtered.First().PrototypeName
 						: prototypeKind == PrototypeKind.Task
 						  ? NewResources.Newtask
-						  : (prototypeKind == PrototypeKind.Object ? NewResources.Newobject : NewResources.Newitem);
+						  : (prototypeKind == PrototypeKind.StaticUserObject ? NewResources.Newobject : NewResources.Newitem);
 					break;
 				}
 			}
 
 			// This only ever disables the button. It disables it when nothing is left or no
 			// container grants Create.
-			if (filtered.Length == 0 || filtered.All(c => !c.HasAnyOfPrivileges(EffectivePrivilege.Create)))
+			if (filtered.Length == 0 || filtered.All(c => !c.HasAnyOfPrivileges(EffectivePrivilege.CanCreateItems)))
 				addin.EnableTaskOrUserObjectButton(false);
 
 			addin.UpdateLocalNewButton(offlineEnabled, prototypeKind, label);
@@ -118,7 +119,7 @@ namespace Calbetro.OutlookAddin.UI.Controllers
 				if (addin.AvaliableContainers.Count > 0)
 				{
 				    containers = addin.AllContainers
-				        .Where(c => addin.AvaliableContainers.Contains(c.Id) && c.HasAnyOfPrivileges(EffectivePrivilege.Create))
+				        .Where(c => addin.AvaliableContainers.Contains(c.Id) && c.HasAnyOfPrivileges(EffectivePrivilege.CanCreateItems))
 				        .ToList();
 				}
 
@@ -183,11 +184,11 @@ namespace Calbetro.OutlookAddin.UI.Controllers
 		FollowUp DueTo(FormData data)
 		{
 			if (!IsTask(data))
-				return FollowUp.None;
+				return FollowUp.NoDate;
 
 			// An empty dueDate gives a null value and maps to None.
 			var value = (DateTime?) data.Data["dueDate"].ValueData.FirstOrDefault();
-			return value.HasValue ? value.Value.ToFollowUp() : FollowUp.None;
+			return value.HasValue ? value.Value.ToFollowUp() : FollowUp.NoDate;
 		}
 	}
 }

@@ -8,6 +8,10 @@ namespace Calbetro.OutlookAddin.UI.Messages
     Group,
     Favorites,
     MyLists,
-    SharedLists
+    SharedLists,
+    /// <summary>
+    /// A folder that is no group, favourite or list folder; its lists are the shared ones.
+    /// </summary>
+    None
   }
 }

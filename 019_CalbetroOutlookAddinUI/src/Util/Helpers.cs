@@ -14,7 +14,7 @@ namespace Calbetro.OutlookAddin.UI.Util
 			return ToDateTimeStringInternal(dateTime, false);
 		}
 
-		public static String ToDateTimeString(DateTime dateTime)
+		public static String ToDateTimeString(this DateTime dateTime)
 		{
 			return ToDateTimeStringInternal(dateTime, true);
 		}
@@ -23,7 +23,7 @@ namespace Calbetro.OutlookAddin.UI.Util
 		/// Zero parts are left out, e.g. 1 day 0 hours 30 minutes gives the day text and minute
 		/// text only.
 		/// </summary>
-		public static String ToTimeSpanString(TimeSpan timeSpan)
+		public static String ToTimeSpanString(this TimeSpan timeSpan)
 		{
 			string timeSpanText = "";
 

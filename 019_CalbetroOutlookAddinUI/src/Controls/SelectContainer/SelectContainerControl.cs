@@ -184,9 +184,9 @@ namespace Calbetro.OutlookAddin.UI.Controls.SelectContainer
 					{
 						case PrototypeKind.Task:
 							return ResourceProvider.Task_32;
-						case PrototypeKind.Library:
+						case PrototypeKind.StaticUserObject:
 							return ResourceProvider.item_32;
-						case PrototypeKind.Process:
+						case PrototypeKind.TrackerUserObject:
 							return ResourceProvider.Workflow_32;
 						default:
 							throw new ArgumentOutOfRangeException();
@@ -206,9 +206,9 @@ namespace Calbetro.OutlookAddin.UI.Controls.SelectContainer
 					{
 						case PrototypeKind.Task:
 							return Core.Text.Dalnono.Ui.Js.Modules.ItemGroup.CreateContainerDialog.GroupTypesResources.TaskContainerText;
-						case PrototypeKind.Library:
+						case PrototypeKind.StaticUserObject:
 							return Core.Text.Dalnono.Ui.Js.Modules.ItemGroup.CreateContainerDialog.GroupTypesResources.LibraryText;
-						case PrototypeKind.Process:
+						case PrototypeKind.TrackerUserObject:
 							return Core.Text.Dalnono.Ui.Js.Modules.ItemGroup.CreateContainerDialog.GroupTypesResources.TrackerText;
 						default:
 							throw new ArgumentOutOfRangeException();

@@ -154,7 +154,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
         public virtual void Reinitialize(FieldInfo fieldInfo)
         {
             Id = fieldInfo.DataSource.Id;
-            var isReadOnly = fieldInfo.DatasourceAccessType != Platform.DomainModel.DatasourceAccessType.ReadWrite || isParentReadonly;
+            var isReadOnly = fieldInfo.DatasourceAccessType != Platform.DomainModel.DatasourceAccessType.Editable || isParentReadonly;
             var isMultiValue = fieldInfo.DataSource.IsMultiValue;
 
             // Controls are rebuilt on the first call, or when read-only or multi-value mode
@@ -425,7 +425,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
         {
             var result = FormLayoutHelper.CreateLabel();
 
-            result.Padding = new Padding(3);
+            result.Padding = new System.Windows.Forms.Padding(3);
             return result;
         }
 

@@ -33,7 +33,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
             return result;
         }
 
-        public static LayoutControlItem WrapWithLayoutItem(System.Windows.Forms.Control control)
+        public static LayoutControlItem WrapWithLayoutItem(this System.Windows.Forms.Control control)
         {
             var layoutItem = new LayoutControlItem();
             layoutItem.TextVisible = false;
@@ -42,7 +42,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
             return layoutItem;
         }
 
-        public static LayoutControlItem WrapWithLayoutItem(FormLayoutElement layout, System.Windows.Forms.Control control)
+        public static LayoutControlItem WrapWithLayoutItem(this FormLayoutElement layout, System.Windows.Forms.Control control)
         {
             var item = new LayoutControlItem();
             // Hidden label or no display name: the caption is a blank and not shown.

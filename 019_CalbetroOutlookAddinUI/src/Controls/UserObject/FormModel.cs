@@ -210,7 +210,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 			}
 			fieldsToUpdate.Apply(f => f.ResetModifiedFlag());
 		}
-		public bool Validate(string workflowStepId)
+		public bool Validate(string workflowStepId = null)
 		{
 			validatedWorkflowId = workflowStepId;
 			// The field is validated before the && so every field runs its validation and shows

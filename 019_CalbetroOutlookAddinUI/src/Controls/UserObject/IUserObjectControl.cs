@@ -2,6 +2,7 @@ using Calbetro.OutlookAddin.Core.Data.Model;
 using static Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using Calbetro.OutlookAddin.Core.Util;
 using Calbetro.Platform.DomainModel;
+using FormData = Calbetro.OutlookAddin.Core.Data.Model.FormData;
 
 namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 {

@@ -7,6 +7,7 @@ using System.Text;
 using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data.Model;
 using Calbetro.Platform.DomainModel;
+using FormData = Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using DevExpress.XtraRichEdit;
 
 namespace Calbetro.OutlookAddin.UI.Controls.UserObject
@@ -93,14 +94,14 @@ td.td {
 			return new Dictionary<PropertyDataType, ValueReader>
 					   {
 						{PropertyDataType.String, ReadString},
-						{PropertyDataType.Reference, ReadReference},
+						{PropertyDataType.Enum, ReadReference},
 						{PropertyDataType.Integer, ReadInt},
-						{PropertyDataType.Double, ReadDouble},
+						{PropertyDataType.Decimal, ReadDouble},
 						{PropertyDataType.DateTime, ReadDate},
-						{PropertyDataType.DataSource, ReadAccount},
+						{PropertyDataType.Account, ReadAccount},
 						{PropertyDataType.Instance, ReadInstance},
 						{PropertyDataType.Duration, ReadDuration},
-						{PropertyDataType.AttachmentsInfo, ReadAttachmentsInfo},
+						{PropertyDataType.Attachment, ReadAttachmentsInfo},
 					   };
 		}
 
@@ -117,7 +118,7 @@ td.td {
 					var container = (FormLayoutContainer) node;
 					switch (container.ContainerType)
 					{
-						case FormContainerType.Columns:
+						case FormContainerType.HBox:
 							html.Append("<table class='layout several'><tr class='head'>");
 							for (int i = 0; i < container.Children.Count; i++)
 							{
@@ -141,7 +142,7 @@ td.td {
 							html.Append("</tr></table><p/><p/>");
 							continue;
 
-						case FormContainerType.Collapsible:
+						case FormContainerType.VBox:
 							// Inside a column, a collapsible group is flattened so that its fields
 							// stay in the column's table. Outside a column, it is laid out as a
 							// top-level block.
@@ -165,10 +166,10 @@ td.td {
 								Layout(container);
 							}
 							continue;
-						case FormContainerType.Tab:
+						case FormContainerType.TabContainer:
 							Layout(container);
 							continue;
-						case FormContainerType.TabItem:
+						case FormContainerType.TabPanel:
 							Layout(container);                                 
 							continue;
 						default:
@@ -230,7 +231,7 @@ td.td {
  			}
 			else
 			{
-				if (root.ContainerType == FormContainerType.TabItem || root.ContainerType == FormContainerType.TabItem)
+				if (root.ContainerType == FormContainerType.TabPanel || root.ContainerType == FormContainerType.TabPanel)
 				{
 					// Tab item content is held back and added in ToString after the closing body
 					// tag, as plain text with no label.

@@ -17,6 +17,7 @@ using Calbetro.OutlookAddin.UI.Controls.UserObject.WorkflowViewer;
 using Calbetro.OutlookAddin.UI.Framework;
 using Calbetro.OutlookAddin.UI.Util;
 using Calbetro.Platform.DomainModel;
+using FormData = Calbetro.OutlookAddin.Core.Data.Model.FormData;
 using DevExpress.XtraLayout;
 using Ninject;
 using DevExpress.XtraEditors;
@@ -40,13 +41,12 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
         private static readonly FormComponentType[] NewObjectExceptions =
         {
             FormComponentType.Comments,
-            FormComponentType.ProcessViewer,
-            FormComponentType.ElapsedTime,
+            FormComponentType.Timespent,
             FormComponentType.Subtasks,
-            FormComponentType.WorkflowViewer
+            FormComponentType.ProcessView
         };
 
-        private static readonly FormComponentType[] AllObjectExceptions = {FormComponentType.ProcessViewer};
+        private static readonly FormComponentType[] AllObjectExceptions = {};
 
         private readonly IDataManager dataManager;
 
@@ -152,7 +152,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                         {
                             var containers =
                                 layoutRoot.Items.OfType<LayoutControlGroup>()
-                                    .Where(g => g.Tag != null && ((FormLayoutContainer) g.Tag).ContainerType == FormContainerType.Custom)
+                                    .Where(g => g.Tag != null && ((FormLayoutContainer) g.Tag).ContainerType == FormContainerType.TabPanel)
                                     .ToArray();
                             containers.Apply(g => g.ExpandButtonVisible = true);
                         },
@@ -182,17 +182,17 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                             ReinitializeComments(formData, layoutElement);
                         }
 
-                        if (layoutElement.ComponentType == FormComponentType.Attachments)
+                        if (layoutElement.ComponentType == FormComponentType.Attachment)
                         {
                             ReinitializeAttachments(formData, isNew);
                         }
 
-                        if (layoutElement.ComponentType == FormComponentType.WorkflowViewer)
+                        if (layoutElement.ComponentType == FormComponentType.ProcessView)
                         {
                             ReinitializeWorkflowViewer(formData, layoutElement);
                         }
 
-                        if (layoutElement.ComponentType == FormComponentType.ElapsedTime)
+                        if (layoutElement.ComponentType == FormComponentType.Timespent)
                         {
                             ReinitializeTimeSpentField(formData);
                         }
@@ -208,7 +208,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                                 if (path != "assignee")
                                     throw new FormatException("Form data contains fields not presented in the layout.");
                             }
-                            else if (fieldInfo.DatasourceAccessType != DatasourceAccessType.None)
+                            else if (fieldInfo.DatasourceAccessType != DatasourceAccessType.Hidden)
                             {
                                 IFormField field = Form.FindField(path);
                                 if (field != null)
@@ -276,7 +276,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                 // Custom groups stay in the layout and are only collapsed and stripped of caption
                 // and borders when hidden; other groups are removed from view with
                 // LayoutVisibility.
-                if (formContainer.Container.ContainerType == FormContainerType.Custom)
+                if (formContainer.Container.ContainerType == FormContainerType.TabPanel)
                 {
                     if (visibility.IsVisible)
                     {
@@ -436,15 +436,15 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                 {
                     return BuildCommentsField(formData, layout);
                 }
-                if (layout.ComponentType == FormComponentType.WorkflowViewer)
+                if (layout.ComponentType == FormComponentType.ProcessView)
                 {
                     return ReinitializeWorkflowViewer(formData, layout);
                 }
-                if (layout.ComponentType == FormComponentType.ElapsedTime)
+                if (layout.ComponentType == FormComponentType.Timespent)
                 {
                     return ReinitializeTimeSpentField(formData);
                 }
-                if (layout.ComponentType == FormComponentType.StaticText)
+                if (layout.ComponentType == FormComponentType.StaticContent)
                 {
                     var text = new StaticTextFormField(Form, menuManager, layout);
                     Form.AddField(text);
@@ -453,7 +453,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                 return FormLayoutHelper.CreateEmptyItem(layout);
             }
 
-            if (layout.ComponentType == FormComponentType.Attachments)
+            if (layout.ComponentType == FormComponentType.Attachment)
             {
                 return BuildAttachmentsField(isNew, formData);
             }
@@ -470,7 +470,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                 throw new FormatException("The input data is inconsistent.");
             }
 
-            if (valueInfo.DatasourceAccessType == DatasourceAccessType.None)
+            if (valueInfo.DatasourceAccessType == DatasourceAccessType.Hidden)
             {
                 return FormLayoutHelper.CreateEmptyItem(layout);
             }
@@ -483,8 +483,8 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
             {
                     #region FormComponentType.ValueLabel
 
-                case FormComponentType.ValueLabel:
-                case FormComponentType.TextBox:
+                case FormComponentType.SingleLineText:
+                case FormComponentType.MultiLineText:
                     {
                         // The field whose data source id is "title" gets a title editor that also
                         // takes the controller's Kind.
@@ -499,8 +499,8 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.HtmlTextLabel
 
-                case FormComponentType.HtmlTextLabel:
-                case FormComponentType.HtmlTextBox:
+                case FormComponentType.HtmlText:
+                case FormComponentType.RichText:
                     {
                         element = new HtmlTextFormField(Form, menuManager, valueInfo, layout, readOnly);
                     }
@@ -510,8 +510,8 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.DateTimeBox
 
-                case FormComponentType.DateBox:
-                case FormComponentType.DateTimeBox:
+                case FormComponentType.Date:
+                case FormComponentType.DateTime:
                     {
                         element = new DateTimeFormField(Form, valueInfo, layout, readOnly);
                     }
@@ -521,7 +521,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.TimeSpanBox
 
-                case FormComponentType.TimeSpanBox:
+                case FormComponentType.Duration:
                     {
                         element = new TimeSpanFormField(Form, valueInfo, layout, readOnly);
                     }
@@ -531,7 +531,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.ValueBox
 
-                case FormComponentType.ValueBox:
+                case FormComponentType.Number:
                     {
                         element = new DoubleFormField(Form, valueInfo, layout, readOnly);
                     }
@@ -541,7 +541,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.BooleanBox
 
-                case FormComponentType.BooleanBox:
+                case FormComponentType.Checkbox:
                     {
                         element = new BooleanFormField(Form, valueInfo, layout, readOnly);
                     }
@@ -564,8 +564,8 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.RadioGroup
 
-                case FormComponentType.RadioGroup:
-                case FormComponentType.CheckedList:
+                case FormComponentType.RadioSelector:
+                case FormComponentType.MultiSelect:
                     {
                         element = new CheckSelectorFormField(Form, valueInfo, layout, readOnly, valueInfo.DataSource.References);
                     }
@@ -575,7 +575,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.AccountRefSelector
 
-                case FormComponentType.AccountRefSelector:
+                case FormComponentType.Account:
                     {
                         element = new AccountFormField(Form, valueInfo, layout, readOnly, accounts.ToArray());
                     }
@@ -585,7 +585,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                     #region FormComponentType.ConnectionSelector
 
-                case FormComponentType.ConnectionSelector:
+                case FormComponentType.Instance:
                     {
                         // SingleOrDefault throws if two properties share the same id.
                         var staffUnitProperty = formData.Properties.SingleOrDefault(up => up.Id == valueInfo.DataSource.Id);
@@ -608,17 +608,14 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
 
                 // These types are handled elsewhere or have no editor here; they fall through to
                 // an empty item.
-                case FormComponentType.None:
-                case FormComponentType.Attachments:
-                case FormComponentType.Image:
-                case FormComponentType.Hyperlink:
-                case FormComponentType.StaticText:
-                case FormComponentType.ProcessList:
-                case FormComponentType.ProcessViewer:
+                case FormComponentType.Undefined:
+                case FormComponentType.Attachment:
+                case FormComponentType.StaticContent:
+                case FormComponentType.History:
                 case FormComponentType.Comments:
                 case FormComponentType.Subtasks:
-                case FormComponentType.ElapsedTime:
-                case FormComponentType.WorkflowViewer:
+                case FormComponentType.Timespent:
+                case FormComponentType.ProcessView:
                     break;
 
                     #endregion
@@ -649,7 +646,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
             LayoutControlGroup container = group;
             // Custom groups start collapsed and with the expand button hidden; the button is
             // turned on later by the timer in RenderUserObject.
-            if (formLayout.ContainerType == FormContainerType.Custom)
+            if (formLayout.ContainerType == FormContainerType.TabPanel)
             {
                 container.Text = formLayout.DisplayName;
                 container.ExpandButtonVisible = false;
@@ -685,7 +682,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                     container.AddGroup(childGroup);
                     // In a Vertical container each new child is placed to the right of the
                     // previous one, so the children form one row rather than the default stacking.
-                    if (lastChild != null && formLayout.ContainerType == FormContainerType.Vertical)
+                    if (lastChild != null && formLayout.ContainerType == FormContainerType.HBox)
                     {
                         childGroup.Move(lastChild, DevExpress.XtraLayout.Utils.InsertType.Right);
                     }
@@ -698,7 +695,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                     {
                         child = child2;
                         container.AddItem(child2);
-                        if (lastChild != null && formLayout.ContainerType == FormContainerType.Vertical)
+                        if (lastChild != null && formLayout.ContainerType == FormContainerType.HBox)
                         {
                             child2.Move(lastChild, DevExpress.XtraLayout.Utils.InsertType.Right);
                         }

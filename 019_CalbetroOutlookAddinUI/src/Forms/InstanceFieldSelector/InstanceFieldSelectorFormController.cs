@@ -51,7 +51,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.InstanceFieldSelector
 
         public void SelectAndClose()
         {
-            view.Close();
+            view.Close(true);
         }
 
         public void Register(IInstanceFieldSelectorForm control)
@@ -142,7 +142,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.InstanceFieldSelector
                         // Only containers where the user may create objects and whose prototype
                         // matches the field's instance type are offered.
                         containers =
-                            dataManager.CurrentDataProvider.ListContainers().Where(c => c.HasAnyOfPrivileges(EffectivePrivilege.CanCreateUserObjects)).
+                            dataManager.CurrentDataProvider.ListContainers().Where(c => c.HasAnyOfPrivileges(EffectivePrivilege.CanCreateItems)).
                                 Where(c => c.PrototypeId == this.property.InstanceType).
                                 ToArray();
                     },

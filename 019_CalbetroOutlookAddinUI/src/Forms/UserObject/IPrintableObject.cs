@@ -1,5 +1,5 @@
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
+
 
 namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 {

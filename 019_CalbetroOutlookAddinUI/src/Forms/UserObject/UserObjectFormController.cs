@@ -88,7 +88,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 
 		public void Complete()
 		{
-			if (!CanExecute(FormActionType.Complete))
+			if (!CanExecute(FormActionType.CompleteTask))
 				return;
 
 			// Complete returns whether an asynchronous call was started, so the form is shown busy
@@ -141,7 +141,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 
 		public void Defer()
 		{
-			if (!CanExecute(FormActionType.Defer))
+			if (!CanExecute(FormActionType.DeferTask))
 				return;
 
 			view.UpdateBusyState(true);
@@ -171,11 +171,11 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 			// remove action stays enabled.
 			bool recurring = (controller.Controller.SelectedSchedule != null);
 
-			var createRecurrenceAction = UserObjectController.FindAction(FormActionType.CreateRecurrence);
+			var createRecurrenceAction = UserObjectController.FindAction(FormActionType.SetRecurrence);
 			if (createRecurrenceAction != null)
 				createRecurrenceAction.IsEnabled = !recurring;
 
-			var removeRecurrenceAction = UserObjectController.FindAction(FormActionType.RemoveRecurrence);
+			var removeRecurrenceAction = UserObjectController.FindAction(FormActionType.ChangeRecurrence);
 			if (removeRecurrenceAction != null)
 				removeRecurrenceAction.IsEnabled = recurring;
 
@@ -324,7 +324,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 
 		public void Start()
 		{
-			if (!CanExecute(FormActionType.Start))
+			if (!CanExecute(FormActionType.StartTask))
 				return;
 
 			view.UpdateBusyState(true);
@@ -412,7 +412,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 
 				// A new item is editable only with Create privilege in its container; an existing
 				// one follows the control's edit check.
-				isReadonly = (IsNew ? !this.container.HasAnyOfPrivileges(EffectivePrivilege.Create) : !UserObjectController.CanEdit());
+				isReadonly = (IsNew ? !this.container.HasAnyOfPrivileges(EffectivePrivilege.CanCreateItems) : !UserObjectController.CanEdit());
 
 				view.UpdateReadOnly(isReadonly);
 				view.UpdateBusyState(false);
@@ -593,8 +593,8 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 				return;
 
 			// First throws if either follow action is missing from the control's action list.
-			ActionInfo followAction = UserObjectController.Actions.First(a => a.Id == FormActionType.FollowObject);
-			ActionInfo unfollowAction = UserObjectController.Actions.First(a => a.Id == FormActionType.UnfollowObject);
+			ActionInfo followAction = UserObjectController.Actions.First(a => a.Id == FormActionType.Follow);
+			ActionInfo unfollowAction = UserObjectController.Actions.First(a => a.Id == FormActionType.Unfollow);
 
 			followAction.IsEnabled = !controller.Controller.Follow;
 			unfollowAction.IsHidden = followAction.IsHidden = false;

@@ -15,6 +15,16 @@ namespace Calbetro.OutlookAddin.Core.Util
         private static readonly Dictionary<string, string> Cache = new Dictionary<string, string>();
 
         /// <summary>
+        /// Whether the texts' language is one whose words run long (German, Russian), so that
+        /// buttons sized for English captions are widened.
+        /// </summary>
+        public static bool IsLongWordLanguage()
+        {
+            var language = LocalizationManager.Culture.TwoLetterISOLanguageName;
+            return language == "de" || language == "ru";
+        }
+
+        /// <summary>
         /// An identifier that names no text comes back as it is.
         /// </summary>
         public static string GetStringByJavascriptId(string jsId)

@@ -18,7 +18,7 @@ namespace Calbetro.OutlookAddin.Core.Util
         /// With restart, a pending run of the same action for the same key is dropped, so only
         /// the last request of a burst runs.
         /// </summary>
-        public static IDisposable StartOnce(object key, Action action, int delay, ICheckedDisposable owner, bool restart)
+        public static IDisposable StartOnce(this object key, Action action, int delay, ICheckedDisposable owner, bool restart)
         {
             if (action == null)
                 throw new ArgumentNullException("action");

@@ -114,9 +114,9 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
             isInitializing = true;
 
             Id = fieldInfo.DataSource.Id;
-            // The field is editable only when its data source is ReadWrite and the parent form is
+            // The field is editable only when its data source is Editable and the parent form is
             // not read-only.
-            var isReadOnly = fieldInfo.DatasourceAccessType != Platform.DomainModel.DatasourceAccessType.ReadWrite || isParentReadonly;
+            var isReadOnly = fieldInfo.DatasourceAccessType != Platform.DomainModel.DatasourceAccessType.Editable || isParentReadonly;
             var isMultiValue = fieldInfo.DataSource.IsMultiValue;
 
             IsReadonly = isReadOnly;

@@ -45,14 +45,14 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
             // DateEdit or DateTimeEdit throws, and so does CreateEditor, which calls this.
             switch (Layout.ComponentType)
             {
-                case FormComponentType.DateEdit:
+                case FormComponentType.Date:
                     switch (Layout.DataFormat)
                     {
                         case DataFormat.ShortDate:
                             return DateOnlyFormatsResources.ShortDate;
-                        case DataFormat.Iso:
+                        case DataFormat.DateISO:
                             return DateOnlyFormatsResources.DateISO;
-                        case DataFormat.Condensed:
+                        case DataFormat.CondensedDate:
                             return DateOnlyFormatsResources.CondensedDate;
                         case DataFormat.LongDate:
                             return DateOnlyFormatsResources.LongDate;
@@ -64,16 +64,16 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
                             return DateOnlyFormatsResources.CondensedDate;
                     }
 
-                case FormComponentType.DateTimeEdit:
+                case FormComponentType.DateTime:
                     switch (Layout.DataFormat)
                     {
-                        case DataFormat.ShortDateShortTime:
+                        case DataFormat.FullDateShortTime:
                             return DateTimeFormatsResources.FullDateShortTime;
-                        case DataFormat.ShortDateLongTime:
+                        case DataFormat.FullDateLongTime:
                             return DateTimeFormatsResources.FullDateLongTime;
-                        case DataFormat.LongDateShortTime:
+                        case DataFormat.GeneralDateShortTime:
                             return DateTimeFormatsResources.GeneralDateShortTime;
-                        case DataFormat.LongDateLongTime:
+                        case DataFormat.GeneralDateLongTime:
                             return DateTimeFormatsResources.GeneralDateLongTime;
                         case DataFormat.CondensedDateTime:
                             return DateTimeFormatsResources.CondensedDateTime;
@@ -81,7 +81,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
                             return DateTimeFormatsResources.ShortTime;
                         case DataFormat.LongTime:
                             return DateTimeFormatsResources.LongTime;
-                        case DataFormat.DateTimeIso:
+                        case DataFormat.DateTimeISO:
                             return DateTimeFormatsResources.DateTimeISO;
                         default:
                             return DateTimeFormatsResources.CondensedDateTime;
@@ -96,7 +96,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
         [LocalizableAttribute(false)]
         protected override Control CreateEditor(DateTime? value)
         {
-            var showTime = Layout.ComponentType == FormComponentType.DateTimeEdit;
+            var showTime = Layout.ComponentType == FormComponentType.DateTime;
             var result = new DateEdit();
             result.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
             // The text box is hidden, so the date can only be chosen from the calendar, not typed.

@@ -24,8 +24,8 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
             Id = fieldInfo.DataSource.Id;
             IsModified = false;
             IsMultiValue = fieldInfo.DataSource.IsMultiValue;
-            // Read-only unless the access type is Edit.
-            IsReadonly = fieldInfo.DatasourceAccessType != DatasourceAccessType.Edit;
+            // Read-only unless the access type is Editable.
+            IsReadonly = fieldInfo.DatasourceAccessType != DatasourceAccessType.Editable;
             Reinitialize(fieldInfo);
         }
 

@@ -92,7 +92,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
         protected override Control CreateEditor(string value)
         {
             // Any other component type means the field was built for the wrong layout.
-            if (Layout.ComponentType != Platform.FormComponentType.RichText && Layout.ComponentType != Platform.FormComponentType.Html)
+            if (Layout.ComponentType != Platform.DomainModel.FormComponentType.RichText && Layout.ComponentType != Platform.DomainModel.FormComponentType.HtmlText)
                 throw new InvalidOperationException();
 
             var htmlTextEdit = new HtmlTextEdit(false) {MinimumSize = new System.Drawing.Size(0, MinEditorHeight)};

@@ -31,7 +31,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
         /// A fresh GUID gives each caption its own read-only data source; the field is always
         /// read-only.
         /// </summary>
-        public StaticTextFormField(FormModel form, IMenuManager menuManager, FormLayoutElement layout) : base(form, menuManager, new FieldInfo(new DataSource(Guid.NewGuid().ToString(), new Reference[0], false, false), Platform.DatasourceAccessType.ReadOnly, Platform.PropertyDataType.String, false, new [] {layout.DisplayName}, null, null), layout, true) { }
+        public StaticTextFormField(FormModel form, IMenuManager menuManager, FormLayoutElement layout) : base(form, menuManager, new FieldInfo(new DataSource(Guid.NewGuid().ToString(), new Reference[0], false, false), Platform.DomainModel.DatasourceAccessType.Readonly, Platform.DomainModel.PropertyDataType.String, false, new [] {layout.DisplayName}, null, null), layout, true) { }
 
         [System.ComponentModel.Localizable(false)]
         protected override System.Windows.Forms.Control CreateReadonlyControl()

@@ -43,7 +43,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
         {
             switch (Layout.ComponentType)
             {
-                case Platform.FormComponentType.TextArea:
+                case Platform.DomainModel.FormComponentType.MultiLineText:
                     var textBox = new NotScrollableMemoEdit {Text = value ?? string.Empty};
                     return textBox;
                 default:

@@ -63,7 +63,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
             }
             var ts = XmlConvert.ToTimeSpan(value);
 
-            control.Text = ts.ToReadableString();
+            control.Text = ts.ToTimeSpanString();
         }
 
         #endregion

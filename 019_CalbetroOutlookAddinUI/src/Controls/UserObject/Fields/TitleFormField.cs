@@ -46,9 +46,9 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
             item.TextSize = new Size(Math.Max(MyResources.IconTaskImage.Width, MyResources.IconWorkflowItemImage.Width), 0);
             // Task and workflow-item kinds get their own icons. Every other kind gets the workflow
             // icon.
-            item.Image = prototypeKind == PrototypeKind.TaskType 
+            item.Image = prototypeKind == PrototypeKind.Task 
                 ? ResourceProvider.Task_32 
-                : prototypeKind == PrototypeKind.WorkflowItemType
+                : prototypeKind == PrototypeKind.StaticUserObject
                     ? ResourceProvider.item_32
                     : ResourceProvider.Workflow_32 ;
 

@@ -39,9 +39,9 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
             if (subtask == null)
                 throw new ArgumentNullException("subtask");
 
-            // Delete is offered only for Boefky prototypes or task subtasks; every other case
+            // Delete is offered only for task prototypes or task subtasks; every other case
             // hides the menu item.
-            bool isTopLevelSubtask = (prototypeKind == PrototypeKind.Boefky) || isTaskSubtask;
+            bool isTopLevelSubtask = (prototypeKind == PrototypeKind.Task) || isTaskSubtask;
             ApplyVisibility(deleteBarItem, isTopLevelSubtask);
             Subtask = subtask;
 

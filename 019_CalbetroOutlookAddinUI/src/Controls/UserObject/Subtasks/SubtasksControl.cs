@@ -28,8 +28,8 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
         {
             InitializeComponent();
 
-            myProgressPanel.Caption = OutlookAddin.LoadingPanelResources.Caption;
-            myProgressPanel.Description = OutlookAddin.LoadingPanelResources.Description;
+            myProgressPanel.Caption = Core.Text.OutlookAddin.LoadingPanelResources.Caption;
+            myProgressPanel.Description = Core.Text.OutlookAddin.LoadingPanelResources.Description;
             Disposed += OnDisposed;
         }
 
@@ -160,7 +160,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
         private void MakeVisible(System.Windows.Forms.Control panel)
         {
             // Exactly one of the three panels is visible at any time.
-            new[] { emptyPanel, loadingPanel, rootLayoutPanel }.Except(new[] { panel }).Apply(p => p.Visible = false);
+            new System.Windows.Forms.Control[] { emptyPanel, loadingPanel, rootLayoutPanel }.Except(new[] { panel }).Apply(p => p.Visible = false);
             panel.Visible = true;
         }
 

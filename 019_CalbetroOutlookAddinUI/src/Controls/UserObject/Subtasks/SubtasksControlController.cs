@@ -60,7 +60,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
         /// </summary>
         public void DeleteSubtask(string taskId)
         {
-            if (!MessageService.AskYesNo(OutlookAddin.UserObjectResources.DeleteTaskConfirmation, null, false))
+            if (!MessageService.AskYesNo(Core.Text.OutlookAddin.UserObjectResources.DeleteTaskConfirmation, null, false))
             {
                 return;
             }
@@ -91,7 +91,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
 
 	    private void FireItemDeletedMessage(string taskId)
 	    {
-            EventAggregator.Publish(new ItemDeletedMessage(taskId));
+            EventAggregator.Publish(new ItemDeletedMessage(taskId, new string[0]));
 	    }
 
 	    public void EditSubtask(string taskId)
