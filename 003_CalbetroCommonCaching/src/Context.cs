@@ -2,6 +2,7 @@ namespace Calbetro.Common.Caching
 {
     using System;
     using System.Collections.Concurrent;
+    using System.Collections.Generic;
 
     public interface ModifyContext : QueryContext
     {
@@ -16,6 +17,12 @@ namespace Calbetro.Common.Caching
             where Value : struct;
 
         void Commit();
+
+        /// <summary>
+        /// The context of a sub-cache opened under this one: it reads at this context's timestamp,
+        /// its changes are committed with this context's, and it is disposed with this context.
+        /// </summary>
+        new ModifyContext this[ObjectCache cache] { get; }
     }
 
 
@@ -27,5 +34,16 @@ namespace Calbetro.Common.Caching
         /// valueCtor receives this context and the key to build a value that is not cached yet.
         /// </summary>
         Value ReadValue<Key, Value>(Key key, Func<QueryContext, Key, Value> valueCtor) where Value : struct;
+
+        /// <summary>
+        /// The context of a sub-cache opened under this one, at this context's timestamp; it is
+        /// disposed with this context.
+        /// </summary>
+        QueryContext this[ObjectCache cache] { get; }
+
+        /// <summary>
+        /// The values of one type that are cached as this context sees them.
+        /// </summary>
+        IEnumerator<KeyValuePair<Key, Value>> ReadCachedValues<Key, Value>() where Value : struct;
     }
 }

@@ -15,15 +15,26 @@ namespace Calbetro.Common.Caching
 		private readonly ConcurrentDictionary<Type, ValueCache> objectCache;
 		private readonly ContextRefCounter contextRefCounter;
 		private readonly StaleDataCleaner staleDataCleaner;
+		private readonly bool notifications;
 
 
 
 		public ObjectCache(AutoDispose<Storage> storage, bool asyncCleaner = true)
+			: this(storage, asyncCleaner, true)
+		{
+		}
+
+		/// <summary>
+		/// Without notifications the value caches start no thread to report changes, and the
+		/// handlers added are never called; a program keeps many small caches so.
+		/// </summary>
+		public ObjectCache(AutoDispose<Storage> storage, bool asyncCleaner, bool notifications)
 		{
 			this.storage = storage;
 			this.objectCache = new ConcurrentDictionary<Type, ValueCache>();
 			this.contextRefCounter = new ContextRefCounter();
 			this.staleDataCleaner = new StaleDataCleaner(ForgetStaleData, asyncCleaner);
+			this.notifications = notifications;
 		}
 
 		/// <summary>
@@ -94,7 +105,7 @@ namespace Calbetro.Common.Caching
 		private ValueCache<Key, Value> GetValueCache<Key, Value>() where Value : struct
 		{
 			var key = typeof(ValueCache<Key, Value>);
-			var value = objectCache.GetOrAdd(key, t => new ValueCache<Key, Value>());
+			var value = objectCache.GetOrAdd(key, t => new ValueCache<Key, Value>(this.notifications));
 			return value as ValueCache<Key, Value>;
 		}
 
@@ -222,6 +233,7 @@ namespace Calbetro.Common.Caching
 		{
 			private readonly ObjectCache objectCache;
 			private readonly AutoDispose<Calbetro.Common.Caching.Source.QueryContext> source;
+			private readonly Dictionary<ObjectCache, QueryContext> children = new Dictionary<ObjectCache, QueryContext>();
 
 
 
@@ -248,6 +260,10 @@ namespace Calbetro.Common.Caching
 
 			protected override void DisposeManage()
 			{
+				foreach (var child in this.children.Values)
+				{
+					child.Dispose();
+				}
 				this.objectCache.contextRefCounter.Release(this.source.Target.Timestamp);
 				this.source.Dispose();
 			}
@@ -258,6 +274,32 @@ namespace Calbetro.Common.Caching
 			public Calbetro.Common.Caching.Source.QueryContext Source
 			{
 				get { return this.source.Target; }
+			}
+
+			/// <summary>
+			/// The sub-cache's storage opens its source context under this one's, so it reads at
+			/// the same timestamp.
+			/// </summary>
+			public Calbetro.Common.Caching.QueryContext this[ObjectCache cache]
+			{
+				get
+				{
+					lock (this.children)
+					{
+						QueryContext child;
+						if (!this.children.TryGetValue(cache, out child))
+						{
+							child = Create(this.source.Target, cache);
+							this.children.Add(cache, child);
+						}
+						return child;
+					}
+				}
+			}
+
+			public IEnumerator<KeyValuePair<Key, Value>> ReadCachedValues<Key, Value>() where Value : struct
+			{
+				return this.objectCache.GetValueCache<Key, Value>().ReadCachedValues(this.source.Target.Timestamp).GetEnumerator();
 			}
 
 			public Value ReadValue<Key, Value>(Key key, Func<Calbetro.Common.Caching.QueryContext, Key, Value> valueCtor) where Value : struct
@@ -294,6 +336,7 @@ namespace Calbetro.Common.Caching
 			private readonly ObjectCache objectCache;
 			private readonly Dictionary<Type, ValueChanges> valueChanges;
 			private readonly AutoDispose<Calbetro.Common.Caching.Source.ModifyContext> source;
+			private readonly Dictionary<ObjectCache, ModifyContext> children = new Dictionary<ObjectCache, ModifyContext>();
 
 
 
@@ -317,6 +360,10 @@ namespace Calbetro.Common.Caching
 
 			protected override void DisposeManage()
 			{
+				foreach (var child in this.children.Values)
+				{
+					child.Dispose();
+				}
 				this.objectCache.contextRefCounter.Release(this.source.Target.Timestamp);
 				this.source.Dispose();
 			}
@@ -327,6 +374,58 @@ namespace Calbetro.Common.Caching
 			public Calbetro.Common.Caching.Source.QueryContext Source
 			{
 				get { return this.source.Target; }
+			}
+
+			/// <summary>
+			/// The sub-cache's storage opens its source context under this one's, so it reads at
+			/// the same timestamp; its changes are applied when this context commits, at this
+			/// context's commit timestamp.
+			/// </summary>
+			public Calbetro.Common.Caching.ModifyContext this[ObjectCache cache]
+			{
+				get
+				{
+					lock (this.children)
+					{
+						ModifyContext child;
+						if (!this.children.TryGetValue(cache, out child))
+						{
+							child = Create(this.source.Target, cache);
+							this.children.Add(cache, child);
+						}
+						return child;
+					}
+				}
+			}
+
+			Calbetro.Common.Caching.QueryContext Calbetro.Common.Caching.QueryContext.this[ObjectCache cache]
+			{
+				get { return this[cache]; }
+			}
+
+			/// <summary>
+			/// The committed values at this context's timestamp, with this context's own changes
+			/// over them.
+			/// </summary>
+			public IEnumerator<KeyValuePair<Key, Value>> ReadCachedValues<Key, Value>() where Value : struct
+			{
+				var vcs = GetValueChanges(this.objectCache.GetValueCache<Key, Value>());
+				var changes = vcs.ToArray();
+				foreach (var kv in vcs.ValueCache.ReadCachedValues(this.source.Target.Timestamp))
+				{
+					if (!vcs.ContainsKey(kv.Key))
+					{
+						yield return kv;
+					}
+				}
+				foreach (var kv in changes)
+				{
+					if (kv.Value.Exists)
+					{
+						Value value = kv.Value.Value;
+						yield return new KeyValuePair<Key, Value>(kv.Key, TypeMeta<Value>.Copy == null ? value : TypeMeta<Value>.Copy(ref value));
+					}
+				}
 			}
 
 			public Value ReadValue<Key, Value>(Key key, Func<Calbetro.Common.Caching.QueryContext, Key, Value> valueCtor) where Value : struct
@@ -399,14 +498,30 @@ namespace Calbetro.Common.Caching
 			{
 				ulong timestamp = this.source.Target.Commit(OnCommitDone);
 				base.Dispose();
+				Forget(timestamp);
+			}
+
+			private void Forget(ulong timestamp)
+			{
 				this.objectCache.staleDataCleaner.Forget(timestamp);
+				foreach (var child in this.children.Values)
+				{
+					child.Forget(timestamp);
+				}
 			}
 			
+			/// <summary>
+			/// The sub-caches' changes are applied at the same timestamp as this context's.
+			/// </summary>
 			private void OnCommitDone(ulong timestamp)
 			{
 				foreach(KeyValuePair<Type, ValueChanges> kv in this.valueChanges)
 				{
 					kv.Value.Apply(timestamp);
+				}
+				foreach (var child in this.children.Values)
+				{
+					child.OnCommitDone(timestamp);
 				}
 			}
 			
@@ -491,14 +606,17 @@ namespace Calbetro.Common.Caching
 
 
 
-			public ValueCache()
+			public ValueCache(bool notifications)
 			{
 				this.valueCacheLock = new ReaderWriterLockSlim();
 				this.valueCache = new ConcurrentDictionary<KeyT, ValueVersions<ValueT>>();
 				this.valueDataList = new ValueDataList<ValueT>();
-				this.notificationQueue = new BlockingCollection<KeyValuePair<KeyT, ValueT>>();
-				this.notificationThread = new Thread(NotificationRoutine);
-				this.notificationThread.Start();
+				if (notifications)
+				{
+					this.notificationQueue = new BlockingCollection<KeyValuePair<KeyT, ValueT>>();
+					this.notificationThread = new Thread(NotificationRoutine);
+					this.notificationThread.Start();
+				}
 			}
 			
 			/// <summary>
@@ -508,9 +626,12 @@ namespace Calbetro.Common.Caching
 			protected override void DisposeManage()
 			{
 				this.valueCacheLock.Dispose();
-				this.notificationQueue.CompleteAdding();
-				this.notificationThread.Join();
-				this.notificationQueue.Dispose();
+				if (this.notificationQueue != null)
+				{
+					this.notificationQueue.CompleteAdding();
+					this.notificationThread.Join();
+					this.notificationQueue.Dispose();
+				}
 			}
 
 			protected override void DisposeNative()
@@ -569,7 +690,8 @@ namespace Calbetro.Common.Caching
 				valueVersions.AddOrUpdate(timestamp, value);
 				// Subscribers are notified on the notification thread, in commit order, after the
 				// version is stored.
-				this.notificationQueue.Add(new KeyValuePair<KeyT, ValueT>(key, value));
+				if (this.notificationQueue != null)
+					this.notificationQueue.Add(new KeyValuePair<KeyT, ValueT>(key, value));
 			}
 
 			public void Remove(ulong timestamp, KeyT key)
@@ -581,7 +703,23 @@ namespace Calbetro.Common.Caching
 				}
 				// A removal is reported with the default value, even when no version of the key
 				// was cached.
-				this.notificationQueue.Add(new KeyValuePair<KeyT, ValueT>(key, default(ValueT)));
+				if (this.notificationQueue != null)
+					this.notificationQueue.Add(new KeyValuePair<KeyT, ValueT>(key, default(ValueT)));
+			}
+
+			/// <summary>
+			/// The keys with a loaded version that the timestamp sees, with their values.
+			/// </summary>
+			public IEnumerable<KeyValuePair<KeyT, ValueT>> ReadCachedValues(ulong timestamp)
+			{
+				foreach (KeyValuePair<KeyT, ValueVersions<ValueT>> kv in this.valueCache)
+				{
+					ValueT value;
+					if (kv.Value.TryGet(timestamp, out value))
+					{
+						yield return new KeyValuePair<KeyT, ValueT>(kv.Key, TypeMeta<ValueT>.Copy == null ? value : TypeMeta<ValueT>.Copy(ref value));
+					}
+				}
 			}
 
 			public void Forget(List<Calbetro.Common.Caching.Lifetime> staleLifetimes)
@@ -724,6 +862,22 @@ namespace Calbetro.Common.Caching
 						return value;
 					}
 				}
+			}
+
+			public bool TryGet(ulong timestamp, out ValueT value)
+			{
+				ValueVersion<ValueT> valueVersion = new ValueVersion<ValueT>(timestamp, timestamp + 1);
+				using (var guard = new ReadLockGuard(this.valueVersionsLock))
+				{
+					int index = this.valueVersions.BinarySearch(valueVersion, LifetimeComparer);
+					if (index >= 0 && this.valueVersions[index].IsLoaded)
+					{
+						value = this.valueVersions[index].Access(this.valueDataList);
+						return true;
+					}
+				}
+				value = default(ValueT);
+				return false;
 			}
 
 			/// <summary>

@@ -105,6 +105,10 @@ namespace Calbetro.Platform.DomainModel
         ChangeFollow,
         PossibleResolutions,
         PossibleTransitions,
+        /// <summary>
+        /// Accept the task assigned to the user.
+        /// </summary>
+        Accept,
         None = Undefined,
         Update = Edit,
         Complete = CompleteTask,

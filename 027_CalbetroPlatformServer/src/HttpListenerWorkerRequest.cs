@@ -252,6 +252,15 @@ namespace Calbetro.Platform.Server {
         }
 
         /// <summary>
+        /// A virtual path of the application as a physical one under the site folder, e.g. "/bin"
+        /// gives its bin folder; the runtime maps the application's folders through this.
+        /// </summary>
+        public override string MapPath(string virtualPath) {
+            string path = virtualPath.Substring(VirtualDir.Length).TrimStart('/');
+            return Path.Combine(PhysicalDir, path.Replace('/', Path.DirectorySeparatorChar));
+        }
+
+        /// <summary>
         /// Returns whatever follows the file path from GetFilePath; when nothing was cut off it
         /// returns an empty string.
         /// </summary>

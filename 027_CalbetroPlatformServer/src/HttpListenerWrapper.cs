@@ -4,7 +4,7 @@ using System.Runtime.Remoting.Lifetime;
 using System.Threading;
 using System.Web;
 using System.Web.Hosting;
-using Calbetro.Platform.Infrastructure;
+using Calbetro.Platform.Core;
 
 namespace Calbetro.Platform.Server {
     /// <summary>

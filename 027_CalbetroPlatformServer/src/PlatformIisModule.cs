@@ -45,8 +45,8 @@ namespace Calbetro.Platform.Server
                     Password = WebConfigurationManager.AppSettings["DefaultSmtpPassword"]
                 };
                 // Relative setting values are resolved against the site folder.
-                databaseDir = Program.GetConfigurationDirectory(databaseDir, siteFolder);
-                tempDir = Program.GetConfigurationDirectory(tempDir, siteFolder);
+                databaseDir = WebConfiguration.GetConfigurationDirectory(databaseDir, siteFolder);
+                tempDir = WebConfiguration.GetConfigurationDirectory(tempDir, siteFolder);
                 // Обработка ошибок
                 application.Error += OnError;
 

@@ -365,8 +365,10 @@ namespace Calbetro.Platform.Server
         protected override void OnStart(string[] args)
         {
             // Asks the service manager to wait up to 120 seconds, since the ACL step may prompt or
-            // shell out before the thread starts.
-            RequestAdditionalTime(StartTimeoutMilliseconds);
+            // shell out before the thread starts. Mono's service runner (mono-service) has no
+            // service manager to ask and does not implement the request.
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                RequestAdditionalTime(StartTimeoutMilliseconds);
             // URL reservations are made before the server thread starts listening on them.
             EditHttpAcl();
             serivceThread.Start();
@@ -431,7 +433,8 @@ namespace Calbetro.Platform.Server
 
         protected override void OnStop()
         {
-            RequestAdditionalTime(StopTimeoutMilliseconds);
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                RequestAdditionalTime(StopTimeoutMilliseconds);
             StopServer();
         }
 

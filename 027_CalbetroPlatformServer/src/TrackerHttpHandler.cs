@@ -153,11 +153,11 @@ namespace Calbetro.Platform.Server
 
             // clear temp directory
             var created = true;
-            if (Directory.Exists(tempDir))
+            if (System.IO.Directory.Exists(tempDir))
             {
                 try
                 {
-                    Directory.Delete(tempDir, true);
+                    System.IO.Directory.Delete(tempDir, true);
                 }
                 catch (Exception e)
                 {
@@ -169,7 +169,7 @@ namespace Calbetro.Platform.Server
             }
             // recreate if needed
             if (created)
-                Directory.CreateDirectory(tempDir);
+                System.IO.Directory.CreateDirectory(tempDir);
         }
     }
 }

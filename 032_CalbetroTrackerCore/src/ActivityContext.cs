@@ -58,7 +58,7 @@ namespace Calbetro.Tracker.Core
         /// </summary>
         public RequestContext RenewContext()
         {
-            RequestContext ctx = Platform.Core.Helpers.ContextCreationHelper.GetInvariantTransactionContext(Platform.Core.Application.Instance, RequestContext.RequestOptions.ExecuteAsAdmin);
+            RequestContext ctx = ContextCreationHelper.GetInvariantTransactionContext(Application.Instance, RequestContext.RequestOptions.NoSecurityCheck);
             foreach (var pair in _sessionVariables)
             {
                 ctx.InplaceReplace(new Statement(Platform.Core.Names.Session.SessionContext, pair.Key, pair.Value), false);

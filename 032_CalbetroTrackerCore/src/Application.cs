@@ -1,5 +1,8 @@
 using System;
 using Calbetro.Platform.Core;
+using Calbetro.Platform.Core.Models.Data;
+using Calbetro.Serial.License;
+using Calbetro.Tracker.Core.Models.TrackerData;
 
 namespace Calbetro.Tracker.Core
 {
@@ -14,11 +17,23 @@ namespace Calbetro.Tracker.Core
 		static private Application _instance;
 
 		/// <summary>
+		/// The conceptual namespace of the tracker's EF metadata (res://*/Models.TrackerData.TrackerData.csdl|ssdl|msl).
+		/// </summary>
+		private const string TrackerDataModelNamespace = "Models.TrackerData";
+
+		private readonly Platform.Core.Application platform;
+
+		/// <summary>
 		/// Создание приложения из обычного
 		/// </summary>
 		/// <param name="app">Обычное приложение</param>
 		public Application(Platform.Core.Application app)
 		{
+			platform = app;
+			// Contexts created for the tracker's product get TrackerEntities as their data, which the
+			// tracker's models cast context.Data to.
+			app.ConnectionManager.RegisterDbContextCreator((int)ProductCode.Tracker, new ConnectionManager.DbContextCreator(CreateTrackerEntities, TrackerDataModelNamespace));
+
 			// One WorkflowStateManager is shared by the event, gateway and workflow managers and
 			// by both tracker managers, so they all work on the same state logic.
 			WorkflowStateManager = new WorkflowStateManager();
@@ -58,6 +73,7 @@ namespace Calbetro.Tracker.Core
 				app.TrashManager,
 				customNotificationManager, WorkflowStateManager, restrictionManager, WebServiceCallClient);
 
+			EventTriggerManager = new EventTriggerManager(WorkflowManager);
 			TrackerFormActionsManager = new TrackerFormActionsManager(app.UserObjectManager, app.UserTaskManager, TrackerObjectManager, app.TrashManager, app.FormDataManager);
 		}
 
@@ -84,6 +100,8 @@ namespace Calbetro.Tracker.Core
 
 		public TrackerObjectManager TrackerObjectManager { get; private set; }
 
+		public EventTriggerManager EventTriggerManager { get; private set; }
+
 		public TrackerManager TrackerManager { get; private set; }
 
 		public WorkflowManager WorkflowManager { get; private set; }
@@ -108,6 +126,48 @@ namespace Calbetro.Tracker.Core
 		/// Клиент для отправки запросов по REST API
 		/// </summary>
 		public WebServiceCallClient WebServiceCallClient { get; private set; }
+
+		/// <summary>
+		/// Request contexts over the tracker's data model (the platform's models, with TrackerEntities
+		/// as their data).
+		/// </summary>
+		public RequestContext CreateQueryContext(RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
+		{
+			return platform.CreateQueryContext(TrackerModel(null), options);
+		}
+
+		public RequestContext CreateTransactionContext(RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
+		{
+			return platform.CreateTransactionContext(TrackerModel(null), options);
+		}
+
+		public RequestContext CreateSystemQueryContext(RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
+		{
+			return platform.CreateSystemQueryContext(TrackerModel(null), options);
+		}
+
+		public RequestContext CreateSystemTransactionContext(RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
+		{
+			return platform.CreateSystemTransactionContext(TrackerModel(null), options);
+		}
+
+		/// <summary>
+		/// A system transaction over the named model (e.g. ConnectionManager.DataModelRawName).
+		/// </summary>
+		public RequestContext CreateSystemTransactionContext(string modelName, RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
+		{
+			return platform.CreateSystemTransactionContext(TrackerModel(modelName), options);
+		}
+
+		private static ModelId TrackerModel(string modelName)
+		{
+			return new ModelId(modelName, (int)ProductCode.Tracker);
+		}
+
+		private static Entities CreateTrackerEntities(string connectionString)
+		{
+			return new TrackerEntities(connectionString);
+		}
 
 		/// <summary>
 		/// Dispose only clears the shared reference. It does not dispose the managers.

@@ -9,6 +9,7 @@ using Calbetro.Common;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     /// <summary>
     /// Collects files for workflow actions from three sources (record fields and reference
     /// attachments, uploads from the action form, generated print templates) and either returns
@@ -44,15 +45,15 @@ namespace Calbetro.Tracker.Core
             {
                 switch (attachmentActivity.AttachType)
                 {
-                    case SourceAttachType.Item:
+                    case SourceAttachType.ItemAttachment:
                         var fromItemActitities = GetAttachmentsFromItem(activityContext, attachmentActivity);
                         memoryAttachments.AddRange(fromItemActitities);
                         break;
-                    case SourceAttachType.Upload:
+                    case SourceAttachType.UploadedAttachment:
                         var fromUploadActitities = GetUploadedAttachments(activityContext.RequestContext, attachmentActivity);
                         memoryAttachments.AddRange(fromUploadActitities);
                         break;
-                    case SourceAttachType.Template:
+                    case SourceAttachType.ItemByTemplate:
                         var byTemplateActititiess = GetAttachmentsByTemplate(activityContext, attachmentActivity);
                         memoryAttachments.AddRange(byTemplateActititiess);
                         break;
@@ -72,7 +73,7 @@ namespace Calbetro.Tracker.Core
             var list = new List<MemoryAttachment>();
             foreach (var item in attachmentActivity.Attachments)
             {
-                using (var stream = AttachmentManager.GetStreamSimple(context.Model, item.Id, Names.Activity.AttachmentStreamId))
+                using (var stream = AttachmentManager.GetStreamSimple(context.Model, item.Id, Platform.Core.Names.Activity.AttachmentStreamId))
                 {
                     list.Add(new MemoryAttachment(item.FileName, stream));
                 }
@@ -94,7 +95,7 @@ namespace Calbetro.Tracker.Core
                 // Plain files keep their data in a temporary stream found through the StreamId
                 // fact; every other reference object is treated as a reference record and its
                 // attachment tree is read instead.
-                if (Matchers.HasFact(context.Axioms, referenceObject, Names.Common.A, AttachmentManager.Names.PlainFile))
+                if (Matchers.HasFact(context.Axioms, referenceObject, Logics.Names.Common.A, AttachmentManager.Names.PlainFile))
                 {
                     var streamId = Matchers.GetFact(context.Axioms, referenceObject, AttachmentManager.Names.StreamId).ToClientString();
                     var fileName = Matchers.GetFact(context.Axioms, referenceObject, AttachmentManager.Names.FileName).GetValueOrDefault<string>();
@@ -105,7 +106,7 @@ namespace Calbetro.Tracker.Core
                 }
                 else // вложения, если поле справочника.
                 {
-                    var attachments = _attachmentManager.GetAttachmentListTree(context, referenceObject);
+                    var attachments = _attachmentManager.GetAttachmentListTree(context, referenceObject, false);
                     foreach (var a in attachments)
                     {
                         // The attachment entry names its actual revision, and the stream is read

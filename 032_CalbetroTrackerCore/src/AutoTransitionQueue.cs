@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Platform.Contracts;
 using Calbetro.Platform.Core;
+using ModelManager = Calbetro.Platform.Core.ModelManager;
 
 namespace Calbetro.Tracker.Core
 {
@@ -81,13 +81,13 @@ namespace Calbetro.Tracker.Core
         /// </summary>
         private void DoMoveObjectWorkflow(QName objectId)
         {
-            QName workflowEvent = rawDataModelDirect.GetAxiom(objectId, WorkflowManager.Names.WorkflowEvent);
+            QName workflowEvent = rawDataModelDirect.GetAxiom(objectId, Core.Names.Workflow.WorkflowEvent);
             if (workflowEvent == null)
             {
                 return;
             }
 
-            QName autoTransition = rawDataModelDirect.GetAxiom(workflowEvent, WorkflowManager.Names.EventAutoTransition);
+            QName autoTransition = rawDataModelDirect.GetAxiom(workflowEvent, Core.Names.Workflow.EventAutoTransition);
             if (autoTransition == null)
             {
                 return;
@@ -97,9 +97,9 @@ namespace Calbetro.Tracker.Core
             {
                 // Runs in its own system transaction so each object is committed apart from the
                 // others.
-                using (RequestContext context = Application.Instance.CreateSystemTransactionContext(RequestContext.RequestOptions.CommitAlways))
+                using (RequestContext context = Application.Instance.CreateSystemTransactionContext())
                 {
-                    Application.Instance.TrackerObjectManager.MoveObjectWorkflow(context, objectId.ToClientString(), autoTransition.ToClientString(), null, null, null);
+                    Application.Instance.TrackerObjectManager.MoveObjectWorkflow(context, objectId, autoTransition, null, null, null);
                     context.Commit();
                 }
             }
@@ -132,7 +132,7 @@ namespace Calbetro.Tracker.Core
             // Sending uses a query context, apart from the failed transaction.
             using (RequestContext context = Application.Instance.CreateSystemQueryContext())
             {
-                Tuple messageData = ComplexLiteralManager.CreateLiteral(objectId, Literals.ResolveLiteral(e.Message));
+                Logics.Tuple messageData = ComplexLiteralManager.CreateLiteral(objectId, Literals.ResolveLiteral(e.Message));
                 notificationManager.SendNotification(context, messageData, Names.AutoTransitionFailedNotification);
             }
         }

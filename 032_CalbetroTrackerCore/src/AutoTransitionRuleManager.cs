@@ -69,7 +69,7 @@ namespace Calbetro.Tracker.Core
             var ruleSettings = new RuleManager.RuleSettings
             {
                 Predicate = ruleId.CreateName("value"),
-                Flags = RuleManager.RuleFlags.Deconstruction | RuleManager.RuleFlags.Construction,
+                Flags = RuleManager.RuleFlags.EnabledInputOnly,
                 Source = timebasedTransition.Expression
             };
             context.Model.AddFact(eventId, Names.Workflow.EventAutoTransitionTime, ruleManager.EditRule(context, ruleId, ruleSettings));
@@ -167,7 +167,7 @@ namespace Calbetro.Tracker.Core
                         var ruleSettings = new RuleManager.RuleSettings
                                                {
                                                    Predicate = ruleId.CreateName("value"),
-                                                   Flags = RuleManager.RuleFlags.Deconstruction | RuleManager.RuleFlags.Construction,
+                                                   Flags = RuleManager.RuleFlags.EnabledInputOnly,
                                                    Source = newExpression
                                                };
                         context.Model.AddFact(qConditionalTransition, Names.Workflow.ConditionalTransitionCondition, ruleManager.EditRule(context, ruleId, ruleSettings));

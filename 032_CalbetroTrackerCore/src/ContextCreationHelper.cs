@@ -9,15 +9,15 @@ namespace Calbetro.Tracker.Core
         /// Any failure creating a user transaction context falls back to a system one with the same
         /// options, so the call works where there is no user.
         /// </summary>
-        public static RequestContext GetInvariantTransactionContext(this Application app)
+        public static RequestContext GetInvariantTransactionContext(this Application app, RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
         {
             try
             {
-                return app.CreateTransactionContext(RequestContext.RequestOptions.DisableRules | RequestContext.RequestOptions.PreserveData);
+                return app.CreateTransactionContext(options);
             }
             catch (Exception)
             {
-                return app.CreateSystemTransactionContext(RequestContext.RequestOptions.DisableRules | RequestContext.RequestOptions.PreserveData);
+                return app.CreateSystemTransactionContext(options);
             }
         }
 
@@ -28,11 +28,11 @@ namespace Calbetro.Tracker.Core
         {
             try
             {
-                return app.CreateQueryContext(RequestContext.RequestOptions.None);
+                return app.CreateQueryContext(RequestContext.RequestOptions.Default);
             }
             catch (Exception)
             {
-                return app.CreateSystemQueryContext(RequestContext.RequestOptions.None);
+                return app.CreateSystemQueryContext(RequestContext.RequestOptions.Default);
             }
         }
     }

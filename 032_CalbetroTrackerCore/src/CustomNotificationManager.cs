@@ -13,9 +13,11 @@ using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Notification;
 using Calbetro.Logics;
 using Calbetro.Logics.Raw;
-using Calbetro.Logics.ValueSerializers;
+using Attachment = Calbetro.Platform.DomainModel.Attachment;
+using Hyperlink = Calbetro.Platform.Export.Hyperlink;
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     public class CustomNotificationManager
     {
         public const string EmailTemplate = @"
@@ -162,7 +164,7 @@ namespace Calbetro.Tracker.Core
                         var ruleSettings = new RuleManager.RuleSettings
                         {
                             Predicate = ruleId.CreateName("value"),
-                            Flags = RuleManager.RuleFlags.Cachable | RuleManager.RuleFlags.Validatable,
+                            Flags = RuleManager.RuleFlags.EnabledInputOnly,
                             Source = customNotification.SendCondition
                         };
 
@@ -262,7 +264,7 @@ namespace Calbetro.Tracker.Core
                     }
                     if (context.Model.HasFact(qLetter, Names.Workflow.LetterAddAttachmentFromItem, true))
                     {
-                        var itemAttachments = Application.Instance.AttachmentManager.GetAttachmentListTree(context, objectId, true);
+                        var itemAttachments = Platform.Core.Application.Instance.AttachmentManager.GetAttachmentListTree(context, objectId, true);
                         attachments.AddRange(itemAttachments);
                     }
 
@@ -300,7 +302,7 @@ namespace Calbetro.Tracker.Core
                     {
                         QName res = Serializer.QueryFact(context, objectId, sendCondition.CreateName("value"));
                         checkSendCondition = res != null && res.Equals(Literals.True);
-                        Tracer.Log(objectId, TraceEvent.SendWorkflowLetter, TraceSeverity.Medium, () =>
+                        Tracer.Log(objectId, TraceEvent.CustomNotification, TraceSeverity.Warning, () =>
                         {
                             var transitionName = Serializer.GetInstanceName(context, transitionId);
                             return string.Format("{0};{1};{2}", transitionId, transitionName, checkSendCondition ? "Condition succeeded" : "Condition failed");
@@ -322,7 +324,7 @@ namespace Calbetro.Tracker.Core
                     {
                         QName res = Serializer.QueryFact(context, objectId, sendCondition.CreateName("value"));
                         checkSendCondition = res != null && res.Equals(Literals.True);
-                        Tracer.Log(objectId, TraceEvent.SendWorkflowLetter, TraceSeverity.Medium, () =>
+                        Tracer.Log(objectId, TraceEvent.CustomNotification, TraceSeverity.Warning, () =>
                         {
                             var eventName = Serializer.GetInstanceName(context, qEvent);
                             return string.Format("{0};{1};{2}", qEvent, eventName, checkSendCondition ? "Condition succeeded" : "Condition failed");
@@ -508,7 +510,7 @@ namespace Calbetro.Tracker.Core
             return receivers.ToList();
         }
 
-        internal void TrySendWorkflowLetters(RequestContext queryContext, QName objectId, QName transitionId, QName eventId, IEnumerable<IDictionary<string, object>> preparedWorkflowLetters)
+        internal void TrySendWorkflowLetters(RequestContext queryContext, QName objectId, QName transitionId, QName eventId, IEnumerable<IDictionary<string, object>> preparedWorkflowLetters = null)
         {
             try
             {
@@ -580,7 +582,7 @@ namespace Calbetro.Tracker.Core
                         notificationChannelManager.SendMessage(context, defaultChannel, notification);
                     }
                     WriteHistory(context, objectId, letterId, message);
-                    Tracer.Log(objectId, TraceEvent.SendEmail, TraceSeverity.Medium, () =>
+                    Tracer.Log(objectId, TraceEvent.CustomNotification, TraceSeverity.Warning, () =>
                         {
                             var receivers = string.Join(",", message.Receivers);
                             return string.Format("{0};{1};{2};{3}", letterId, receivers, message.Subject, message.Body);
@@ -649,7 +651,7 @@ namespace Calbetro.Tracker.Core
                 {
                     var exportParameters = new Dictionary<string, object>();
                     exportParameters["template"] = wordTemplateId.ToClientString();
-                    var exportDocumentData = Application.Instance.UserObjectManager.ExportToDocument(context, objectId.ToClientString(), exportParameters);
+                    var exportDocumentData = Platform.Core.Application.Instance.UserObjectManager.ExportToDocument(context, objectId.ToClientString(), exportParameters);
                     if (exportDocumentData != null)
                         attachments.Add(new MemoryAttachment(exportDocumentData.Name, exportDocumentData.Data));
                 }

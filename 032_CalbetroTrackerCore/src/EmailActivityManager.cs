@@ -12,6 +12,7 @@ using Calbetro.Platform.Notification;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     /// <summary>
     /// Builds a templated e-mail for the current record and sends it through a notification
     /// channel; any failure is logged and never thrown to the caller.
@@ -67,7 +68,7 @@ namespace Calbetro.Tracker.Core
             {
                 // The activity's own endpoint wins; otherwise the default channel is used, and
                 // with neither the letter is dropped with a warning.
-                var serverEndpoint = activity.ServerEndpoint ?? endpointManager.GetDefaultChannel(context);
+                var serverEndpoint = activity.ServerEndpoint ?? endpointManager.GetDefaultChannel(context, true);
                 if (serverEndpoint == null)
                 {
                     var logWarn = $"SendWorkflowLetter: There are no enabled notification channels";
@@ -79,10 +80,10 @@ namespace Calbetro.Tracker.Core
                 // the missing-data check below rather than throwing.
                 var workflowLetter = PrepareWorkflowLetter(context, objectId, activity);
 
-                var subject = workflowLetter.GetValueOrDefault<string>(Names.Activity.EmailSubject.LocalName);
-                var letterBody = workflowLetter.GetValueOrDefault<string>(Names.Activity.EmailBody.LocalName);
-                var receivers = workflowLetter.GetValueOrDefault<IEnumerable<string>>(Names.Activity.EmailReceiver.LocalName);
-                var senderName = workflowLetter.GetValueOrDefault<string>(Names.Activity.EmailSenderName.LocalName);
+                var subject = workflowLetter.GetValueOrDefault<string>(Platform.Core.Names.Activity.EmailSubject.LocalName);
+                var letterBody = workflowLetter.GetValueOrDefault<string>(Platform.Core.Names.Activity.EmailBody.LocalName);
+                var receivers = workflowLetter.GetValueOrDefault<IEnumerable<string>>(Platform.Core.Names.Activity.EmailReceiver.LocalName);
+                var senderName = workflowLetter.GetValueOrDefault<string>(Platform.Core.Names.Activity.EmailSenderName.LocalName);
 
                 // Blank addresses are removed before the check, so a receiver list of only blanks
                 // counts as empty.
@@ -117,7 +118,7 @@ namespace Calbetro.Tracker.Core
                     notificationChannelManager.SendMessage(context, serverEndpoint, letter);
                     // The trace text is built lazily, so joining receivers and the body costs
                     // nothing unless the trace is written.
-                    Tracer.Log(objectId, TraceEvent.SendWorkflowLetter, TraceSeverity.Information, () =>
+                    Tracer.Log(objectId, TraceEvent.CustomNotification, TraceSeverity.Info, () =>
                     {
                         var to = string.Join(",", receivers);
                         return string.Format("{0};{1};{2}", to, subject, letterBody);
@@ -139,9 +140,9 @@ namespace Calbetro.Tracker.Core
             try
             {
                 var variables = ruleCollectionManager.GetRawValues(context, activity.Id,
-                    Names.Rule.RuleCollection, objectId);
+                    Platform.Core.Names.Rule.RuleCollection, objectId);
 
-                var formatter = new PropertyFormatter(context, objectId);
+                var formatter = new Platform.Core.PropertyFormatter(context, objectId);
                 var plainText = new PlainExport(formatter, variables);
                 var html = new HtmlExport(formatter, variables);
 
@@ -156,11 +157,11 @@ namespace Calbetro.Tracker.Core
 
                 message = new Dictionary<string, object>
                 {
-                    { Names.Common.Id.LocalName, activity.Id.ToClientString()},
-                    { Names.Activity.EmailSubject.LocalName, subject},
-                    { Names.Activity.EmailBody.LocalName, body},
-                    { Names.Activity.EmailReceiver.LocalName, receivers},
-                    { Names.Activity.EmailSenderName.LocalName, senderName}
+                    { Platform.Core.Names.Common.Id.LocalName, activity.Id.ToClientString()},
+                    { Platform.Core.Names.Activity.EmailSubject.LocalName, subject},
+                    { Platform.Core.Names.Activity.EmailBody.LocalName, body},
+                    { Platform.Core.Names.Activity.EmailReceiver.LocalName, receivers},
+                    { Platform.Core.Names.Activity.EmailSenderName.LocalName, senderName}
                 };
             }
             catch (Exception e)
@@ -177,7 +178,7 @@ namespace Calbetro.Tracker.Core
             // result depends on both.
             var names = new[] {objectId, letter};
 
-            var receiversQueryResult = context.Model.GetFacts(names.CreateLiteral(), Names.Activity.EmailQueryReceiversEmails)
+            var receiversQueryResult = context.Model.GetFacts(names.CreateLiteral(), Platform.Core.Names.Activity.EmailQueryReceiversEmails)
                 .Select(x => x.GetValue<string>());
 
             var emails = new HashSet<string>(StringComparer.OrdinalIgnoreCase);

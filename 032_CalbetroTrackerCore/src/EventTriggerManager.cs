@@ -11,6 +11,7 @@ using Calbetro.Tracker.DomainModel;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     /// <summary>
     /// Lists, for one record template, the event origins that can fire automation rules and the
     /// actors that can be assigned.
@@ -59,7 +60,7 @@ namespace Calbetro.Tracker.Core
                         Id = pair.Value.Id,
                         Type = EventOriginType.Property,
                         Name = Platform.Core.Serializer.GetInstanceName(ctx, pair.Value.Id),
-                        DataType = pair.Value.DataType,
+                        DataType = (DataType)pair.Value.DataType,
                         IsReadonly = pair.Value.IsReadonly,
                         IsCalculated = pair.Value.IsCalculated,
                         IsMultivalue = pair.Value.IsMultivalue
@@ -67,7 +68,7 @@ namespace Calbetro.Tracker.Core
 
                     // A backlink property records the template it points to, read from the
                     // property's instance type fact.
-                    if (eventOrigin.DataType == DataType.Backlink)
+                    if (eventOrigin.DataType == DataType.Instance)
                     {
                         eventOrigin.PropertyTargetPrototype = Matchers.GetFact(ctx.Axioms, eventOrigin.Id, Platform.Core.Names.Property.PropertyInstanceType);
                     }
@@ -87,7 +88,7 @@ namespace Calbetro.Tracker.Core
                     var eventSource = new EventOrigin
                     {
                         Id = workflowEvent.Id,
-                        Type = EventOriginType.WorkflowEvent,
+                        Type = EventOriginType.Step,
                         Name = workflowEvent.Name
                     };
 
@@ -118,7 +119,7 @@ namespace Calbetro.Tracker.Core
                         var eventSource = new EventOrigin
                         {
                             Id = parallelGateway.Id,
-                            Type = EventOriginType.WorkflowEvent,
+                            Type = EventOriginType.Step,
                         };
 
                         var state = parallelGateway.State;
@@ -145,7 +146,7 @@ namespace Calbetro.Tracker.Core
                     var eventSource = new EventOrigin
                     {
                         Id = transition.Id,
-                        Type = EventOriginType.WorkflowStateTransition,
+                        Type = EventOriginType.Transition,
                         Name = transition.Name,
                     };
 
@@ -192,7 +193,7 @@ namespace Calbetro.Tracker.Core
                 // With addTextFields, Text properties are included as well, except title and
                 // description; without it only String properties are returned and none are
                 // filtered.
-                var tempResult = addTextFields ? GetPropertiesActorsForPrototype(ctx, qPrototype, DataType.String, DataType.Text)
+                var tempResult = addTextFields ? GetPropertiesActorsForPrototype(ctx, qPrototype, DataType.String)
                     .Where(a => !propertiesToExclude.Contains(a.Id))
                     .ToList() : GetPropertiesActorsForPrototype(ctx, qPrototype, DataType.String);
                 result.AddRange(tempResult);
@@ -214,7 +215,7 @@ namespace Calbetro.Tracker.Core
             var result = new List<Actor>();
             foreach (var prototypeProperty in properties)
             {
-                if (dataTypes.Contains(prototypeProperty.Value.DataType))
+                if (dataTypes.Contains((DataType)prototypeProperty.Value.DataType))
                 {
                     result.Add(new Actor
                     {

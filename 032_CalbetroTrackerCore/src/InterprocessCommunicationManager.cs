@@ -8,12 +8,14 @@ using Calbetro.Platform.Core.Helpers;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Tracker.Core.Activities;
+using Calbetro.Tracker.Core.Services;
 using EventTrigger = Calbetro.Platform.DomainModel.EventTrigger;
 using Names = Calbetro.Platform.Core.Names;
 
 
 namespace Calbetro.Tracker.Core
 {
+	using static Calbetro.Platform.Core.NameExtensions;
 	public class InterprocessCommunicationManager
 	{
 		private readonly ActivityManager _activityManager;
@@ -67,7 +69,7 @@ namespace Calbetro.Tracker.Core
 			var eventTriggerType = args.EventTriggerType;
 
 			var origin = args.Origin;
-			var prototypeQName = Matchers.GetFact(context.Axioms, objectId, Names.Prototype.PrototypeObject);
+			var prototypeQName = Matchers.GetFact(context.Axioms, objectId, Platform.Core.Names.Prototype.PrototypeObject);
 			if (prototypeQName == null && context.Axioms.HasFact(objectId, Logics.Names.Common.A, TrashManager.Names.TrashItemTemplate))
 			{
 				prototypeQName = context.Model.GetFact(objectId, TrashManager.Names.TrashUserType);
@@ -89,15 +91,15 @@ namespace Calbetro.Tracker.Core
 			var objectId = args.ObjectId;
 			var eventTriggerType = args.EventTriggerType;
 			var origin = args.Origin;
-			var prototypeQName = Matchers.GetFact(context.Axioms, objectId, Names.Prototype.PrototypeObject);
+			var prototypeQName = Matchers.GetFact(context.Axioms, objectId, Platform.Core.Names.Prototype.PrototypeObject);
 			if (prototypeQName == null && context.Axioms.HasFact(objectId, Logics.Names.Common.A, TrashManager.Names.TrashItemTemplate))
 			{
 				prototypeQName = context.Model.GetFact(objectId, TrashManager.Names.TrashUserType);
 			}
 
-			if (Names.UserTask.DefaultUserTaskPrototype.Equals(prototypeQName) && args.Container != null)
+			if (Platform.Core.Names.UserTask.DefaultUserTaskPrototype.Equals(prototypeQName) && args.Container != null)
 			{
-				var containerPrototype = context.Model.GetFact(args.Container, Names.Container.PrototypeId) ?? prototypeQName;
+				var containerPrototype = context.Model.GetFact(args.Container, Platform.Core.Names.Container.PrototypeId) ?? prototypeQName;
 				switch (eventTriggerType)
 				{
 					case EventTriggerType.OnCommentAddedToTask:
@@ -154,15 +156,16 @@ namespace Calbetro.Tracker.Core
 				return;
 			}
 			
-			if (impersonateAs.Equals(Names.Account.SystemAccount))
+			if (impersonateAs.Equals(Platform.Core.Names.Account.SystemAccount))
 			{
-				app.Impersonate(null);
+				// No user principal: the context below then falls back to a system context.
+				System.Threading.Thread.CurrentPrincipal = null;
 			}
 			else
 			{
 				QName sessionName;
 
-				if (impersonateAs.Equals(Names.Activity.EventTriggerEmailSettingsEmailSender))
+				if (impersonateAs.Equals(Platform.Core.Names.Activity.EventTriggerEmailSettingsEmailSender))
 				{
 					sessionName = Calbetro.Platform.Api.FindAccountByEmail(mailMessage.From.Address);
 				}
@@ -177,10 +180,10 @@ namespace Calbetro.Tracker.Core
 					return;
 				}
 
-				Application.Instance.ImpersonateById(sessionName);
+				Platform.Core.Application.Instance.Impersonate(Platform.Core.Application.Instance.LoginById(sessionName));
 			}
 
-			using (var context = ContextCreationHelper.GetInvariantTransactionContext(app, RequestContext.RequestOptions.DisableAuthorize))
+			using (var context = ContextCreationHelper.GetInvariantTransactionContext(app, RequestContext.RequestOptions.NoSecurityCheck))
 			{
 				CreateEmailActivityContextAndExecuteTrigger(context, mailMessage, emailTrigger);
 				context.Commit();
@@ -402,14 +405,14 @@ namespace Calbetro.Tracker.Core
 				{
 					if (activity.TargetProperty != null)
 					{
-						targetPrototype = activityContext.RequestContext.Axioms.GetFact(activity.TargetProperty, Names.Property.PropertyInstanceType);
-						targetContainer = activityContext.RequestContext.Model.GetSubjects(Names.Container.PrototypeId, targetPrototype).First();
+						targetPrototype = activityContext.RequestContext.Axioms.GetFact(activity.TargetProperty, Platform.Core.Names.Property.PropertyInstanceType);
+						targetContainer = activityContext.RequestContext.Model.GetSubjects(Platform.Core.Names.Container.PrototypeId, targetPrototype).First();
 					}
 
 					if (activity.TargetContainer != null)
 					{
 						targetContainer = activity.TargetContainer;
-						targetPrototype = activityContext.RequestContext.Model.GetFacts(targetContainer, Names.Container.PrototypeId).First();
+						targetPrototype = activityContext.RequestContext.Model.GetFacts(targetContainer, Platform.Core.Names.Container.PrototypeId).First();
 					}
 					
 					if (targetContainer != null && targetPrototype != null)
@@ -428,7 +431,7 @@ namespace Calbetro.Tracker.Core
 						return;
 					}
 
-					if (activity.TargetProperty != null && !activityContext.RequestContext.Axioms.HasFact(activity.TargetProperty, Names.Property.PropertyAttributes, Names.Property.PropertyAttributeCalculated))
+					if (activity.TargetProperty != null && !activityContext.RequestContext.Axioms.HasFact(activity.TargetProperty, Platform.Core.Names.Property.PropertyAttributes, Platform.Core.Names.Property.PropertyAttributeCalculated))
 					{
 						activityContext.RequestContext.Model.AddFact(subject, activity.TargetProperty, objectQName);
 					}
@@ -457,9 +460,9 @@ namespace Calbetro.Tracker.Core
 			try
 			{
 				var values = GetValuesForObjectPropertyActivity(activityContext, activity);
-				var isCalculated = activityContext.RequestContext.Axioms.HasFact(activity.TargetProperty, Names.Property.PropertyAttributes,
-					Names.Property.PropertyAttributeCalculated);
-				var isMultiValue = activityContext.RequestContext.Axioms.HasFact(activity.TargetProperty, Names.Property.PropertyAttributes, Names.Property.PropertyAttributeMultiValue);
+				var isCalculated = activityContext.RequestContext.Axioms.HasFact(activity.TargetProperty, Platform.Core.Names.Property.PropertyAttributes,
+					Platform.Core.Names.Property.PropertyAttributeCalculated);
+				var isMultiValue = activityContext.RequestContext.Axioms.HasFact(activity.TargetProperty, Platform.Core.Names.Property.PropertyAttributes, Platform.Core.Names.Property.PropertyAttributeMultiValue);
 
 				if (isCalculated)
 				{

@@ -1,6 +1,7 @@
 using Calbetro.Logics;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Core;
+using QNameConstantsAttribute = Calbetro.Platform.Core.QNameConstantsAttribute;
 
 namespace Calbetro.Tracker.Core
 {

@@ -5,9 +5,8 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.DomainModel;
 using System.Text.RegularExpressions;
 using Calbetro.Logics.Ontology;
-using Calbetro.Platform.Common.BusinessProcesses;
+using Serializer = Calbetro.Platform.Core.Serializer;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.RequestConstraints;
 
 namespace Calbetro.Tracker.Core
 {
@@ -41,7 +40,7 @@ namespace Calbetro.Tracker.Core
 
             var data = new Dictionary<string, List<object>>();
 
-            foreach (var exData in ex.ExtraData) 
+            foreach (var exData in ex.FailedRestrictions) 
             {
                 object newData = null;
                 var exType = WorkflowRestrictionsFailedException.WorkflowRestrictionType.CustomRestriction;

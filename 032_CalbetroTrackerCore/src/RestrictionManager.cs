@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Calbetro.Logics;
-using Calbetro.Logics.Axiom;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Tracker.DomainModel;
@@ -53,7 +52,7 @@ namespace Calbetro.Tracker.Core
             {
                 var expressionEntityId = qRestrictionId;
 
-                var val = Serializer.QueryFact<QName>(context, objectId, expressionEntityId.CreateName("value"));
+                var val = Serializer.QueryFact(context, objectId, expressionEntityId.CreateName("value"));
                 // A restriction passes unless its value fact is exactly the true literal, so a
                 // missing value counts as success.
                 var success = val == null || !val.Equals((QName) Literals.True);
@@ -61,7 +60,7 @@ namespace Calbetro.Tracker.Core
                 var workflowActivity = Serializer.GetInstanceName(context, workflowInstanceId);
                 // The message is built lazily, so the formatting cost is paid only if the tracer
                 // evaluates it.
-                Tracer.Log(objectId, TraceEvent.WorkflowRestriction, TraceSeverity.Information,
+                Tracer.Log(objectId, TraceEvent.CheckRestriction, TraceSeverity.Info,
                            () =>
                            string.Format("{0};{1};;{2};{3}", workflowActivity, workflowPredicate.ToClientString(),
                                          expression, success ? "Successful" : "Failed"));
@@ -172,7 +171,7 @@ namespace Calbetro.Tracker.Core
             var ruleSettings = new RuleManager.RuleSettings
             {
                 Predicate = newRestrictionId.CreateName("value"),
-                Flags = RuleManager.RuleFlags.Blocking | RuleManager.RuleFlags.Revalidate,
+                Flags = RuleManager.RuleFlags.EnabledInputOnly,
                 Source = validationRule.Expression
             };
             // EditRule's return value is what gets linked to the owner, before the type and texts
@@ -211,7 +210,7 @@ namespace Calbetro.Tracker.Core
             var tempDictionary = new Dictionary<string, List<object>>();
             // ExtraData pairs each raw expression with its localized fail text; user-written text
             // wins over any derived display name.
-            foreach (var kvp in ex.ExtraData)
+            foreach (var kvp in ex.FailedRestrictions)
             {
                 object displayName = null;
                 var restrictionType = WorkflowRestrictionsFailedException.WorkflowRestrictionType.CustomRestriction;

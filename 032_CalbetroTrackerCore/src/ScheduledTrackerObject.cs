@@ -6,6 +6,7 @@ using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     /// <summary>
     /// Recurring tracker object that can be cloned into a fresh instance at each occurrence.
     /// </summary>
@@ -38,7 +39,7 @@ namespace Calbetro.Tracker.Core
             var prototype = context.Model.GetFact(Id, Platform.Core.Names.Prototype.PrototypeObject);
             var creator = context.Model.GetFact(Id, Platform.Core.Names.Prototype.Creator);
             // Calculated fields are stripped from the copy since they are derived, not stored.
-            var storedFields = Serializer.QueryObject(context, Id, Serializer.QueryFlags.None);
+            var storedFields = Serializer.QueryObject(context, Id, Serializer.QueryFlags.Default);
             var ontology = context.OntologyCache.GetUserOntology(context, prototype);
             foreach (var propertyInfo in ontology.Properties)
             {

@@ -3,6 +3,8 @@ using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Infrastructure;
+using ModelManager = Calbetro.Platform.Core.ModelManager;
+using QNameConstantsAttribute = Calbetro.Platform.Core.QNameConstantsAttribute;
 using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
 
 namespace Calbetro.Tracker.Core
@@ -87,9 +89,9 @@ namespace Calbetro.Tracker.Core
             {
                 // Runs as system with rules disabled so the automatic move does not depend on any
                 // user's permissions.
-                using (var context = Application.Instance.CreateSystemTransactionContext(RequestContext.RequestOptions.DisableRules | RequestContext.RequestOptions.PreserveData))
+                using (var context = Application.Instance.CreateSystemTransactionContext())
                 {
-                    Tracer.Log(objectId, TraceEvent.TransitionAutomaticExecute, TraceSeverity.Trace,
+                    Tracer.Log(objectId, TraceEvent.PerformAutoTransition, TraceSeverity.Info,
                         () =>
                         {
                             string transitionName = Serializer.GetInstanceName(context, transitionId);
@@ -116,7 +118,7 @@ namespace Calbetro.Tracker.Core
             {
                 e = asPlatformException.InnerException;
             }
-            using (var asSysContext = Application.Instance.CreateSystemQueryContext(RequestContext.RequestOptions.None))
+            using (var asSysContext = Application.Instance.CreateSystemQueryContext())
             {
                 // The notification subject pairs the object with the error message as a complex
                 // literal.

@@ -28,7 +28,7 @@ namespace Calbetro.Tracker.Core
         }
         public Stream GetDefaultTemplate(string templateCategory, string docType)
         {
-            return Utils.GetDefaultTemplate(templateCategory, docType, Assembly.GetExecutingAssembly());
+            return Platform.Export.Utils.GetDefaultTemplate(templateCategory, docType, Assembly.GetExecutingAssembly());
         }
         public void Dispose()
         {
@@ -46,7 +46,7 @@ namespace Calbetro.Tracker.Core
                 return;
             try
             {
-                using (var transaction = application.ModelManager.RawDataModel.BeginTransaction())
+                using (var transaction = application.ModelManager.RawDataModel.BeginTransaction(Logics.Names.CreateConstant("TrackerSampleData")))
                 {
                     // The sample file path is relative to the configured N3 directory.
                     var sampleDataFile = Path.Combine(WebConfiguration.N3Dir, "extensions\\Tracker\\tracker_data_sample.n3");

@@ -3,23 +3,18 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
-using Calbetro.Data.ChoiceOptions;
+using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Logics.Ontology;
-using Calbetro.Logics.RDF;
-using Calbetro.Platform.ChoiceOptions;
-using Calbetro.Platform.Contracts;
-using Calbetro.Platform.Contracts.Ontology;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.DomainModel.ChoiceOptions;
 using Calbetro.Platform.Infrastructure;
 
 using Framework = Calbetro.Platform.Infrastructure;
-using Tracker.DomainModel;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     public class TrackerFormActionsManager
     {
         private readonly TrackerObjectManager trackerObjectManager;
@@ -65,7 +60,7 @@ namespace Calbetro.Tracker.Core
             string id;
             // The container's type decides the manager: library containers create user objects,
             // task containers create user tasks, and anything else creates tracked objects.
-            var containerType = Matchers.GetFact(context.Axioms, fcontainer, Names.N3.A);
+            var containerType = Matchers.GetFact(context.Axioms, fcontainer, Logics.Names.N3.A);
             if (Platform.Core.Names.Library.LibraryTemplate.Equals(containerType))
             {
                 id = this.userObjectManager.Create(context, null, prototype, data);
@@ -104,19 +99,19 @@ namespace Calbetro.Tracker.Core
             {
                 // An id typed as a prototype means a new item is being prepared from that
                 // prototype; any other id is treated as an existing item and edited in place.
-                if (context.Model.HasFact(id, Names.Common.A, Platform.Core.Names.Prototype.PrototypeTemplate))
+                if (context.Model.HasFact(id, Logics.Names.Common.A, Platform.Core.Names.Prototype.PrototypeTemplate))
                 {
                     // we are creating
                     QName newContainer = string.IsNullOrEmpty(container) ? context.Model.GetSubjects(Platform.Core.Names.Container.PrototypeId, id).First() : container.ToQName();
                     data["container"] = newContainer.ToClientString();
 
                     // emulation of Create
-                    if (context.Model.HasAxiom(newContainer, Names.Common.A, Platform.Core.Names.Library.LibraryTemplate))
+                    if (context.Model.HasAxiom(newContainer, Logics.Names.Common.A, Platform.Core.Names.Library.LibraryTemplate))
                     {
                         var modelId = Platform.Core.Names.UserObject.UserObjectTemplate;
                         actionId = userObjectManager.Create(context, data, null, modelId, id);
                     }
-                    else if (context.Model.HasAxiom(newContainer, Names.Common.A, Platform.Core.Names.UserTask.UserTaskTemplate))
+                    else if (context.Model.HasAxiom(newContainer, Logics.Names.Common.A, Platform.Core.Names.UserTask.UserTaskTemplate))
                     {
                         actionId = userTaskManager.Create(context, string.Empty, data).ToQName();
                     }
@@ -150,7 +145,7 @@ namespace Calbetro.Tracker.Core
         }
         public void Reassign(RequestContext context, string itemId, string userId, IDictionary<string, object> data, string comment)
         {
-            if (context.Model.HasFact(itemId.ToQName(), Names.N3.A, Platform.Core.Names.UserTask.UserTaskTemplate))
+            if (context.Model.HasFact(itemId.ToQName(), Logics.Names.N3.A, Platform.Core.Names.UserTask.UserTaskTemplate))
             {
                 userTaskManager.Reassign(context, itemId, userId, data, comment);
             }
@@ -281,11 +276,11 @@ namespace Calbetro.Tracker.Core
         private static readonly HashSet<FormActionType> FormActionsToProcess = new HashSet<FormActionType>
         {
             FormActionType.Delete,
-            FormActionType.MoveToNextStep,
+            FormActionType.PossibleTransitions,
             FormActionType.Start,
             FormActionType.Complete,
             FormActionType.Defer,
-            FormActionType.MoveToApplication,
+            FormActionType.Move,
             FormActionType.Reassign,
             FormActionType.Accept
         };
@@ -330,7 +325,7 @@ namespace Calbetro.Tracker.Core
                         }
                     }
 
-                    if (group.Key == FormActionType.Delete || group.Key == FormActionType.MoveToNextStep)
+                    if (group.Key == FormActionType.Delete || group.Key == FormActionType.PossibleTransitions)
                     {
                         if (!anyHidden || allEnabled)
                         {
@@ -348,7 +343,7 @@ namespace Calbetro.Tracker.Core
                 if (enableMoveTo)
                 {
                     FormAction moveTo;
-                    if (actionSet.TryGetValue(FormActionType.MoveToApplication, out moveTo) && moveTo.Hidden)
+                    if (actionSet.TryGetValue(FormActionType.Move, out moveTo) && moveTo.Hidden)
                     {
                         moveTo.Enabled = false;
                     }
@@ -380,14 +375,14 @@ namespace Calbetro.Tracker.Core
                 try
                 {
                     // User tasks are reassigned directly and get no entry in the result.
-                    if (Matchers.HasFact(context.Axioms, qId, Names.N3.A, Platform.Core.Names.UserTask.UserTaskTemplate))
+                    if (Matchers.HasFact(context.Axioms, qId, Logics.Names.N3.A, Platform.Core.Names.UserTask.UserTaskTemplate))
                     {
                         userTaskManager.Reassign(context, id, userId, data, comment);
                         continue;
                     }
 
                     var container = Matchers.GetFact(context.Axioms, id.ToQName(), Platform.Core.Names.Container.ContainerObject);
-                    var isTask = Matchers.HasFact(context.Axioms, container, Names.Common.A, Platform.Core.Names.Library.LibraryTemplate);
+                    var isTask = Matchers.HasFact(context.Axioms, container, Logics.Names.Common.A, Platform.Core.Names.Library.LibraryTemplate);
                     // Items whose container is a library are skipped with no entry.
                     if (isTask)
                     {
@@ -427,14 +422,14 @@ namespace Calbetro.Tracker.Core
                 }
                 else
                 {
-                    throw new ChildObjectNotMovedException();
+                    throw new Platform.ChildObjectNotMovedException();
                 }
             }
 
             // check add rights
             if (!context.Model.HasFact(context.AccountId, Platform.Core.Names.Container.UserCanCreateItems, newContainer))
             {
-                throw new AccessDeniedException(context, context.AccountId, newContainer);
+                throw new Platform.Core.AccessDeniedException(context, context.AccountId, newContainer);
             }
             // The target's prototype is compared with each source container's prototype, so items
             // only move between applications built on the same prototype.
@@ -445,12 +440,12 @@ namespace Calbetro.Tracker.Core
                 // check edit rights
                 if (!Literals.True.Equals(Platform.Core.Serializer.QueryFact(context, item, Logics.Ontology.Names.Security.DeletePermitted)))
                 {
-                    throw new AccessDeniedException(context, context.AccountId, task);
+                    throw new Platform.Core.AccessDeniedException(context, context.AccountId, task);
                 }
                 // prototypes must match
                 if (!container.Equals(context.Model.GetFact(task, Platform.Core.Names.Container.PrototypeId)))
                 {
-                    throw new InvalidContainerException();
+                    throw new Platform.InvalidContainerException();
                 }
                 MoveRecursive(context, item, newContainer);
             }

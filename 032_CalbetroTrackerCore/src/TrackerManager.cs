@@ -9,6 +9,7 @@ using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Tracker.Core
 {
+	using static Calbetro.Platform.Core.NameExtensions;
 	/// <summary>
 	/// Tracker operations layered over the shared container editing. The constructor also
 	/// subscribes to workspace template events, so trackers follow workspaces that are filled or
@@ -41,17 +42,17 @@ namespace Calbetro.Tracker.Core
 
 			// The current name is read only when the config carries a new one, and before
 			// base.Edit, so the audit record holds the old name next to the new one.
-			AuditLog.ObjectOperation(context, AuditEvent.TemplateModification, trackerId, config.ContainsKey(Names.TrackerObject.ObjectName.LocalName) ? Serializer.GetInstanceName(context, trackerId) : null, config.GetValueOrDefault(Names.TrackerObject.ObjectName.LocalName));
+			AuditLog.ObjectOperation(context, AuditEvent.TrackerEdited, trackerId, config.ContainsKey(Core.Names.Tracker.TrackerName.LocalName) ? Serializer.GetInstanceName(context, trackerId) : null, config.GetValueOrDefault<string>(Core.Names.Tracker.TrackerName.LocalName));
 			base.Edit(context, trackerId, config);
 
 			// Read the item notification settings before Remove takes the key out. Remove returns
 			// false when the key was absent, and null is then passed on.
-			var notificationSettings = config.GetObjects(Names.Tracker.TrackerItemNotificationSettings.LocalName);
-			var hasSettings = config.Remove(Names.Tracker.TrackerItemNotificationSettings.LocalName);
-			base.EditNotificationSettings(context, trackerId, hasSettings ? notificationSettings : null, Names.Tracker.TrackerItemNotificationSettings);
+			var notificationSettings = config.GetObjects(Core.Names.Tracker.TrackerItemNotificationSettings.LocalName);
+			var hasSettings = config.Remove(Core.Names.Tracker.TrackerItemNotificationSettings.LocalName);
+			base.EditNotificationSettings(context, trackerId, hasSettings ? notificationSettings : null, Core.Names.Tracker.TrackerItemNotificationSettings);
 			// By this point the item settings key has been removed, so the system edit never sees
 			// it.
-			context.InstanceEditor.EditSystem(context, trackerId, Names.Tracker.TrackerTemplate, config);
+			context.InstanceEditor.EditSystem(context, trackerId, Core.Names.Tracker.TrackerTemplate, config);
 
 			return trackerId.ToClientString();
 		}
@@ -78,29 +79,29 @@ namespace Calbetro.Tracker.Core
 		{
 			// A null id is replaced by the next counter id for the tracker template.
 			if (trackerId == null)
-				trackerId = context.InstanceEditor.GenerateCounterId(context, Names.Tracker.TrackerTemplate);
-			var prototypeId = config.GetValueOrDefault(Names.Tracker.TrackerPrototype.LocalName).ToQName();
+				trackerId = context.InstanceEditor.GenerateCounterId(context, Core.Names.Tracker.TrackerTemplate);
+			var prototypeId = config.GetValueOrDefault<string>(Core.Names.Tracker.TrackerPrototype.LocalName).ToQName();
 			// A prototype is required: item notification defaults and dataset clones are both
 			// taken from it.
 			if (prototypeId == null)
 				throw new MissingPrototypeException();
 			// Defaults fill only keys the caller left out. A caller's empty collection is kept as
 			// given.
-			if (!config.ContainsKey(Names.Container.NotificationSettings.LocalName))
-				config[Names.Container.NotificationSettings.LocalName] = Serializer.QueryObjectCollection(context, Names.Tracker.TrackerTemplate, Names.Container.DefaultNotificationSettings);
-			if (!config.ContainsKey(Names.Tracker.TrackerItemNotificationSettings.LocalName))
-				config[Names.Tracker.TrackerItemNotificationSettings.LocalName] = Serializer.QueryObjectCollection(context, prototypeId, Names.Tracker.DefaultItemNotificationSettings);
+			if (!config.ContainsKey(Platform.Core.Names.Container.NotificationSettings.LocalName))
+				config[Platform.Core.Names.Container.NotificationSettings.LocalName] = Serializer.QueryObjectCollection(context, Core.Names.Tracker.TrackerTemplate, Platform.Core.Names.Container.DefaultNotificationSettings);
+			if (!config.ContainsKey(Core.Names.Tracker.TrackerItemNotificationSettings.LocalName))
+				config[Core.Names.Tracker.TrackerItemNotificationSettings.LocalName] = Serializer.QueryObjectCollection(context, prototypeId, Core.Names.Tracker.DefaultItemNotificationSettings);
 
 			// The old name is null because the tracker does not exist yet.
-			AuditLog.ObjectOperation(context, AuditEvent.TemplateCreation, trackerId, null, config.GetValueOrDefault(Names.TrackerObject.ObjectName.LocalName));
+			AuditLog.ObjectOperation(context, AuditEvent.TrackerCreated, trackerId, null, config.GetValueOrDefault<string>(Core.Names.Tracker.TrackerName.LocalName));
 			base.Create(context, trackerId, config);
 
 			// Same split as in EditTracker: the item settings are stored on their own, then
 			// dropped before CreateSystem.
-			var notificationSettings = config.GetObjects(Names.Tracker.TrackerItemNotificationSettings.LocalName);
-			var hasSettings = config.Remove(Names.Tracker.TrackerItemNotificationSettings.LocalName);
-			base.EditNotificationSettings(context, trackerId, hasSettings ? notificationSettings : null, Names.Tracker.TrackerItemNotificationSettings);
-			context.InstanceEditor.CreateSystem(context, trackerId, Names.Tracker.TrackerTemplate, config);
+			var notificationSettings = config.GetObjects(Core.Names.Tracker.TrackerItemNotificationSettings.LocalName);
+			var hasSettings = config.Remove(Core.Names.Tracker.TrackerItemNotificationSettings.LocalName);
+			base.EditNotificationSettings(context, trackerId, hasSettings ? notificationSettings : null, Core.Names.Tracker.TrackerItemNotificationSettings);
+			context.InstanceEditor.CreateSystem(context, trackerId, Core.Names.Tracker.TrackerTemplate, config);
 
 			// Export and clone callers pass true and handle datasets themselves.
 			// OnFillWorkspaceFromTemplate clones only the requestor items dataset after
@@ -109,7 +110,7 @@ namespace Calbetro.Tracker.Core
 				// All dataset template clones commit together. If one throws, the scope ends
 				// without Commit.
 				using (var scope = context.SafeDatasetsContext()) {
-					var requestorTemplateIds = context.Axioms.GetFacts(Names.Tracker.Templates, Names.Tracker.DataSetTemplate).ToArray();
+					var requestorTemplateIds = context.Axioms.GetFacts(Core.Names.Tracker.Templates, Core.Names.Tracker.DataSetTemplate).ToArray();
 					foreach (var requestorTemplateId in requestorTemplateIds)
 						datasetConfigurationManager.Clone(context, context, requestorTemplateId, null, trackerId, trackerId, prototypeId);
 					scope.Commit();
@@ -122,9 +123,9 @@ namespace Calbetro.Tracker.Core
 		{
 			// Metadata is included so the copy keeps everything CreateTracker needs, the prototype
 			// among it.
-			var sourceConfig = Serializer.QueryObject(sourceContext, id, Serializer.QueryFlags.WithMetadata);
+			var sourceConfig = Serializer.QueryObject(sourceContext, id, Serializer.QueryFlags.Default);
 			// The copy is always placed in the new workspace, whatever workspace the source named.
-			sourceConfig[Names.Tracker.TrackerWorkspace.LocalName] = newWorkspaceId.ToClientString();
+			sourceConfig[Core.Names.Tracker.TrackerWorkspace.LocalName] = newWorkspaceId.ToClientString();
 			// Identity, ownership, security and creation fields are dropped so the target gives
 			// the copy its own values.
 			RemoveExtraProperties(sourceConfig);
@@ -136,27 +137,27 @@ namespace Calbetro.Tracker.Core
 
 			if (cloneContext.IncludeItems)
 			{
-				foreach (var itemId in sourceContext.Model.GetSubjects(Names.Container.ContainerObject, id))
+				foreach (var itemId in sourceContext.Model.GetSubjects(Platform.Core.Names.Container.ContainerObject, id))
 				{
 					// Only items with a workflow token go on. Items with no token, or with no
 					// entry in ChangedIds, are skipped.
-					var workflowTokenId = sourceContext.Model.GetFact(itemId, Names.Workflow.WorkflowToken);
+					var workflowTokenId = sourceContext.Model.GetFact(itemId, Core.Names.Workflow.WorkflowToken);
 					if (workflowTokenId != null)
 					{
 						QName newItemId;
 						if (cloneContext.ChangedIds.TryGetValue(itemId, out newItemId))
 						{
-							var currentSubtask = sourceContext.Model.GetFact(workflowTokenId, Names.UserTask.CurrentSubtask);
-							var workflowEvent = sourceContext.Model.GetFact(workflowTokenId, Names.Workflow.WorkflowEvent);
+							var currentSubtask = sourceContext.Model.GetFact(workflowTokenId, Platform.Core.Names.UserTask.CurrentSubtask);
+							var workflowEvent = sourceContext.Model.GetFact(workflowTokenId, Core.Names.Workflow.WorkflowEvent);
 							// Each fact is added only when the source has it, so no null values
 							// are written to the target.
 							if (currentSubtask != null)
-								targetContext.Model.AddFact(workflowTokenId, Names.UserTask.CurrentSubtask, currentSubtask);
+								targetContext.Model.AddFact(workflowTokenId, Platform.Core.Names.UserTask.CurrentSubtask, currentSubtask);
 							if (workflowEvent != null)
-								targetContext.Model.AddFact(workflowTokenId, Names.Workflow.WorkflowEvent, workflowEvent);
+								targetContext.Model.AddFact(workflowTokenId, Core.Names.Workflow.WorkflowEvent, workflowEvent);
 
 							// Marks the token with the token prototype type in the target model.
-							targetContext.Model.AddFact(workflowTokenId, Names.Common.A, WorkflowTokenManager.Names.TokenPrototype);
+							targetContext.Model.AddFact(workflowTokenId, Logics.Names.Common.A, WorkflowTokenManager.Names.TokenPrototype);
 						}
 					}
 				}
@@ -167,10 +168,10 @@ namespace Calbetro.Tracker.Core
 
 		public void DeleteTracker(RequestContext context, QName trackerId)
 		{
-			AuditLog.ObjectOperation(context, AuditEvent.TemplateDeletion, trackerId, Serializer.GetInstanceName(context, trackerId));
+			AuditLog.ObjectOperation(context, AuditEvent.TrackerDeleted, trackerId, Serializer.GetInstanceName(context, trackerId), null);
 			base.Delete(context, trackerId, true);
-			base.DeleteNotificationSettings(context, trackerId, Names.Tracker.TrackerItemNotificationSettings);
-			context.InstanceEditor.DeleteSystem(context, trackerId, Names.Tracker.TrackerTemplate);
+			base.DeleteNotificationSettings(context, trackerId, Core.Names.Tracker.TrackerItemNotificationSettings);
+			context.InstanceEditor.DeleteSystem(context, trackerId, Core.Names.Tracker.TrackerTemplate);
 		}
 
 		public void DeleteTracker(RequestContext context, string id)
@@ -187,21 +188,21 @@ namespace Calbetro.Tracker.Core
 		public IEnumerable<IDictionary<string, object>> ListTrackers(RequestContext context, string id)
 		{
 			// A null or empty id lists all trackers. Any other id is used as the list query.
-			var query = string.IsNullOrEmpty(id) ? Names.Tracker.AllTrackersList : id.ToQName();
-			return Serializer.QueryObjectCollection(context, query, Names.Tracker.TrackerListItem);
+			var query = string.IsNullOrEmpty(id) ? Core.Names.Tracker.AllTrackersList : id.ToQName();
+			return Serializer.QueryObjectCollection(context, query, Core.Names.Tracker.TrackerListItem);
 		}
 
 		private void RemoveExtraProperties(IDictionary<string, object> config)
 		{
-			config.Remove(Names.Common.Id.LocalName);
-			config.Remove(Names.Container.IsPersonal.LocalName);
-			config.Remove(Names.Container.Item.LocalName);
-			config.Remove(Names.Container.Security.LocalName);
-			config.Remove(Names.Container.EffectivePrivilege.LocalName);
-			config.Remove(Names.Container.Creator.LocalName);
-			config.Remove(Names.Container.CreatorName.LocalName);
-			config.Remove(Names.Prototype.CreationDate.LocalName);
-			config.Remove(Names.Prototype.Creator.LocalName);
+			config.Remove(Platform.Core.Names.Common.Id.LocalName);
+			config.Remove(Platform.Core.Names.Container.IsPersonal.LocalName);
+			config.Remove(Platform.Core.Names.Container.Item.LocalName);
+			config.Remove(Platform.Core.Names.Container.Security.LocalName);
+			config.Remove(Platform.Core.Names.Container.EffectivePrivilege.LocalName);
+			config.Remove(Platform.Core.Names.Container.Creator.LocalName);
+			config.Remove(Platform.Core.Names.Container.CreatorName.LocalName);
+			config.Remove(Platform.Core.Names.Prototype.CreationDate.LocalName);
+			config.Remove(Platform.Core.Names.Prototype.Creator.LocalName);
 			// This key is a plain string, unlike the others, which come from Names.
 			config.Remove("prototypeName");
 		}
@@ -210,18 +211,18 @@ namespace Calbetro.Tracker.Core
 		{
 			// ToArray takes a snapshot first, because cloning below writes to the models during
 			// the loop.
-			foreach (var trackerTemplateId in sourceContext.Model.GetFacts(workspaceTemplateId, Names.Workspace.WorkspaceTemplateTracker).ToArray())
+			foreach (var trackerTemplateId in sourceContext.Model.GetFacts(workspaceTemplateId, Platform.Core.Names.Workspace.WorkspaceTemplateTracker).ToArray())
 			{
-				var prototypeId = sourceContext.Model.GetFact(trackerTemplateId, Names.Tracker.TrackerPrototype);
+				var prototypeId = sourceContext.Model.GetFact(trackerTemplateId, Core.Names.Tracker.TrackerPrototype);
 
 				// A tracker template is skipped when it has no prototype or the prototype is not a
 				// prototype template in the target.
-				if (prototypeId == null || !targetContext.Model.HasFact(prototypeId, Names.Common.A, Names.Prototype.PrototypeTemplate))
+				if (prototypeId == null || !targetContext.Model.HasFact(prototypeId, Logics.Names.Common.A, Platform.Core.Names.Prototype.PrototypeTemplate))
 					continue;
 
 				var createdTrackerId = CloneTracker(sourceContext, targetContext, trackerTemplateId, null, workspaceId, cloneContext);
-				var createdTrackerPrototypeId = targetContext.Model.GetFact(createdTrackerId, Names.Tracker.TrackerPrototype);
-				datasetConfigurationManager.Clone(sourceContext, targetContext, Names.Tracker.RequestorItems, null, createdTrackerId, createdTrackerId, createdTrackerPrototypeId);
+				var createdTrackerPrototypeId = targetContext.Model.GetFact(createdTrackerId, Core.Names.Tracker.TrackerPrototype);
+				datasetConfigurationManager.Clone(sourceContext, targetContext, Core.Names.Tracker.RequestorItems, null, createdTrackerId, createdTrackerId, createdTrackerPrototypeId);
 				// Record the template to tracker mapping so later template handlers can find the
 				// created tracker.
 				cloneContext.ClonedContainers.Add(createdTrackerId);
@@ -231,17 +232,17 @@ namespace Calbetro.Tracker.Core
 
 		public void OnDeleteWorkspaceByTemplate(RequestContext context, QName workspaceId, QName workspaceTemplateId)
 		{
-			foreach (var prototypeId in context.Model.GetFacts(workspaceTemplateId, Names.Workspace.WorkspaceTemplatePrototype).ToArray())
+			foreach (var prototypeId in context.Model.GetFacts(workspaceTemplateId, Platform.Core.Names.Workspace.WorkspaceTemplatePrototype).ToArray())
 			{
 				// Only the first statement set of each prototype is read.
-				var templateStatement = context.Model.GetFacts(prototypeId, Names.Workspace.WorkspaceTemplatePrototypeStatements).FirstOrDefault();
+				var templateStatement = context.Model.GetFacts(prototypeId, Platform.Core.Names.Workspace.WorkspaceTemplatePrototypeStatements).FirstOrDefault();
 				using (var model = templateStatement.AsModel())
 				{
-					foreach (var stateId in model.Target.GetSubjects(Names.Common.A, Names.Workflow.State))
+					foreach (var stateId in model.Target.GetSubjects(Logics.Names.Common.A, Core.Names.Workflow.State))
 					{
 						// A state is deleted only when no event still points to it, so states
 						// shared with live workflows stay.
-						if (!context.Model.GetSubjects(Names.Workflow.EventState, stateId).Any())
+						if (!context.Model.GetSubjects(Core.Names.Workflow.EventState, stateId).Any())
 						{
 							this.workflowStateManager.DeleteState(context, stateId.ToClientString());
 						}

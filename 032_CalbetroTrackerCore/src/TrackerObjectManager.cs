@@ -9,7 +9,6 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Models.WorkflowTracker;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.EmailHandler;
 using Calbetro.Serial.License;
@@ -17,8 +16,10 @@ using Newtonsoft.Json.Linq;
 using Calbetro.Tracker.Core;
 using Calbetro.Tracker.DomainModel;
 using Calbetro.Texts.Text;
+using ModelManager = Calbetro.Platform.Core.ModelManager;
 namespace Calbetro.Tracker.Core
 {
+	using static Calbetro.Platform.Core.NameExtensions;
 	/// <summary>
 	/// Сервис для работы с объектами трекера.
 	/// </summary>
@@ -51,7 +52,7 @@ namespace Calbetro.Tracker.Core
 			this.emailServiceManager.OnCreateItemFromMessage += TryCreateItemFromMessage;
 			// Scheduled objects of the tracked object template are tied to the enterprise edition
 			// product code.
-			recurrentObjectManager.RegisterScheduledObjectType(Names.TrackerObject.TrackedObjectTemplate, typeof(ScheduledTrackerObject), ProductCode.TrackerEnterpriseEdition);
+			recurrentObjectManager.RegisterScheduledObjectType(Names.TrackerObject.TrackedObjectTemplate, typeof(ScheduledTrackerObject), ProductCode.Tracker);
 			workflowTransitionEventQueueLink = timedEventQueuesManager.RegisterTimedEventQueue(new TimebasedTransitionQueue(notificationManager, modelManager));
 			// Before an object is trashed, its workflow tokens are unlinked and removed. Otherwise
 			// they would stay as orphaned entities.
@@ -81,7 +82,7 @@ namespace Calbetro.Tracker.Core
 		public string CreateObject(RequestContext context, string id, string prototypeId, IDictionary<string, object> data)
 		{
 			// Exactly one container is expected. SingleOrDefault throws if several are given.
-			var containerId = data.GetAsEnumerable<string>(Names.Container.ContainerObject.LocalName).SingleOrDefault().ToQName();
+			var containerId = data.GetAsEnumerable<string>(Platform.Core.Names.Container.ContainerObject.LocalName).SingleOrDefault().ToQName();
 			if (containerId == null)
 				throw new ContainerMustBeSpecifiedForAnObject();
 
@@ -91,12 +92,12 @@ namespace Calbetro.Tracker.Core
 			var taskData = data.TakeValueOrDefault<IDictionary<string, object>>("subtask");
 
 			var objectId = userObjectManager.Create(context, data, id.ToQName(), Names.TrackerObject.TrackedObjectTemplate, objectPrototypeId);
-			context.Model.ReplaceFactObject(objectId, Names.Prototype.CreationDate, context.RequestTime);
+			context.Model.ReplaceFactObject(objectId, Platform.Core.Names.Prototype.CreationDate, context.RequestTime);
 			if (context.AccountId != null)
-				context.Model.ReplaceFactObject(objectId, Names.Prototype.Creator, context.AccountId);
+				context.Model.ReplaceFactObject(objectId, Platform.Core.Names.Prototype.Creator, context.AccountId);
 
-			var prototypeId2 = context.Model.GetFact(objectId, Names.Prototype.PrototypeObject);
-			var workflowId = context.Model.GetFact(prototypeId2, Names.Prototype.Workflow);
+			var prototypeId2 = context.Model.GetFact(objectId, Platform.Core.Names.Prototype.PrototypeObject);
+			var workflowId = context.Model.GetFact(prototypeId2, Platform.Core.Names.Prototype.Workflow);
 			if (workflowId == null)
 				throw new CreateTrackerObjectWithoutWorkflowException();
 
@@ -114,7 +115,7 @@ namespace Calbetro.Tracker.Core
 				context.Model.AddFact(objectId, Names.TrackerObject.CurrentSubtask, subtaskId);
 				context.Model.AddFact(startStateId, Names.TrackerObject.CurrentSubtask, subtaskId);
 				foreach (var taskId in subtasks)
-					Application.Instance.UserTaskManager.ProcessEditedDueDate(context, taskId, null);
+					Platform.Core.Application.Instance.UserTaskManager.ProcessEditedDueDate(context, taskId, null);
 			}
 
 			// The conditional transition, letters and web calls for the start event run only after
@@ -137,12 +138,12 @@ namespace Calbetro.Tracker.Core
 			var deletedIds = new List<QName>();
 			foreach (var id in ids)
 			{
-				if (context.Model.HasFact(id, Names.N3.A, Names.UserTask.UserTaskTemplate))
+				if (context.Model.HasFact(id, Logics.Names.N3.A, Platform.Core.Names.UserTask.UserTaskTemplate))
 				{
-					var hardParentTask = context.Model.GetFact(id, Names.UserTask.TaskParent);
+					var hardParentTask = context.Model.GetFact(id, Platform.Core.Names.UserTask.TaskParent);
 					// Subtasks of tracked objects are skipped and not reported as deleted, because
 					// they belong to their object's workflow.
-					if (hardParentTask != null && context.Model.HasFact(hardParentTask, Names.N3.A, Names.TrackerObject.TrackedObjectTemplate))
+					if (hardParentTask != null && context.Model.HasFact(hardParentTask, Logics.Names.N3.A, Names.TrackerObject.TrackedObjectTemplate))
 						continue;
 				}
 				var clientId = id.ToClientString();
@@ -180,7 +181,7 @@ namespace Calbetro.Tracker.Core
 			IDictionary<string, object> workflowTaskParameters, IDictionary<string, object> taskData, string comment)
 		{
 			MoveTrackerTaskWorkflow(context, id, transitionId, workflowTaskParameters, taskData, comment, null, false);
-			var objectId = context.Model.GetFact(id, Names.UserTask.TaskParent);
+			var objectId = context.Model.GetFact(id, Platform.Core.Names.UserTask.TaskParent);
 			return customNotificationManager.GetLetters(context, objectId, transitionId);
 		}
 
@@ -188,7 +189,7 @@ namespace Calbetro.Tracker.Core
 		{
 			var selectedResolution = data.TakeValueOrDefault<string>(Names.TrackerObject.SelectedResolution.LocalName);
 			if (String.IsNullOrEmpty(selectedResolution)) return;
-			var taskParentId = context.Model.GetFact(taskId, Names.UserTask.TaskParent);
+			var taskParentId = context.Model.GetFact(taskId, Platform.Core.Names.UserTask.TaskParent);
 			if (taskParentId == null) return;
 			MoveTrackerTaskWorkflow(context, taskId, selectedResolution.ToQName(), new Dictionary<string, object>(), data, null, null, true);
 			// Cleared so the task edit that raised the event applies no further changes itself.
@@ -219,10 +220,10 @@ namespace Calbetro.Tracker.Core
 		}
 
 		public void MoveObjectWorkflow(RequestContext context, QName objectId, QName transitionId,
-			IDictionary<string, object> taskParameters, IDictionary<string, object> currentObjectParameters, string comment, IEnumerable<IDictionary<string, object>> preparedWorkflowLetters, bool sendLetters = true)
+			IDictionary<string, object> taskParameters = null, IDictionary<string, object> currentObjectParameters = null, string comment = null, IEnumerable<IDictionary<string, object>> preparedWorkflowLetters = null, bool sendLetters = true)
 		{
 
-			Tracer.Log(objectId, TraceEvent.Transition, TraceSeverity.Low, () => {
+			Tracer.Log(objectId, TraceEvent.PerformTransition, TraceSeverity.Info, () => {
 				var transitionName = Serializer.GetInstanceName(context, transitionId);
 				return string.Format("{0};{1}", transitionId, transitionName);
 				});
@@ -278,8 +279,8 @@ namespace Calbetro.Tracker.Core
 					};
 					commentManager.AddComment(context, param);
 				}
-				if (context.Model.HasFact(id, Names.N3.A, Names.UserTask.UserTaskTemplate))
-					id = context.Model.GetFact(id, Names.UserTask.TaskParent);
+				if (context.Model.HasFact(id, Logics.Names.N3.A, Platform.Core.Names.UserTask.UserTaskTemplate))
+					id = context.Model.GetFact(id, Platform.Core.Names.UserTask.TaskParent);
 				List<Dictionary<string, object>> preparedWorkflowLetters = null;
 				if (lettersConfirmed)
 					preparedWorkflowLetters = customNotificationManager.GetLetters(context, objectId, transitionId);
@@ -302,10 +303,10 @@ namespace Calbetro.Tracker.Core
 		/// </summary>
 		private void MoveObjectThroughWorkflowInternal(RequestContext context, QName objectId, QName transitionId, IDictionary<string, object> taskParameters, IEnumerable<IDictionary<string, object>> preparedWorkflowLetters, bool sendLetters)
 		{
-			if (context.Model.HasFact(objectId, Names.N3.A, Names.UserTask.UserTaskTemplate))
-				objectId = context.Model.GetFact(objectId, Names.UserTask.TaskParent);
-			var prototypeId = context.Model.GetFact(objectId, Names.Prototype.PrototypeObject);
-			var oldWorkflowId = context.Model.GetFact(prototypeId, Names.Prototype.Workflow);
+			if (context.Model.HasFact(objectId, Logics.Names.N3.A, Platform.Core.Names.UserTask.UserTaskTemplate))
+				objectId = context.Model.GetFact(objectId, Platform.Core.Names.UserTask.TaskParent);
+			var prototypeId = context.Model.GetFact(objectId, Platform.Core.Names.Prototype.PrototypeObject);
+			var oldWorkflowId = context.Model.GetFact(prototypeId, Platform.Core.Names.Prototype.Workflow);
 			if (oldWorkflowId == null)
 				throw new PlatformException(Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform.CoreResources.WorkflowNotFound);
 			var literal = ComplexLiteralManager.CreateLiteral(objectId, transitionId, context.AccountId);
@@ -314,7 +315,7 @@ namespace Calbetro.Tracker.Core
 			autoFillFieldManager.ApplyTransitionTriggers(context, objectId, transitionId);
 			restrictionManager.ThrowIfTransitionRestrictionsFailed(context, objectId, transitionId);
 			var transitionRoutes = workflowManager.GetTransitionRoutes(context, transitionId).ToList();
-			var objectParentFact = context.Axioms.GetFact(objectId, Names.Container.ContainerObject);
+			var objectParentFact = context.Axioms.GetFact(objectId, Platform.Core.Names.Container.ContainerObject);
 			var destinationEventId = context.Model.GetFact(transitionId, Names.Workflow.TransitionFrom);
 			var tokenIds = WorkflowTokenManager.GetTokens(context, objectId, destinationEventId);
 			if (!tokenIds.Any())
@@ -360,8 +361,8 @@ namespace Calbetro.Tracker.Core
 					context.Model.AddFact(newStateTokenId, Names.TrackerObject.CurrentSubtask, subtaskId);
 					foreach (var taskId in subtasks)
 					{
-						context.InplaceAdd(new Statement(taskId, Names.Security.NoSecurityCheck, Literals.True), byPassSecurityCheck: true);
-						Application.Instance.UserTaskManager.ProcessEditedDueDate(context, taskId, null);
+						context.InplaceAdd(new Statement(taskId, Platform.Core.Names.Security.NoSecurityCheck, Literals.True));
+						Platform.Core.Application.Instance.UserTaskManager.ProcessEditedDueDate(context, taskId, null);
 					}
 				}
 				if (route.PassedForkGateways.Count > 0)
@@ -481,7 +482,7 @@ namespace Calbetro.Tracker.Core
 
 					foreach (var item in conditionalTransitionObjects)
 					{
-						var id = item.TakeValueOrDefault<string>(Names.Common.Id.LocalName).ToQName();
+						var id = item.TakeValueOrDefault<string>(Platform.Core.Names.Common.Id.LocalName).ToQName();
 						var conditionRule = context.Model.GetFact(id, Names.Workflow.ConditionalTransitionCondition);
 						if (conditionRule == null) continue;
 
@@ -491,7 +492,7 @@ namespace Calbetro.Tracker.Core
 						var condition = ruleValue != null && ruleValue.Equals(Literals.True);
 
 						var transitionId = item.TakeValueOrDefault<string>(Names.Workflow.ConditionalTransitionTransition.LocalName).ToQName();
-						Tracer.Log(objectId, TraceEvent.ConditionalTransition, TraceSeverity.Low, () =>
+						Tracer.Log(objectId, TraceEvent.PerformConditionalTransition, TraceSeverity.Info, () =>
 							{
 								string transitionName = "";
 								if (transitionId != null)
@@ -684,7 +685,7 @@ namespace Calbetro.Tracker.Core
 			if (eventTask == null)
 				eventTask = context.Model.GetFact(eventId, Names.Workflow.EventTask);
 
-			if (!taskData.ContainsKey(Names.Prototype.Title.LocalName))
+			if (!taskData.ContainsKey(Platform.Core.Names.Prototype.Title.LocalName))
 			{
 				var factTuple = ComplexLiteralManager.CreateLiteral(objectId, eventId);
 				// Without an explicit title, the title generated for the (object, event) pair is
@@ -692,7 +693,7 @@ namespace Calbetro.Tracker.Core
 				var title = Serializer.QueryFact(context, factTuple, Names.TrackerObject.AutoGeneratedSubtaskTitle).GetValueOrDefault<String>();
 				if (!String.IsNullOrEmpty(title))
 				{
-					taskData[Names.Prototype.Title.LocalName] = title;
+					taskData[Platform.Core.Names.Prototype.Title.LocalName] = title;
 				}
 			}
 
@@ -719,7 +720,7 @@ namespace Calbetro.Tracker.Core
 				CheckCreatedSubtask(context, subTaskId);
 				if (eventTask != null)
 				{
-					var assignee = context.Model.GetFact(subTaskId, Names.UserTask.TaskAssignee);
+					var assignee = context.Model.GetFact(subTaskId, Platform.Core.Names.UserTask.TaskAssignee);
 					result.AddRange(CreateEventSubtasks(context, eventTask, subTaskId, containerId, assignee));
 				}
 			}
@@ -730,7 +731,7 @@ namespace Calbetro.Tracker.Core
 		{
 			var result = new List<QName>();
 			// An assignee set directly on the parent task is copied to each nested subtask.
-			var fixedAssignee = context.Model.GetAxiom(parentTask, Names.UserTask.TaskAssignee);
+			var fixedAssignee = context.Model.GetAxiom(parentTask, Platform.Core.Names.UserTask.TaskAssignee);
 			foreach (var subtaskId in context.Model.GetFacts(eventTask, Names.Workflow.EventTaskSubtask).ToArray())
 			{
 				QName taskId = null;
@@ -738,7 +739,7 @@ namespace Calbetro.Tracker.Core
 				{
 					var taskData = new Dictionary<string, object>();
 					if (fixedAssignee != null)
-						taskData[Names.UserTask.TaskAssignee.LocalName] = fixedAssignee.ToClientString();
+						taskData[Platform.Core.Names.UserTask.TaskAssignee.LocalName] = fixedAssignee.ToClientString();
 					taskId = DoCreateSubTask(mainContext, parentTask, containerId, taskData);
 					ApplySubtaskTriggers(mainContext, taskId, subtaskId, defaultAssignee, false);
 					mainContext.Commit();
@@ -759,26 +760,26 @@ namespace Calbetro.Tracker.Core
 		{
 			if (taskData == null)
 				taskData = new Dictionary<string, object>();
-			if (!taskData.ContainsKey(Names.UserTask.TaskAssignee.LocalName))
+			if (!taskData.ContainsKey(Platform.Core.Names.UserTask.TaskAssignee.LocalName))
 			{
 				var rootTaskId = parentId;
 				while (true)
 				{
-					var nextTaskId = context.Model.GetFact(rootTaskId, Names.UserTask.TaskParent);
+					var nextTaskId = context.Model.GetFact(rootTaskId, Platform.Core.Names.UserTask.TaskParent);
 					if (nextTaskId == null || nextTaskId.Equals(rootTaskId))
 						break;
 					rootTaskId = nextTaskId;
 				}
-				taskData[Names.UserTask.TaskAssignee.LocalName] = context.Model.GetFact(rootTaskId, Names.Prototype.Creator).ToClientString();
+				taskData[Platform.Core.Names.UserTask.TaskAssignee.LocalName] = context.Model.GetFact(rootTaskId, Platform.Core.Names.Prototype.Creator).ToClientString();
 			}
-			if (!taskData.ContainsKey(Names.Prototype.Title.LocalName))
-				taskData[Names.Prototype.Title.LocalName] = "subtask";
+			if (!taskData.ContainsKey(Platform.Core.Names.Prototype.Title.LocalName))
+				taskData[Platform.Core.Names.Prototype.Title.LocalName] = "subtask";
 			if (containerId != null)
-				taskData[Names.Container.ContainerObject.LocalName] = containerId;
-			taskData[Names.UserTask.TaskParent.LocalName] = parentId;
-			if (!taskData.ContainsKey(Names.UserTask.TaskStatus.LocalName))
-				taskData[Names.UserTask.TaskStatus.LocalName] = Names.UserTask.TaskStatusNotStarted.ToClientString();
-			return userTaskManager.CreateTrackerTask(context, taskData.GetValueOrDefault<string>(Names.Common.Id.LocalName).ToQName(), context.AccountId, taskData);
+				taskData[Platform.Core.Names.Container.ContainerObject.LocalName] = containerId;
+			taskData[Platform.Core.Names.UserTask.TaskParent.LocalName] = parentId;
+			if (!taskData.ContainsKey(Platform.Core.Names.UserTask.TaskStatus.LocalName))
+				taskData[Platform.Core.Names.UserTask.TaskStatus.LocalName] = Platform.Core.Names.UserTask.TaskStatusNotStarted.ToClientString();
+			return userTaskManager.CreateTrackerTask(context, taskData.GetValueOrDefault<string>(Platform.Core.Names.Common.Id.LocalName).ToQName(), context.AccountId, taskData);
 		}
 
 		/// <summary>
@@ -789,13 +790,13 @@ namespace Calbetro.Tracker.Core
 		private void ApplySubtaskTriggers(RequestContext context, QName subtaskId, QName eventId, QName defaultAssignee, bool mainTask)
 		{
 			var filledFields = mainTask ? autoFillFieldManager.ApplyEventTaskTriggers(context, subtaskId, eventId) : autoFillFieldManager.ApplyEventSubtaskTriggers(context, subtaskId, eventId);
-			var autoFilledAssignee = filledFields.Contains(Names.UserTask.TaskAssignee);
+			var autoFilledAssignee = filledFields.Contains(Platform.Core.Names.UserTask.TaskAssignee);
 			var userInput = new Dictionary<string, object>();
-			var assignee = context.Model.GetFact(subtaskId, Names.UserTask.TaskAssignee);
+			var assignee = context.Model.GetFact(subtaskId, Platform.Core.Names.UserTask.TaskAssignee);
 			if (defaultAssignee != null && !autoFilledAssignee && assignee == null)
-				context.Model.ReplaceFactObject(subtaskId, Names.UserTask.TaskAssignee, defaultAssignee);
+				context.Model.ReplaceFactObject(subtaskId, Platform.Core.Names.UserTask.TaskAssignee, defaultAssignee);
 			if (assignee != null)
-			userInput[Names.UserTask.TaskAssignee.LocalName] = assignee.ToClientString();
+			userInput[Platform.Core.Names.UserTask.TaskAssignee.LocalName] = assignee.ToClientString();
 			
 			userTaskManager.ProcessEditedAssignees(context, subtaskId, userInput, null);
 		}
@@ -807,12 +808,12 @@ namespace Calbetro.Tracker.Core
 		private void CheckCreatedSubtask(RequestContext context, QName subtaskId)
 		{
 			var violations = new List<QName>();
-			var assignee = context.Axioms.GetFact(subtaskId, Names.UserTask.TaskAssignee);
+			var assignee = context.Axioms.GetFact(subtaskId, Platform.Core.Names.UserTask.TaskAssignee);
 			if (assignee == null)
-				violations.Add(Names.UserTask.TaskAssignee);
-			var titleLiteral = context.Axioms.GetFact(subtaskId, Names.Prototype.Title);
+				violations.Add(Platform.Core.Names.UserTask.TaskAssignee);
+			var titleLiteral = context.Axioms.GetFact(subtaskId, Platform.Core.Names.Prototype.Title);
 			if (titleLiteral == null || (titleLiteral.IsLiteral<string>() && String.IsNullOrEmpty(titleLiteral.GetValue<string>())))
-				violations.Add(Names.Prototype.Title);
+				violations.Add(Platform.Core.Names.Prototype.Title);
 			if (violations.Count == 0)
 				return;
 			throw new WorkflowSubtaskInvalidException(violations);
@@ -827,14 +828,14 @@ namespace Calbetro.Tracker.Core
 		{
 			var essence = (EmailServiceManager.EmailServiceEssence)sender;
 			var containerId = essence.ContainerId;
-			if (!e.SystemContext.Model.HasAxiom(containerId, Names.Common.A, Names.Tracker.TrackerTemplate)) return;
+			if (!e.SystemContext.Model.HasAxiom(containerId, Logics.Names.Common.A, Names.Tracker.TrackerTemplate)) return;
 
 			var creationParams = essence.CreationParams;
 			var taskData = new Dictionary<string, object>
 				{
-					{Names.Prototype.Title.LocalName, e.Message.Subject},
-					{Names.UI.Description.LocalName, e.Message.Body},
-					{Names.Container.ContainerObject.LocalName, containerId.ToClientString()},
+					{Platform.Core.Names.Prototype.Title.LocalName, e.Message.Subject},
+					{Platform.Core.Names.UI.Description.LocalName, e.Message.Body},
+					{Platform.Core.Names.Container.ContainerObject.LocalName, containerId.ToClientString()},
 				};
 			if (creationParams.RequestorProperty != null)
 				taskData[creationParams.RequestorProperty.LocalName] = EmailServiceManager.EmailServiceEssence.GenerateRequestorField(e.Message);
@@ -852,14 +853,14 @@ namespace Calbetro.Tracker.Core
 
 		private string TrackerObjectCreator(RequestContext context, IDictionary<string, object> objectData)
 		{
-			var prototype = objectData.TakeValueOrDefault<string>(Names.Prototype.PrototypeObject.ToClientString());
+			var prototype = objectData.TakeValueOrDefault<string>(Platform.Core.Names.Prototype.PrototypeObject.ToClientString());
 			return CreateObject(context, null, prototype, objectData);
 		}
 
 		private void TrackerObjectUpdator(RequestContext context, string id, IDictionary<string, object> objectData)
 		{
-			objectData.Remove(Names.Prototype.PrototypeObject.ToClientString());
-			Application.Instance.UserObjectManager.Edit(context, id, objectData);
+			objectData.Remove(Platform.Core.Names.Prototype.PrototypeObject.ToClientString());
+			Platform.Core.Application.Instance.UserObjectManager.Edit(context, id, objectData);
 		}
 		#endregion
 		#region Private fields & properties

@@ -9,11 +9,11 @@ namespace Calbetro.Tracker.Core
 	using Calbetro.Platform.DomainModel;
 	using Ionic.Zip;
 	using Logics;
-	using Platform.Infrastructure;
 	using Tracker.DomainModel;
 	using Calbetro.Tracker.DomainModel.Transfer;
 	using Common;
 	using Newtonsoft.Json;
+	using ClientJsonSerializer = Calbetro.Platform.Infrastructure.ClientJsonSerializer;
 
 	/// <summary>
 	/// Export configuration manager.
@@ -29,13 +29,13 @@ namespace Calbetro.Tracker.Core
 		/// <param name="qPrototype">Q prototype.</param>
 		public byte[] ExportApp(RequestContext ctx, QName qApp, QName qPrototype)
 		{
-			var manager = Application.Instance;
+			var manager = Platform.Core.Application.Instance;
 			var prototype = manager.UserObjectManager.Get(ctx, qPrototype.ToClientString());
 			var app = manager.ContainerManager.GetAbstractContainer(ctx, qApp.ToClientString());
 			var properties = GetProperties(ctx, qPrototype);
 			var workflow = Application.Instance.WorkflowManager.GetInstanceWorkflowConfiguration(ctx, qPrototype);
 			var form = manager.FormLayoutManager.GetFormLayout(ctx, qPrototype);
-			var securityContainerId = ctx.Model.GetFact(qApp, Names.Container.Security);
+			var securityContainerId = ctx.Model.GetFact(qApp, Platform.Core.Names.Container.Security);
 			var security = manager.ContainerSecurityManager.GetContainerRoles(ctx, securityContainerId);
 			var streams = new Dictionary<string, byte[]>();
 			this.FillWorkflowConfigurationStreams(ctx, streams, workflow);
@@ -49,7 +49,7 @@ namespace Calbetro.Tracker.Core
 					AppName = Serializer.GetInstanceName(ctx, qApp),
 					Container = qApp.ToClientString(),
 					PrototypeType = form.ItemType,
-					Version = manager.UserDataManager.GetCurrentUserInfo(ctx).GetValueOrDefault("version")
+					Version = manager.UserDataManager.GetCurrentUserInfo(ctx).GetValueOrDefault<string>("version")
 				};
 			var datasets = this.GetListsConfiguration(ctx, qApp.ToClientString());
 			using (var exportedZip = new MemoryStream())
@@ -109,11 +109,11 @@ namespace Calbetro.Tracker.Core
 
 		private List<DatasetSettings> GetListsConfiguration(RequestContext context, string containerId)
 		{
-			var datasets = Application.Instance.DataSetManager.List(context, containerId).ToList();
+			var datasets = Platform.Core.Application.Instance.DataSetManager.List(context, containerId).ToList();
 			var result = new List<DatasetSettings>();
 			foreach (var dataset in datasets)
 			{
-				var id = dataset.GetValueOrDefault("id").ToQName();
+				var id = dataset.GetValueOrDefault<string>("id").ToQName();
 				var config = this.GetDataSetConfiguration(context, id);
 				if (config != null)
 				{
@@ -126,7 +126,7 @@ namespace Calbetro.Tracker.Core
 
 		private DatasetSettings GetDataSetConfiguration(RequestContext context, QName datasetId)
 		{
-			var datasetconfiguration = Application.Instance.DatasetConfigurationManager.GetConfiguration(context, datasetId);
+			var datasetconfiguration = Platform.Core.Application.Instance.DatasetConfigurationManager.GetConfiguration(context, datasetId);
 			var id = datasetconfiguration.Id;
 			var name = datasetconfiguration.Name;
 			var uid = datasetconfiguration.Uid;
@@ -227,7 +227,7 @@ namespace Calbetro.Tracker.Core
 			return new TransferInstance
 			{
 				RelativeId = id,
-				PersistentId = context.Model.GetFact<string>(id, Names.Common.Uid),
+				PersistentId = context.Model.GetFact<string>(id, Platform.Core.Names.Common.Uid),
 				Name = Serializer.GetInstanceName(context, id)
 			};
 		}
@@ -270,11 +270,11 @@ namespace Calbetro.Tracker.Core
 		/// <param name="qPrototype">Q prototype.</param>
 		public List<ImportPropertyModel> GetProperties(RequestContext ctx, QName qPrototype)
 		{
-			var properties = ctx.Model.GetFacts(qPrototype, Names.Prototype.CustomProperty);
+			var properties = ctx.Model.GetFacts(qPrototype, Platform.Core.Names.Prototype.CustomProperty);
 			var result = new List<ImportPropertyModel>();
 			foreach (var item in properties)
 			{
-				var description = Application.Instance.PropertyManager.GetUserProperty(ctx, item);
+				var description = Platform.Core.Application.Instance.PropertyManager.GetUserProperty(ctx, item);
 				result.Add(new ImportPropertyModel(description));
 			}
 			return result;
@@ -295,21 +295,21 @@ namespace Calbetro.Tracker.Core
 			{
 				foreach (var template in templates)
 				{
-					var templateId = template.GetValueOrDefault("id");
-					var stream = AttachmentManager.GetStreamSimple(ctx.Model, templateId.ToQName(), Names.Prototype.TemplateFileStreamId).ToArray();
-					var axiom = Axioms.GetAxiom(ctx.Model, templateId.ToQName(), Names.Prototype.TemplateFileId);
+					var templateId = template.GetValueOrDefault<string>("id");
+					var stream = AttachmentManager.GetStreamSimple(ctx.Model, templateId.ToQName(), Platform.Core.Names.Prototype.TemplateFileStreamId).ToArray();
+					var axiom = Axioms.GetAxiom(ctx.Model, templateId.ToQName(), Platform.Core.Names.Prototype.TemplateFileId);
 					var fileName = axiom.LocalName;
 					// Template files are stored under the local name of their file id. Add throws
 					// if two templates share it.
 					streams.Add(fileName, stream);
 					result.Add(new ExportTemplate
 						{
-							Expression = template.GetValueOrDefault("exportNameRule"),
-							Fid = template.GetValueOrDefault("fid"),
-							Id = template.GetValueOrDefault("id").ToQName(),
-							HttpUri = template.GetValueOrDefault("httpUri"),
-							StreamId = template.GetValueOrDefault("streamId"),
-							FileName = template.GetValueOrDefault("fileName")
+							Expression = template.GetValueOrDefault<string>("exportNameRule"),
+							Fid = template.GetValueOrDefault<string>("fid"),
+							Id = template.GetValueOrDefault<string>("id").ToQName(),
+							HttpUri = template.GetValueOrDefault<string>("httpUri"),
+							StreamId = template.GetValueOrDefault<string>("streamId"),
+							FileName = template.GetValueOrDefault<string>("fileName")
 						});
 				}
 			}
@@ -461,15 +461,15 @@ namespace Calbetro.Tracker.Core
 				QName prototypeId;
 				if (createNewApp)
 				{
-					prototypeId = transferModel.Config.PrototypeType != PrototypeKind.Tracker ? 
-					              Application.Instance.PrototypeManager.Create(
+					prototypeId = transferModel.Config.PrototypeType != PrototypeKind.TrackerObject ? 
+					              Platform.Core.Application.Instance.PrototypeManager.Create(
 						              ctx,
 						              null,
-						              Names.UserObject.UserObjectTemplate,
+						              Platform.Core.Names.UserObject.UserObjectTemplate,
 						              new Dictionary<string, object>
 						              {
 						              	{ "name", configuration.AppConfig.PrototypeName }
-						              }) : Application.Instance.TrackerObjectManager.CreatePrototype(ctx, null, new Dictionary<string, object> { { "name", configuration.AppConfig.PrototypeName } }).ToQName();
+						              }).ToQName() : Application.Instance.TrackerObjectManager.CreatePrototype(ctx, null, new Dictionary<string, object> { { "name", configuration.AppConfig.PrototypeName } }).ToQName();
 					// The transfer context must be built before the workflow and security steps.
 					// Both of them rewrite account ids through its UsersMap.
 					ctx.TransferContext = this.BuildTransferContext(ctx, prototypeId, transferModel.Users, transferModel.Properties);
@@ -478,12 +478,12 @@ namespace Calbetro.Tracker.Core
 				}
 				else
 				{
-					prototypeId = ctx.Model.GetFact(container, Names.Container.PrototypeId);
+					prototypeId = ctx.Model.GetFact(container, Platform.Core.Names.Container.PrototypeId);
 					ctx.TransferContext = this.BuildTransferContext(ctx, prototypeId, transferModel.Users, transferModel.Properties);
 				}
 				// The kind is read from the target container. For a new application this is the
 				// container just created, so the check below applies only to existing ones.
-				var prototypeType = ctx.Model.HasAxiom(container, Calbetro.Logics.Names.Common.A, Names.Library.LibraryTemplate) ? PrototypeKind.Library : PrototypeKind.Tracker;
+				var prototypeType = ctx.Model.HasAxiom(container, Calbetro.Logics.Names.Common.A, Platform.Core.Names.Library.LibraryTemplate) ? PrototypeKind.LibraryTemplate : PrototypeKind.TrackerObject;
 				configuration.AppConfig.PrototypeType = prototypeType;
 				// Importing into an existing application of the other kind is refused before any
 				// item is written.
@@ -500,7 +500,7 @@ namespace Calbetro.Tracker.Core
 				}
 				if (transferModel.Form != null)
 				{
-					Application.Instance.FormLayoutManager.EditFormLayout(ctx, prototypeId, transferModel.Form);
+					Platform.Core.Application.Instance.FormLayoutManager.EditFormLayout(ctx, prototypeId, transferModel.Form);
 				}
 				// Templates are imported before the workflow because this step fills
 				// ExportTemplateIdsMap. The workflow notifications are then repointed to the new
@@ -544,13 +544,13 @@ namespace Calbetro.Tracker.Core
 
 		private void ImportLists(RequestContext context, QName prototypeId, QName containerId, IEnumerable<DatasetSettings> listsConfiguration, bool isNewApp)
 		{
-			var datasetManager = Application.Instance.DatasetConfigurationManager;
+			var datasetManager = Platform.Core.Application.Instance.DatasetConfigurationManager;
 			// Every existing list in the container is deleted before the archived ones are
 			// created.
 			datasetManager.DeleteAll(context, containerId);
 
 			var uids = new Dictionary<string, QName>();
-			var statements = Matchers.GetStatementsForPredicate(context.Axioms, Names.Common.Uid);
+			var statements = Matchers.GetStatementsForPredicate(context.Axioms, Platform.Core.Names.Common.Uid);
 
 			// Maps each persistent Uid to the local subject that holds it. When a Uid appears more
 			// than once, the last one wins.
@@ -700,7 +700,7 @@ namespace Calbetro.Tracker.Core
 		{
 			// All custom property links are removed from the prototype first. Only properties in
 			// the archive are linked back.
-			ctx.Model.RemoveFactObjects(prototype, Names.Prototype.CustomProperty);
+			ctx.Model.RemoveFactObjects(prototype, Platform.Core.Names.Prototype.CustomProperty);
 			foreach (var item in properties)
 			{
 				var id = item.Id;
@@ -712,17 +712,17 @@ namespace Calbetro.Tracker.Core
 				{
 					switch (resolve)
 					{
-						case ImportConflictResolveType.Throw:
+						case ImportConflictResolveType.AbortOperation:
 							{
 								throw new PropertyWithThisIdAlreadyExists(id);
 							}
-						case ImportConflictResolveType.Overwrite:
+						case ImportConflictResolveType.Rewrite:
 							{
-								Application.Instance.PropertyManager.EditUserProperty(ctx, id, property);
-								ctx.Model.AddFact(prototype, Names.Prototype.CustomProperty, id.ToQName());
+								Platform.Core.Application.Instance.PropertyManager.EditUserProperty(ctx, id, property);
+								ctx.Model.AddFact(prototype, Platform.Core.Names.Prototype.CustomProperty, id.ToQName());
 								continue;
 							}
-						case ImportConflictResolveType.Skip:
+						case ImportConflictResolveType.UseCurrent:
 							{
 								return;
 							}
@@ -734,8 +734,8 @@ namespace Calbetro.Tracker.Core
 				}
 				// A property with no clash is created under the exported id, and the id that is
 				// returned is linked to the prototype.
-				var newId = Application.Instance.PropertyManager.CreateUserProperty(ctx, id, property);
-				ctx.Model.AddFact(prototype, Names.Prototype.CustomProperty, newId.ToQName());
+				var newId = Platform.Core.Application.Instance.PropertyManager.CreateUserProperty(ctx, id, property);
+				ctx.Model.AddFact(prototype, Platform.Core.Names.Prototype.CustomProperty, newId.ToQName());
 			}
 		}
 
@@ -756,7 +756,7 @@ namespace Calbetro.Tracker.Core
            // Both imported property ids and the prototype's own properties count as valid actors,
            // so role and assignee entries that name a property are kept.
            var transferedProperties = new HashSet<string>(properties.Select(x => x.Id));
-		    var objectProperties = ctx.Model.GetFacts(qPrototype, Names.Prototype.PrototypeProperty);
+		    var objectProperties = ctx.Model.GetFacts(qPrototype, Platform.Core.Names.Prototype.PrototypeProperty);
 		    foreach (var item in objectProperties)
 		    {
 		        transferedProperties.Add(item.ToClientString());
@@ -817,7 +817,7 @@ namespace Calbetro.Tracker.Core
 			// both case-insensitive, taking the first hit. Users with no match are left out of the
 			// map.
 			var result = new Dictionary<string, string>();
-			var users = this.DictionaryToTransferUserModel(Application.Instance.AccountManager.ListAccounts(ctx));
+			var users = this.DictionaryToTransferUserModel(Platform.Core.Application.Instance.AccountManager.ListAccounts(ctx));
 			foreach (var transferedUser in transferedUsers)
 			{
 				string user = null;
@@ -876,7 +876,7 @@ namespace Calbetro.Tracker.Core
 				localData.Add("roleMember", cUsers);
 				correctGroups.Add(localData);
 			}	
-			Application.Instance.ContainerSecurityManager.SetSecurityConfiguration(ctx, container, correctGroups);
+			Platform.Core.Application.Instance.ContainerSecurityManager.SetSecurityConfiguration(ctx, container, correctGroups);
 		}
 
 		/// <summary>
@@ -889,7 +889,7 @@ namespace Calbetro.Tracker.Core
 		private void ExportTemplatesImport(RequestContext ctx, QName prototypeId, IEnumerable<ExportTemplate> exportTemplates, ImportConflictResolveType resolve)
 		{
 			var newExportTemplates = new List<Dictionary<string, object>>();
-			var prototypeExportTemplates = new HashSet<QName>(ctx.Model.GetFacts(prototypeId, Names.Prototype.WordTemplate));
+			var prototypeExportTemplates = new HashSet<QName>(ctx.Model.GetFacts(prototypeId, Platform.Core.Names.Prototype.WordTemplate));
 
 			foreach (var item in exportTemplates)
 			{
@@ -909,16 +909,16 @@ namespace Calbetro.Tracker.Core
 
 					switch (resolve)
 					{
-						case ImportConflictResolveType.Skip:
+						case ImportConflictResolveType.UseCurrent:
 							break;
-						case ImportConflictResolveType.Overwrite:
-							var fid = ctx.Model.GetFact<string>(item.Id, Names.Prototype.TemplateFileId);
+						case ImportConflictResolveType.Rewrite:
+							var fid = ctx.Model.GetFact<string>(item.Id, Platform.Core.Names.Prototype.TemplateFileId);
 							if (!fid.Equals(item.Fid))
 							{
 								CreateNewExportTemplateId(ctx, item.Id, newExportTemplate);
 							}
 							break;
-						case ImportConflictResolveType.Throw:
+						case ImportConflictResolveType.AbortOperation:
 							throw new ObjectWithThisIdAlreadyExists(item.Id);
 					}
 				}
@@ -936,12 +936,12 @@ namespace Calbetro.Tracker.Core
 				};
 			// The whole template list is passed in one call, replacing the prototype's export
 			// template settings.
-			Application.Instance.PrototypeManager.EditPrototypeExportTemplate(ctx, wordSettingsConfig, prototypeId, true);
+			Platform.Core.Application.Instance.PrototypeManager.EditPrototypeExportTemplate(ctx, wordSettingsConfig, prototypeId, true);
 		}
 
 		private void CreateNewExportTemplateId(RequestContext ctx, QName templateId, Dictionary<string, object> newExportTemplate)
 		{
-			var newId = ctx.InstanceEditor.CreateSystem(ctx, null, Names.Prototype.TemplateFile, newExportTemplate);
+			var newId = ctx.InstanceEditor.CreateSystem(ctx, null, Platform.Core.Names.Prototype.TemplateFile, newExportTemplate);
 			newExportTemplate["id"] = newId.ToClientString();
 			// Old-to-new ids are recorded here for FixExportTemplateIds. Add throws if the same
 			// old id is mapped twice.
@@ -968,9 +968,9 @@ namespace Calbetro.Tracker.Core
 		{
 			return model.Select(item => new TransferUserModel
 				{ 
-					Id = item.GetValueOrDefault("id"),
-					Email = item.GetValueOrDefault("mbox"),
-					FullName = item.GetValueOrDefault("fullName")
+					Id = item.GetValueOrDefault<string>("id"),
+					Email = item.GetValueOrDefault<string>("mbox"),
+					FullName = item.GetValueOrDefault<string>("fullName")
 				}).ToList();
 		}
 
@@ -995,10 +995,10 @@ namespace Calbetro.Tracker.Core
 			string result = null;
 			switch (prototypeType)
 			{
-				case PrototypeKind.Library:
-					result = Application.Instance.ContainerManager.LibraryManager.Create(ctx, null, config, false);
+				case PrototypeKind.LibraryTemplate:
+					result = Platform.Core.Application.Instance.ContainerManager.LibraryManager.Create(ctx, null, config, false);
 					break;
-				case PrototypeKind.Tracker:
+				case PrototypeKind.TrackerObject:
 					result = Application.Instance.TrackerManager.CreateTracker(ctx, null, config);
 					break;
 			}
@@ -1017,10 +1017,10 @@ namespace Calbetro.Tracker.Core
 		{
 			switch (prototypeType)
 			{
-				case PrototypeKind.Library:
-					((ContainerEditor)Application.Instance.ContainerManager.LibraryManager).Edit(context, qContainer, settings);
+				case PrototypeKind.LibraryTemplate:
+					((ContainerEditor)Platform.Core.Application.Instance.ContainerManager.LibraryManager).Edit(context, qContainer, settings);
 					return;
-				case PrototypeKind.Tracker:
+				case PrototypeKind.TrackerObject:
 					Application.Instance.TrackerManager.EditTracker(context, qContainer.ToClientString(), settings);
 					return;
 			}

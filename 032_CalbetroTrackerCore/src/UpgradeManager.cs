@@ -5,16 +5,13 @@ using System.Text.RegularExpressions;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Export;
-using Calbetro.Platform.Export.Contracts;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Importing;
-using Calbetro.Tracker.Core.TrackerTemplateConfiguration;
 using Calbetro.Tracker.DomainModel;
-using Calbetro.Tracker.DomainModel.MultipleCreate;
-using Calbetro.Platform.Core.Interfaces;
+using ModelManager = Calbetro.Platform.Core.ModelManager;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     #region Classes
 
     /// <summary>
@@ -63,12 +60,12 @@ namespace Calbetro.Tracker.Core
             UpgradeProcessRole(modelManager, oldVersion);
             // The event assignee rule step needs the rule and trigger managers of a fully
             // initialized application, so it is deferred to this event instead of running here.
-            Application.OnInitializationComplete += OnInitializationComplete;
+            Platform.Core.Application.OnInitializationComplete += OnInitializationComplete;
         }
 
         #region Initialization complete post actions
 
-        private void OnInitializationComplete(Application application)
+        private void OnInitializationComplete(Platform.Core.Application application)
         {
             // A default Version is 0.0, which always compares below 1.6.15. The threshold check
             // inside therefore never skips this step, whatever version the data came from.
@@ -93,11 +90,11 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeWorkflowTransaction")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeWorkflowTransaction")))
             {
                 // The results are materialized before facts are removed and added, so the query is
                 // not enumerated while the store changes.
-                var templates = transaction.GetSubjects(Names.Common.A, Names.Workflow.WorkflowTemplate).ToArray();
+                var templates = Logics.ModelExtension.GetSubjects(transaction, Logics.Names.Common.A, Names.Workflow.WorkflowTemplate).ToArray();
                 foreach (var template in templates)
                 {
                     var events = new List<QName>();
@@ -150,13 +147,13 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeWorkflowRestrictionsTransaction")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeWorkflowRestrictionsTransaction")))
             {
                 var rawRestrictions = transaction.GetFacts(Names.Workflow.EventRestriction).Union(
                     transaction.GetFacts(Names.Workflow.TransitionRestriction));
                 foreach (var rawRestriction in rawRestrictions)
                 {
-                    transaction.ReplaceFactObject(rawRestriction, Names.Common.A, Names.Workflow.WorkflowRestriction);
+                    transaction.ReplaceFactObject(rawRestriction, Logics.Names.Common.A, Names.Workflow.WorkflowRestriction);
                 }
 
                 transaction.Commit();
@@ -179,24 +176,24 @@ namespace Calbetro.Tracker.Core
             using (var transaction = Application.Instance.CreateSystemTransactionContext(ConnectionManager.DataModelRawName))
             {
                 var model = transaction.Model;
-                var events = model.GetSubjects(Names.Common.A, Names.Workflow.Event);
+                var events = model.GetSubjects(Logics.Names.Common.A, Names.Workflow.Event);
                 foreach (var qName in events)
                 {
                     var rule = model.GetFacts(qName, key).FirstOrDefault();
                     if (rule != null)
                     {
-                        var ruleText = model.GetFact<string>(rule, Names.Rule.RuleText);
+                        var ruleText = model.GetFact<string>(rule, Platform.Core.Names.Rule.RuleText);
                         if (!string.IsNullOrEmpty(ruleText))
                         {
                             // The rule is unregistered and its statements are removed before the
                             // task is created, so the event never holds both the rule and the
                             // task.
-                            Application.Instance.RuleManager.RemoveRule(transaction, rule);
+                            Platform.Core.Application.Instance.RuleManager.RemoveRule(transaction, rule);
                             model.RemoveStatements(qName, key);
                             // The task name is a new Guid in "N" format, so each event gets its
                             // own task prototype.
                             var task = Platform.Infrastructure.QNames.CreateName(Guid.NewGuid().ToString("N"));
-                            model.AddFact(task, Names.Common.A, Names.Workflow.EventTaskPrototype);
+                            model.AddFact(task, Logics.Names.Common.A, Names.Workflow.EventTaskPrototype);
                             model.AddFact(qName, Names.Workflow.EventTask, task);
 
                             // Rewrites each single "$" that is followed by a non-"$" character
@@ -219,7 +216,7 @@ namespace Calbetro.Tracker.Core
 
                             // The payload is a list with one trigger, which replaces dalnono.assignee
                             // when a workflow subtask is created.
-                            Application.Instance.TriggerManager.EditTriggers(transaction, task, Names.Workflow.EventTaskTrigger, payload);
+                            Platform.Core.Application.Instance.TriggerManager.EditTriggers(transaction, task, Names.Workflow.EventTaskTrigger, payload);
                         }
                     }
                 }
@@ -239,14 +236,14 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeWorkflowTransitionActorTransaction")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeWorkflowTransitionActorTransaction")))
             {
-                var transitions = transaction.GetSubjects(Names.Common.A, Names.Workflow.Transition);
+                var transitions = Logics.ModelExtension.GetSubjects(transaction, Logics.Names.Common.A, Names.Workflow.Transition);
                 foreach (var transition in transitions)
                 {
                     if (!transaction.GetFacts(transition, Names.Workflow.TransitionActor).Any())
                     {
-                        transaction.AddFact(transition, Names.Workflow.TransitionActor, Names.Account.Everyone);
+                        transaction.AddFact(transition, Names.Workflow.TransitionActor, Platform.Core.Names.Account.Everyone);
                     }
                 }
 
@@ -265,14 +262,14 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeProcessRole")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeProcessRole")))
             {
                 var oldAssigneeRole = Names.Workflow.WorkflowPrefix.CreateName("currentSubtaskAssigneeRole");
                 var oldCreatorRole = Names.Workflow.WorkflowPrefix.CreateName("itemCreatorRole");
 
                 // Statements are copied to an array because the loop removes and adds statements
                 // with the same predicate.
-                var facts = transaction.GetStatementsForPredicate(Names.Workflow.TransitionActor).ToArray();
+                var facts = Logics.ModelExtension.GetStatementsForPredicate(transaction, Names.Workflow.TransitionActor).ToArray();
                 foreach (var statement in facts)
                 {
                     var subject = statement.Subject;
@@ -282,12 +279,12 @@ namespace Calbetro.Tracker.Core
                     if (oldAssigneeRole.Equals(@object))
                     {
                         transaction.RemoveStatement(statement);
-                        transaction.AddStatement(subject, Names.Workflow.TransitionActor, Names.UserTask.CurrentSubtaskAssignee);
+                        transaction.AddStatement(subject, Names.Workflow.TransitionActor, Platform.Core.Names.UserTask.CurrentSubtaskAssignee);
                     }
                     if (oldCreatorRole.Equals(@object))
                     {
                         transaction.RemoveStatement(statement);
-                        transaction.AddStatement(subject, Names.Workflow.TransitionActor, Names.Prototype.Creator);
+                        transaction.AddStatement(subject, Names.Workflow.TransitionActor, Platform.Core.Names.Prototype.Creator);
                     }
                 }
 
@@ -307,10 +304,10 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeWorkflowHasAToAxioms")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeWorkflowHasAToAxioms")))
             {
-                var eventsFacts = transaction.GetStatementsForPredicate(Names.Workflow.Events);
-                var transitionsFacts = transaction.GetStatementsForPredicate(Names.Workflow.Transitions);
+                var eventsFacts = Logics.ModelExtension.GetStatementsForPredicate(transaction, Names.Workflow.Events);
+                var transitionsFacts = Logics.ModelExtension.GetStatementsForPredicate(transaction, Names.Workflow.Transitions);
                 var facts = eventsFacts.Union(transitionsFacts);
                 foreach (var statement in facts)
                 {
@@ -320,8 +317,8 @@ namespace Calbetro.Tracker.Core
                     {
                         foreach (var rawObjectItem in rawObject)
                         {
-                            transaction.AddStatement(subject, Names.Common.HasA, rawObjectItem);
-                            transaction.AddStatement(subject, Names.Common.DeleteA, rawObjectItem);
+                            transaction.AddStatement(subject, Logics.Names.Common.HasA, rawObjectItem);
+                            transaction.AddStatement(subject, Logics.Names.Common.DeleteA, rawObjectItem);
                         }
                     }
                 }
@@ -343,23 +340,23 @@ namespace Calbetro.Tracker.Core
 
             using (var context = Application.Instance.CreateSystemTransactionContext())
             {
-                var unusedTemplates = context.Model.GetSubjects(Names.Common.A, Names.Prototype.PrototypeTemplate).ToArray() //All templates
-                    .Where(t => !context.Model.GetSubjects(Names.Container.PrototypeId, t).Any()) //Without their containers
-                    .Where(t => context.Model.HasFact(t, Names.Prototype.Trackable, true)) //That are trackable
+                var unusedTemplates = context.Model.GetSubjects(Logics.Names.Common.A, Platform.Core.Names.Prototype.PrototypeTemplate).ToArray() //All templates
+                    .Where(t => !context.Model.GetSubjects(Platform.Core.Names.Container.PrototypeId, t).Any()) //Without their containers
+                    .Where(t => context.Model.HasFact(t, Platform.Core.Names.Prototype.Trackable, true)) //That are trackable
                     .Where(t => !context.Model.HasFact(t, InstanceEditor.Names.IsSystem, true)) //That are not system templates 
                     .ToArray();
                 foreach (var unusedTemplate in unusedTemplates)
                 {
                     // Every tracker goes into the first workspace template found. When none
                     // exists, no tracker is created at all.
-                    var workspace = context.Model.GetSubjects(Names.Common.A, Names.Workspace.WorkspaceTemplate).FirstOrDefault();
+                    var workspace = context.Model.GetSubjects(Logics.Names.Common.A, Platform.Core.Names.Workspace.WorkspaceTemplate).FirstOrDefault();
                     if (workspace == null)
                     {
                         continue;
                     }
-                    var templateName = context.Model.GetFact(unusedTemplate, Names.Prototype.PrototypeName);
-                    Application.Instance.TrackerManager.CreateTracker(context,
-                        dataFacts: new Dictionary<string, object>
+                    var templateName = context.Model.GetFact(unusedTemplate, Platform.Core.Names.Prototype.PrototypeName);
+                    Application.Instance.TrackerManager.CreateTracker(context, (QName)null,
+                        new Dictionary<string, object>
                         {
                             { Names.Tracker.TrackerPrototype.LocalName, unusedTemplate.ToClientString() },
                             { Names.Tracker.TrackerWorkspace.LocalName, workspace.ToClientString() },
@@ -387,12 +384,12 @@ namespace Calbetro.Tracker.Core
             // rather than once per object.
             var eventTypes = new Dictionary<QName, bool> {};
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeSequentialProcessesToParallel")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeSequentialProcessesToParallel")))
             {
                 var model = transaction;
 
                 
-                var trackedObjects = model.GetSubjects(Names.Common.A, Names.TrackerObject.TrackedObjectTemplate).ToArray();
+                var trackedObjects = Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, Names.TrackerObject.TrackedObjectTemplate).ToArray();
                 foreach (var trackedObject in trackedObjects)
                 {
                     var workflowEvent = model.GetFacts(trackedObject, Names.Workflow.WorkflowEvent).FirstOrDefault();
@@ -422,14 +419,14 @@ namespace Calbetro.Tracker.Core
                             continue;
                         }
                     }
-                    var currentSubtask = model.GetFacts(trackedObject, Names.UserTask.CurrentSubtask).FirstOrDefault();
+                    var currentSubtask = model.GetFacts(trackedObject, Platform.Core.Names.UserTask.CurrentSubtask).FirstOrDefault();
                     
-                    var newToken = Names.CreateName(Guid.NewGuid().ToString("N"));
-                    model.AddFact(newToken, Names.Common.A, WorkflowTokenManager.Names.TokenPrototype);
+                    var newToken = Logics.Names.CreateName(Guid.NewGuid().ToString("N"));
+                    model.AddFact(newToken, Logics.Names.Common.A, WorkflowTokenManager.Names.TokenPrototype);
                     model.AddFact(newToken, Names.Workflow.WorkflowEvent, workflowEvent);
                     if (currentSubtask != null)
                     {
-                        model.AddFact(newToken, Names.UserTask.CurrentSubtask, currentSubtask);
+                        model.AddFact(newToken, Platform.Core.Names.UserTask.CurrentSubtask, currentSubtask);
                     }
                     model.AddFact(trackedObject, Names.Workflow.WorkflowToken, newToken);
                 }
@@ -449,17 +446,17 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeAutoTransitionsWithEvents")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeAutoTransitionsWithEvents")))
             {
                 var model = transaction;
-                var dateQueueTimings = model.GetStatementsForPredicate(TimebasedTransitionQueue.Names.TransitionDateQueueReversePredicate).ToArray();
+                var dateQueueTimings = Logics.ModelExtension.GetStatementsForPredicate(model, TimebasedTransitionQueue.Names.TransitionDateQueueReversePredicate).ToArray();
 
                 foreach (var dateQueueTiming in dateQueueTimings)
                 {
                     var trackedObject = dateQueueTiming.Object;
                     // Entries whose object is not a tracked object, or has no token, keep their
                     // current target.
-                    if (model.HasFact(trackedObject, Names.Common.A, Names.TrackerObject.TrackedObjectTemplate))
+                    if (Logics.ModelExtension.HasFact(model, trackedObject, Logics.Names.Common.A, Names.TrackerObject.TrackedObjectTemplate))
                     {
                         var trackedObjectToken = model.GetFacts(trackedObject, Names.Workflow.WorkflowToken).FirstOrDefault();
                         if (trackedObjectToken != null)
@@ -484,7 +481,7 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Names.CreateConstant("UpgradeWorkflowUid")))
+            using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeWorkflowUid")))
             {
                 var model = transaction;
                 // The subjects are materialized per class before the Uid facts are written.
@@ -492,13 +489,13 @@ namespace Calbetro.Tracker.Core
 
                 foreach (var template in templates)
                 {
-                    foreach (var subject in model.GetSubjects(Names.Common.A, template).ToArray())
+                    foreach (var subject in Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, template).ToArray())
                     {
-                        var hasUid = model.GetFacts(subject, Names.Common.Uid).Any();
+                        var hasUid = model.GetFacts(subject, Platform.Core.Names.Common.Uid).Any();
                         if (!hasUid)
                         {
                             //Replacing with no check since we check if subject has uid by our own hands
-                            model.ReplaceFactObject(subject, Names.Common.Uid, Guid.NewGuid().ToString("N"));
+                            model.ReplaceFactObject(subject, Platform.Core.Names.Common.Uid, Guid.NewGuid().ToString("N"));
                         }
                     }
                 }
@@ -518,26 +515,26 @@ namespace Calbetro.Tracker.Core
             {
                 return;
             }
-            var urlPath = Names.Requestor.RequestorWorkspacePrefix.CreateName("urlPath");
-            var displayProps = Names.Requestor.RequestorWorkspacePrefix.CreateName("displayProperties");
-            var userProp = Names.Requestor.RequestorWorkspacePrefix.CreateName("userProperty");
-            var ind = Names.Requestor.RequestorWorkspacePrefix.CreateName("index");
-            var dispMode = Names.Requestor.RequestorWorkspacePrefix.CreateName("displayMode");
-            var commentsDisplay = Names.Requestor.RequestorWorkspacePrefix.CreateName("commentsDisplay");
-            var attachmentsDisplay = Names.Requestor.RequestorWorkspacePrefix.CreateName("attachmentsDisplay");
-            var workflowDisplay = Names.Requestor.RequestorWorkspacePrefix.CreateName("workflowDisplay");
-            var invisible = Names.Requestor.RequestorWorkspacePrefix.CreateName("invisible");
-            var readonlyName = Names.Requestor.RequestorWorkspacePrefix.CreateName("readonly");
-            var appContainer = Names.Requestor.RequestorWorkspacePrefix.CreateName("externalAppContainer");
-            var appName = Names.Requestor.RequestorWorkspacePrefix.CreateName("externalAppPrototypeName");
-            var workspaceTitle = Names.Requestor.RequestorWorkspaceTitle;
-            var workspaceDescription = Names.Requestor.RequestorWorkspaceDescription;
-            var reqestorDataset = Names.Requestor.RequestorApplicationDataset;
+            var urlPath = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("urlPath");
+            var displayProps = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("displayProperties");
+            var userProp = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("userProperty");
+            var ind = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("index");
+            var dispMode = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("displayMode");
+            var commentsDisplay = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("commentsDisplay");
+            var attachmentsDisplay = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("attachmentsDisplay");
+            var workflowDisplay = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("workflowDisplay");
+            var invisible = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("invisible");
+            var readonlyName = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("readonly");
+            var appContainer = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("externalAppContainer");
+            var appName = Platform.Core.Names.Requestor.RequestorWorkspacePrefix.CreateName("externalAppPrototypeName");
+            var workspaceTitle = Platform.Core.Names.Requestor.RequestorWorkspaceTitle;
+            var workspaceDescription = Platform.Core.Names.Requestor.RequestorWorkspaceDescription;
+            var reqestorDataset = Platform.Core.Names.Requestor.RequestorApplicationDataset;
             using (var transaction = Application.Instance.CreateSystemTransactionContext())
             {
                 var model = transaction.Model;
 
-                var reqWorkspaces = model.GetSubjects(Names.Common.A, Names.Requestor.RequestorWorkspaceClass);
+                var reqWorkspaces = model.GetSubjects(Logics.Names.Common.A, Platform.Core.Names.Requestor.RequestorWorkspaceClass);
                 foreach (var reqWorkspace in reqWorkspaces)
                 {
                     // These workspace-level settings are dropped without replacement.
@@ -546,7 +543,7 @@ namespace Calbetro.Tracker.Core
                     model.RemoveFactObjects(reqWorkspace, attachmentsDisplay);
                     model.RemoveFactObjects(reqWorkspace, workflowDisplay);
                 
-                    var reqApps = model.GetAxioms(reqWorkspace, Names.Requestor.RequestorWorkspaceApp);
+                    var reqApps = model.GetAxioms(reqWorkspace, Platform.Core.Names.Requestor.RequestorWorkspaceApp);
                     foreach (var reqApp in reqApps)
                     {
 
@@ -567,7 +564,7 @@ namespace Calbetro.Tracker.Core
                             model.RemoveFactObjects(reqElement, dispMode);
                             model.RemoveFactObjects(reqElement, invisible);
                             model.RemoveFactObjects(reqElement, readonlyName);
-                            model.RemoveFactObjects(reqElement, Names.Common.A);
+                            model.RemoveFactObjects(reqElement, Logics.Names.Common.A);
                         }
                         model.RemoveFactObjects(reqApp, displayProps);
 
@@ -577,7 +574,7 @@ namespace Calbetro.Tracker.Core
                         {
                             // Datasets are deleted through the dataset manager before the app's
                             // links to them are removed.
-                            Application.Instance.DatasetConfigurationManager.Delete(transaction, dataset, false);
+                            Platform.Core.Application.Instance.DatasetConfigurationManager.Delete(transaction, dataset, false);
                         }
                         model.RemoveFactObjects(reqApp, reqestorDataset);
                     }
@@ -592,25 +589,25 @@ namespace Calbetro.Tracker.Core
             // then gets its own transaction, so a failure keeps the templates already committed.
             using (var transaction = Core.Application.Instance.CreateSystemQueryContext())
             {
-                foreach (var trackerTemplate in transaction.Model.GetSubjects(Names.Common.A, Names.Tracker.TrackerTemplate).ToArray())
+                foreach (var trackerTemplate in transaction.Model.GetSubjects(Logics.Names.Common.A, Names.Tracker.TrackerTemplate).ToArray())
                 {
                     using (var sandboxTransaction = Application.Instance.CreateSystemTransactionContext())
                     {
                         var sandboxModel = sandboxTransaction.Model;
-                        var sandboxDatasets = sandboxModel.GetSubjects(Names.Dataset.Container, trackerTemplate);
+                        var sandboxDatasets = sandboxModel.GetSubjects(Platform.Core.Names.Dataset.Container, trackerTemplate);
                         foreach (var sandboxDataset in sandboxDatasets)
                         {
                             // Only datasets shared with Requestors are deleted. Other datasets in
                             // the container stay.
-                            if (sandboxModel.HasFact(sandboxDataset, Names.Dataset.DataSetSharedWith, Names.Account.Requestors))
+                            if (sandboxModel.HasFact(sandboxDataset, Platform.Core.Names.Dataset.DataSetSharedWith, Platform.Core.Names.Account.Requestors))
                             {
-                                Application.Instance.DatasetConfigurationManager.Delete(sandboxTransaction, sandboxDataset, false);
+                                Platform.Core.Application.Instance.DatasetConfigurationManager.Delete(sandboxTransaction, sandboxDataset, false);
                             }
                         }
                         var prototypeForDataset = sandboxModel.GetFact(trackerTemplate, Names.Tracker.TrackerPrototype);
                         // Clones the RequestorItems dataset into the tracker template, bound to
                         // the template's tracker prototype, replacing the one deleted above.
-                        Application.Instance.DatasetConfigurationManager.Clone(sandboxTransaction, sandboxTransaction, Names.Tracker.RequestorItems, null, trackerTemplate, trackerTemplate, prototypeForDataset);
+                        Platform.Core.Application.Instance.DatasetConfigurationManager.Clone(sandboxTransaction, sandboxTransaction, Names.Tracker.RequestorItems, null, trackerTemplate, trackerTemplate, prototypeForDataset);
                         sandboxTransaction.Commit();
                     }
                 }

@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Web;
 using System.Web.Helpers;
 using System.Xml;
 using System.Xml.Linq;
@@ -19,12 +20,16 @@ using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Tracker.DomainModel;
 using Newtonsoft.Json.Linq;
+using HttpMethod = Calbetro.Tracker.DomainModel.HttpMethod;
+using ParseMethod = Calbetro.Tracker.DomainModel.ParseMethod;
+using WebServiceCallResponse = Calbetro.Tracker.DomainModel.WebServiceCallResponse;
+using WebServiceCallRequest = Calbetro.Tracker.DomainModel.WebServiceCallRequest;
 using RestSharp;
 using RestSharp.Authenticators;
-using RestSharp.Contrib;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     public class WebServiceCallClient
     {
         private const string Completed = "http://calbetro.com/text/dalnono/platform/webServiceCall/result#completed";
@@ -53,7 +58,7 @@ namespace Calbetro.Tracker.Core
             var client = new RestClient(uri);
             switch (config.AuthenticationMode)
             {
-                case AuthenticationMode.HttpBasic:
+                case AuthenticationMode.Basic:
                     {
                         client.Authenticator = new HttpBasicAuthenticator(config.UserCredentials.Token, config.UserCredentials.Secret);
                         break;
@@ -72,7 +77,7 @@ namespace Calbetro.Tracker.Core
                             config.OAuthAccessCredentials.Secret);
                         break;
                     }
-                case AuthenticationMode.HMac:
+                case AuthenticationMode.Hmac:
                     {
                         client.Authenticator = new HttpBasicAuthenticator(config.UserCredentials.Token, config.UserCredentials.Secret);
                         break;
@@ -112,10 +117,10 @@ namespace Calbetro.Tracker.Core
                     }
                     switch (rule.Method)
                     {
-                        case ParseMethod.WholeBody:
+                        case ParseMethod.AsIs:
                             propertyValues.Add(callResult.Body);
                             break;
-                        case ParseMethod.XmlXPath:
+                        case ParseMethod.XPath:
                             var document = XDocument.Parse(callResult.Body);
                             // XPathEvaluate returns a scalar (number, string or bool) for non-node
                             // expressions. The cast then yields null and Select throws; the catch
@@ -131,7 +136,7 @@ namespace Calbetro.Tracker.Core
                             var propertyValues1 = tokens.Select(t => t.ToString()).ToArray();
                             propertyValues.AddRange(propertyValues1);
                             break;
-                        case ParseMethod.ResponseHeader:
+                        case ParseMethod.Header:
                             // A missing header name throws KeyNotFoundException, which the catch
                             // logs, and the field stays empty.
                             propertyValues.Add(callResult.Headers[rule.Path]);
@@ -165,7 +170,7 @@ namespace Calbetro.Tracker.Core
             var task = Task.Factory.StartNew(() =>
             {
                 WebServiceCall[] webServiceCalls;
-                using (RequestContext context = ContextCreationHelper.GetInvariantTransactionContext(Platform.Core.Application.Instance))
+                using (RequestContext context = ContextCreationHelper.GetInvariantTransactionContext(Application.Instance))
                 {
                     List<WebServiceCall> configs = webServiceCallManager.GetConfigurations(context, ownerId);
                     if (configs == null)
@@ -192,7 +197,7 @@ namespace Calbetro.Tracker.Core
                 // failure in one call therefore does not roll back the others.
                 Task.WaitAll(webServiceCalls.Select(call => ProcessRequest(call, objectId).ContinueWith(task1 =>
                 {
-                    using (var context = ContextCreationHelper.GetInvariantTransactionContext(Platform.Core.Application.Instance))
+                    using (var context = ContextCreationHelper.GetInvariantTransactionContext(Application.Instance))
                     {
                         WriteHistory(context, objectId, call.Id, task1.Result, ownerId);
                         // ProcessRequest catches nothing, so a fault here comes from building the
@@ -204,7 +209,7 @@ namespace Calbetro.Tracker.Core
                             {
                                 var exception = (task1.Exception.GetBaseException()).InnerException;
                                 Log.Instance.Warn("Web service call failed.", exception);
-                                Tracer.Log(objectId, TraceEvent.SystemException, TraceSeverity.Error, () => exception.Message);
+                                Tracer.Log(objectId, TraceEvent.WebServiceCallError, TraceSeverity.Error, () => exception.Message);
                             }
                         }
                         else
@@ -245,7 +250,7 @@ namespace Calbetro.Tracker.Core
 
             return Task.Factory.StartNew(() =>
             {
-                Tracer.Log(objectId, TraceEvent.SystemRegularCall, TraceSeverity.Regular, () => String.Format(
+                Tracer.Log(objectId, TraceEvent.WebServiceCallStarted, TraceSeverity.Info, () => String.Format(
                     "Start sending request. Timeout: {0}, Attempts: {1}, Repeat timeout: {2}", endpoint.RequestTimeout, endpoint.RepeatCount, endpoint.RepeatTimeout
                     ));
                 client.Timeout = endpoint.RequestTimeout;
@@ -265,20 +270,20 @@ namespace Calbetro.Tracker.Core
                     if (response.ErrorException != null || !String.IsNullOrWhiteSpace(response.ErrorMessage))
                     {
                         Log.Instance.Error("Sending web service call request failed.", exception);
-                        Tracer.Log(objectId, TraceEvent.SystemException, TraceSeverity.Error, () => String.Format(
+                        Tracer.Log(objectId, TraceEvent.WebServiceCallError, TraceSeverity.Error, () => String.Format(
                             "Sending request {0} is failed. Attempt: {1}, Reason: {2}", client.BaseUrl, attemptNumber, response.ErrorMessage));
                         Thread.Sleep(endpoint.RepeatTimeout);
                     }
                     else if ((int)response.StatusCode >= (int)HttpStatusCode.BadRequest)
                     {
                         Log.Instance.ErrorFormatted("Sending web service call request failed. Status  code : {0} Response body:{1}", response.StatusCode, response.Content);
-                        Tracer.Log(objectId, TraceEvent.SystemException, TraceSeverity.Error, () => String.Format(
+                        Tracer.Log(objectId, TraceEvent.WebServiceCallError, TraceSeverity.Error, () => String.Format(
                             "Sending request {0} is failed. Attempt: {1}, Response code :{2} Response body:{3}", client.BaseUrl, attemptNumber, (int)response.StatusCode, response.Content));
                         break;
                     }
                     else
                     {
-                        Tracer.Log(objectId, TraceEvent.SystemOkCall, TraceSeverity.None, () => String.Format(
+                        Tracer.Log(objectId, TraceEvent.WebServiceCallSuccess, TraceSeverity.Success, () => String.Format(
                             "Sending request {0} is completed. Attempt: {1}, Response code :{2} Response body:{3}", client.BaseUrl, attemptNumber, (int)response.StatusCode, response.Content));
                         break;
                     }
@@ -350,7 +355,7 @@ namespace Calbetro.Tracker.Core
                 case AuthenticationMode.OAuth2:
                     request.AddParameter("Authorization", string.Format("Bearer {0}", config.OAuthAccessCredentials.Token), ParameterType.HttpHeader);
                     break;
-                case AuthenticationMode.HMac:
+                case AuthenticationMode.Hmac:
                     var keys = config.HeadersInvolvedInHashComputing;
                     var headersData = keys.ToDictionary(s => s, s =>
                     {
@@ -410,19 +415,19 @@ namespace Calbetro.Tracker.Core
                 stringToSign = String.Join("\n", new[]
                 {
                     stringToSign,
-                    Convert.ToBase64String(body),
+                    System.Convert.ToBase64String(body),
                 });
             }
 
             // The secret is stored as Base64 and is decoded to raw key bytes here, so a secret
             // that is not valid Base64 throws FormatException before any request is sent.
-            var key = Convert.FromBase64String(signatureParameters.SecretKey);
+            var key = System.Convert.FromBase64String(signatureParameters.SecretKey);
 
             using (var hmac = new HMACSHA512(key))
             {
                 var stringToSignBytes = Encoding.UTF8.GetBytes(stringToSign);
                 var signatureBytes = hmac.ComputeHash(stringToSignBytes);
-                var signatureData = Convert.ToBase64String(signatureBytes);
+                var signatureData = System.Convert.ToBase64String(signatureBytes);
                 // The scheme defaults to "HMAC" when none is configured, giving for example "HMAC
                 // token:signature".
                 var authorizationValue = string.Format("{0} {1}:{2}", signatureParameters.Scheme ?? "HMAC", signatureParameters.Token, signatureData);
@@ -460,7 +465,8 @@ namespace Calbetro.Tracker.Core
                             // Json.Encode produces a quoted JSON string. The surrounding quotes
                             // are trimmed so that the template supplies its own quotes; for
                             // example, a"b becomes a\"b.
-                            value = Json.Encode(value).Trim('\"');
+                            var encoded = Json.Encode(value);
+                            value = encoded.Substring(1, encoded.Length - 2);
                             break;
                         case "text/xml":
                             // XText.ToString escapes markup characters such as < and &, so the
@@ -480,8 +486,7 @@ namespace Calbetro.Tracker.Core
             switch (propertyType)
             {
                 case PropertyDataType.Default:
-                case PropertyDataType.RichText:
-                case PropertyDataType.PlainText:
+                case PropertyDataType.String:
                     return value;
                 case PropertyDataType.DateTime:
                     {
@@ -493,7 +498,7 @@ namespace Calbetro.Tracker.Core
                         }
                         break;
                     }
-                case PropertyDataType.TimeSpan:
+                case PropertyDataType.Duration:
                     {
                         try
                         {
@@ -516,8 +521,8 @@ namespace Calbetro.Tracker.Core
                         }
                         break;
                     }
-                case PropertyDataType.Number:
-                case PropertyDataType.Currency:
+                case PropertyDataType.Integer:
+                case PropertyDataType.Decimal:
                     {
                         decimal decimalResult;
                         // Number parsing uses the invariant culture with NumberStyles.Any, so
@@ -576,8 +581,8 @@ namespace Calbetro.Tracker.Core
             var request = new RestRequest(RestSharp.Method.POST);
             switch (config.SerializationType)
             {
-                case ParametersSerializationType.QueryString:
-                case ParametersSerializationType.FormUrlEncoded:
+                case ParametersSerializationType.Undefined:
+                case ParametersSerializationType.Query:
                     // For the QueryString and FormUrlEncoded types, RestSharp places the POST
                     // parameters in the form body. Extra config.Parameters are sent only in the
                     // Json mode.
@@ -655,13 +660,13 @@ namespace Calbetro.Tracker.Core
         {
             switch (method)
             {
-                case HttpMethod.Get:
+                case HttpMethod.GET:
                     return Method.GET;
-                case HttpMethod.Put:
+                case HttpMethod.PUT:
                     return Method.PUT;
-                case HttpMethod.Post:
+                case HttpMethod.POST:
                     return Method.POST;
-                case HttpMethod.Delete:
+                case HttpMethod.DELETE:
                     return Method.DELETE;
                 default:
                     throw new ArgumentOutOfRangeException("method");
@@ -716,7 +721,7 @@ namespace Calbetro.Tracker.Core
             var parsedData = new Dictionary<string, IEnumerable<string>>();
             // Test calls substitute no data, so any "{name}" placeholders in the query or body are
             // sent as written.
-            var requestConfig = new WebServiceCallRequest(HttpMethod.Get)
+            var requestConfig = new WebServiceCallRequest(HttpMethod.GET)
                 {
                     Body = config.Body,
                     Query = config.Query,

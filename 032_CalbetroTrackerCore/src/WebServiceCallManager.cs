@@ -9,6 +9,7 @@ using Calbetro.Tracker.DomainModel;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     public class WebServiceCallManager
     {
         private readonly RuleManager ruleManager;
@@ -27,7 +28,7 @@ namespace Calbetro.Tracker.Core
             var endpoints = new List<WebServiceEndpoint>();
             // Lists every subject typed as an endpoint configuration. Only name, uid and address
             // are read here; use GetEndpointConfiguration for the rest.
-            var ids = model.GetSubjects(Names.Common.A, Names.WebServiceCall.WebServiceEndpointConfigurationClass);
+            var ids = model.GetSubjects(Logics.Names.Common.A, Names.WebServiceCall.WebServiceEndpointConfigurationClass);
             foreach (var id in ids)
             {
                 var name = model.GetFact<string>(id, Names.WebServiceCall.WscName);
@@ -107,7 +108,7 @@ namespace Calbetro.Tracker.Core
         public QName SetEndpointConfiguration(RequestContext context, WebServiceEndpointConfiguration configuration)
         {
             var model = context.Model;
-            var storedConfigures = model.GetSubjects(Names.Common.A, Names.WebServiceCall.WebServiceEndpointConfigurationClass);
+            var storedConfigures = model.GetSubjects(Logics.Names.Common.A, Names.WebServiceCall.WebServiceEndpointConfigurationClass);
 
             var uids = new Dictionary<string, QName>();
             foreach (var storedConfigure in storedConfigures)
@@ -191,14 +192,14 @@ namespace Calbetro.Tracker.Core
                 // The change entry formats the mode through GetAuthenticationMode, so it is
                 // written as a QName. The create entry writes the enum name instead.
                 var newValue = string.Format("Name: {0}, Address: {1}, AuthenticationMode: {2}, Login: {3}, ContentType: {4}", configuration.Name, configuration.Address, GetAuthenticationMode(configuration.AuthenticationMode), newLogin, newContentType);
-                AuditLog.EndpointOperation(context, AuditEvent.EndpointChanged, id, "Old configuration: " + oldValue, "New configuration: " + newValue);
+                AuditLog.EndpointOperation(context, AuditEvent.EndpointConfigurationEdited, id, "Old configuration: " + oldValue, "New configuration: " + newValue);
             }
             else
             {
                 // The new id is created before any fact is added. Every AddFactSafe below hangs
                 // off it, together with the type fact that ListEndpoints queries for.
                 id = context.InstanceEditor.CreateInternalReferenceableId();
-                model.AddFactSafe(id, Names.Common.A, Names.WebServiceCall.WebServiceEndpointConfigurationClass);
+                model.AddFactSafe(id, Logics.Names.Common.A, Names.WebServiceCall.WebServiceEndpointConfigurationClass);
                 model.AddFactSafe(id, Calbetro.Platform.Core.Names.Common.Uid, configuration.Uid);
                 model.AddFactSafe(id, Names.WebServiceCall.WscName, configuration.Name);
                 model.AddFactSafe(id, Names.WebServiceCall.WscAddress, configuration.Address);
@@ -231,7 +232,7 @@ namespace Calbetro.Tracker.Core
                     configuration.Headers.TryGetValue("Content-Type", out newContentType);
                 }
                 var newValue = string.Format("Name: {0}, Address: {1}, AuthenticationMode: {2}, Login: {3}, ContentType: {4}", configuration.Name, configuration.Address, configuration.AuthenticationMode, newLogin, newContentType);
-                AuditLog.EndpointOperation(context, AuditEvent.EndpointCreated, id, null, newValue);
+                AuditLog.EndpointOperation(context, AuditEvent.EndpointAdded, id, null, newValue);
             }
 
             // Runs on both the create and the change path. It reads configuration.Headers.Values,
@@ -257,7 +258,7 @@ namespace Calbetro.Tracker.Core
             var endpoint = context.Model.GetFact<string>(id, Names.WebServiceCall.WscName);
             // The name is read before deletion so the audit entry can still show it.
             context.InstanceEditor.DeleteSystem(context, id);
-            AuditLog.EndpointOperation(context, AuditEvent.EndpointRemoved, id, endpoint, null);
+            AuditLog.EndpointOperation(context, AuditEvent.EndpointDeleted, id, endpoint, null);
         }
 
         public List<WebServiceCall> GetConfigurations(RequestContext context, QName ownerId)
@@ -274,7 +275,7 @@ namespace Calbetro.Tracker.Core
                 var request = model.GetFact(call, Names.WebServiceCall.WscRequest);
                 // Get is only a placeholder for the constructor, because Method is overwritten
                 // from the stored fact straight away.
-                var requestConfig = new WebServiceCallRequest(HttpMethod.Get)
+                var requestConfig = new WebServiceCallRequest(HttpMethod.GET)
                 {
                     Method = GetRequestMethod(model.GetFact(request, Names.WebServiceCall.WscRequestMethod)),
                     Headers = new Dictionary<string, string>(),
@@ -419,7 +420,7 @@ namespace Calbetro.Tracker.Core
                     var ruleSettings = new RuleManager.RuleSettings
                     {
                         Predicate = ruleId.CreateName("value"),
-                        Flags = RuleManager.RuleFlags.RequiresQueryPrivileges | RuleManager.RuleFlags.RequiresExternalOntologyPrivileges,
+                        Flags = RuleManager.RuleFlags.EnabledInputOnly,
                         Source = webServiceCall.Condition
                     };
 
@@ -431,7 +432,7 @@ namespace Calbetro.Tracker.Core
                     var ruleSettings = new RuleManager.RuleSettings
                     {
                         Predicate = ruleId.CreateName("value"),
-                        Flags = RuleManager.RuleFlags.RequiresQueryPrivileges | RuleManager.RuleFlags.RequiresExternalOntologyPrivileges,
+                        Flags = RuleManager.RuleFlags.EnabledInputOnly,
                         Source = webServiceCall.Condition
                     };
                     model.AddFact(callId, Names.WebServiceCall.WscCondition, ruleManager.EditRule(context, ruleId, ruleSettings));
@@ -493,7 +494,7 @@ namespace Calbetro.Tracker.Core
                     else
                     {
                         var id = context.InstanceEditor.CreateInternalReferenceableId();
-                        model.AddFactSafe(id, Names.Common.A, Names.WebServiceCall.WscHeaderClass);
+                        model.AddFactSafe(id, Logics.Names.Common.A, Names.WebServiceCall.WscHeaderClass);
                         model.AddFactSafe(id, Names.WebServiceCall.WscHeaderKey, pair.Key);
                         model.AddFactSafe(id, Names.WebServiceCall.WscHeaderValue, pair.Value);
                         model.AddFactSafe(ownerId, Names.WebServiceCall.WscHeaders, id);
@@ -525,7 +526,7 @@ namespace Calbetro.Tracker.Core
                 foreach (var parseRule in parseRules)
                 {
                     var id = context.InstanceEditor.CreateInternalReferenceableId();
-                    model.AddFactSafe(id, Names.Common.A, Names.WebServiceCall.WscParseRuleClass);
+                    model.AddFactSafe(id, Logics.Names.Common.A, Names.WebServiceCall.WscParseRuleClass);
                     model.AddFactSafe(id, Names.WebServiceCall.WscParseMethod, GetParseMethod(parseRule.Method));
                     model.AddFactSafe(id, Names.WebServiceCall.WscField, parseRule.Field);
                     model.AddFactSafe(id, Names.WebServiceCall.WscPath, parseRule.Path);
@@ -538,7 +539,7 @@ namespace Calbetro.Tracker.Core
         {            
             var model = context.Model;
             var callId = context.InstanceEditor.CreateInternalReferenceableId();
-            model.AddFactSafe(callId, Names.Common.A, Names.WebServiceCall.WscServiceCallClass);
+            model.AddFactSafe(callId, Logics.Names.Common.A, Names.WebServiceCall.WscServiceCallClass);
             model.AddFactSafe(callId, Calbetro.Platform.Core.Names.Common.Uid, webServiceCall.Uid);
             model.AddFactSafe(callId, Names.WebServiceCall.WscEndpoint, webServiceCall.Endpoint);
             model.AddFactSafe(callId, Names.WebServiceCall.WscName, webServiceCall.Name);
@@ -549,14 +550,14 @@ namespace Calbetro.Tracker.Core
                 var ruleSettings = new RuleManager.RuleSettings
                 {
                     Predicate = ruleId.CreateName("value"),
-                    Flags = RuleManager.RuleFlags.RequiresQueryPrivileges | RuleManager.RuleFlags.RequiresExternalOntologyPrivileges,
+                    Flags = RuleManager.RuleFlags.EnabledInputOnly,
                     Source = webServiceCall.Condition
                 };
                 model.AddFactSafe(callId, Names.WebServiceCall.WscCondition, ruleManager.EditRule(context, ruleId, ruleSettings));
             }
 
             var request = context.InstanceEditor.CreateInternalReferenceableId();
-            model.AddFactSafe(request, Names.Common.A, Names.WebServiceCall.WscRequestClass);
+            model.AddFactSafe(request, Logics.Names.Common.A, Names.WebServiceCall.WscRequestClass);
             model.AddFactSafe(request, Names.WebServiceCall.WscRequestMethod, GetRequestMethod(webServiceCall.Request.Method));
             model.AddFactSafe(request, Names.WebServiceCall.WscQuery, webServiceCall.Request.Query);
             model.AddFactSafe(request, Names.WebServiceCall.WscBody, webServiceCall.Request.Body);
@@ -565,7 +566,7 @@ namespace Calbetro.Tracker.Core
             model.AddFactSafe(callId, Names.WebServiceCall.WscRequest, request);
 
             var response = context.InstanceEditor.CreateInternalReferenceableId();
-            model.AddFactSafe(response, Names.Common.A, Names.WebServiceCall.WscResponseClass);
+            model.AddFactSafe(response, Logics.Names.Common.A, Names.WebServiceCall.WscResponseClass);
             EditParseRules(context, response, webServiceCall.Response.ParseRules);
             model.AddFactSafe(response, Names.WebServiceCall.WscExpectedStatusCode, webServiceCall.Response.ExpectedStatusCode);
             if (webServiceCall.Response.TransitionOnFail != null)

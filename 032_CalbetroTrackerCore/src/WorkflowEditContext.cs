@@ -4,7 +4,7 @@ using System.Linq;
 
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.ContainerEditor;
+using static Calbetro.Platform.Core.ContainerEditor;
 using Calbetro.Tracker.DomainModel;
 
 using Origin = System.Tuple<Calbetro.Logics.QName, Calbetro.Logics.QName>;

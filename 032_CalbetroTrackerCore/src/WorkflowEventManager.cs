@@ -11,6 +11,7 @@ using Calbetro.Tracker.DomainModel;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     internal class WorkflowEventManager
     {
         private readonly WorkflowStateManager workflowStateManager;
@@ -56,13 +57,13 @@ namespace Calbetro.Tracker.Core
             {
                 // The intermediate type maps to Standart, and the reverse conversion below maps it
                 // back.
-                return WorkflowEventType.Standart;
+                return WorkflowEventType.Intermediate;
             }
             if (Names.Workflow.EventTypeStop.Equals(type))
             {
                 return WorkflowEventType.Stop;
             }
-            return WorkflowEventType.Unknown;
+            return WorkflowEventType.Undefined;
         }
 
         /// <summary>
@@ -78,7 +79,7 @@ namespace Calbetro.Tracker.Core
                     return Names.Workflow.EventTypeStart;
                 case WorkflowEventType.Stop:
                     return Names.Workflow.EventTypeStop;
-                case WorkflowEventType.Standart:
+                case WorkflowEventType.Intermediate:
                     return Names.Workflow.EventTypeIntermediate;
 
                 default:
@@ -103,7 +104,7 @@ namespace Calbetro.Tracker.Core
             string stateName = Serializer.GetLocalizedText(context, qStateName);
             QName qName = context.Model.GetFact(qEvent, Names.Workflow.EventName);
             
-            workflowEvent.Uid = context.Model.GetFact<string>(qEvent, Names.Common.Uid);
+            workflowEvent.Uid = context.Model.GetFact<string>(qEvent, Platform.Core.Names.Common.Uid);
             workflowEvent.Name = Serializer.GetLocalizedText(context, qName);
             workflowEvent.Type = GetEventType(context.Model.GetFact(qEvent, Names.Workflow.EventType));
             workflowEvent.State = new WorkflowState
@@ -161,18 +162,18 @@ namespace Calbetro.Tracker.Core
                 // Only the first data-access node linked to this event is read; hidden and
                 // read-only fields of any other nodes are not returned.
                 QName dataAccessContext =
-                    context.Model.GetSubjects(Names.Container.DataAccessContext, eventId).FirstOrDefault();
+                    context.Model.GetSubjects(Platform.Core.Names.Container.DataAccessContext, eventId).FirstOrDefault();
 
                 if (dataAccessContext != null)
                 {
                     wfEventconfig.DataAccess = new List<PropertyAccess>();
                     // Hidden fields are listed before read-only ones, and a field present in both
                     // appears twice.
-                    wfEventconfig.DataAccess.AddRange(context.Model.GetFacts(dataAccessContext, Names.Container.DataAccessHidden).Select(p => new PropertyAccess
+                    wfEventconfig.DataAccess.AddRange(context.Model.GetFacts(dataAccessContext, Platform.Core.Names.Container.DataAccessHidden).Select(p => new PropertyAccess
                     {
-                        Id = p.ToClientString(), Access = AccessType.None
+                        Id = p.ToClientString(), Access = AccessType.Hidden
                     }));
-                    wfEventconfig.DataAccess.AddRange(context.Model.GetFacts(dataAccessContext, Names.Container.DataAccessReadOnly).Select(p => new PropertyAccess
+                    wfEventconfig.DataAccess.AddRange(context.Model.GetFacts(dataAccessContext, Platform.Core.Names.Container.DataAccessReadOnly).Select(p => new PropertyAccess
                     {
                         Id = p.ToClientString(), Access = AccessType.ReadOnly
                     }));
@@ -220,10 +221,10 @@ namespace Calbetro.Tracker.Core
                 // GetNewEventId may map an external id to a different inner id.
                 toDelete.Remove(wfEventInnerId);
 
-                context.Model.AddStatement(workflowId, Names.Common.HasA, wfEventInnerId);
+                context.Model.AddStatement(workflowId, Logics.Names.Common.HasA, wfEventInnerId);
                 // The event is recorded both as owned (HasA) and as deletable (DeleteA); the
                 // removal loop below drops both links, so the two must stay paired.
-                context.Model.AddStatement(workflowId, Names.Common.DeleteA, wfEventInnerId);
+                context.Model.AddStatement(workflowId, Logics.Names.Common.DeleteA, wfEventInnerId);
             }
 
             // Runs only after every new event is written, so an event that was reused under the
@@ -231,8 +232,8 @@ namespace Calbetro.Tracker.Core
             foreach (QName oldEvent in toDelete)
             {
                 DeleteEvent(context, oldEvent);
-                context.Model.RemoveStatement(workflowId, Names.Common.HasA, oldEvent);
-                context.Model.RemoveStatement(workflowId, Names.Common.DeleteA, oldEvent);
+                context.Model.RemoveStatement(workflowId, Logics.Names.Common.HasA, oldEvent);
+                context.Model.RemoveStatement(workflowId, Logics.Names.Common.DeleteA, oldEvent);
             }
 
             // The stored event list is replaced with the ids collected by EditEvent in
@@ -268,7 +269,7 @@ namespace Calbetro.Tracker.Core
             // This check comes after the id maps are filled, so a rejected event still leaves its
             // ids in editContext; the thrown exception is meant to abort the whole edit.
             if (newEvent.Name == null ||
-                newEvent.Type == WorkflowEventType.Unknown ||
+                newEvent.Type == WorkflowEventType.Undefined ||
                 newEvent.State == null)
             {
                 throw new PlatformException(CoreResources.IdOrNameMustBeSpecifiedEvent);
@@ -291,8 +292,8 @@ namespace Calbetro.Tracker.Core
                 newEvent.Uid = Guid.NewGuid().ToString("N");
             }
 
-            context.Model.ReplaceFactObject(eventInnerId, Names.Common.A, Names.Workflow.Event);
-            context.Model.ReplaceFactObject(eventInnerId, Names.Common.Uid, newEvent.Uid);
+            context.Model.ReplaceFactObject(eventInnerId, Logics.Names.Common.A, Names.Workflow.Event);
+            context.Model.ReplaceFactObject(eventInnerId, Platform.Core.Names.Common.Uid, newEvent.Uid);
             context.Model.ReplaceFactObject(eventInnerId, Names.Workflow.EventState, newEvent.State.Id);
             // Type is never Unknown here (checked above), so GetEventType never returns null at
             // this point.
@@ -380,15 +381,15 @@ namespace Calbetro.Tracker.Core
         private List<Tuple<QName, QName>> GetDataAccess(RequestContext context, QName prototypeId, QName qWorkflowEvent)
         {
             var properties = new List<Tuple<QName, QName>>();
-            IEnumerable<QName> instanceEditorIds = context.Model.GetSubjects(Names.Container.PrototypeId, prototypeId);
+            IEnumerable<QName> instanceEditorIds = context.Model.GetSubjects(Platform.Core.Names.Container.PrototypeId, prototypeId);
             foreach (QName instanceEditorId in instanceEditorIds)
             {
-                QName qSecurity = context.Model.GetFact(instanceEditorId, Names.Container.Security);
-                IEnumerable<QName> allDataAccess = context.Model.GetFacts(qSecurity, Names.Container.DataAccess);
+                QName qSecurity = context.Model.GetFact(instanceEditorId, Platform.Core.Names.Container.Security);
+                IEnumerable<QName> allDataAccess = context.Model.GetFacts(qSecurity, Platform.Core.Names.Container.DataAccess);
                 // SingleOrDefault throws if a Security node holds more than one data-access entry
                 // for the same event; EditPropertiesAccess creates at most one per editor.
                 QName qDataAccess = allDataAccess.
-                    SingleOrDefault(q => context.Model.HasFact(q, Names.Container.DataAccessContext, qWorkflowEvent));
+                    SingleOrDefault(q => context.Model.HasFact(q, Platform.Core.Names.Container.DataAccessContext, qWorkflowEvent));
                 properties.Add(new Tuple<QName, QName>(qSecurity, qDataAccess));
             }
             return properties;
@@ -398,14 +399,14 @@ namespace Calbetro.Tracker.Core
         {
             // Every data-access node tied to this event is fully unlinked: its flags, its template
             // type, its owner's link to it, and its link to the event.
-            IEnumerable<QName> allDataAccess = context.Model.GetSubjects(Names.Container.DataAccessContext, qWorkflowEvent);
+            IEnumerable<QName> allDataAccess = context.Model.GetSubjects(Platform.Core.Names.Container.DataAccessContext, qWorkflowEvent);
             foreach (QName qDataAccess in allDataAccess)
             {
-                context.Model.RemoveFactObjects(qDataAccess, Names.Container.DataAccessReadOnly);
-                context.Model.RemoveFactObjects(qDataAccess, Names.Container.DataAccessHidden);
-                context.Model.RemoveFact(qDataAccess, Names.Common.A, Names.Container.DataAccessTemplate);
-                context.Model.RemoveFactSubjects(Names.Container.DataAccess, qDataAccess);
-                context.Model.RemoveFact(qDataAccess, Names.Container.DataAccessContext, qWorkflowEvent);  
+                context.Model.RemoveFactObjects(qDataAccess, Platform.Core.Names.Container.DataAccessReadOnly);
+                context.Model.RemoveFactObjects(qDataAccess, Platform.Core.Names.Container.DataAccessHidden);
+                context.Model.RemoveFact(qDataAccess, Logics.Names.Common.A, Platform.Core.Names.Container.DataAccessTemplate);
+                context.Model.RemoveFactSubjects(Platform.Core.Names.Container.DataAccess, qDataAccess);
+                context.Model.RemoveFact(qDataAccess, Platform.Core.Names.Container.DataAccessContext, qWorkflowEvent);  
             }
         }
 
@@ -424,15 +425,15 @@ namespace Calbetro.Tracker.Core
                 if (qDataAccess == null)
                 {
                     qDataAccess = context.InstanceEditor.CreateInternalReferenceableId();
-                    context.Model.AddFact(qDataAccess, Names.Common.A, Names.Container.DataAccessTemplate);
-                    context.Model.AddFact(qInstanceEditor, Names.Container.DataAccess, qDataAccess);
-                    context.Model.AddFact(qDataAccess, Names.Container.DataAccessContext, qWorkflowEvent);
+                    context.Model.AddFact(qDataAccess, Logics.Names.Common.A, Platform.Core.Names.Container.DataAccessTemplate);
+                    context.Model.AddFact(qInstanceEditor, Platform.Core.Names.Container.DataAccess, qDataAccess);
+                    context.Model.AddFact(qDataAccess, Platform.Core.Names.Container.DataAccessContext, qWorkflowEvent);
                 }
                 else
                 {
                     /*Блок записи: очистка существующих флагов*/
-                    context.Model.RemoveFactObjects(qDataAccess, Names.Container.DataAccessReadOnly);
-                    context.Model.RemoveFactObjects(qDataAccess, Names.Container.DataAccessHidden);
+                    context.Model.RemoveFactObjects(qDataAccess, Platform.Core.Names.Container.DataAccessReadOnly);
+                    context.Model.RemoveFactObjects(qDataAccess, Platform.Core.Names.Container.DataAccessHidden);
                 }
 
                 /* Если в xml параметров нет, При загрузке операция заканчивается созданием связки Instance editor - Data access */
@@ -455,11 +456,11 @@ namespace Calbetro.Tracker.Core
                     // field fully accessible.
                     switch(propertyAccess.Access)
                     {
-                        case AccessType.None:
-                        context.Model.AddFact(qDataAccess, Names.Container.DataAccessHidden, propertyQName);
+                        case AccessType.Hidden:
+                        context.Model.AddFact(qDataAccess, Platform.Core.Names.Container.DataAccessHidden, propertyQName);
                         break;
                         case AccessType.ReadOnly:
-                        context.Model.AddFact(qDataAccess, Names.Container.DataAccessReadOnly, propertyQName);
+                        context.Model.AddFact(qDataAccess, Platform.Core.Names.Container.DataAccessReadOnly, propertyQName);
                         break;
                     }
                 }

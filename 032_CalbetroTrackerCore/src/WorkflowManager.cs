@@ -5,10 +5,11 @@ using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Logics.N3;
 using Calbetro.Logics.Ontology;
+using Serializer = Calbetro.Platform.Core.Serializer;
 using Calbetro.Platform;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.ContainerEditor;
-using Calbetro.Platform.Core.InstanceEditor;
+using static Calbetro.Platform.Core.ContainerEditor;
+using static Calbetro.Platform.Core.InstanceEditor;
 using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
 using Calbetro.Tracker.DomainModel;
 
@@ -91,8 +92,8 @@ namespace Calbetro.Tracker.Core
 		{
             // An instance resolves to its prototype; when it has none the id itself is treated as
             // the prototype, so templates and items share this path.
-            var prototypeId = context.Model.GetFact(instanceId, Names.Prototype.PrototypeObject) ?? instanceId;
-		    var workflowId = context.Model.GetFact(prototypeId, Names.Prototype.Workflow);
+            var prototypeId = context.Model.GetFact(instanceId, Platform.Core.Names.Prototype.PrototypeObject) ?? instanceId;
+		    var workflowId = context.Model.GetFact(prototypeId, Platform.Core.Names.Prototype.Workflow);
             if (workflowId == null)
             {
                 return null;
@@ -100,7 +101,7 @@ namespace Calbetro.Tracker.Core
 		    var workflow = new DomainModel.Workflow
 		        {
 		            Id = workflowId,
-		            Uid = context.Model.GetFact<string>(workflowId, Names.Common.Uid),
+		            Uid = context.Model.GetFact<string>(workflowId, Platform.Core.Names.Common.Uid),
                     Events = workflowEventManager.Get(context, workflowId),
                     Transitions = workflowTransitionManager.Get(context, workflowId),
                     Gateways = workflowGatewayManager.GetGateways(context, workflowId),
@@ -117,8 +118,8 @@ namespace Calbetro.Tracker.Core
 
 	    public WorkflowConfiguration GetInstanceWorkflowConfiguration(RequestContext context, QName instanceId)
 		{
-            var prototypeId = context.Model.GetFact(instanceId, Names.Prototype.PrototypeObject) ?? instanceId;
-		    var workflowId = context.Model.GetFact(prototypeId, Names.Prototype.Workflow);
+            var prototypeId = context.Model.GetFact(instanceId, Platform.Core.Names.Prototype.PrototypeObject) ?? instanceId;
+		    var workflowId = context.Model.GetFact(prototypeId, Platform.Core.Names.Prototype.Workflow);
             return workflowId == null ? null : GetWorkflowConfiguration(context, workflowId);
 		}	
 
@@ -127,7 +128,7 @@ namespace Calbetro.Tracker.Core
 		    var wf = new WorkflowConfiguration
 		        {
 		            Id = wfId,
-		            Uid = context.Model.GetFact<string>(wfId, Names.Common.Uid),
+		            Uid = context.Model.GetFact<string>(wfId, Platform.Core.Names.Common.Uid),
                     Events = workflowEventManager.GetConfigurations(context, wfId),
 		            Transitions = workflowTransitionManager.GetConfigurations(context, wfId),
 		            Gateways = workflowGatewayManager.GetGateways(context, wfId)
@@ -139,14 +140,14 @@ namespace Calbetro.Tracker.Core
 		{
 			var args = new Dictionary<string, object>
 			{
-				{ Names.Prototype.Workflow.LocalName, settings }
+				{ Platform.Core.Names.Prototype.Workflow.LocalName, settings }
 			};
 			prototypeManager.EditPrototypeData(context, args, prototype);
         }
 
         public void DeletePrototypeWorkflow(RequestContext context, QName prototype)
         {
-            var workflowId = context.Model.GetFact(prototype, Names.Prototype.Workflow);
+            var workflowId = context.Model.GetFact(prototype, Platform.Core.Names.Prototype.Workflow);
             // A missing workflow or one marked as system is left in place.
             if (workflowId == null || context.Model.HasFact(workflowId, InstanceEditor.Names.IsSystem, Literals.True ))
             {
@@ -190,7 +191,7 @@ namespace Calbetro.Tracker.Core
 
             // The prototype link is removed before the workflow entity so no fact is left pointing
             // at a deleted id.
-            context.Model.RemoveFact(prototype, Names.Prototype.Workflow,workflowId);
+            context.Model.RemoveFact(prototype, Platform.Core.Names.Prototype.Workflow,workflowId);
             context.Model.RemoveEntity(workflowId);
 	    }
 
@@ -215,7 +216,7 @@ namespace Calbetro.Tracker.Core
 
             var settings = new Dictionary<string, object>()
                 {
-                    {Names.Prototype.Workflow.LocalName, workflow}
+                    {Platform.Core.Names.Prototype.Workflow.LocalName, workflow}
                 };
             EditProrotypeWorkflow(args.TargetContext, args.CloneContext, args.NewId, settings, true);
         }
@@ -230,7 +231,7 @@ namespace Calbetro.Tracker.Core
                 EditWorkflow(context, cloneContext, prototypeId, workflow, clone);
             }
             
-            var workflowId = context.Model.GetFact(prototypeId, Names.Prototype.Workflow);
+            var workflowId = context.Model.GetFact(prototypeId, Platform.Core.Names.Prototype.Workflow);
             if (workflowId == null)
             {
                 return;
@@ -286,11 +287,11 @@ namespace Calbetro.Tracker.Core
 	    internal IEnumerable<TransitionRoute> GetTransitionRoutes(RequestContext context, QName tokenTransitionId)
 	    {
 	        var destinationId = context.Model.GetFact(tokenTransitionId, Names.Workflow.TransitionTo);
-        	var destinationType = context.Model.GetFact(destinationId, Names.Common.A);
+        	var destinationType = context.Model.GetFact(destinationId, Logics.Names.Common.A);
 	        // Only a fork gateway is expanded; a plain event or a join gateway ends the route at
 	        // the transition's own destination with an empty fork list.
 	        if (!destinationType.Equals(Names.Workflow.ParallelGateway) ||
-	            !context.Model.GetFact(destinationId, Names.Workflow.GatewayIsFork).GetValueOrDefault())
+	            !context.Model.GetFact(destinationId, Names.Workflow.GatewayIsFork).GetValueOrDefault<bool>())
 	        {
 	            return new []{new TransitionRoute(tokenTransitionId, destinationId, destinationType, new List<QName>())};
 	        }
@@ -332,7 +333,7 @@ namespace Calbetro.Tracker.Core
 
         private void UpdateObjectEvents(RequestContext context, QName prototypeId, WorkflowEditContext workflowEditContext)
         {
-            var containerIds = context.Model.GetSubjects(Names.Prototype.PrototypeObject, prototypeId).ToArray();
+            var containerIds = context.Model.GetSubjects(Platform.Core.Names.Prototype.PrototypeObject, prototypeId).ToArray();
             var emptyEventIds = new List<string>();
             foreach (var containerId in containerIds)
             {
@@ -400,7 +401,7 @@ namespace Calbetro.Tracker.Core
             }
 
             // Change item event
-            using (var invalidatedEventsContext = Application.Instance.CreateSystemQueryContext(RequestContext.RequestOptions.IgnoreAcl))
+            using (var invalidatedEventsContext = Application.Instance.CreateSystemQueryContext(RequestContext.RequestOptions.NoSecurityCheck))
             {
                 foreach (var itemId in itemIds)
                 {
@@ -457,7 +458,7 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            var containers = context.Model.GetSubjects(Names.Container.PrototypeId, prototypeId).ToArray();
+            var containers = context.Model.GetSubjects(Platform.Core.Names.Container.PrototypeId, prototypeId).ToArray();
             if (!containers.Any())
             {
                 return;
@@ -517,7 +518,7 @@ namespace Calbetro.Tracker.Core
             WorkflowConfiguration wfConfig,  
             bool clone)
         {
-            var oldWfId = context.Model.GetFact(prototypeId, Names.Prototype.Workflow);
+            var oldWfId = context.Model.GetFact(prototypeId, Platform.Core.Names.Prototype.Workflow);
             // A clone or import always gets a fresh workflow id so the source template is never
             // overwritten; a plain edit reuses the existing id, so its events, gateways and
             // transitions are edited in place.
@@ -537,7 +538,7 @@ namespace Calbetro.Tracker.Core
             {
                 wfConfig.Uid = Guid.NewGuid().ToString("N");
             }
-            context.Model.ReplaceFactObject(wfId, Names.Common.Uid, wfConfig.Uid);
+            context.Model.ReplaceFactObject(wfId, Platform.Core.Names.Common.Uid, wfConfig.Uid);
 
             workflowEventManager.EditEvents(context, editContext, wfId, wfConfig.Events);
             workflowGatewayManager.EditGateways(context, editContext, wfId, wfConfig.Gateways);
@@ -569,8 +570,8 @@ namespace Calbetro.Tracker.Core
             var workflowCheckData = DoCheckWorkflow(editContext);
             UpdateWorkflowParallelizationData(context, workflowCheckData); 
 
-            context.Model.ReplaceFactObject(wfId, Names.Common.A, Names.Workflow.WorkflowTemplate);
-            context.Model.ReplaceFactObject(prototypeId, Names.Prototype.Workflow, wfId);
+            context.Model.ReplaceFactObject(wfId, Logics.Names.Common.A, Names.Workflow.WorkflowTemplate);
+            context.Model.ReplaceFactObject(prototypeId, Platform.Core.Names.Prototype.Workflow, wfId);
 
             // Clones and imports stop here: the target prototype has no items yet, so there is
             // nothing to audit, remap, move or notify.
@@ -579,7 +580,7 @@ namespace Calbetro.Tracker.Core
                 return;
             }
 
-            AuditLog.ObjectOperation(context, AuditEvent.PrototypeWorkflowChanged, prototypeId, "Workflow changed", "");
+            AuditLog.ObjectOperation(context, AuditEvent.ApplicationWorkflowSchemeChanged, prototypeId, "Workflow changed", "");
             // Items pointing at an event whose id changed during the edit are repointed first, so
             // that later steps see items on the new event ids.
             UpdateObjectEvents(context, prototypeId, editContext);

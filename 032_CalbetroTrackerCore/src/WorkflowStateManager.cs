@@ -6,6 +6,7 @@ using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     public class WorkflowStateManager
     {
         private readonly object workflowStatesListLock = new object();
@@ -39,7 +40,7 @@ namespace Calbetro.Tracker.Core
                 // the lock never see a half-built cache.
                 cache = new Dictionary<QName, IDictionary<string, object>>();
                 foreach (var item in (IEnumerable<IDictionary<string, object>>)Serializer.QueryObjectCollection(context, Names.Workflow.WorkflowsStatesList,
-                    Platform.Core.Names.Dataset.DataSetItems, Platform.Core.Serializer.QueryFlags.None))
+                    Platform.Core.Names.Dataset.DataSetItems, Platform.Core.Serializer.QueryFlags.Default))
                 {
                     var id = (string)item[Platform.Core.Names.Common.Id.LocalName];
                     // Keyed by the item's id, so a duplicate id keeps the last item read.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Data.Entity;
 using Calbetro.Logics;
-using Calbetro.Logics.BaseActions;
 using Calbetro.Platform;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Infrastructure;
@@ -14,6 +13,7 @@ using Calbetro.Texts.Text.Dalnono.CsharpExport.Exceptions.Platform;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     /// <summary>
     /// Reads workflow transitions from the model and writes edited ones back, delegating auto-fill
     /// fields, restrictions, notifications and web service calls to their own managers.

@@ -15,6 +15,7 @@ using Svg.Transforms;
 
 namespace Calbetro.Tracker.Core
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     public class WorkflowViewManager
     {
         private readonly WorkflowManager _workflowManager;
@@ -39,7 +40,7 @@ namespace Calbetro.Tracker.Core
             var svg = GetWorkflowSvg(context, id);
             var svg_to_png_stream = new MemoryStream(Encoding.UTF8.GetBytes(svg));
             svg_to_png_stream.Seek(0, SeekOrigin.Begin);
-            var pngMemoryStream = DocumentConverter.Convert(svg_to_png_stream, "svg", "png");
+            var pngMemoryStream = Platform.Export.DocumentConverter.Convert(svg_to_png_stream, "svg", "png");
             return pngMemoryStream;
         }
 
@@ -87,7 +88,7 @@ namespace Calbetro.Tracker.Core
             var svg = GetWorkflowSvg(context, id);
             var svg_to_pdf_stream = new MemoryStream(Encoding.UTF8.GetBytes(svg));
             svg_to_pdf_stream.Seek(0, SeekOrigin.Begin);
-            var pdfMemoryStream = DocumentConverter.Convert(svg_to_pdf_stream, "svg", "pdf");
+            var pdfMemoryStream = Platform.Export.DocumentConverter.Convert(svg_to_pdf_stream, "svg", "pdf");
             return pdfMemoryStream;
         }
 
@@ -178,7 +179,7 @@ namespace Calbetro.Tracker.Core
                     // paths.
                     var arrowPath = new SvgPath() { ID = "pathMarkerArrow", Fill = new SvgColourServer(WfSvgConfig.GreyColor) };
 
-                    arrowPath.PathData = SvgPathBuilder.Parse("m 0,0 l -4,-4 l 16,4 l -16,4 l 4,-4 z");
+                    arrowPath.PathData = SvgPathBuilder.Parse("m 0,0 l -4,-4 l 16,4 l -16,4 l 4,-4 z".AsSpan());
                     // The arrow direction is taken from the centre-to-centre delta computed before
                     // the endpoints were shortened, so the head stays aligned with the line.
                     var cosa = xDelta / dist;
@@ -282,7 +283,7 @@ namespace Calbetro.Tracker.Core
                         strokeColor = new SvgColourServer(WfSvgConfig.EventIntermidateColor);
                         fillColor = new SvgColourServer(WfSvgConfig.EventIntermidateOuterColor);
                         break;
-                    case WorkflowEventType.End:
+                    case WorkflowEventType.Stop:
                         strokeColor = new SvgColourServer(WfSvgConfig.EventStopColor);
                         fillColor = new SvgColourServer(WfSvgConfig.EventStopOuterColor);
                         break;

@@ -7,8 +7,6 @@ namespace Calbetro.Platform.WebService
     using System.ServiceModel.Activation;
     using System.Web;
 
-    using Calbetro.Repository.Api;
-    using Calbetro.Security.Licensing;
 
     /// <summary>
     /// AdministrationWebService

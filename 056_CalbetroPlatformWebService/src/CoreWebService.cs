@@ -6,11 +6,8 @@ using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
 using Calbetro.Data;
-using Calbetro.Data.Metadata;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Infrastructure.Properties;
-using Calbetro.Platform.Types;
 
 namespace Calbetro.Platform.WebService
 {

@@ -2,13 +2,11 @@ namespace Calbetro.Platform.WebService
 {
     using System.Runtime.Serialization;
 
-    using Calbetro.Data.Dataset;
-    using Calbetro.Security.Licensing;
 
     /// <summary>
     /// DatasetListItemOut
     /// </summary>
-    [DataContract(Namespace = "http://vendor.example/webService")]
+    [DataContract(Namespace = "http://calbetro.com/webService")]
     public class DatasetListItemOut
     {
         /// <summary>

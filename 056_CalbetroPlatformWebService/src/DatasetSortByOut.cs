@@ -2,12 +2,11 @@ namespace Calbetro.Platform.WebService
 {
     using System.Runtime.Serialization;
 
-    using Calbetro.Data.Dataset;
 
     /// <summary>
     /// DatasetSortByOut
     /// </summary>
-    [DataContract(Namespace = "http://vendor.example/webService")]
+    [DataContract(Namespace = "http://calbetro.com/webService")]
     public class DatasetSortByOut
     {
         /// <summary>

@@ -8,19 +8,11 @@ using System.IO;
 
 using System.Text.RegularExpressions;
 
-using Calbetro.Expressions;
-using Calbetro.Expressions.Metadata;
-using Calbetro.Senses;
-using Calbetro.Core;
-using Calbetro.Expressions.Evaluators;
 
 using Calbetro.Data.Entity;
 
-using Calbetro.Entities;
 
-using Calbetro.BizProcess;
 
-using Calbetro.Framework;
 
 
 

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Calbetro.Platform.Contracts;
 using System.Security.Permissions;
 
 

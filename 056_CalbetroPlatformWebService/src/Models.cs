@@ -1,9 +1,6 @@
 #region
 
 using System.Runtime.Serialization;
-using Calbetro.Core;
-using Calbetro.Core.Context;
-using Calbetro.Core.Services;
 
 #endregion
 
@@ -13,7 +10,7 @@ namespace Calbetro.Platform.WebService {
 	/// Request contract. The namespace and each DataMember Name form the wire contract shared with
 	/// clients; changing any of them breaks existing callers even if the C# field names stay.
 	/// </summary>
-	[DataContract(Namespace = "http://services.example/webService")]
+	[DataContract(Namespace = "http://calbetro.com/webService")]
 	public class PrototypeRelatedInstanceItemIn {
 		[WsdlDataMemberDocumentation]
 		[DataMember(Name = "property")]
@@ -49,7 +46,7 @@ namespace Calbetro.Platform.WebService {
 	/// Response contract, kept member-for-member identical to PrototypeRelatedInstanceItemIn so the
 	/// same data round-trips.
 	/// </summary>
-	[DataContract(Namespace = "http://services.example/webService")]
+	[DataContract(Namespace = "http://calbetro.com/webService")]
 	public class PrototypeRelatedInstanceItemOut {
 		[DataMember(Name = "property")]
 		[WsdlDataMemberDocumentation]

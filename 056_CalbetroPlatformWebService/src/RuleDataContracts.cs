@@ -8,7 +8,7 @@ namespace Calbetro.Platform.WebService
   /// The namespace and the DataMember names form the wire contract, so renaming a C# field leaves
   /// the message unchanged, while editing these strings breaks existing clients.
   /// </summary>
-  [DataContract(Namespace = "http://services.example/webService")]
+  [DataContract(Namespace = "http://calbetro.com/webService")]
   public class RuleIn
   {
     [WsdlDataMemberDocumentation("")]
@@ -25,7 +25,7 @@ namespace Calbetro.Platform.WebService
   /// <summary>
   /// Shares the request's names and namespace, so replies echo the same three fields.
   /// </summary>
-  [DataContract(Namespace = "http://services.example/webService")]
+  [DataContract(Namespace = "http://calbetro.com/webService")]
   public class RuleOut
   {
     [WsdlDataMemberDocumentation("")]

@@ -6,7 +6,7 @@ namespace Calbetro.Platform.WebService
     /// <summary>
     /// ScheduleIn
     /// </summary>
-    [DataContract(Namespace = "http://vendor.example/webService")]
+    [DataContract(Namespace = "http://calbetro.com/webService")]
     public class ScheduleIn
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Calbetro.Platform.Contracts;
 using System.Security.Permissions;
 
 

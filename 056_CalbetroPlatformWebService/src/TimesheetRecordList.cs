@@ -5,20 +5,7 @@ using System.ServiceModel.Web;
 
 using Newtonsoft.Json;
 
-using Calbetro.Core.Interfaces;
 using Calbetro.Data.Entity;
-using Calbetro.Data.Helpers;
-using Calbetro.BizOrgStructure;
-using Calbetro.Platform.Helpers;
-using Calbetro.SystemAttribute;
-using Calbetro.Entities.Generator;
-using Calbetro.Entities.Generator.OperationProvider;
-using Calbetro.Enum;
-using Calbetro.BizProcess;
-using Calbetro.TimeControl;
-using Calbetro.Platform.WebService.Entities;
-using Calbetro.BizProcessAdministration.Script;
-using Calbetro.Workspace;
 
 
 namespace Calbetro.Platform.WebService

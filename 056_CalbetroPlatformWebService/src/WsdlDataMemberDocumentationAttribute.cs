@@ -16,6 +16,10 @@ namespace Calbetro.Platform.WebService
             this.text = text;
         }
 
+        public WsdlDataMemberDocumentationAttribute() : this(string.Empty)
+        {
+        }
+
         public string Text
         {
             get { return text; }

@@ -9,7 +9,7 @@ namespace Calbetro.Project.WebService {
     /// ProjectImportProject result; dropping them makes serialization of those shapes fail at
     /// runtime.
     /// </summary>
-    [System.ServiceModel.ServiceContract(Namespace="http://calbetro.example/webService")]
+    [System.ServiceModel.ServiceContract(Namespace="http://calbetro.com/webService")]
     [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Collections.Generic.Dictionary<string, object>))]
     [System.ServiceModel.ServiceKnownTypeAttribute(typeof(object[]))]
     [Calbetro.Platform.WebService.WsdlContractDocumentation("")]

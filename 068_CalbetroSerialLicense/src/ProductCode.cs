@@ -18,6 +18,7 @@ namespace Calbetro.Serial.License
         SharepointSync,
         TrackerRequestor,
         Platform,
+        Full,
         SharepointIntegration = SharepointSync,
     }
 }

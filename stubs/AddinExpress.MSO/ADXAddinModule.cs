@@ -249,9 +249,10 @@ namespace AddinExpress.MSO
             var tabs = Components<ADXRibbonTab>()
                 .Where(t => (t.Ribbons & ribbon) != 0)
                 .Select(t => new XElement(ns + "tab", Label(t.Id),
-                    t.Controls.OfType<ADXRibbonGroup>().Select(g => new XElement(ns + "group", Label(g.Id),
+                    t.Controls.OfType<ADXRibbonGroup>().Select(g => new XElement(ns + "group", Label(g.Id), new XAttribute("getVisible", "GetRibbonVisible"),
                         g.Controls.OfType<ADXRibbonButton>().Select(b => new XElement(ns + (b.ToggleButton ? "toggleButton" : "button"),
                             Label(b.Id),
+                            new XAttribute("getVisible", "GetRibbonVisible"),
                             new XAttribute("getEnabled", "GetRibbonEnabled"),
                             b.ToggleButton ? new XAttribute("getPressed", "GetRibbonPressed") : null,
                             new XAttribute("onAction", b.ToggleButton ? "OnRibbonToggle" : "OnRibbonAction"),
@@ -292,6 +293,12 @@ namespace AddinExpress.MSO
         {
             var button = FindRibbonControl<ADXRibbonButton>(control.Id);
             return button == null || button.Enabled;
+        }
+
+        public bool GetRibbonVisible(Microsoft.Office.Core.IRibbonControl control)
+        {
+            var item = FindRibbonControl<ADXRibbonControl>(control.Id);
+            return item == null || item.Visible;
         }
 
         public bool GetRibbonPressed(Microsoft.Office.Core.IRibbonControl control)

@@ -35,6 +35,8 @@ namespace AddinExpress.MSO
         private string caption;
         private string tooltipText;
         private bool enabled = true;
+        private bool visible = true;
+        private bool beginGroup;
 
         protected ADXCommandBarControl()
         {
@@ -65,6 +67,19 @@ namespace AddinExpress.MSO
             set { enabled = value; if (HostControl != null) HostControl.Enabled = value; }
         }
 
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; if (HostControl != null) HostControl.Visible = value; }
+        }
+
+        /// <summary>Whether a separator stands before the control.</summary>
+        public bool BeginGroup
+        {
+            get { return beginGroup; }
+            set { beginGroup = value; if (HostControl != null) HostControl.BeginGroup = value; }
+        }
+
         /// <summary>The tag the host control carries, by which it is found again.</summary>
         public string ControlTag { get; set; }
 
@@ -87,6 +102,8 @@ namespace AddinExpress.MSO
             control.Caption = caption;
             control.TooltipText = tooltipText;
             control.Enabled = enabled;
+            control.Visible = visible;
+            control.BeginGroup = beginGroup;
             control.Tag = ControlTag;
         }
     }

@@ -11,11 +11,21 @@ namespace AddinExpress.MSO
     public enum ADXOLSolutionFoldersScope
     {
         olscAllFolders,
+        DefaultStore,
     }
 
     public class ADXOLSolutionFolderCollection : Collection<ADXOLSolutionFolder>
     {
     }
+
+    /// <summary>Asks the add-in for the Outlook folder under which the module's folders stand.</summary>
+    public class ADXOLParentFolderRequestEventArgs : EventArgs
+    {
+        /// <summary>The parent folder (a MAPIFolder); null leaves the module's folders where they are.</summary>
+        public object ParentFolder { get; set; }
+    }
+
+    public delegate void ADXOLParentFolderRequestEx_EventHandler(object sender, ADXOLParentFolderRequestEventArgs e);
 
     /// <summary>The add-in's folder tree for Outlook's navigation pane.</summary>
     public class ADXOLSolutionModule : Component
@@ -35,6 +45,21 @@ namespace AddinExpress.MSO
         public int NavigationPanePosition { get; set; }
 
         public ADXOLSolutionFolderCollection Folders { get; } = new ADXOLSolutionFolderCollection();
+
+        public event ADXOLParentFolderRequestEx_EventHandler ParentFolderRequestEx;
+
+        /// <summary>
+        /// The host asks where the module's folders stand: the folder the add-in names in
+        /// ParentFolderRequestEx, or null.
+        /// </summary>
+        public object RequestParentFolder()
+        {
+            var args = new ADXOLParentFolderRequestEventArgs();
+            var handler = ParentFolderRequestEx;
+            if (handler != null)
+                handler(this, args);
+            return args.ParentFolder;
+        }
     }
 
     /// <summary>A folder of the solution module: the Outlook folder it shows, its icon and its subfolders.</summary>

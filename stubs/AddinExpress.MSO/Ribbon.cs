@@ -12,12 +12,14 @@ namespace AddinExpress.MSO
     public enum ADXRibbons
     {
         rbExplorer = 1,
+        msrOutlookExplorer = rbExplorer,
     }
 
     public enum ADXRibbonXControlSize
     {
         RibbonControlSizeRegular,
         RibbonControlSizeLarge,
+        Large = RibbonControlSizeLarge,
     }
 
     /// <summary>The ribbon control that raised a callback.</summary>
@@ -57,6 +59,9 @@ namespace AddinExpress.MSO
         public ADXRibbons Ribbons { get; set; }
 
         public Color ImageTransparentColor { get; set; }
+
+        /// <summary>Whether the host shows the control (read through the getVisible callback).</summary>
+        public bool Visible { get; set; } = true;
 
         /// <summary>Asks the host to read the control's label, state and image again.</summary>
         public void Invalidate()

@@ -1,9 +1,10 @@
 // Stand-in for Add-in Express's Outlook forms manager (AddinExpress.OL): forms that the add-in shows in
 // the explorer of the host (Outlook stand-in) for chosen folders. Each item names a form class; when
 // the explorer switches to a folder the item is for (one of its FolderNames; with none, every folder
-// if it names item types, else none) the item's form for that explorer is made once and shown,
-// elsewhere it is hidden. The
-// forms are windows of their own here, since the stand-in host has no explorer window to dock into.
+// if it names item types, else none) the item's form for that explorer is shown: a csMultiInstance
+// form is made once and hidden elsewhere, any other is made for the folder (after ADXFolderSwitch) and
+// closed when the explorer leaves it. The forms are windows of their own here, since the stand-in host
+// has no explorer window to dock into.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -19,38 +20,53 @@ namespace AddinExpress.OL
         elNoChanging,
         elSpecificUserLayout,
         elBottomNavigationPane,
+        WebViewPane,
+        DockBottom,
+        olExplorerLayoutRibbonBeforeFolderBar,
     }
 
+    /// <summary>
+    /// csMultiInstance keeps an explorer's form while it is hidden; otherwise a form is closed when
+    /// its folder is left, and each folder gets a new one.
+    /// </summary>
     public enum ADXOlCachingStrategy
     {
         csNone,
         csMultiInstance,
+        NewInstanceForEachFolder,
     }
 
     [Flags]
     public enum ADXOlExplorerItemTypes
     {
         etEmptyFolder = 1,
+        olMailItem = 2,
     }
 
     public enum ADXRegionBorderStyle
     {
         rbsNone,
+        None = rbsNone,
     }
 
     public enum ADXOlSplitterBehavior
     {
         olspUserDraggable,
+        None,
     }
 
     public class FolderSwitchEventArgs : EventArgs
     {
-        public FolderSwitchEventArgs(object explorerObj)
+        public FolderSwitchEventArgs(object explorerObj, object dstFolder = null)
         {
             ExplorerObj = explorerObj;
+            DstFolder = dstFolder;
         }
 
         public object ExplorerObj { get; private set; }
+
+        /// <summary>The folder the explorer switched to.</summary>
+        public object DstFolder { get; private set; }
     }
 
     /// <summary>A form shown in an Outlook explorer.</summary>
@@ -123,17 +139,23 @@ namespace AddinExpress.OL
         {
             var folder = explorer.CurrentFolder;
             var path = folder != null ? folder.FolderPath.TrimStart('\\') : string.Empty;
+            // The forms already made follow the explorer at once; the add-in hears of the switch
+            // before new forms are made, since these come once the folder shows.
+            // What a form throws while it is made goes to the module's OnError.
             foreach (var item in Items)
-                item.Follow(explorer, path);
+                owner.Guard(() => item.Follow(explorer, path, false));
             var handler = ADXFolderSwitch;
             if (handler != null)
-                owner.Guard(() => handler(this, new FolderSwitchEventArgs(explorer)));
+                owner.Guard(() => handler(this, new FolderSwitchEventArgs(explorer, folder)));
+            foreach (var item in Items)
+                owner.Guard(() => item.Follow(explorer, path, true));
         }
     }
 
     public class ADXOlFormsCollectionItem : Component
     {
         private readonly Dictionary<object, ADXOlForm> forms = new Dictionary<object, ADXOlForm>();
+        private readonly Dictionary<object, string> formFolders = new Dictionary<object, string>();
 
         public ADXOlFormsCollectionItem()
         {
@@ -149,7 +171,7 @@ namespace AddinExpress.OL
         /// <summary>The full name of the form class, in the add-in's assembly.</summary>
         public string FormClassName { get; set; }
 
-        /// <summary>The folders (paths without the leading "\\") the form is shown for.</summary>
+        /// <summary>The folders (paths, with or without the leading "\\") the form is shown for.</summary>
         public List<string> FolderNames { get; } = new List<string>();
 
         public ADXOlExplorerLayout ExplorerLayout { get; set; }
@@ -175,10 +197,18 @@ namespace AddinExpress.OL
             return explorer != null && forms.TryGetValue(explorer, out form) && !form.IsDisposed ? form : null;
         }
 
-        internal void Follow(Outlook.Explorer explorer, string folderPath)
+        internal void Follow(Outlook.Explorer explorer, string folderPath, bool create)
         {
             var form = GetForm(explorer);
-            if (FolderNames.Count != 0 ? !FolderNames.Contains(folderPath) : ExplorerItemTypes == 0)
+            var shown = FolderNames.Count != 0 ? FolderNames.Exists(n => n.TrimStart('\\') == folderPath) : ExplorerItemTypes != 0;
+            if (form != null && Cached != ADXOlCachingStrategy.csMultiInstance && (!shown || formFolders[explorer] != folderPath))
+            {
+                form.Close();
+                form.Dispose();
+                form = null;
+            }
+
+            if (!shown)
             {
                 if (form != null)
                     form.Hide();
@@ -187,11 +217,14 @@ namespace AddinExpress.OL
 
             if (form == null)
             {
+                if (!create)
+                    return;
                 var module = ADXAddinModule.CurrentInstance;
                 var assembly = module != null ? module.GetType().Assembly : GetType().Assembly;
                 form = (ADXOlForm)Activator.CreateInstance(assembly.GetType(FormClassName, true));
                 form.ExplorerObj = explorer;
                 forms[explorer] = form;
+                formFolders[explorer] = folderPath;
             }
 
             form.Show();

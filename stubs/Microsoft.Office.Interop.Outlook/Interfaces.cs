@@ -53,6 +53,8 @@ namespace Microsoft.Office.Interop.Outlook
         AddressEntry GetAddressEntryFromID(string ID);
         Recipient CreateRecipient(string RecipientName);
         bool CompareEntryIDs(string FirstEntryID, string SecondEntryID);
+        void AddStore(object Store);
+        void RemoveStore(MAPIFolder Folder);
     }
 
     public interface NameSpace : _NameSpace
@@ -100,6 +102,7 @@ namespace Microsoft.Office.Interop.Outlook
         NameSpace Session { get; }
         string StoreID { get; }
         string DisplayName { get; }
+        string FilePath { get; }
         OlExchangeStoreType ExchangeStoreType { get; }
         PropertyAccessor PropertyAccessor { get; }
         MAPIFolder GetRootFolder();

@@ -78,6 +78,7 @@ namespace Microsoft.Office.Interop.Outlook
     internal sealed class LanguageSettingsImpl : Microsoft.Office.Core.LanguageSettings
     {
         public int this[Microsoft.Office.Core.MsoAppLanguageID Id] => CultureInfo.CurrentUICulture.LCID;
+        public int get_LanguageID(Microsoft.Office.Core.MsoAppLanguageID Id) => this[Id];
     }
 
     internal sealed class NameSpaceImpl : NameSpace
@@ -151,6 +152,20 @@ namespace Microsoft.Office.Interop.Outlook
 
         public Recipient CreateRecipient(string RecipientName) => new RecipientImpl(this, RecipientName);
         public bool CompareEntryIDs(string FirstEntryID, string SecondEntryID) => string.Equals(FirstEntryID, SecondEntryID, StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>Opens a data file (.pst) as a store of the profile, made new (with its Deleted Items) when not open yet; the file itself is not written.</summary>
+        public void AddStore(object Store)
+        {
+            var path = (string)Store;
+            if (!stores.Any(s => string.Equals(s.FilePath, path, StringComparison.OrdinalIgnoreCase)))
+                stores.Add(new StoreImpl(this, Path.GetFileNameWithoutExtension(path), path));
+        }
+
+        /// <summary>Closes the data file whose root folder is given.</summary>
+        public void RemoveStore(MAPIFolder Folder)
+        {
+            stores.RemoveAll(s => s.Root == Folder && s.FilePath != null);
+        }
     }
 
     internal sealed class SyncObjectsImpl : SyncObjects
@@ -219,12 +234,18 @@ namespace Microsoft.Office.Interop.Outlook
         private readonly Dictionary<OlDefaultFolders, FolderImpl> defaults = new Dictionary<OlDefaultFolders, FolderImpl>();
         private readonly PropertyAccessorImpl properties = new PropertyAccessorImpl();
 
-        public StoreImpl(NameSpaceImpl session, string name)
+        public StoreImpl(NameSpaceImpl session, string name, string filePath = null)
         {
             this.session = session;
             StoreID = session.NewEntryId();
             DisplayName = name;
+            FilePath = filePath;
             Root = new FolderImpl(session, this, null, name, OlItemType.olMailItem);
+            if (filePath != null)
+            {
+                defaults[OlDefaultFolders.olFolderDeletedItems] = Root.AddFolder("Deleted Items", OlItemType.olMailItem);
+                return;
+            }
             defaults[OlDefaultFolders.olFolderInbox] = Root.AddFolder("Inbox", OlItemType.olMailItem);
             defaults[OlDefaultFolders.olFolderOutbox] = Root.AddFolder("Outbox", OlItemType.olMailItem);
             defaults[OlDefaultFolders.olFolderDeletedItems] = Root.AddFolder("Deleted Items", OlItemType.olMailItem);
@@ -240,7 +261,9 @@ namespace Microsoft.Office.Interop.Outlook
         public NameSpace Session => session;
         public string StoreID { get; }
         public string DisplayName { get; }
-        public OlExchangeStoreType ExchangeStoreType => OlExchangeStoreType.olPrimaryExchangeMailbox;
+        /// <summary>The data file of a store opened with AddStore; null for the mailbox.</summary>
+        public string FilePath { get; }
+        public OlExchangeStoreType ExchangeStoreType => FilePath == null ? OlExchangeStoreType.olPrimaryExchangeMailbox : OlExchangeStoreType.olNotExchange;
         public PropertyAccessor PropertyAccessor => properties;
         public MAPIFolder GetRootFolder() => Root;
         public MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType) => defaults[FolderType];

@@ -170,5 +170,8 @@ namespace Microsoft.Office.Core
     public interface LanguageSettings
     {
         int this[MsoAppLanguageID Id] { get; }
+
+        /// <summary>The same language, read as the property's accessor.</summary>
+        int get_LanguageID(MsoAppLanguageID Id);
     }
 }

@@ -4,14 +4,14 @@ using Calbetro.Platform.Infrastructure;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Calbetro.Platform.Core.RequestConstraints;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Logics.Ontology.Configuration;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Logics.Ontology;
+using Serializer = Calbetro.Platform.Core.Serializer;
 
 namespace Calbetro.Tracker.Core.Activities
 {
+	using static Calbetro.Platform.Core.NameExtensions;
 	/// <summary>
 	/// Resolves the objects an action refers to: values of a record property, objects computed by a
 	/// rule, or objects of a container matching its prototype.
@@ -38,10 +38,10 @@ namespace Calbetro.Tracker.Core.Activities
             if (referenceActivity.TargetProperty != null) // Объекты многозначного свойства
             {
                 var targetProperty = referenceActivity.TargetProperty;
-                var incomingAttachmentPredicate = targetProperty.Equals(Names.Message.IncomingAttachment)
-                    ? Names.Message.IncomingAttachment
-                    : targetProperty.Equals(Names.Message.IncomingMessageAsAttachment)
-                        ? Names.Message.IncomingMessageAsAttachment
+                var incomingAttachmentPredicate = targetProperty.Equals(Platform.Core.Names.Message.IncomingAttachment)
+                    ? Platform.Core.Names.Message.IncomingAttachment
+                    : targetProperty.Equals(Platform.Core.Names.Message.IncomingMessageAsAttachment)
+                        ? Platform.Core.Names.Message.IncomingMessageAsAttachment
                         : null;
 
                 // For incoming-message attachment properties the objects come from the incoming
@@ -50,8 +50,8 @@ namespace Calbetro.Tracker.Core.Activities
                 if (incomingAttachmentPredicate != null)
                 {
                     var sessionContext = context.Statements.FirstOrDefault(
-                        s => s.Subject.Equals(Names.Session.SessionContext) &&
-                            s.Predicate.Equals(Names.Session.IncomingMessage))?.Object;
+                        s => s.Subject.Equals(Platform.Core.Names.Session.SessionContext) &&
+                            s.Predicate.Equals(Platform.Core.Names.Session.IncomingMessage)).Object;
 
                     if (sessionContext != null)
                     {
@@ -70,14 +70,14 @@ namespace Calbetro.Tracker.Core.Activities
                     // With a rule plus a container, the container prototype is only checked
                     // against each computed object, and a mismatch is logged but the object is
                     // still kept.
-                    prototype = context.Model.GetFact(referenceActivity.TargetContainer, Names.Container.PrototypeId);
+                    prototype = context.Model.GetFact(referenceActivity.TargetContainer, Platform.Core.Names.Container.PrototypeId);
                 }
             }
             else if (referenceActivity.TargetContainer != null) // Объекты, выборки по которым соответствуют вычисляемому прототипу
             {
-                prototype = context.Model.GetFact(referenceActivity.TargetContainer, Names.Container.PrototypeId);
-                var prototypeObjects = context.Axioms.GetSubjects(Names.Prototype.PrototypeObject, prototype);
-                var containerObjects = context.Axioms.GetSubjects(Names.Container.ContainerObject, referenceActivity.TargetContainer);
+                prototype = context.Model.GetFact(referenceActivity.TargetContainer, Platform.Core.Names.Container.PrototypeId);
+                var prototypeObjects = context.Axioms.GetSubjects(Platform.Core.Names.Prototype.PrototypeObject, prototype);
+                var containerObjects = context.Axioms.GetSubjects(Platform.Core.Names.Container.ContainerObject, referenceActivity.TargetContainer);
                 // Container objects whose prototype equals the container's prototype.
                 names = prototypeObjects.Intersect(containerObjects).ToList();
             }
@@ -89,7 +89,7 @@ namespace Calbetro.Tracker.Core.Activities
 
             foreach (var name in names)
             {
-                var a = context.Axioms.GetFact(name, Names.Common.A);
+                var a = context.Axioms.GetFact(name, Logics.Names.Common.A);
                 if (a.Equals(AttachmentManager.Names.PlainFile))
                 {
                     referenceObjects.Add(name);
@@ -106,7 +106,7 @@ namespace Calbetro.Tracker.Core.Activities
                 {
                     if (prototype != null)
                     {
-                        var currentPrototype = context.Axioms.GetFact(name, Names.Prototype.PrototypeObject);
+                        var currentPrototype = context.Axioms.GetFact(name, Platform.Core.Names.Prototype.PrototypeObject);
                         if (!Equals(prototype, currentPrototype))
                         {
                             var message = $"Event Triggers: In Activity {referenceActivity.Id} specified prototype {prototype} does not match the prototype {currentPrototype} of the object - {name.ToClientString()} calculated by the expression: {referenceActivity.ReferenceExpression}.";

@@ -19,10 +19,14 @@ namespace Calbetro.Tracker.Core.Activities
     using Calbetro.Platform.Core;
     using Calbetro.Platform.Core.Helpers;
     using Calbetro.Platform.DomainModel;
-    using Calbetro.Platform.Infrastructure;
     using Calbetro.Tracker.DomainModel;
 
     using Newtonsoft.Json.Linq;
+    using HttpMethod = Calbetro.Platform.DomainModel.HttpMethod;
+    using ParseMethod = Calbetro.Platform.DomainModel.ParseMethod;
+    using WebServiceCallResponse = Calbetro.Platform.DomainModel.WebServiceCallResponse;
+    using ParseRule = Calbetro.Platform.DomainModel.ParseRule;
+    using ClientJsonSerializer = Calbetro.Platform.Infrastructure.ClientJsonSerializer;
 
     using RestSharp;
     using RestSharp.Authenticators;
@@ -81,7 +85,7 @@ namespace Calbetro.Tracker.Core.Activities
                     // authenticator will be added to request headers in CreateRequest method
                     client.Authenticator = new HttpBasicAuthenticator(config.UserCredentials.Token, config.UserCredentials.Secret);
                     break;
-                case AuthenticationMode.HmacRest:
+                case AuthenticationMode.Hmac:
                     
                     // authenticator will be added to request headers in CreateRequest method
                     client.Authenticator = new HttpBasicAuthenticator(config.UserCredentials.Token, config.UserCredentials.Secret);
@@ -128,10 +132,10 @@ namespace Calbetro.Tracker.Core.Activities
 
                     switch (parseRule.Method)
                     {
-                        case ParseMethod.Full:
+                        case ParseMethod.AsIs:
                             curValues.Add(callResult.Body);
                             break;
-                        case ParseMethod.Xpath:
+                        case ParseMethod.XPath:
                             var xRoot = XDocument.Parse(callResult.Body);
                             // XPath results are turned into text with ToString. Elements therefore
                             // come out as their markup, attributes as name="value", and node-set
@@ -152,7 +156,7 @@ namespace Calbetro.Tracker.Core.Activities
                                 .ToArray();
                             curValues.AddRange(values);
                             break;
-                        case ParseMethod.HeaderItem:
+                        case ParseMethod.Header:
                             // A missing header throws KeyNotFoundException, which is caught and
                             // logged.
                             curValues.Add(callResult.Headers[parseRule.Path]);
@@ -194,8 +198,7 @@ namespace Calbetro.Tracker.Core.Activities
                                 task =>
                                     {
                                         using (var context = ContextCreationHelper.GetInvariantTransactionContext(
-                                            Application.Instance,
-                                            RequestContext.RequestOptions.Transact | RequestContext.RequestOptions.CloneUser))
+                                            Core.Application.Instance))
                                         {
                                             // History is written before checking for a fault. If
                                             // ProcessRequest faulted, reading task.Result rethrows
@@ -207,7 +210,7 @@ namespace Calbetro.Tracker.Core.Activities
                                                 {
                                                     var exception = task.Exception.GetBaseException().InnerException;
                                                     Log.Instance.Warn("Web service call failed.", exception);
-                                                    Tracer.Log(objectId, TraceEvent.WebServiceCallError, TraceSeverity.High, () => exception.Message);
+                                                    Tracer.Log(objectId, TraceEvent.WebServiceCallError, TraceSeverity.Error, () => exception.Message);
                                                 }
                                             }
                                             else
@@ -231,7 +234,7 @@ namespace Calbetro.Tracker.Core.Activities
             using (var context = Application.Instance.CreateSystemQueryContext())
             {
                 endpoint = this.webServiceCallManager.GetEndpointConfiguration(context, activity.Endpoint);
-                rulesParsedData = this.ruleCollectionManager.GetValues(context, activity.Id, Names.Rule.RuleCollection, objectId);
+                rulesParsedData = this.ruleCollectionManager.GetValues(context, activity.Id, Platform.Core.Names.Rule.RuleCollection, objectId, new SerializationFormat());
             }
 
             RestClient client = this.CreateClient(rulesParsedData, endpoint, activity);
@@ -243,7 +246,7 @@ namespace Calbetro.Tracker.Core.Activities
                 Tracer.Log(
                     objectId,
                     TraceEvent.WebServiceCallStarted,
-                    TraceSeverity.Medium,
+                    TraceSeverity.Warning,
                     () => string.Format("Start sending request. Timeout: {0}, Attempts: {1}, Repeat timeout: {2}", endpoint.RequestTimeout, endpoint.RepeatCount, endpoint.RepeatTimeout));
                 client.Timeout = endpoint.RequestTimeout;
 
@@ -266,7 +269,7 @@ namespace Calbetro.Tracker.Core.Activities
                         Tracer.Log(
                             objectId,
                             TraceEvent.WebServiceCallError,
-                            TraceSeverity.High,
+                            TraceSeverity.Error,
                             () => string.Format("Sending request {0} is failed. Attempt: {1}, Reason: {2}", client.BaseUrl, attemptNumber, response.ErrorMessage));
                         Thread.Sleep(endpoint.RepeatTimeout);
                     }
@@ -281,7 +284,7 @@ namespace Calbetro.Tracker.Core.Activities
                             Tracer.Log(
                                 objectId,
                                 TraceEvent.WebServiceCallError,
-                                TraceSeverity.High,
+                                TraceSeverity.Error,
                                 () => string.Format("Sending request {0} is failed. Attempt: {1}, Response code :{2} Response body:{3}", client.BaseUrl, attemptNumber, (int)response.StatusCode, response.Content));
                             break;
                         }
@@ -289,8 +292,8 @@ namespace Calbetro.Tracker.Core.Activities
                         {
                             Tracer.Log(
                                 objectId,
-                                TraceEvent.WebServiceCallFinished,
-                                TraceSeverity.Low,
+                                TraceEvent.WebServiceCallSuccess,
+                                TraceSeverity.Info,
                                 () => string.Format("Sending request {0} is completed. Attempt: {1}, Response code :{2} Response body:{3}", client.BaseUrl, attemptNumber, (int)response.StatusCode, response.Content));
                             break;
                         }    
@@ -308,7 +311,7 @@ namespace Calbetro.Tracker.Core.Activities
             Dictionary<QName, List<string>> parsedResponse = this.ParseResponse(callResult, activity.Response);
             var valuesToEdit = new Dictionary<string, object>();
 
-            var type = context.Model.GetFact(objectId, Names.Prototype.PrototypeObject);
+            var type = context.Model.GetFact(objectId, Platform.Core.Names.Prototype.PrototypeObject);
             var properties = PrototypePropertiesHelper.GetProperties(context, type);
 
             foreach (KeyValuePair<QName, List<string>> pair in parsedResponse)
@@ -376,7 +379,7 @@ namespace Calbetro.Tracker.Core.Activities
                 case AuthenticationMode.OAuth2:
                     request.AddParameter("Authorization", string.Format("Bearer {0}", config.OAuthAccessCredentials.Token), ParameterType.HttpHeader);  // OAuth 2.0 token
                     break;
-                case AuthenticationMode.HmacRest:
+                case AuthenticationMode.Hmac:
                     // Only headers named in HeadersInvolvedInHashComputing are signed, and their
                     // values are taken after activity headers have overridden endpoint headers.
                     // That way the signature matches what is actually sent.
@@ -427,18 +430,18 @@ namespace Calbetro.Tracker.Core.Activities
                 // A null body is hashed as an empty string, so a request without a body still
                 // carries a body hash segment.
                 var bodyBytes = md5.ComputeHash(Encoding.UTF8.GetBytes(signatureParameters.Body ?? string.Empty));
-                result = string.Join("\n", result, Convert.ToBase64String(bodyBytes));
+                result = string.Join("\n", result, System.Convert.ToBase64String(bodyBytes));
             }
 
             // The secret must be Base64 text. Any other value throws FormatException here, before
             // the request is sent.
-            var secret = Convert.FromBase64String(signatureParameters.SecretKey);
+            var secret = System.Convert.FromBase64String(signatureParameters.SecretKey);
 
             using (var encryptor = new HMACSHA512(secret))
             {
                 var resultBytes = Encoding.UTF8.GetBytes(result);
                 var signature = encryptor.ComputeHash(resultBytes);
-                var signatureHex = Convert.ToBase64String(signature);
+                var signatureHex = System.Convert.ToBase64String(signature);
                 // The scheme falls back to "HMAC" when none is configured. The header reads
                 // "<scheme> <token>:<Base64 signature>".
                 var authorizationHeader = string.Format("{0} {1}:{2}", signatureParameters.Scheme ?? "HMAC", signatureParameters.Token, signatureHex);
@@ -448,7 +451,7 @@ namespace Calbetro.Tracker.Core.Activities
 
         public string PrepareStringData(IDictionary<string, IEnumerable<string>> parsedData, string stringToParse, string contentType = null, bool isUriString = false)
         {
-            HashSet<string> propertiesNames = RuleHelper.PrepareExpressions(stringToParse).DalnonoLanguageExpressions;
+            HashSet<string> propertiesNames = new HashSet<string>(RuleHelper.PrepareExpressions(stringToParse).DalnonoLanguageExpressions);
             foreach (string propertyName in propertiesNames)
             {
                 string propertyValue = string.Empty;
@@ -476,7 +479,8 @@ namespace Calbetro.Tracker.Core.Activities
                             // The value is JSON-escaped and its surrounding quotes are removed, so
                             // placeholders must already sit inside quotes in the template. Query
                             // text passes a null content type and is only URI-escaped.
-                            propertyValue = ClientJsonSerializer.ToJson(propertyValue).Trim('"');
+                            var encoded = ClientJsonSerializer.ToJson(propertyValue);
+                            propertyValue = encoded.Substring(1, encoded.Length - 2);
                             break;
                         case "text/xml":
                             // XText.ToString escapes &, < and > for element content, but quotes
@@ -492,21 +496,21 @@ namespace Calbetro.Tracker.Core.Activities
             return stringToParse;
         }
         
-        private object ConvertStringToPropertyValue(string value, DataType propertyType)
+        private object ConvertStringToPropertyValue(string value, PropertyDataType propertyType)
         {
             switch (propertyType)
             {
-                case DataType.File:
-                case DataType.Text:
-                case DataType.Composite:
+                case PropertyDataType.Attachment:
+                case PropertyDataType.String:
+                case PropertyDataType.Instance:
                     // return literal by default
                     return value;
-                case DataType.DateTime:
+                case PropertyDataType.DateTime:
                     DateTime dateTime;
                     // The date is parsed with the current culture, unlike numbers, which use the
                     // invariant culture.
                     return DateTime.TryParse(value, out dateTime) ? (object)dateTime : null;
-                case DataType.TimeSpan:
+                case PropertyDataType.Duration:
                     object timeSpan;
                     try
                     {
@@ -521,11 +525,11 @@ namespace Calbetro.Tracker.Core.Activities
                     }
 
                     return timeSpan;
-                case DataType.Bool:
+                case PropertyDataType.Boolean:
                     bool boolResult;
                     return bool.TryParse(value, out boolResult) ? (object)boolResult : null;
-                case DataType.Int:
-                case DataType.Double:
+                case PropertyDataType.Integer:
+                case PropertyDataType.Decimal:
                     decimal number;
                     // Int and Double properties both receive a decimal value.
                     return decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out number) ? number : (object)null;
@@ -588,8 +592,8 @@ namespace Calbetro.Tracker.Core.Activities
 
             switch (config.SerializationType)
             {
-                case ParametersSerializationType.Url:
-                case ParametersSerializationType.FormData:
+                case ParametersSerializationType.Undefined:
+                case ParametersSerializationType.Query:
                     request.AddParameter("grant_type", "authorization_code");
                     request.AddParameter("code", config.Code);
                     break;
@@ -666,13 +670,13 @@ namespace Calbetro.Tracker.Core.Activities
         {
             switch (method)
             {
-                case HttpMethod.Get:
+                case HttpMethod.GET:
                     return Method.GET;
-                case HttpMethod.Post:
+                case HttpMethod.POST:
                     return Method.POST;
-                case HttpMethod.Put:
+                case HttpMethod.PUT:
                     return Method.PUT;
-                case HttpMethod.Delete:
+                case HttpMethod.DELETE:
                     return Method.DELETE;
                 default:
                     throw new ArgumentOutOfRangeException("method");

@@ -10,6 +10,7 @@ using Calbetro.Tracker.DomainModel;
 
 namespace Calbetro.Tracker.Core.Operations
 {
+    using static Calbetro.Platform.Core.NameExtensions;
     internal class Tracker : PlatformOperation
     {
         public string id { get; set; }

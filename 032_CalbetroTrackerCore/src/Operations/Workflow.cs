@@ -6,6 +6,7 @@ using Calbetro.Tracker.DomainModel;
 
 namespace Calbetro.Tracker.Core.Operations
 {
+	using static Calbetro.Platform.Core.NameExtensions;
     internal class Workflow : PlatformOperation
     {
         public string id { get; set; }

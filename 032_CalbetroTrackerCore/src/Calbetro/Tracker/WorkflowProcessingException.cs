@@ -58,6 +58,18 @@ namespace Calbetro.Tracker
         }
     }
 
+    /// <summary>
+    /// A transition whose source or target is no event or gateway of the workflow, or a state
+    /// with a task that no transition leaves.
+    /// </summary>
+    [Serializable]
+    public class MissingTransitionException : WorkflowProcessingException
+    {
+        public MissingTransitionException(string message) : base(message)
+        {
+        }
+    }
+
     [Serializable]
     public class WorkflowTransitionActorFailedException : WorkflowProcessingException
     {

@@ -5,6 +5,18 @@ using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Tracker
 {
+    /// <summary>
+    /// A workflow whose layout breaks a structural rule (gateways, parallel routes); the base of
+    /// the validation errors below.
+    /// </summary>
+    [Serializable]
+    public abstract class WorkflowValidationException : WorkflowProcessingException
+    {
+        protected WorkflowValidationException(string message) : base(message)
+        {
+        }
+    }
+
     [Serializable]
     public class MissingStateForJoinGatewayException : WorkflowValidationException
     {

@@ -7,8 +7,6 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 	using System.Linq;
 	using Calbetro.Platform.Core;
 	using System.Data;
-	using System.Data.EntityClient;
-	using System.Data.Objects;
 	using System.Data.Entity;
 	using System.Data.Common;
 	using System.ComponentModel.DataAnnotations;

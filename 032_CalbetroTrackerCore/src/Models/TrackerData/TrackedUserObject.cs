@@ -8,7 +8,6 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Logics;
-using Calbetro.Tracker.Core.Logics;
 using Calbetro.Logics.N3;
 using Calbetro.Logics.Brain;
 using Calbetro.Logics.Formulae;

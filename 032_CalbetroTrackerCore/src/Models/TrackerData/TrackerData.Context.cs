@@ -49,11 +49,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Detached match no case, so nothing runs for them. Exceptions thrown by a handler are not
         /// caught here and reach whoever called this method.
         /// </summary>
-        protected void OnPossibleResolutionsListItemModified(PossibleResolutionsListItem entity, System.Data.EntityState state, bool postHandler)
+        protected void OnPossibleResolutionsListItemModified(PossibleResolutionsListItem entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // The delegate is copied to a local before the null test. If another
                         // thread unsubscribes the last handler between the test and the call, the
@@ -65,14 +65,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostPossibleResolutionsListItemModified : OnPrePossibleResolutionsListItemModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostPossibleResolutionsListItemDeleted : OnPrePossibleResolutionsListItemDeleted;
                         if (handler != null)
@@ -94,11 +94,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// the dispatcher above: only Added, Modified and Deleted fire a hook, postHandler picks
         /// post over pre, and handler exceptions propagate.
         /// </summary>
-        protected void OnPossibleResolutionsListItemNodeModified(PossibleResolutionsListItemNode entity, System.Data.EntityState state, bool postHandler)
+        protected void OnPossibleResolutionsListItemNodeModified(PossibleResolutionsListItemNode entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Reads the event into a local once, so a concurrent unsubscribe cannot
                         // null it between the check and the call.
@@ -107,14 +107,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostPossibleResolutionsListItemNodeModified : OnPrePossibleResolutionsListItemNodeModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostPossibleResolutionsListItemNodeDeleted : OnPrePossibleResolutionsListItemNodeDeleted;
                         if (handler != null)
@@ -135,11 +135,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for TrackedUserObject. Any other entity state is ignored, and
         /// postHandler chooses between the post and pre event.
         /// </summary>
-        protected void OnTrackedUserObjectModified(TrackedUserObject entity, System.Data.EntityState state, bool postHandler)
+        protected void OnTrackedUserObjectModified(TrackedUserObject entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Copied to a local for the same thread-safety reason as the other
                         // dispatchers.
@@ -148,14 +148,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostTrackedUserObjectModified : OnPreTrackedUserObjectModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostTrackedUserObjectDeleted : OnPreTrackedUserObjectDeleted;
                         if (handler != null)
@@ -176,11 +176,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for TrackerInfoTrackerObjectInfo. Unchanged or Detached entries
         /// raise nothing.
         /// </summary>
-        protected void OnTrackerInfoTrackerObjectInfoModified(TrackerInfoTrackerObjectInfo entity, System.Data.EntityState state, bool postHandler)
+        protected void OnTrackerInfoTrackerObjectInfoModified(TrackerInfoTrackerObjectInfo entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local copy so a handler removed on another thread between the
                         // check and the call does not cause a null dereference.
@@ -189,14 +189,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostTrackerInfoTrackerObjectInfoModified : OnPreTrackerInfoTrackerObjectInfoModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostTrackerInfoTrackerObjectInfoDeleted : OnPreTrackerInfoTrackerObjectInfoDeleted;
                         if (handler != null)
@@ -218,11 +218,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// post handler for the same state, provided the caller makes the false call before the
         /// true one.
         /// </summary>
-        protected void OnTrackerListItemModified(TrackerListItem entity, System.Data.EntityState state, bool postHandler)
+        protected void OnTrackerListItemModified(TrackerListItem entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a snapshot of the event so it does not race with unsubscribe.
                         var handler = postHandler ? OnPostTrackerListItemAdded : OnPreTrackerListItemAdded;
@@ -230,14 +230,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostTrackerListItemModified : OnPreTrackerListItemModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostTrackerListItemDeleted : OnPreTrackerListItemDeleted;
                         if (handler != null)
@@ -257,11 +257,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// <summary>
         /// Dispatches the hooks for TrackerTrackerList. Only the three change states have hooks.
         /// </summary>
-        protected void OnTrackerTrackerListModified(TrackerTrackerList entity, System.Data.EntityState state, bool postHandler)
+        protected void OnTrackerTrackerListModified(TrackerTrackerList entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local snapshot of the multicast delegate and runs its handlers in
                         // subscription order.
@@ -270,14 +270,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostTrackerTrackerListModified : OnPreTrackerTrackerListModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostTrackerTrackerListDeleted : OnPreTrackerTrackerListDeleted;
                         if (handler != null)
@@ -298,11 +298,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowEvent. Other states fall through the switch without
         /// effect.
         /// </summary>
-        protected void OnWorkflowEventModified(WorkflowEvent entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowEventModified(WorkflowEvent entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local copy and checks it for null, as in the other dispatchers.
                         var handler = postHandler ? OnPostWorkflowEventAdded : OnPreWorkflowEventAdded;
@@ -310,14 +310,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowEventModified : OnPreWorkflowEventModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowEventDeleted : OnPreWorkflowEventDeleted;
                         if (handler != null)
@@ -338,11 +338,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowEventTask. postHandler selects the post event when true
         /// and the pre event when false.
         /// </summary>
-        protected void OnWorkflowEventTaskModified(WorkflowEventTask entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowEventTaskModified(WorkflowEventTask entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local snapshot so a concurrent unsubscribe cannot turn the call
                         // into a null dereference.
@@ -351,14 +351,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowEventTaskModified : OnPreWorkflowEventTaskModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowEventTaskDeleted : OnPreWorkflowEventTaskDeleted;
                         if (handler != null)
@@ -379,11 +379,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowEventType. Only Added, Modified and Deleted are
         /// handled.
         /// </summary>
-        protected void OnWorkflowEventTypeModified(WorkflowEventType entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowEventTypeModified(WorkflowEventType entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local copy of the event for thread safety.
                         var handler = postHandler ? OnPostWorkflowEventTypeAdded : OnPreWorkflowEventTypeAdded;
@@ -391,14 +391,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowEventTypeModified : OnPreWorkflowEventTypeModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowEventTypeDeleted : OnPreWorkflowEventTypeDeleted;
                         if (handler != null)
@@ -408,6 +408,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
             }
         }
     
+        public DbSet<WorkflowLetterLetter> WorkflowLetterLetter { get; set; }
         public DbSet<WorkflowProcessRole> WorkflowProcessRole { get; set; }
         public static event Action<TrackerEntities, WorkflowProcessRole> OnPreWorkflowProcessRoleAdded;
         public static event Action<TrackerEntities, WorkflowProcessRole> OnPostWorkflowProcessRoleAdded;
@@ -419,11 +420,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowProcessRole. An exception from a handler propagates to
         /// the caller.
         /// </summary>
-        protected void OnWorkflowProcessRoleModified(WorkflowProcessRole entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowProcessRoleModified(WorkflowProcessRole entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local snapshot, which stays valid even if subscribers change on
                         // another thread.
@@ -432,14 +433,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowProcessRoleModified : OnPreWorkflowProcessRoleModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowProcessRoleDeleted : OnPreWorkflowProcessRoleDeleted;
                         if (handler != null)
@@ -459,11 +460,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// <summary>
         /// Dispatches the hooks for WorkflowState. Unchanged and Detached entries raise no hook.
         /// </summary>
-        protected void OnWorkflowStateModified(WorkflowState entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowStateModified(WorkflowState entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local copy before the null check, as elsewhere.
                         var handler = postHandler ? OnPostWorkflowStateAdded : OnPreWorkflowStateAdded;
@@ -471,14 +472,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowStateModified : OnPreWorkflowStateModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowStateDeleted : OnPreWorkflowStateDeleted;
                         if (handler != null)
@@ -499,11 +500,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowStateUsedInPrototype. The rules are the same as for the
         /// other dispatchers.
         /// </summary>
-        protected void OnWorkflowStateUsedInPrototypeModified(WorkflowStateUsedInPrototype entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowStateUsedInPrototypeModified(WorkflowStateUsedInPrototype entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a snapshot of the delegate so a concurrent unsubscribe cannot null
                         // it.
@@ -512,14 +513,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowStateUsedInPrototypeModified : OnPreWorkflowStateUsedInPrototypeModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowStateUsedInPrototypeDeleted : OnPreWorkflowStateUsedInPrototypeDeleted;
                         if (handler != null)
@@ -540,11 +541,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowTransition. postHandler chooses post over pre, and
         /// states outside the three change states are ignored.
         /// </summary>
-        protected void OnWorkflowTransitionModified(WorkflowTransition entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowTransitionModified(WorkflowTransition entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local copy, so removal on another thread between the check and
                         // the call is harmless.
@@ -553,14 +554,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowTransitionModified : OnPreWorkflowTransitionModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowTransitionDeleted : OnPreWorkflowTransitionDeleted;
                         if (handler != null)
@@ -580,11 +581,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// <summary>
         /// Dispatches the hooks for WorkflowTransitionActor. Handler exceptions are not caught.
         /// </summary>
-        protected void OnWorkflowTransitionActorModified(WorkflowTransitionActor entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowTransitionActorModified(WorkflowTransitionActor entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local snapshot of the event.
                         var handler = postHandler ? OnPostWorkflowTransitionActorAdded : OnPreWorkflowTransitionActorAdded;
@@ -592,14 +593,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowTransitionActorModified : OnPreWorkflowTransitionActorModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowTransitionActorDeleted : OnPreWorkflowTransitionActorDeleted;
                         if (handler != null)
@@ -620,11 +621,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowWorkflow. Only the add, change and delete states fire a
         /// hook.
         /// </summary>
-        protected void OnWorkflowWorkflowModified(WorkflowWorkflow entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowWorkflowModified(WorkflowWorkflow entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local copy so the null check and the invoke see the same
                         // delegate.
@@ -633,14 +634,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowWorkflowModified : OnPreWorkflowWorkflowModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowWorkflowDeleted : OnPreWorkflowWorkflowDeleted;
                         if (handler != null)
@@ -661,11 +662,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkflowWorkflowsStatesListItem. It follows the same rules as
         /// the other dispatchers.
         /// </summary>
-        protected void OnWorkflowWorkflowsStatesListItemModified(WorkflowWorkflowsStatesListItem entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkflowWorkflowsStatesListItemModified(WorkflowWorkflowsStatesListItem entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a snapshot to avoid a race with unsubscribe.
                         var handler = postHandler ? OnPostWorkflowWorkflowsStatesListItemAdded : OnPreWorkflowWorkflowsStatesListItemAdded;
@@ -673,14 +674,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkflowWorkflowsStatesListItemModified : OnPreWorkflowWorkflowsStatesListItemModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkflowWorkflowsStatesListItemDeleted : OnPreWorkflowWorkflowsStatesListItemDeleted;
                         if (handler != null)
@@ -701,11 +702,11 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
         /// Dispatches the hooks for WorkspaceTemplateTracker. Unchanged and Detached raise nothing,
         /// and handler exceptions propagate.
         /// </summary>
-        protected void OnWorkspaceTemplateTrackerModified(WorkspaceTemplateTracker entity, System.Data.EntityState state, bool postHandler)
+        protected void OnWorkspaceTemplateTrackerModified(WorkspaceTemplateTracker entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     {
                         // Uses a local copy of the event, checked for null before it is invoked.
                         var handler = postHandler ? OnPostWorkspaceTemplateTrackerAdded : OnPreWorkspaceTemplateTrackerAdded;
@@ -713,14 +714,14 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     {
                         var handler = postHandler ? OnPostWorkspaceTemplateTrackerModified : OnPreWorkspaceTemplateTrackerModified;
                         if (handler != null)
                             handler(this, entity);
                         break;
                     }
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     {
                         var handler = postHandler ? OnPostWorkspaceTemplateTrackerDeleted : OnPreWorkspaceTemplateTrackerDeleted;
                         if (handler != null)

@@ -5,11 +5,8 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 	using System.Linq;
 	using System.Linq.Expressions;
 	using Calbetro.Platform.Core;
-	using Calbetro.Platform.Core.Linq;
 	using Calbetro.Platform.Core.Models;
 	using Calbetro.Platform.Core.Models.Data;
-	using Calbetro.Platform.Contracts.Configuration;
-	using Calbetro.Platform.Core.Configuration;
 
 	/// <summary>
 	/// Extension entry point so a filtered query can be materialized with ExpandSet without naming
@@ -65,10 +62,10 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 		/// Scalar id half of the assignee link; the matching navigation property is
 		/// currentTaskAssigneeRef.
 		/// </summary>
-		[EfIdProperty("currentTaskAssigneeRef", PrimaryPropertyName = "currentTaskAssignee", HasFieldName = false, HasPropertyName = false)]
+		[EfIdProperty(false, false, "currentTaskAssigneeRef", "currentTaskAssignee")]
 		public string currentTaskAssignee { get; set; }
 	
-		[EfIdProperty("wfstateRef", PrimaryPropertyName = "wfstate", HasFieldName = false, HasPropertyName = false)]
+		[EfIdProperty(false, false, "wfstateRef", "wfstate")]
 		public string wfstate { get; set; }
 	
 		public string systemType { get; set; }
@@ -77,10 +74,10 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 		/// Navigation half of the assignee link. It is set only when currentTaskAssigneeRef is in
 		/// the requested property set.
 		/// </summary>
-		[EfRefProperty("currentTaskAssignee", PrimaryPropertyName = "currentTaskAssignee", HasFieldName = false, HasPropertyName = false)]
+		[EfRefProperty(false, false, "currentTaskAssignee", "currentTaskAssignee")]
 		public virtual ObjectInfoLink currentTaskAssigneeRef { get; set; }
 	
-		[EfRefProperty("wfstate", PrimaryPropertyName = "wfstate", HasFieldName = false, HasPropertyName = false)]
+		[EfRefProperty(false, false, "wfstate", "wfstate")]
 		public virtual ObjectInfoLink wfstateRef { get; set; }
 	
 		public static TrackerInfoTrackerObjectInfo Create(RequestContext context, TrackerInfoTrackerObjectInfo obj)

@@ -7,7 +7,6 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 	using System.Data.Entity;
 	using System.Web.Script.Serialization;
 	
-	using Calbetro.Logics.Brain.Define;
 	using Calbetro.Platform.Core;
 
 	[EfClass()]

@@ -3,11 +3,8 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 	using System.Linq;
 	using System.Linq.Expressions;
 	using Calbetro.Platform.Core;
-	using Calbetro.Platform.Core.Linq;
 	using Calbetro.Platform.Core.Models;
 	using Calbetro.Platform.Core.Models.Data;
-	using Calbetro.Platform.Contracts.Configuration;
-	using Calbetro.Platform.Core.Configuration;
 
 	/// <summary>
 	/// Extension entry point so list item queries can be materialized through

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Data.Entity;
-using Calbetro.Platform.Contracts;
 using Calbetro.Platform.Core;
 using System.Linq.Expressions;
 using Newtonsoft.Json;

@@ -13,6 +13,12 @@ namespace Calbetro.Tracker.Core.Models.TrackerData {
     [EfClass]
     public class WorkflowRule : RuleRule {
 
+        /// <summary>
+        /// A workflow rule has no properties of its own beyond RuleRule's.
+        /// </summary>
+        public enum Property {
+        }
+
         public static IEnumerable<Property> DefaultCreationProperties = new HashSet<Property>(new Property[0]);
 
         public static IEnumerable<Property> DefaultEditProperties = new HashSet<Property>(new Property[0]);

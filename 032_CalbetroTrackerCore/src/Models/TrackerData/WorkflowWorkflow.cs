@@ -7,14 +7,6 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
     using System.Collections.Generic;
     using System.Data.Entity;
     using Calbetro.Platform.Core;
-    using Calbetro.Platform.N3.Manager;
-    using Calbetro.Platform.N3.CodeGen;
-    using Calbetro.Platform.N3;
-    using Calbetro.Platform.N3.N3Extenstions;
-    using Calbetro.Platform.Core.NRuleLogic;
-    using Calbetro.Platform.Server.N3.N3Logic.RuleSets;
-    using Calbetro.Platform.Server.N3.Resources.N3Schemas;
-    using Calbetro.Core.Search.Mapping;
 
     [EfClass]
     public class WorkflowWorkflow {

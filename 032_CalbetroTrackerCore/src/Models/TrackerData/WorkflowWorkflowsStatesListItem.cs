@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Calbetro.Platform.Core;
-using InvalidOperationException = Calbetro.Platform.Core.InvalidOperationException;
 using ObjectNotFoundException = Calbetro.Platform.Core.ObjectNotFoundException;
 namespace Calbetro.Tracker.Core.Models.TrackerData
 {
@@ -96,7 +95,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 			
 			// Property setters run before Add, so the entity is attached with its links already in
 			// place; nothing here saves it.
-			obj = context.Data.WorkflowWorkflowsStatesListItem.Add(obj);
+			obj = ((TrackerEntities)context.Data).WorkflowWorkflowsStatesListItem.Add(obj);
 			
 			return obj;
 					}
@@ -169,7 +168,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 		/// </summary>
 		public static void Set_id1Ref(RequestContext context, WorkflowWorkflowsStatesListItem target, WorkflowWorkflowsStatesListItem source, bool create)
 		{
-			target.id1Ref = source.id1Ref == null ? null : context.Data.WorkflowState
+			target.id1Ref = source.id1Ref == null ? null : ((TrackerEntities)context.Data).WorkflowState
 					.Where(o => o.id == source.id1Ref.id)
 					.FirstOrDefault();
 		}
@@ -186,7 +185,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 			{
 				foreach (var usedInPrototypesRefId in sourceIds)
 				{
-					target.usedInPrototypesRef.Add(context.Data.WorkflowStateUsedInPrototype
+					target.usedInPrototypesRef.Add(((TrackerEntities)context.Data).WorkflowStateUsedInPrototype
 						.Where(o => o.id == usedInPrototypesRefId)
 						.FirstOrDefault());
 				}
@@ -206,7 +205,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 			{
 				foreach (var usedInPrototypesRefId in sourceIds)
 				{
-					target.usedInPrototypesRef.Add(context.Data.WorkflowStateUsedInPrototype
+					target.usedInPrototypesRef.Add(((TrackerEntities)context.Data).WorkflowStateUsedInPrototype
 						.Where(o => o.id == usedInPrototypesRefId)
 						.FirstOrDefault());
 				}
@@ -215,7 +214,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 		
 		public static WorkflowWorkflowsStatesListItem Find(Calbetro.Platform.Core.RequestContext context, System.String id)
 		{
-			return context.Data.WorkflowWorkflowsStatesListItem
+			return ((TrackerEntities)context.Data).WorkflowWorkflowsStatesListItem
 				.Where(o => o.id == id)
 				.FirstOrDefault();
 		}
@@ -226,7 +225,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 		/// </summary>
 		public static WorkflowWorkflowsStatesListItem ExpandedFind(Calbetro.Platform.Core.RequestContext context, System.String id)
 		{
-			return ExpandSet(context.Data.WorkflowWorkflowsStatesListItem
+			return ExpandSet(((TrackerEntities)context.Data).WorkflowWorkflowsStatesListItem
 				.Where(o => o.id == id))
 				.SingleOrDefault();
 		}
@@ -234,7 +233,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 		
 		public static WorkflowWorkflowsStatesListItem[] ExpandSet(Calbetro.Platform.Core.RequestContext context)
 		{
-			return ExpandSet(context.Data.WorkflowWorkflowsStatesListItem);
+			return ExpandSet(((TrackerEntities)context.Data).WorkflowWorkflowsStatesListItem);
 		}
 		
 		public static WorkflowWorkflowsStatesListItem[] ExpandSet(System.Linq.IQueryable<WorkflowWorkflowsStatesListItem> source)
@@ -270,7 +269,7 @@ namespace Calbetro.Tracker.Core.Models.TrackerData
 		
 		private static System.Linq.IQueryable<TrackerData.WorkflowWorkflowsStatesListItem> ExpandedSetForEdit(Calbetro.Platform.Core.RequestContext context, System.Collections.Generic.HashSet<WorkflowWorkflowsStatesListItem.Property> modifyProperties)
 		{
-			System.Linq.IQueryable<TrackerData.WorkflowWorkflowsStatesListItem> query = context.Data.WorkflowWorkflowsStatesListItem;
+			System.Linq.IQueryable<TrackerData.WorkflowWorkflowsStatesListItem> query = ((TrackerEntities)context.Data).WorkflowWorkflowsStatesListItem;
 			if (modifyProperties.Contains(Property.id1Ref))
 			{
 				query = query.Include(o => o.id1Ref);

@@ -5,7 +5,7 @@ namespace Calbetro.OutlookAddin.Core.Model {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="FormDecoratorOut", Namespace="http://services.example/webService")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FormDecoratorOut", Namespace="http://calbetro.com/webService")]
     [System.SerializableAttribute()]
     public partial class FormDecoratorOut : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

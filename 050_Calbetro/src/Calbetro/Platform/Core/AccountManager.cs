@@ -172,16 +172,35 @@ namespace Calbetro.Platform.Core
             return context.Axioms.GetFact(accountId, Names.Account.Username).GetValue<string>();
         }
 
+        /// <summary>
+        /// What lists of accounts need of one: its id, its mailbox, and whether it holds a licence
+        /// of any installed product.
+        /// </summary>
+        public struct AccountData
+        {
+            public string Id { get; set; }
+            public string MailBox { get; set; }
+            public bool Licensed { get; set; }
+        }
+
+        public IEnumerable<AccountData> ListAllAccountData(RequestContext context)
+        {
+            var serialManager = Application.Instance.SerialManager;
+            return context.Data.AccountAccount.Select(a => new { a.id, a.mbox }).ToArray()
+                .Select(a => new AccountData { Id = a.id, MailBox = a.mbox, Licensed = !serialManager.DetectUnlicensedUsage(a.id.ToQName(), Calbetro.Serial.License.ProductCode.None) })
+                .ToArray();
+        }
+
         public IEnumerable<IDictionary<string, object>> ListAccounts(RequestContext context)
         {
             var accounts = dataSetManager.GetSystemData(context, Names.Account.AllAccountsDataSet);
             return accounts;
         }
 
-        public List<AccountData> GetAccountsList(RequestContext context, string filter)
+        public List<DomainModel.AccountData> GetAccountsList(RequestContext context, string filter)
         {
             var app = Application.Instance;
-            var accounts = new List<AccountData>();
+            var accounts = new List<DomainModel.AccountData>();
             var query = app.QueryManager.ListInstances(context, "dalnono.account.AccountQuery", null);
             foreach (var dictionary in query)
             {
@@ -191,7 +210,7 @@ namespace Calbetro.Platform.Core
                     continue;
                 }
                 var id = dictionary.GetValueOrDefault<string>("id");
-                var account = new AccountData
+                var account = new DomainModel.AccountData
                 {
                     Id = id,
                     Name = name,

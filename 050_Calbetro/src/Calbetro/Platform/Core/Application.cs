@@ -115,6 +115,11 @@ namespace Calbetro.Platform.Core
         public CacheManager OntologyCache { get; private set; }
 
         /// <summary>
+        /// The cache of values built from the data, read and written through RequestContext.Cache
+        /// </summary>
+        public CacheHolder CacheHolder { get; private set; }
+
+        /// <summary>
         ///   Управление учетными записями
         /// </summary>
         public AccountManager AccountManager { get; private set; }
@@ -449,6 +454,7 @@ namespace Calbetro.Platform.Core
                 CryptManagerAsym = new CryptManagerAsym();
                 Sessions = new SessionManager(ModelManager, CryptManagerAsym);
                 OntologyCache = new CacheManager();
+                CacheHolder = new CacheHolder();
                 CounterManager = DataServer.CounterManager;
                 TimedEventQueuesManager = new TimedEventQueuesManager();
                 ConfigManager = new ConfigManager(ModelManager);
@@ -670,6 +676,10 @@ namespace Calbetro.Platform.Core
             if (ExtensionManager != null)
             {
                 ExtensionManager.Dispose();
+            }
+            if (CacheHolder != null)
+            {
+                CacheHolder.Dispose();
             }
             if (TrashManager != null)
             {

@@ -82,7 +82,16 @@ namespace Calbetro.Platform.Core
             this.accountSyncManager = accountSyncManager;
             this.notificationChannelManager = notificationChannelManager;
 
-            ChangeAuthSource(authModel);
+            // As in AccountSyncManager's constructor, a directory agent that cannot be made (Mono has
+            // no LDAP client) is only logged; the scheme is read before it.
+            try
+            {
+                ChangeAuthSource(authModel);
+            }
+            catch (Exception ex)
+            {
+                Log.Instance.Warn("Ldap agent initialization failed", ex);
+            }
         }
 
         public Authentification AuthSource { get { return source; } }

@@ -53,12 +53,73 @@ namespace Calbetro.Platform.Core
             CalendarBuiltins.Register();
         }
 
+        #region Events
+
+        public event EventHandler<CalendarAssignedEventArgs> AfterCalendarAssigned;
+        public event EventHandler<CalendarChangedEventArgs> AfterCreateCalendar;
+        public event EventHandler<CalendarChangedEventArgs> AfterEditCalendar;
+        public event EventHandler<CalendarExceptionChangedEventArgs> AfterCreateCalendarException;
+        public event EventHandler<CalendarExceptionChangedEventArgs> AfterDeleteCalendarException;
+
+        public class CalendarAssignedEventArgs : EventArgs
+        {
+            public RequestContext Context { get; private set; }
+            public string TargetId { get; private set; }
+            public string CalendarId { get; private set; }
+
+            public CalendarAssignedEventArgs(RequestContext context, string targetId, string calendarId)
+            {
+                Context = context;
+                TargetId = targetId;
+                CalendarId = calendarId;
+            }
+        }
+
+        public class CalendarChangedEventArgs : EventArgs
+        {
+            public RequestContext Context { get; private set; }
+            public string Id { get; private set; }
+
+            public CalendarChangedEventArgs(RequestContext context, string id)
+            {
+                Context = context;
+                Id = id;
+            }
+        }
+
+        /// <summary>
+        /// CalendarId is the calendar the exception belongs to; TargetId is set instead when the
+        /// exception is a personal one, held by an account (or other target) itself.
+        /// </summary>
+        public class CalendarExceptionChangedEventArgs : EventArgs
+        {
+            public RequestContext Context { get; private set; }
+            public string CalendarId { get; private set; }
+            public string TargetId { get; private set; }
+
+            public CalendarExceptionChangedEventArgs(RequestContext context, string calendarId, string targetId)
+            {
+                Context = context;
+                CalendarId = calendarId;
+                TargetId = targetId;
+            }
+        }
+
+        private void Raise<T>(EventHandler<T> handler, T args) where T : EventArgs
+        {
+            if (handler != null)
+                handler(this, args);
+        }
+
+        #endregion
+
         #region Public methods
 
         public string CreateCalendar( RequestContext context,  CalendarCalendar calendar )
         {
             calendar = CalendarCalendar.Create( context, calendar );
             context.Data.SaveChanges( );
+            Raise(AfterCreateCalendar, new CalendarChangedEventArgs(context, calendar.id));
             return calendar.id;
         }
 
@@ -66,6 +127,7 @@ namespace Calbetro.Platform.Core
         {
             CalendarCalendar.EditWithoutExceptions( context, calendarId, calendar );
             context.Data.SaveChanges( );
+            Raise(AfterEditCalendar, new CalendarChangedEventArgs(context, calendarId));
         }
 
         public void DeleteCalendar( RequestContext context, string calendarId )
@@ -86,6 +148,7 @@ namespace Calbetro.Platform.Core
             CalendarCalendar calendar = context.Data.CalendarCalendar.Find( calendarId );
             calendar.exceptionRef.Add( calendarException );
             context.Data.SaveChanges( );
+            Raise(AfterCreateCalendarException, new CalendarExceptionChangedEventArgs(context, calendarId, null));
             return calendarException.id;
         }
 
@@ -95,13 +158,17 @@ namespace Calbetro.Platform.Core
             if( exception == null )
                 return;
 
+            var calendarId = Logics.ModelExtension.GetSubjects(context.Model, Names.Exception, exceptionId.ToQName( )).FirstOrDefault( );
             context.Data.CalendarException.Remove( exception );
             context.Data.SaveChanges( );
+            if( calendarId != null )
+                Raise(AfterDeleteCalendarException, new CalendarExceptionChangedEventArgs(context, calendarId.ToClientString( ), null));
         }
 
         public void AssignCalendar( RequestContext context, string targetId, string calendarId )
         {
             context.Model.ReplaceFactObject( targetId.ToQName( ), Names.Root, calendarId.ToQName( ));
+            Raise(AfterCalendarAssigned, new CalendarAssignedEventArgs(context, targetId, calendarId));
         }
 
         public IEnumerable<CalendarCalendar> List( RequestContext context )
@@ -190,13 +257,42 @@ namespace Calbetro.Platform.Core
         /// </summary>
         public DateTime AddDuration(Model model, QName calendarId, ref DateTime startDate, TimeSpan duration)
         {
+            return AddDuration(ref startDate, duration, day => GetWorkHours(model, calendarId, day));
+        }
+
+        /// <summary>
+        /// The same over a calendar read before (GetCalendar) and prepared exceptions
+        /// (PrepareCalendarExceptions): a day of extraExceptions (e.g. a resource's days
+        /// allocated elsewhere) is off; else the last of calendarExceptions for that day gives its
+        /// hours; else the calendar's week day.
+        /// </summary>
+        public DateTime AddDuration(ref DateTime startDate, TimeSpan duration, KeyValuePair<DateTime, System.Tuple<TimeSpan, TimeSpan>>[] calendarExceptions,
+            IEnumerable<KeyValuePair<DateTime, System.Tuple<TimeSpan, TimeSpan>>> extraExceptions, CalendarCalendar calendar)
+        {
+            var extraDays = new HashSet<DateTime>(extraExceptions.Select(e => e.Key.Date));
+            var exceptionHours = new Dictionary<DateTime, System.Tuple<TimeSpan, TimeSpan>>();
+            foreach (var exception in calendarExceptions)
+                exceptionHours[exception.Key.Date] = exception.Value;
+            return AddDuration(ref startDate, duration, day =>
+            {
+                System.Tuple<TimeSpan, TimeSpan> hours;
+                if (extraDays.Contains(day.Date))
+                    return System.Tuple.Create(TimeSpan.Zero, TimeSpan.Zero);
+                if (exceptionHours.TryGetValue(day.Date, out hours))
+                    return hours;
+                return GetWeekDayHours(calendar, day.DayOfWeek);
+            });
+        }
+
+        private static DateTime AddDuration(ref DateTime startDate, TimeSpan duration, Func<DateTime, System.Tuple<TimeSpan, TimeSpan>> workHours)
+        {
             var date = startDate;
             var remaining = duration;
             var started = false;
             // A calendar with no working time at all would never end the loop.
             for (var idleDays = 0; idleDays <= MaxDaysWithoutWork; idleDays++)
             {
-                var hours = GetWorkHours(model, calendarId, date);
+                var hours = workHours(date);
                 var dayStart = date.Date + hours.Item1;
                 var dayEnd = date.Date + hours.Item2;
                 if (date < dayStart)
@@ -219,6 +315,120 @@ namespace Calbetro.Platform.Core
         }
 
         private const int MaxDaysWithoutWork = 3660;
+
+        private static System.Tuple<TimeSpan, TimeSpan> GetWeekDayHours(CalendarCalendar calendar, DayOfWeek dayOfWeek)
+        {
+            var week = calendar == null ? null : calendar.weekRef;
+            CalendarDay day = null;
+            if (week != null)
+            {
+                switch (dayOfWeek)
+                {
+                    case DayOfWeek.Sunday: day = week.sundayRef; break;
+                    case DayOfWeek.Monday: day = week.mondayRef; break;
+                    case DayOfWeek.Tuesday: day = week.tuesdayRef; break;
+                    case DayOfWeek.Wednesday: day = week.wednesdayRef; break;
+                    case DayOfWeek.Thursday: day = week.thursdayRef; break;
+                    case DayOfWeek.Friday: day = week.fridayRef; break;
+                    case DayOfWeek.Saturday: day = week.saturdayRef; break;
+                }
+            }
+            return day == null ? System.Tuple.Create(TimeSpan.Zero, TimeSpan.Zero) : System.Tuple.Create(day.beginTimeOffset, day.endTimeOffset);
+        }
+
+        /// <summary>
+        /// The calendar assigned to the target (AssignCalendar), else the default calendar.
+        /// </summary>
+        public QName GetAssignedCalendar(Model model, QName targetId)
+        {
+            return model.GetFact(targetId, Names.Root) ?? Names.DefaultCalendar;
+        }
+
+        /// <summary>
+        /// The targets that work by the calendar: those it is assigned to, and for the default
+        /// calendar also every account with no calendar of its own.
+        /// </summary>
+        public IEnumerable<QName> GetAssigneesForCalendar(Model model, QName calendarId)
+        {
+            var assignees = Logics.ModelExtension.GetSubjects(model, Names.Root, calendarId);
+            if (calendarId.Equals(Names.DefaultCalendar))
+            {
+                assignees = assignees.Union(Logics.ModelExtension.GetSubjects(model, Logics.Names.Common.A, Calbetro.Platform.Core.Names.Account.AccountClass)
+                    .Where(a => model.GetFact(a, Names.Root) == null));
+            }
+            return assignees.ToArray();
+        }
+
+        /// <summary>
+        /// The calendar with its week and days, read in a system context; null when there is none.
+        /// </summary>
+        public CalendarCalendar GetCalendar(string calendarId)
+        {
+            using (var context = Application.Instance.CreateSystemQueryContext())
+            {
+                return context.Data.CalendarCalendar
+                    .Include(c => c.weekRef)
+                    .Include(c => c.weekRef.sundayRef).Include(c => c.weekRef.mondayRef).Include(c => c.weekRef.tuesdayRef)
+                    .Include(c => c.weekRef.wednesdayRef).Include(c => c.weekRef.thursdayRef).Include(c => c.weekRef.fridayRef)
+                    .Include(c => c.weekRef.saturdayRef)
+                    .FirstOrDefault(c => c.id == calendarId);
+            }
+        }
+
+        /// <summary>
+        /// The calendar's exceptions dated from..to, with their days.
+        /// </summary>
+        public IEnumerable<CalendarException> GetCalendarExceptions(string calendarId, DateTime from, DateTime to)
+        {
+            return ReadExceptions(calendarId, from, to);
+        }
+
+        /// <summary>
+        /// The exceptions that an account (or other target) holds itself, dated from..to.
+        /// </summary>
+        public IEnumerable<CalendarException> GetPersonalExceptions(string targetId, DateTime from, DateTime to)
+        {
+            return ReadExceptions(targetId, from, to);
+        }
+
+        private static IEnumerable<CalendarException> ReadExceptions(string holderId, DateTime from, DateTime to)
+        {
+            var model = Application.Instance.ModelManager.WorkModel;
+            var result = new List<CalendarException>();
+            foreach (var exceptionId in model.GetFacts(holderId.ToQName(), Names.Exception).ToArray())
+            {
+                var date = model.GetFact<DateTime>(exceptionId, Names.ExceptionDate);
+                if (date < from || date > to)
+                    continue;
+                var dayId = model.GetFact(exceptionId, Names.ExceptionDay);
+                result.Add(new CalendarException
+                {
+                    id = exceptionId.ToClientString(),
+                    date = date,
+                    day = dayId == null ? null : dayId.ToClientString(),
+                    dayRef = dayId == null ? null : new CalendarDay
+                    {
+                        id = dayId.ToClientString(),
+                        beginTimeOffset = model.GetFact<TimeSpan>(dayId, Names.BeginTimeOffset),
+                        endTimeOffset = model.GetFact<TimeSpan>(dayId, Names.EndTimeOffset),
+                    },
+                });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Each exception as its date and the begin and end of its working hours (zero for a day
+        /// off), in date order.
+        /// </summary>
+        public KeyValuePair<DateTime, System.Tuple<TimeSpan, TimeSpan>>[] PrepareCalendarExceptions(IEnumerable<CalendarException> exceptions)
+        {
+            return exceptions
+                .Select(e => new KeyValuePair<DateTime, System.Tuple<TimeSpan, TimeSpan>>(e.date.Date,
+                    e.dayRef == null ? System.Tuple.Create(TimeSpan.Zero, TimeSpan.Zero) : System.Tuple.Create(e.dayRef.beginTimeOffset, e.dayRef.endTimeOffset)))
+                .OrderBy(e => e.Key)
+                .ToArray();
+        }
 
         /// <summary>
         /// Begin and end offsets of the working hours on the day of the date: an exception of the

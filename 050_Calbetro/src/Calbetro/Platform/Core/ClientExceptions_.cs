@@ -439,7 +439,7 @@ namespace Calbetro.Platform.Core
     }
 
     [Serializable]
-    class OperationRequiresLicenseException : PlatformException
+    public class OperationRequiresLicenseException : PlatformException
     {
         /// <summary>
         /// user is accepted but not used in the message.

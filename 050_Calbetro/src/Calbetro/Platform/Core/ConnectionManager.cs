@@ -61,6 +61,15 @@ namespace Calbetro.Platform.Core
 
         public delegate Entities DbContextCreateDelegate(string connectionString);
 
+        /// <summary>
+        /// The products whose data contexts an extension registers (RegisterDbContextCreator,
+        /// ModelId.Product): the slot is the product's code.
+        /// </summary>
+        public static class ModelIds
+        {
+            public const int ProjectDataModel = (int)Calbetro.Serial.License.ProductCode.Project;
+        }
+
         private const string dataNamespace = "Models.Data";
         // Open calbetro file in read-read mode: reads are not blocked in this mode.
         private const string dataFileName = "data.tdb?reverse=prefer";

@@ -40,6 +40,52 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
+        /// The documents shared with a task: those whose container is the task.
+        /// </summary>
+        public IQueryable<DocumentDocument> ListDocumentsForTask(RequestContext context, string taskId)
+        {
+            return context.Data.DocumentDocument.Where(d => d.container == taskId);
+        }
+
+        /// <summary>
+        /// The documents whose container is the given container (a project, workspace, ...).
+        /// </summary>
+        public IQueryable<DocumentDocument> ListDocumentsForContainer(RequestContext context, string containerId)
+        {
+            return context.Data.DocumentDocument.Where(d => d.container == containerId);
+        }
+
+        /// <summary>
+        /// Puts the document in the task: the task becomes its container.
+        /// </summary>
+        public void ShareWithTask(RequestContext context, string taskId, DocumentDocument document)
+        {
+            document.container = taskId;
+            context.Data.SaveChanges();
+        }
+
+        /// <summary>
+        /// Puts the document in the conversation: the conversation becomes its container.
+        /// </summary>
+        public void ShareWithConversation(RequestContext context, string conversationId, DocumentDocument document)
+        {
+            document.container = conversationId;
+            context.Data.SaveChanges();
+        }
+
+        /// <summary>
+        /// Creates the document with a first public revision holding the uploaded stream (an id
+        /// from AttachmentManager.UploadAttachmentData) under its file name.
+        /// </summary>
+        public DocumentDocument CreateDocumentWithStream(RequestContext context, DocumentDocument document, string streamId, string fileName)
+        {
+            document.fileName = fileName;
+            var doc = this.CreateDocument(context, document);
+            CreateRevision(context, doc.id, streamId, true, false);
+            return doc;
+        }
+
+        /// <summary>
         /// Creates Document in repository.
         /// </summary>
         /// <param name="document">Document create info.</param>
@@ -163,6 +209,7 @@ namespace Calbetro.Platform.Core
                     revision.revisionIndex = doc.publicRevisionsRef.Last().revisionIndex + 1;
                 }
                 doc.publicRevisionsRef.Add(revision);
+                doc.currentRevisionRef = revision;
             }
             else
             {
@@ -261,6 +308,17 @@ namespace Calbetro.Platform.Core
         public Stream GetStreamContent(RequestContext context, String revisionId)
         {
             return attachmentManager.GetStreamData(context, revisionId, Names.RevisionStream.ToClientString());
+        }
+
+        /// <summary>
+        /// The revision's stream, with the file name of the document whose current or draft
+        /// revision it is.
+        /// </summary>
+        public Stream GetStreamContent(RequestContext context, String revisionId, out string fileName)
+        {
+            fileName = context.Data.DocumentDocument.Where(d => d.currentRevision == revisionId || d.draftRevision == revisionId)
+                .Select(d => d.fileName).FirstOrDefault();
+            return GetStreamContent(context, revisionId);
         }
 
         public void RemoveTripleContent(RequestContext context, String revisionId)

@@ -14,6 +14,7 @@ namespace Calbetro.Platform.Core
         {
             None = 0,
             ReduceEmptyToNull = 1 << 0,
+            PrivateFields = 1 << 1,
             Default = ReduceEmptyToNull
         }
 

@@ -11,12 +11,15 @@ namespace Calbetro.Platform.Core
 	public class ExternalPageManager
 	{
 		[QNameConstants]
-		internal static class Names
+		public static class Names
 		{
 			public static readonly QName Prefix = Calbetro.Logics.Names.CreateConstantDomain("externalPage");
 			public static readonly QName PageClass = Prefix.CreateName("Page");
 			public static readonly QName GroupContainer = Prefix.CreateName("container");
 			public static readonly QName PageGroup = Prefix.CreateName("group");
+			// The display options (DisplayOption) of a shown property: read only, or editable.
+			public static readonly QName DisplayOptionReadOnly = Prefix.CreateName("readOnly");
+			public static readonly QName DisplayOptionEditable = Prefix.CreateName("editable");
 		}
 
 		public string CreatePage(RequestContext context, ExternalPagePage page)

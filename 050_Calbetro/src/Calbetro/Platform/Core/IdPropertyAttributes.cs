@@ -99,6 +99,24 @@ namespace Calbetro.Platform.Core
             MemberPropertyName = memberPropertyName;
         }
 
+        /// <summary>
+        /// The full form with the full name of the predicate that links the two ends
+        /// (dalnono.container.member), when it is not the one the names give.
+        /// </summary>
+        public EfRefPropertyAttribute(
+            bool ownershipProperty,
+            bool reverseProperty,
+            string idPropertyName,
+            string serializationPropertyName,
+            string memberPropertyName,
+            string predicateName)
+            : this(ownershipProperty, reverseProperty, idPropertyName, serializationPropertyName, memberPropertyName)
+        {
+            PredicateName = predicateName;
+        }
+
+        public string PredicateName { get; set; }
+
         public EfRefPropertyAttribute(
             bool ownershipProperty,
             bool reverseProperty,

@@ -1395,6 +1395,21 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
+        /// The request's session context (Session.Names.SessionContext) and the variables that
+        /// activities put on it for their rules: the item the activity runs for, the incoming
+        /// message and the comment that started it.
+        /// </summary>
+        [QNameConstants]
+        public static class Session
+        {
+            public static readonly QName Root = Logics.Names.CreateConstant("session");
+            public static readonly QName SessionContext = Root.CreateName("context");
+            public static readonly QName ContextItem = Root.CreateName("contextItem");
+            public static readonly QName IncomingMessage = Root.CreateName("incomingMessage");
+            public static readonly QName ContextComment = Root.CreateName("contextComment");
+        }
+
+        /// <summary>
         /// Activities of event triggers and transitions: their kinds, targets, rules, e-mail and web-service call settings, schedules.
         /// </summary>
         [QNameConstants]

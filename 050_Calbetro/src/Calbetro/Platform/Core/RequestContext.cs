@@ -48,6 +48,10 @@ namespace Calbetro.Platform.Core
 
             public RequestOptions Options { get; private set; }
 
+            public ulong DbContextId;
+            public Action<ulong> CacheDoneAction;
+            public CacheWrapper Cache;
+
             public CommonEssence(Application app, Session session, Entities data, AutoDispose<Matcher> historyContext, RequestOptions options)
             {
                 Application = app;
@@ -60,6 +64,7 @@ namespace Calbetro.Platform.Core
                 AuditFacts = new ConcurrentQueue<AuditItem>();
                 PendingStreams = new List<StreamInfo>();
                 DisposeModel = (options & RequestOptions.DisposeModel) != 0;
+                DbContextId = app.CacheHolder != null ? app.CacheHolder.Version : 0;
             }
 
             public N3Connection Connection
@@ -75,6 +80,10 @@ namespace Calbetro.Platform.Core
 
             public void Dispose()
             {
+                if (Cache != null)
+                {
+                    Cache.Dispose();
+                }
                 // The model is read through Data's connection, so it must be taken before Data is
                 // disposed.
                 Model model = Connection.Model;
@@ -128,7 +137,9 @@ namespace Calbetro.Platform.Core
             QueryHistory = 1 << 4,
             DeleteObsoleteStreams = 1 << 5,
             DisposeModel = 1 << 6,
-            NoTransactionHandler = 1 << 7
+            NoTransactionHandler = 1 << 7,
+            // Another name of Default that the extensions and the site use.
+            None = Default
         }
 
         public struct StreamInfo
@@ -320,11 +331,82 @@ namespace Calbetro.Platform.Core
             essence.PendingStreams.Add(stream);
         }
 
+        /// <summary>
+        /// The version of the application's cache that this request reads: the last one committed
+        /// when it began, and its own once it has committed changes to the cache.
+        /// </summary>
+        public ulong DbContextId
+        {
+            get { return essence.DbContextId; }
+        }
+
+        /// <summary>
+        /// The request's context of the application's cache (Application.CacheHolder), opened on
+        /// first use for the whole request: a query context for a read-only request, else a
+        /// modify context whose changes are applied when the request commits.
+        /// </summary>
+        public CacheWrapper Cache
+        {
+            get
+            {
+                if (essence.Cache == null)
+                {
+                    var root = this;
+                    while (root.parent != null)
+                        root = root.parent;
+                    var cacheHolder = essence.Application.CacheHolder;
+                    essence.Cache = (Options & RequestOptions.ReadOnly) != 0
+                        ? new CacheWrapper(cacheHolder.CreateQueryContext(root))
+                        : new CacheWrapper(cacheHolder.CreateModifyContext(root));
+                }
+                return essence.Cache;
+            }
+        }
+
+        /// <summary>
+        /// Called by the cache's commit: onDone applies the cache's changes at the new version once
+        /// the data is committed.
+        /// </summary>
+        internal void SetCacheDoneAction(Action<ulong> onDone)
+        {
+            essence.CacheDoneAction = onDone;
+        }
+
+        /// <summary>
+        /// A root request that has written to the cache commits through it, so the data and the
+        /// cache's changes are committed together (CommitTransaction).
+        /// </summary>
         public void Commit()
+        {
+            var cache = parent == null && (Options & RequestOptions.ReadOnly) == 0 ? essence.Cache : null;
+            if (cache != null)
+            {
+                essence.Cache = null;
+                using (cache)
+                {
+                    cache.Commit();
+                }
+            }
+            else
+            {
+                CommitTransaction();
+            }
+        }
+
+        public void CommitTransaction()
         {
             // The database transaction commits first. If it throws, no stream is moved and no
             // handler runs.
-            dbTransaction.Commit();
+            var cacheDone = essence.CacheDoneAction;
+            essence.CacheDoneAction = null;
+            if (cacheDone != null)
+            {
+                essence.DbContextId = essence.Application.CacheHolder.Commit(dbTransaction.Commit, cacheDone);
+            }
+            else
+            {
+                dbTransaction.Commit();
+            }
             essence.Commit(this);
         }
 

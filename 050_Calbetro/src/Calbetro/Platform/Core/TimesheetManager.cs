@@ -185,7 +185,7 @@ namespace Calbetro.Platform.Core
 
 
         [QNameConstants]
-        internal static class Names
+        public static class Names
         {
             public static readonly QName Prefix = Calbetro.Logics.Names.CreateConstantDomain("timesheet");
             public static readonly QName RecordClass = Prefix.CreateName("Record");

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.CacheManager;
+using static Calbetro.Platform.Core.CacheManager;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
 using Calbetro.SharepointSync.Core.Utils;

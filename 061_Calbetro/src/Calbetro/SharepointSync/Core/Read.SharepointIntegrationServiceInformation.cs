@@ -9,7 +9,6 @@ using Calbetro.Common;
 using Calbetro.Platform.Core;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
 using Calbetro.SharepointSync.Core.Sharepoint.Authorization;
-using Calbetro.SharepointSync.Core.Dynamic;
 using Calbetro.SharepointSync.Core.DynamicSchema;
 
 #endregion
@@ -20,7 +19,6 @@ namespace Calbetro.SharepointSync.Core
 	using System;
 	using Calbetro.SharepointSync.Core.Sharepoint.BDC;
 	using System.Linq.Expressions;
-	using Calbetro.Platform.Contracts;
 
 	/// <summary>
 	/// Read service informatoin.

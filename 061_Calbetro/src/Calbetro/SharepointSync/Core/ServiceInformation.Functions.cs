@@ -5,9 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Calbetro.Common;
-using Calbetro.Platform.Contracts;
 using Calbetro.Platform.Core;
-using Calbetro.SharepointSync.Core.Configuration;
 using Calbetro.SharepointSync.Core.DynamicSchema;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
 using Calbetro.SharepointSync.Core.Sharepoint.BDC;
@@ -31,7 +29,7 @@ namespace Calbetro.SharepointSync.Core
 		/// </summary>
 		public static IDictionary<string, object> ReadValueRaw(RequestContext context, Dto information)
 		{
-			return EntitySerializer.Serialize(ReadValue(context, information), EntitySerializer.SerializationFlags.Raw) as IDictionary<string, object>;
+			return EntitySerializer.Serialize(ReadValue(context, information), EntitySerializer.SerializationFlags.None) as IDictionary<string, object>;
 		}
 
 		public static IDictionary<string, object>[] ReadValuesRaw(RequestContext context)

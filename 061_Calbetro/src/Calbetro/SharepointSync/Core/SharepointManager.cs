@@ -7,7 +7,7 @@ using System.Linq;
 using System.ServiceModel;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.CacheManager;
+using static Calbetro.Platform.Core.CacheManager;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.SharepointSync.Core.DynamicSchema;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
@@ -42,7 +42,7 @@ namespace Calbetro.SharepointSync.Core
         /// </summary>
         public static void LoadNativeDll(string relativePath)
         {
-            string currentDirectory = new Uri(Path.GetDirectoryName(System.Reflection.Assembly.GetCallingAssembly().CodeBase)).LocalPath;
+            string currentDirectory = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetCallingAssembly().CodeBase).LocalPath);
             string folder = Path.Combine(currentDirectory, IntPtr.Size == 8 ? "x64" : "x86");
             if (Directory.Exists(folder))
             {
@@ -400,7 +400,7 @@ namespace Calbetro.SharepointSync.Core
         /// </summary>
         private static void ValidateGroupDisplayProperties(RequestContext context, SharepointIntegrationSharepointIntegration integration, SharepointIntegrationGroup group)
         {
-            IEnumerable<PropertyInfo> properties = null;
+            IEnumerable<CacheManager.PropertyInfo> properties = null;
 
             if (group.displayPropertiesRef.IsNullOrEmpty())
             {
@@ -444,7 +444,7 @@ namespace Calbetro.SharepointSync.Core
 
                 // A title the user hid is forced back to editable; a visible title keeps its
                 // chosen mode.
-                titleProperty.displayModeRef = UserObject.IsVisible(titleProperty) ?
+                titleProperty.displayModeRef = Sharepoint.BDC.Models.UserObject.IsVisible(titleProperty) ?
                     titleProperty.displayModeRef :
                     new ExternalPageDisplayOption() { id = ExternalPageManager.Names.DisplayOptionEditable.ToClientString() };
             }
@@ -461,7 +461,7 @@ namespace Calbetro.SharepointSync.Core
             var attributes = new Dictionary<string, object>();
             attributes[DataSetManager.Names.Container.LocalName] = integration.id;
             attributes[DataSetManager.Names.DataSetSourceContainer.LocalName] = group.container;
-            attributes[DataSetManager.Names.DataSetName.LocalName] = Serializer.GetInstanceName(context, group.container);
+            attributes[DataSetManager.Names.DataSetName.LocalName] = Platform.Core.Serializer.GetInstanceName(context, group.container);
             attributes[DataSetManager.Names.DataSetSourceItemPrototype.LocalName] = modelId.ToClientString();
             attributes[DataSetManager.Names.DataSetExpression.LocalName] = "$creator == $$currentUser";
 
@@ -513,7 +513,7 @@ namespace Calbetro.SharepointSync.Core
                 try
                 {
                     var trackerUrl = SharepointConnectionFactory.GetBaseUrl(integration.trackerUrl);
-                    var listName = Serializer.GetInstanceName(context, group.container);
+                    var listName = Platform.Core.Serializer.GetInstanceName(context, group.container);
                     ApplicationInstaller.Install(sharePoint, trackerUrl, listName, group.container);
                 }
                 catch (Exception ex)

@@ -3,7 +3,7 @@ namespace System.ServiceModel.Channels {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class BusinessDataCatalogSharedServiceClient : System.ServiceModel.ClientBase<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService>, Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService {
+    public class BusinessDataCatalogSharedServiceClient : System.ServiceModel.ClientBase<Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService>, Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService {
         
         public BusinessDataCatalogSharedServiceClient() {
         }
@@ -145,45 +145,45 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorMergeXmlResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.TypeDescriptorMergeXml(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorMergeXmlRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorMergeXmlResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.TypeDescriptorMergeXml(Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorMergeXmlRequest request) {
             return base.Channel.TypeDescriptorMergeXml(request);
         }
         
         public Microsoft.SharePoint.BusinessData.TypeDescriptorStruct TypeDescriptorMergeXml(string xml, Microsoft.SharePoint.BusinessData.PackageContents packgeContents, Microsoft.SharePoint.BusinessData.ParameterStruct parameterStruct, Microsoft.SharePoint.BusinessData.TypeDescriptorStruct parentTypeDescriptorStruct, string settingId, int callerCultureLcid, out string[] errors) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorMergeXmlRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorMergeXmlRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorMergeXmlRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorMergeXmlRequest();
             inValue.xml = xml;
             inValue.packgeContents = packgeContents;
             inValue.parameterStruct = parameterStruct;
             inValue.parentTypeDescriptorStruct = parentTypeDescriptorStruct;
             inValue.settingId = settingId;
             inValue.callerCultureLcid = callerCultureLcid;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorMergeXmlResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).TypeDescriptorMergeXml(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorMergeXmlResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).TypeDescriptorMergeXml(inValue);
             errors = retVal.errors;
             return retVal.TypeDescriptorMergeXmlResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorMergeXmlResponse> TypeDescriptorMergeXmlAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorMergeXmlRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorMergeXmlResponse> TypeDescriptorMergeXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorMergeXmlRequest request) {
             return base.Channel.TypeDescriptorMergeXmlAsync(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorReadXmlResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.TypeDescriptorReadXml(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorReadXmlRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorReadXmlResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.TypeDescriptorReadXml(Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorReadXmlRequest request) {
             return base.Channel.TypeDescriptorReadXml(request);
         }
         
         public Microsoft.SharePoint.BusinessData.TypeDescriptorStruct TypeDescriptorReadXml(string xml, Microsoft.SharePoint.BusinessData.PackageContents packageContents, Microsoft.SharePoint.BusinessData.ParameterStruct parameterStruct, Microsoft.SharePoint.BusinessData.TypeDescriptorStruct parentTypeDescriptorStruct, int callerCultureLcid, out string[] errors) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorReadXmlRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorReadXmlRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorReadXmlRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorReadXmlRequest();
             inValue.xml = xml;
             inValue.packageContents = packageContents;
             inValue.parameterStruct = parameterStruct;
             inValue.parentTypeDescriptorStruct = parentTypeDescriptorStruct;
             inValue.callerCultureLcid = callerCultureLcid;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorReadXmlResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).TypeDescriptorReadXml(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorReadXmlResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).TypeDescriptorReadXml(inValue);
             errors = retVal.errors;
             return retVal.TypeDescriptorReadXmlResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorReadXmlResponse> TypeDescriptorReadXmlAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.TypeDescriptorReadXmlRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorReadXmlResponse> TypeDescriptorReadXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.TypeDescriptorReadXmlRequest request) {
             return base.Channel.TypeDescriptorReadXmlAsync(request);
         }
         
@@ -252,20 +252,20 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.AddAssociationReferenceToAssociationGroupResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.AddAssociationReferenceToAssociationGroup(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.AddAssociationReferenceToAssociationGroupRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.AddAssociationReferenceToAssociationGroupResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.AddAssociationReferenceToAssociationGroup(Microsoft.SharePoint.BusinessData.SharedService.AddAssociationReferenceToAssociationGroupRequest request) {
             return base.Channel.AddAssociationReferenceToAssociationGroup(request);
         }
         
         public Microsoft.SharePoint.BusinessData.AssociationGroupStruct AddAssociationReferenceToAssociationGroup(Microsoft.SharePoint.BusinessData.AssociationGroupStruct associationGroupStruct, ref Microsoft.SharePoint.BusinessData.AssociationReferenceStruct associationReferenceStruct) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.AddAssociationReferenceToAssociationGroupRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.AddAssociationReferenceToAssociationGroupRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.AddAssociationReferenceToAssociationGroupRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.AddAssociationReferenceToAssociationGroupRequest();
             inValue.associationGroupStruct = associationGroupStruct;
             inValue.associationReferenceStruct = associationReferenceStruct;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.AddAssociationReferenceToAssociationGroupResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).AddAssociationReferenceToAssociationGroup(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.AddAssociationReferenceToAssociationGroupResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).AddAssociationReferenceToAssociationGroup(inValue);
             associationReferenceStruct = retVal.associationReferenceStruct;
             return retVal.AddAssociationReferenceToAssociationGroupResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.AddAssociationReferenceToAssociationGroupResponse> AddAssociationReferenceToAssociationGroupAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.AddAssociationReferenceToAssociationGroupRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.AddAssociationReferenceToAssociationGroupResponse> AddAssociationReferenceToAssociationGroupAsync(Microsoft.SharePoint.BusinessData.SharedService.AddAssociationReferenceToAssociationGroupRequest request) {
             return base.Channel.AddAssociationReferenceToAssociationGroupAsync(request);
         }
         
@@ -334,21 +334,21 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.GetEntityNameAndNamespacesForAssociationAndRoleResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.GetEntityNameAndNamespacesForAssociationAndRole(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.GetEntityNameAndNamespacesForAssociationAndRoleRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.GetEntityNameAndNamespacesForAssociationAndRoleResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.GetEntityNameAndNamespacesForAssociationAndRole(Microsoft.SharePoint.BusinessData.SharedService.GetEntityNameAndNamespacesForAssociationAndRoleRequest request) {
             return base.Channel.GetEntityNameAndNamespacesForAssociationAndRole(request);
         }
         
         public string[] GetEntityNameAndNamespacesForAssociationAndRole(uint associationId, byte role, System.Guid partitionId, out string[] names) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.GetEntityNameAndNamespacesForAssociationAndRoleRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.GetEntityNameAndNamespacesForAssociationAndRoleRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.GetEntityNameAndNamespacesForAssociationAndRoleRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.GetEntityNameAndNamespacesForAssociationAndRoleRequest();
             inValue.associationId = associationId;
             inValue.role = role;
             inValue.partitionId = partitionId;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.GetEntityNameAndNamespacesForAssociationAndRoleResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).GetEntityNameAndNamespacesForAssociationAndRole(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.GetEntityNameAndNamespacesForAssociationAndRoleResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).GetEntityNameAndNamespacesForAssociationAndRole(inValue);
             names = retVal.names;
             return retVal.namespaces;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.GetEntityNameAndNamespacesForAssociationAndRoleResponse> GetEntityNameAndNamespacesForAssociationAndRoleAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.GetEntityNameAndNamespacesForAssociationAndRoleRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.GetEntityNameAndNamespacesForAssociationAndRoleResponse> GetEntityNameAndNamespacesForAssociationAndRoleAsync(Microsoft.SharePoint.BusinessData.SharedService.GetEntityNameAndNamespacesForAssociationAndRoleRequest request) {
             return base.Channel.GetEntityNameAndNamespacesForAssociationAndRoleAsync(request);
         }
         
@@ -385,21 +385,21 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.BulkSwitchActiveOrValidateResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.BulkSwitchActiveOrValidate(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.BulkSwitchActiveOrValidateRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.BulkSwitchActiveOrValidateResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.BulkSwitchActiveOrValidate(Microsoft.SharePoint.BusinessData.SharedService.BulkSwitchActiveOrValidateRequest request) {
             return base.Channel.BulkSwitchActiveOrValidate(request);
         }
         
         public Microsoft.SharePoint.BusinessData.ActivationErrorRecordStruct[] BulkSwitchActiveOrValidate(ref Microsoft.SharePoint.BusinessData.EntityStruct[] entityStructs, bool validate, Microsoft.SharePoint.BusinessData.ModelStruct modelStruct) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.BulkSwitchActiveOrValidateRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.BulkSwitchActiveOrValidateRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.BulkSwitchActiveOrValidateRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.BulkSwitchActiveOrValidateRequest();
             inValue.entityStructs = entityStructs;
             inValue.validate = validate;
             inValue.modelStruct = modelStruct;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.BulkSwitchActiveOrValidateResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).BulkSwitchActiveOrValidate(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.BulkSwitchActiveOrValidateResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).BulkSwitchActiveOrValidate(inValue);
             entityStructs = retVal.entityStructs;
             return retVal.BulkSwitchActiveOrValidateResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.BulkSwitchActiveOrValidateResponse> BulkSwitchActiveOrValidateAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.BulkSwitchActiveOrValidateRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.BulkSwitchActiveOrValidateResponse> BulkSwitchActiveOrValidateAsync(Microsoft.SharePoint.BusinessData.SharedService.BulkSwitchActiveOrValidateRequest request) {
             return base.Channel.BulkSwitchActiveOrValidateAsync(request);
         }
         
@@ -516,22 +516,22 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.CheckPathInMethodInstancesResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.CheckPathInMethodInstances(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.CheckPathInMethodInstancesRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.CheckPathInMethodInstancesResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.CheckPathInMethodInstances(Microsoft.SharePoint.BusinessData.SharedService.CheckPathInMethodInstancesRequest request) {
             return base.Channel.CheckPathInMethodInstances(request);
         }
         
         public bool CheckPathInMethodInstances(uint dataClassId, string dottedPath, Microsoft.BusinessData.MetadataModel.MethodInstanceType type, System.Guid partitionId, out uint methodInstanceId) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.CheckPathInMethodInstancesRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.CheckPathInMethodInstancesRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.CheckPathInMethodInstancesRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.CheckPathInMethodInstancesRequest();
             inValue.dataClassId = dataClassId;
             inValue.dottedPath = dottedPath;
             inValue.type = type;
             inValue.partitionId = partitionId;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.CheckPathInMethodInstancesResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).CheckPathInMethodInstances(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.CheckPathInMethodInstancesResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).CheckPathInMethodInstances(inValue);
             methodInstanceId = retVal.methodInstanceId;
             return retVal.CheckPathInMethodInstancesResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.CheckPathInMethodInstancesResponse> CheckPathInMethodInstancesAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.CheckPathInMethodInstancesRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.CheckPathInMethodInstancesResponse> CheckPathInMethodInstancesAsync(Microsoft.SharePoint.BusinessData.SharedService.CheckPathInMethodInstancesRequest request) {
             return base.Channel.CheckPathInMethodInstancesAsync(request);
         }
         
@@ -544,12 +544,12 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageWithProgressResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.ImportPackageWithProgress(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageWithProgressRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.ImportPackageWithProgressResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.ImportPackageWithProgress(Microsoft.SharePoint.BusinessData.SharedService.ImportPackageWithProgressRequest request) {
             return base.Channel.ImportPackageWithProgress(request);
         }
         
         public Microsoft.SharePoint.BusinessData.ModelStruct ImportPackageWithProgress(string xml, Microsoft.SharePoint.BusinessData.PackageContents packageContents, Microsoft.SharePoint.BusinessData.AdministrationMetadataCatalogStruct adminStruct, string settingId, int callerCultureLcid, bool updateModel, System.Guid jobId, out string[] errors) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageWithProgressRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageWithProgressRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.ImportPackageWithProgressRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.ImportPackageWithProgressRequest();
             inValue.xml = xml;
             inValue.packageContents = packageContents;
             inValue.adminStruct = adminStruct;
@@ -557,12 +557,12 @@ namespace System.ServiceModel.Channels {
             inValue.callerCultureLcid = callerCultureLcid;
             inValue.updateModel = updateModel;
             inValue.jobId = jobId;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageWithProgressResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).ImportPackageWithProgress(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.ImportPackageWithProgressResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).ImportPackageWithProgress(inValue);
             errors = retVal.errors;
             return retVal.ImportPackageWithProgressResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageWithProgressResponse> ImportPackageWithProgressAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageWithProgressRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.ImportPackageWithProgressResponse> ImportPackageWithProgressAsync(Microsoft.SharePoint.BusinessData.SharedService.ImportPackageWithProgressRequest request) {
             return base.Channel.ImportPackageWithProgressAsync(request);
         }
         
@@ -639,23 +639,23 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ModelReadXmlResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.ModelReadXml(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ModelReadXmlRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.ModelReadXmlResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.ModelReadXml(Microsoft.SharePoint.BusinessData.SharedService.ModelReadXmlRequest request) {
             return base.Channel.ModelReadXml(request);
         }
         
         public Microsoft.SharePoint.BusinessData.ModelStruct ModelReadXml(string xml, Microsoft.SharePoint.BusinessData.PackageContents packageContents, Microsoft.SharePoint.BusinessData.MetadataObjectStruct applicationRegistryStruct, int callerCultureLcid, bool updateModel, out string[] errors) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ModelReadXmlRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ModelReadXmlRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.ModelReadXmlRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.ModelReadXmlRequest();
             inValue.xml = xml;
             inValue.packageContents = packageContents;
             inValue.applicationRegistryStruct = applicationRegistryStruct;
             inValue.callerCultureLcid = callerCultureLcid;
             inValue.updateModel = updateModel;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ModelReadXmlResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).ModelReadXml(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.ModelReadXmlResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).ModelReadXml(inValue);
             errors = retVal.errors;
             return retVal.ModelReadXmlResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ModelReadXmlResponse> ModelReadXmlAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ModelReadXmlRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.ModelReadXmlResponse> ModelReadXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.ModelReadXmlRequest request) {
             return base.Channel.ModelReadXmlAsync(request);
         }
         
@@ -812,23 +812,23 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ReadSlicedXmlResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.ReadSlicedXml(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ReadSlicedXmlRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.ReadSlicedXmlResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.ReadSlicedXml(Microsoft.SharePoint.BusinessData.SharedService.ReadSlicedXmlRequest request) {
             return base.Channel.ReadSlicedXml(request);
         }
         
         public string[] ReadSlicedXml(string xml, Microsoft.SharePoint.BusinessData.PackageContents packageContents, Microsoft.SharePoint.BusinessData.MetadataObjectStruct parentStruct, ref Microsoft.SharePoint.BusinessData.MetadataObjectStruct readStruct, int callerCultureLcid) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ReadSlicedXmlRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ReadSlicedXmlRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.ReadSlicedXmlRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.ReadSlicedXmlRequest();
             inValue.xml = xml;
             inValue.packageContents = packageContents;
             inValue.parentStruct = parentStruct;
             inValue.readStruct = readStruct;
             inValue.callerCultureLcid = callerCultureLcid;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ReadSlicedXmlResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).ReadSlicedXml(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.ReadSlicedXmlResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).ReadSlicedXml(inValue);
             readStruct = retVal.readStruct;
             return retVal.errors;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ReadSlicedXmlResponse> ReadSlicedXmlAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ReadSlicedXmlRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.ReadSlicedXmlResponse> ReadSlicedXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.ReadSlicedXmlRequest request) {
             return base.Channel.ReadSlicedXmlAsync(request);
         }
         
@@ -971,45 +971,45 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectMergeXmlResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.MetadataObjectMergeXml(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectMergeXmlRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.MetadataObjectMergeXml(Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlRequest request) {
             return base.Channel.MetadataObjectMergeXml(request);
         }
         
         public string[] MetadataObjectMergeXml(string xml, Microsoft.SharePoint.BusinessData.PackageContents packgeContents, Microsoft.SharePoint.BusinessData.MetadataObjectStruct parentStruct, ref Microsoft.SharePoint.BusinessData.MetadataObjectStruct mergedStruct, string settingId, int callerCultureLcid) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectMergeXmlRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectMergeXmlRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlRequest();
             inValue.xml = xml;
             inValue.packgeContents = packgeContents;
             inValue.parentStruct = parentStruct;
             inValue.mergedStruct = mergedStruct;
             inValue.settingId = settingId;
             inValue.callerCultureLcid = callerCultureLcid;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectMergeXmlResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).MetadataObjectMergeXml(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).MetadataObjectMergeXml(inValue);
             mergedStruct = retVal.mergedStruct;
             return retVal.errors;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectMergeXmlResponse> MetadataObjectMergeXmlAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectMergeXmlRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlResponse> MetadataObjectMergeXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlRequest request) {
             return base.Channel.MetadataObjectMergeXmlAsync(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectReadXmlResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.MetadataObjectReadXml(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectReadXmlRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.MetadataObjectReadXml(Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlRequest request) {
             return base.Channel.MetadataObjectReadXml(request);
         }
         
         public string[] MetadataObjectReadXml(string xml, Microsoft.SharePoint.BusinessData.PackageContents packageContents, Microsoft.SharePoint.BusinessData.MetadataObjectStruct parentStruct, ref Microsoft.SharePoint.BusinessData.MetadataObjectStruct readStruct, int callerCultureLcid) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectReadXmlRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectReadXmlRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlRequest();
             inValue.xml = xml;
             inValue.packageContents = packageContents;
             inValue.parentStruct = parentStruct;
             inValue.readStruct = readStruct;
             inValue.callerCultureLcid = callerCultureLcid;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectReadXmlResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).MetadataObjectReadXml(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).MetadataObjectReadXml(inValue);
             readStruct = retVal.readStruct;
             return retVal.errors;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectReadXmlResponse> MetadataObjectReadXmlAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.MetadataObjectReadXmlRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlResponse> MetadataObjectReadXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlRequest request) {
             return base.Channel.MetadataObjectReadXmlAsync(request);
         }
         
@@ -1054,24 +1054,24 @@ namespace System.ServiceModel.Channels {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageResponse Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService.ImportPackage(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageRequest request) {
+        Microsoft.SharePoint.BusinessData.SharedService.ImportPackageResponse Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService.ImportPackage(Microsoft.SharePoint.BusinessData.SharedService.ImportPackageRequest request) {
             return base.Channel.ImportPackage(request);
         }
         
         public Microsoft.SharePoint.BusinessData.ModelStruct ImportPackage(string xml, Microsoft.SharePoint.BusinessData.PackageContents packageContents, Microsoft.SharePoint.BusinessData.AdministrationMetadataCatalogStruct adminStruct, string settingId, int callerCultureLcid, bool updateModel, out string[] errors) {
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageRequest inValue = new Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageRequest();
+            Microsoft.SharePoint.BusinessData.SharedService.ImportPackageRequest inValue = new Microsoft.SharePoint.BusinessData.SharedService.ImportPackageRequest();
             inValue.xml = xml;
             inValue.packageContents = packageContents;
             inValue.adminStruct = adminStruct;
             inValue.settingId = settingId;
             inValue.callerCultureLcid = callerCultureLcid;
             inValue.updateModel = updateModel;
-            Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageResponse retVal = ((Microsoft.Office.Server.ApplicationRegistry.MetadataModel.IBusinessDataCatalogSharedService)(this)).ImportPackage(inValue);
+            Microsoft.SharePoint.BusinessData.SharedService.ImportPackageResponse retVal = ((Microsoft.SharePoint.BusinessData.SharedService.IBusinessDataCatalogSharedService)(this)).ImportPackage(inValue);
             errors = retVal.errors;
             return retVal.ImportPackageResult;
         }
         
-        public System.Threading.Tasks.Task<Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageResponse> ImportPackageAsync(Microsoft.Office.Server.ApplicationRegistry.MetadataModel.ImportPackageRequest request) {
+        public System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.ImportPackageResponse> ImportPackageAsync(Microsoft.SharePoint.BusinessData.SharedService.ImportPackageRequest request) {
             return base.Channel.ImportPackageAsync(request);
         }
     }

@@ -1,8 +1,8 @@
 using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.CacheManager;
-using Calbetro.Platform.Core.Names;
+using static Calbetro.Platform.Core.CacheManager;
+using static Calbetro.Platform.Core.Names;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
 using System;
 using System.Collections.Generic;
@@ -11,6 +11,8 @@ using UserProperty = Calbetro.Platform.Core.Models.Data.UserProperty;
 
 namespace Calbetro.SharepointSync.Core.DynamicSchema
 {
+    using PropertyInfo = Calbetro.Platform.Core.CacheManager.PropertyInfo;
+
     /// <summary>
     /// Type checks shared by the platform's property models. The checks on display properties use
     /// userPropertyRef, except IsIdentifier, which prefers userProperty when it is set.

@@ -10,8 +10,7 @@ using System.Reflection.Emit;
 using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Exceptions;
-using Calbetro.Platform.Core.Names;
+using static Calbetro.Platform.Core.Names;
 using Calbetro.SharepointSync.Core.Sharepoint.BDC;
 using PropertyInfo = Calbetro.Platform.Core.CacheManager.PropertyInfo;
 
@@ -222,7 +221,7 @@ namespace Calbetro.SharepointSync.Core.DynamicSchema
         static void GenerateProperty(TypeBuilder typeBuilder, PropertyInfo property)
         {
             var fieldName = TypeByPrototypeGenerator.GetFieldNameByPropertyId(property.PublicId);
-            var fieldType = property.Type.ToSystemType();
+            var fieldType = TrackerTypeNames.ToSystemType(property.Type);
             var propertyBuilder = typeBuilder.DefineProperty(fieldName, PropertyAttributes.None, fieldType, Type.EmptyTypes);
             var fieldBuilder = typeBuilder.DefineField(string.Format("m_{0}", property.PublicId), fieldType, FieldAttributes.Private);
 

@@ -7,6 +7,7 @@ using Calbetro.Platform.Core;
 using Calbetro.SharepointSync.Core.Exceptions;
 using Microsoft.SharePoint.Client;
 using NlogWrapper;
+using Log = Calbetro.Platform.Core.Log;
 
 namespace Calbetro.SharepointSync.Core.Sharepoint
 {

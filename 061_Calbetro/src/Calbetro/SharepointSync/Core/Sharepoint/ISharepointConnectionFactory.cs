@@ -1,6 +1,7 @@
 using System.ServiceModel;
 using Calbetro.SharePoint.WebServices;
 using Microsoft.SharePoint.Client;
+using Microsoft.SharePoint.BusinessData.SharedService;
 
 namespace Calbetro.SharepointSync.Core.Sharepoint
 {

@@ -9,6 +9,31 @@ namespace Calbetro.SharepointSync.Core.Utils
     /// </summary>
     public class ThreadCommandExecutor : ITaskCommandExecutor
     {
+        public void Run(Action action, Action<Exception> onException)
+        {
+            Run(action, onException, () => { });
+        }
+
+        public void Run(Action action, Action<Exception> onException, Action onSuccess)
+        {
+            Run(action, onException, onSuccess, () => { });
+        }
+
+        public void Run<T>(Func<T> func, Action<Exception> onException, Action<T> onSuccess)
+        {
+            Run(func, onException, onSuccess, () => { });
+        }
+
+        /// <summary>
+        /// The result of func is handed to onSuccess on the same thread, with the same rules as the
+        /// overload without a result.
+        /// </summary>
+        public void Run<T>(Func<T> func, Action<Exception> onException, Action<T> onSuccess, Action @finally)
+        {
+            var result = default(T);
+            Run(() => result = func(), onException, () => onSuccess(result), @finally);
+        }
+
         public void Run(Action action, Action<Exception> onException, Action onSuccess, Action @finally)
         {
             var thread = new Thread(() => Runner(action, onException, onSuccess, @finally));

@@ -107,7 +107,15 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// [RType=DateTime] Дата последнего изменения
 		/// </summary>
 		public DateTime? lastWriteDate { get; set; }
+		/// <summary>
+		/// [RType=Guid|Document.DocumentRevision] The revision readers get: the last one made public
+		/// </summary>
+		[EfIdProperty(false, false, "currentRevisionRef", "currentRevision")]
+		public string currentRevision { get; set; }
 #pragma warning restore 1591
+
+		[EfRefProperty(false, false, "currentRevision", "currentRevision")]
+		public virtual DocumentRevision currentRevisionRef { get; set; }
 
 		/// <summary>
 		/// [RType=Guid|Account.Account] Кем создан

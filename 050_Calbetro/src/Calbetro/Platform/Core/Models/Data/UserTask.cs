@@ -21,6 +21,7 @@ public class UserTask
            // new instance without a null check.
            subtaskRef = new HashSet<Object>();
 systemTypeRef = new HashSet<Object>();
+           taskPredecessorsRef = new HashSet<UserTask>();
         }
         public string id { get; set; }
         public string title { get; set; }
@@ -51,6 +52,21 @@ systemTypeRef = new HashSet<Object>();
         [EfIdProperty(false, false, "scheduleRef", "schedule")]
         public string schedule { get; set; }
         public string taskWorkflowState { get; set; }
+        /// <summary>
+        /// The container (project) of the task and the scheduling data that the project extension
+        /// reads and writes: its planned start, the dates its schedule gives, the date before which
+        /// it may not start, the work left, and the tasks it waits for.
+        /// </summary>
+        public string container { get; set; }
+        public DateTime? startDate { get; set; }
+        public DateTime? scheduledStartDate { get; set; }
+        public DateTime? scheduledEndDate { get; set; }
+        public DateTime? notEarlierDate { get; set; }
+        public TimeSpan? remainingWork { get; set; }
+        [EfRefProperty(false, false, "taskPredecessorsRefIds", "taskPredecessors")]
+        public virtual ICollection<UserTask> taskPredecessorsRef { get; set; }
+        [EfIdProperty(false, false, "taskPredecessorsRef", "taskPredecessors")]
+        public virtual string[] taskPredecessorsRefIds { get; set; }
 
         [EfRefProperty(false, false, "assignee", "assignee")]
         public virtual AccountAccount assigneeRef { get; set; }

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Linq;
 using Calbetro.Common;
 using Calbetro.Platform.Core;
-using Calbetro.Logics.N3.Models;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
 
 namespace Calbetro.SharepointSync.Core.Model.Sharepoint {

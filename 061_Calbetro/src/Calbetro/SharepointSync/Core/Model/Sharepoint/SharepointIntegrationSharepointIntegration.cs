@@ -7,7 +7,6 @@ namespace Calbetro.SharepointSync.Core.Model.Sharepoint {
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using Platform = Calbetro.Platform.Core;
-    using Core = Calbetro.Core;
     
     
     // Based on the ObjectSet SharepointIntegration

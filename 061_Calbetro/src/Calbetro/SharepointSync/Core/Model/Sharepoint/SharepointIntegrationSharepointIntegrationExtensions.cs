@@ -1,7 +1,4 @@
 using System.Linq;
-using Calbetro.Database;
-using Calbetro.Logics.N3.Authorization;
-using Calbetro.Logics.N3.Models;
 using Calbetro.Logics.N3;
 using Calbetro.Logics;
 using System.Data.Common;

@@ -11,6 +11,8 @@ using Calbetro.SharepointSync.Core.Sharepoint.Service;
 using Calbetro.SharepointSync.Core.Utils;
 using Calbetro.Platform.Core;
 using System.Diagnostics.CodeAnalysis;
+using DefaultValue = Calbetro.SharepointSync.Core.Sharepoint.BDC.Schema.DefaultValue;
+using UserTask = Calbetro.SharepointSync.Core.DTO.UserTask;
 
 namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
 {

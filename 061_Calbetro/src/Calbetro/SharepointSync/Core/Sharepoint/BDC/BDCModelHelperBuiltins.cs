@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using Microsoft.SharePoint.Client;
-using Microsoft.SharePoint.Client.ApplicationRegistry.MetadataModel;
 using Calbetro.Logics;
 using Calbetro.Logics.Formulae;
 using Calbetro.Platform.Core;

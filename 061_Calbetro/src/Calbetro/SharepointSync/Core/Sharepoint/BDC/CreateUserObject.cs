@@ -58,7 +58,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
             DomainSessionIdentity.Authenticate(userName);
 
             using (RequestContext rc = Application.Instance.CreateTransactionContext(
-                RequestContext.RequestOptions.AmbientRunAsSystem))
+                RequestContext.RequestOptions.NoSecurityCheck))
             {
                 var obj = TypeConverter.MapFromTypedObject(rc, userObject, null);
                 // The record is placed in the container named by groupId, overriding any container

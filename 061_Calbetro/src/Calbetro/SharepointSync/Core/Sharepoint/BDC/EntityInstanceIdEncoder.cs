@@ -102,7 +102,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
             return (string)o[0];
         }
 
-        public static bool IsEncodedEntityInstanceId(string encodedId)
+        public static bool IsEncodedEntityInstanceId(this string encodedId)
         {
             // A null argument throws NullReferenceException.
             return encodedId.StartsWith(Prefix, StringComparison.Ordinal);

@@ -8,7 +8,6 @@ using System.ServiceModel.Description;
 using Calbetro.Platform.Core;
 using Calbetro.SharepointSync.Core.DTO;
 using Calbetro.SharepointSync.Core.DynamicSchema;
-using Calbetro.SharepointSync.Core.Sharepoint.Attributes;
 using Calbetro.SharepointSync.Core.Sharepoint.BDC.Schema;
 using Calbetro.SharepointSync.Core.Sharepoint.Service;
 

@@ -45,7 +45,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
             DomainSessionIdentity.Authenticate(userName);
 
             using (RequestContext rc = Application.Instance.CreateTransactionContext(
-                RequestContext.RequestOptions.AmbientRunAsSystem))
+                RequestContext.RequestOptions.NoSecurityCheck))
             {
                 
                 // Spaces are removed before splitting, so "a; b" gives "a" and "b"; a null list
@@ -56,7 +56,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
                                               : new HashSet<string>();
 
                 // Matching is on the property name and is case-sensitive.
-                Func<PropertyInfo, bool> filter = f => updateableFieldList.Contains(f.Name);
+                Func<System.Reflection.PropertyInfo, bool> filter = f => updateableFieldList.Contains(f.Name);
 
                 var obj = TypeConverter.MapFromTypedObject(rc, userObject, filter);
 

@@ -6,6 +6,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
     using System.ServiceModel.Description;
     using Calbetro.Platform.Core;
     using NlogWrapper;
+    using Log = Calbetro.Platform.Core.Log;
 
     public class SharepointHostFactory : ServiceHostFactory
     {

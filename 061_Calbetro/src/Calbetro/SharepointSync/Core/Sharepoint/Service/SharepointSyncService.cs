@@ -9,7 +9,6 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
     using System.ServiceModel.Activation;
     using Calbetro.Common;
     using Calbetro.Logics;
-    using Calbetro.Logics.Models.Data;
     using Calbetro.Platform;
     using Calbetro.Platform.Core;
     using Calbetro.Platform.Core.Models.Data;
@@ -18,6 +17,8 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
     using Calbetro.SharepointSync.Core.Sharepoint.Authorization;
     using Calbetro.SharepointSync.Core.Sharepoint.BDC;
     using TaskStatus = Calbetro.SharepointSync.Core.DTO.TaskStatus;
+    using UserTask = Calbetro.SharepointSync.Core.DTO.UserTask;
+    using Names = Calbetro.Platform.Core.Names;
     using Calbetro.Logics.Formulae;
 
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
@@ -459,7 +460,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
 
             using (var context = Application.Instance.CreateTransactionContext())
             {
-                var createdUserComment = Application.Instance.CommentManager.AddCommentInternal(context, comment);
+                var createdUserComment = Application.Instance.CommentManager.GetComment(context, Application.Instance.CommentManager.AddComment(context, comment));
                 context.Commit();
                 var res = MapCommentToDto(createdUserComment);
                 return res;
@@ -567,13 +568,13 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
         {
             var result = new User { id = (string)rawUser[Names.Common.Id.LocalName] };
 
-            if (rawUser.ContainsKey(AccountManager.Names.FullName.LocalName))
+            if (rawUser.ContainsKey(Names.Account.FullName.LocalName))
             {
-                result.title = (string)rawUser[AccountManager.Names.FullName.LocalName];
+                result.title = (string)rawUser[Names.Account.FullName.LocalName];
             }
             else
             {
-                result.title = (string)rawUser[AccountManager.Names.Username.LocalName];
+                result.title = (string)rawUser[Names.Account.Username.LocalName];
             }
 
             return result;

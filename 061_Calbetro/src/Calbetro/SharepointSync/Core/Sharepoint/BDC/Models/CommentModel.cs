@@ -234,7 +234,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC.Models
                          },
                 MethodInstances = new MethodInstances
                                       {
-                                          MethodInstance = BDCModelHelper.CreateMethodInstance(DeleterName, MethodType.Deleter)
+                                          MethodInstance = BDCModelHelper.CreateMethodInstance(DeleterName, MethodType.Deleter, null, null)
                                       }
             };
 
@@ -275,7 +275,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC.Models
                                  },
                 MethodInstances = new MethodInstances
                                       {
-                                          MethodInstance = BDCModelHelper.CreateMethodInstance(UpdaterName, MethodType.Updater)
+                                          MethodInstance = BDCModelHelper.CreateMethodInstance(UpdaterName, MethodType.Updater, null, null)
                                       }
             };
         }

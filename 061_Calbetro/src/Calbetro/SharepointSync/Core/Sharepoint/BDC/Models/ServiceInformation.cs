@@ -1,6 +1,5 @@
 using System.Reflection;
 using Calbetro.SharepointSync.Core.DynamicSchema;
-using Calbetro.SharepointSync.Core.DynamicSchema.Schema;
 using Calbetro.SharepointSync.Core.Sharepoint.BDC.Schema;
 using Calbetro.SharepointSync.Core.Sharepoint.Service;
 

@@ -1,5 +1,5 @@
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.UserTaskManager;
+using static Calbetro.Platform.Core.UserTaskManager;
 using Calbetro.SharepointSync.Core.DTO;
 using Calbetro.SharepointSync.Core.DynamicSchema;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
@@ -10,11 +10,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Calbetro.Platform.Core.ExternalPageManager;
+using static Calbetro.Platform.Core.ExternalPageManager;
 using Calbetro.Platform.Core;
 
 namespace Calbetro.SharepointSync.Core.Sharepoint.BDC.Models
 {
+    using Prototype = Calbetro.Platform.Core.Models.Data.Prototype;
+    using UserTask = Calbetro.SharepointSync.Core.DTO.UserTask;
+
     /// <summary>
     /// Builds the BCS entity for one user-defined prototype, with specific finder, list reader,
     /// updater and creator methods wired to per-prototype service operations.

@@ -8,6 +8,8 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service.Invokers
     using System.ServiceModel.Channels;
     using System.ServiceModel.Description;
     using System.ServiceModel.Dispatcher;
+    using RequestContext = Calbetro.Platform.Core.RequestContext;
+    using Names = Calbetro.Platform.Core.Names;
 
     class GetAllEnumItemInvokerBehaviour : IOperationBehavior
     {
