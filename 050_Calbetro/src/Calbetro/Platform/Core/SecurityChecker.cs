@@ -23,7 +23,7 @@ namespace Calbetro.Platform.Core
         {
             // The rule only restates its own pattern; it is parsed so the query can be run with
             // the subject and action bound.
-            var text = (Calbetro.Logics.Debug.Text)@"@prefix sec: <http://calbetro.com/ontology/security#>. {?s sec:check ?action} => {?s sec:check ?action}.";
+            var text = (Calbetro.Logics.Debug.Text)@"@prefix sec: <http://calbetro.example/ontology/security#>. {?s sec:check ?action} => {?s sec:check ?action}.";
             checkSecurityQuery = N3.Parse(text).Single().MakeContextableQuery("s", "action");
         }
 

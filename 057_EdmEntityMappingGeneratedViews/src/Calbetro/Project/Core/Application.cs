@@ -1,9 +1,8 @@
 using System;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.ConnectionManager;
+using static Calbetro.Platform.Core.ConnectionManager;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Project.Core.Models.ProjectData;
-using Calbetro.Project.Core.Service;
 
 namespace Calbetro.Project.Core
 {
@@ -22,8 +21,32 @@ namespace Calbetro.Project.Core
     public BaselineManager BaselineManager { get; private set; }
     public ProjectRemindersManager RemindersManager { get; private set; }
 
+    /// <summary>
+    /// The platform's managers that the project code reaches through this wrapper.
+    /// </summary>
+    public UserObjectManager UserObjectManager { get { return core.UserObjectManager; } }
+    public UserTaskManager UserTaskManager { get { return core.UserTaskManager; } }
+    public DocumentManager DocumentManager { get { return core.DocumentManager; } }
+    public ConversationManager ConversationManager { get { return core.ConversationManager; } }
+    public AttachmentManager AttachmentManager { get { return core.AttachmentManager; } }
+    public CalendarManager CalendarManager { get { return core.CalendarManager; } }
+    public ContainerManager ContainerManager { get { return core.ContainerManager; } }
+    public UtilityManager UtilityManager { get { return core.UtilityManager; } }
+    public AccountManager AccountManager { get { return core.AccountManager; } }
+    public SerialManager SerialManager { get { return core.SerialManager; } }
+    public CacheHolder CacheHolder { get { return core.CacheHolder; } }
+
+    public static event Platform.Core.Application.OnInitializationCompleteDelegate OnInitializationComplete
+    {
+      add { Platform.Core.Application.OnInitializationComplete += value; }
+      remove { Platform.Core.Application.OnInitializationComplete -= value; }
+    }
+
+    private readonly Platform.Core.Application core;
+
     public Application(Platform.Core.Application app)
     {
+      core = app;
       ProjectManager = new ProjectManager(app);
       ResourceManager = new ResourceManager(app);
       ReportManager = new ProjectReportManager();
@@ -54,9 +77,9 @@ namespace Calbetro.Project.Core
       return Platform.Core.Application.Instance.CreateSystemQueryContext(new ModelId(null, ModelIds.ProjectDataModel));
     }
 
-    public RequestContext CreateSystemTransactionContext()
+    public RequestContext CreateSystemTransactionContext(RequestContext.RequestOptions options = 0)
     {
-      return Platform.Core.Application.Instance.CreateSystemTransactionContext(new ModelId(null, ModelIds.ProjectDataModel));
+      return Platform.Core.Application.Instance.CreateSystemTransactionContext(new ModelId(null, ModelIds.ProjectDataModel), options);
     }
 
     public static void CreateApplication(Platform.Core.Application app)

@@ -1,7 +1,5 @@
 using Calbetro.Platform.Core;
 using Calbetro.Project.Core.Models.ProjectData;
-using Calbetro.Project.CodeGeneratedExt.Operations;
-using Calbetro.Platform.Common.Formulas.NodeBuilder;
 using Calbetro.Logics;
 using Calbetro.Project.Core.ProjectModel;
 using System.Linq.Expressions;

@@ -7,12 +7,9 @@ using Calbetro.Common;
 using Calbetro.Common.Caching;
 using Calbetro.Common.Caching.Source;
 using Calbetro.Interop;
-using Calbetro.Interop.Models;
-using Calbetro.Interop.Models.ProjectData;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.WorkingTimeDataSet;
 using Calbetro.Project.Core.Models.ProjectData;
 using Calbetro.Project.Core.ProjectModel;
 using Calbetro.Project.Core.Time;
@@ -22,6 +19,8 @@ namespace Calbetro.Project.Core
     using Project = Calbetro.Project.Core.ProjectModel.Project;
     using Task = Calbetro.Project.Core.ProjectModel.Task;
     using TaskStatus = Calbetro.Project.Core.ProjectModel.Task.TaskStatus;
+    using ObjectNotFoundException = Calbetro.Platform.Core.ObjectNotFoundException;
+    using Exception = System.Exception;
 
     public class ProjectCache : IDisposable
     {
@@ -70,9 +69,10 @@ namespace Calbetro.Project.Core
         {
             using (var caches = context.Cache[idCache])
             {
-                foreach (var pair in caches.Target.ReadCachedValues<string, int>())
+                var pairs = caches.Target.ReadCachedValues<string, int>();
+                while (pairs.MoveNext())
                 {
-                    yield return pair.Key;
+                    yield return pairs.Current.Key;
                 }
             }
         }
@@ -83,7 +83,7 @@ namespace Calbetro.Project.Core
         /// </summary>
         internal static ObjectCache CreateIdCache(RequestContext context, IEnumerable<string> source)
         {
-            var cache = new ObjectCache(new BasicStorage().AutoDispose(), false, false);
+            var cache = new ObjectCache(((Storage)new BasicStorage()).AutoDispose(), false, false);
             Application.Instance.CacheHolder.TakeControl(cache.AutoDispose());
 
             using (var caches = context.Cache[cache])
@@ -729,7 +729,7 @@ namespace Calbetro.Project.Core
                     resourceAllocations = new BasicObjectCache(false);
                     cacheHolder.TakeControl(resourceAllocations.AutoDispose());
 
-                    var list = (IEnumerable<QName>)context.Model.GetSubjects(Names.Common.A, ProjectManager.Names.ProjectTemplate);
+                    var list = (IEnumerable<QName>)context.Model.GetSubjects(Calbetro.Logics.Names.Common.A, ProjectManager.Names.ProjectTemplate);
 
                     list.Select(p => LoadProject(context, p.ToClientString(), CreateProjectChange(p.ToClientString()), true)).ToList();
 

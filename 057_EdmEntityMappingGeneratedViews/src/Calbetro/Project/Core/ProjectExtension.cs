@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Calbetro.Platform.Core;
 using Calbetro.Logics;
-using Calbetro.Logics.N3;
+using Calbetro.Logics.NTriples;
 using System.Transactions;
 using Calbetro.Serial.License;
 
@@ -30,21 +30,21 @@ namespace Calbetro.Project.Core
 
     internal class ProjectExtension : PlatformExtension, IDisposable
     {
-        public void Initialize(Application app)
+        public void Initialize(Platform.Core.Application app)
         {
             Application.CreateApplication(app);
         }
 
-        public void Install(Application application)
+        public void Install(Platform.Core.Application application)
         {
             // When system data is cached the starter data is not loaded here.
-            if (Application.CacheSystemData) return;
+            if (Platform.Core.Application.CacheSystemData) return;
 
             // A failed load is only logged as a warning, so installation continues without the
             // starter data.
             try
             {
-                using (Transaction modelTransaction = application.ModelManager.RawDataModel.BeginTransaction())
+                using (var modelTransaction = application.ModelManager.RawDataModel.BeginTransaction(ExtensionManager.Names.Transaction))
                 {
 
                     string path = Path.Combine(WebConfiguration.N3Dir, "extensions\\Project\\project_data.n3");
@@ -62,12 +62,12 @@ namespace Calbetro.Project.Core
         }
 
 
-        public void Uninstall(Application application)
+        public void Uninstall(Platform.Core.Application application)
         {
 
         }
 
-        public void Upgrade(Application application, Version oldVersion)
+        public void Upgrade(Platform.Core.Application application, Version oldVersion)
         {
 
         }
@@ -88,7 +88,7 @@ namespace Calbetro.Project.Core
         }
         public ProductCode Product
         {
-            get { return CalbetroProductCodes.Project; }
+            get { return ProductCode.Project; }
         }
     }
 }

@@ -4,7 +4,6 @@ using Calbetro.Platform.Core;
 using Calbetro.Project.Core.ProjectModel;
 using Calbetro.Project.Core.Models;
 using Calbetro.Project.Core.Models.ProjectData;
-using Calbetro.Project.CodeGeneratedExt.Operations;
 
 namespace Calbetro.Project.Core
 {

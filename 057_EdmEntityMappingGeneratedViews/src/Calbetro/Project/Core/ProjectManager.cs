@@ -7,30 +7,18 @@ using System.IO;
 using System.Linq;
 
 using Calbetro.Interop.Mpxj;
+using static Calbetro.Interop.Project.DurationExtensions;
 using Calbetro.Logics;
 using Calbetro.Logics.N3;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.AccessManager;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.UIDesigner;
-using Calbetro.Common.Caching.Xml;
-using Calbetro.Platform.Core.UserObjectManager;
-using Calbetro.Project.Core.Optimization;
-using Calbetro.Platform.Core.CalendarManager;
-using Calbetro.Platform.Core.WorkflowManager;
-using Calbetro.Platform.Core.ResourceManager;
-using Calbetro.Platform.Core.DevelopmentServices;
-using Calbetro.Platform.Core.RecordManager;
-using Calbetro.Platform.Core.Data;
-using Calbetro.Platform.Core.NotificationFunctions;
-using Calbetro.Platform.Core.UpdateManager;
-using Calbetro.Platform.Core.ObjectManager;
-using Calbetro.Project.Core.AllocationManager;
+using static Calbetro.Platform.Core.UserObjectManager;
+using static Calbetro.Platform.Core.CalendarManager;
 using Calbetro.Project.Core.Models.ProjectData;
 using Calbetro.Serial.License;
 using Calbetro.Project.Core.Time;
 using Calbetro.Project.Core.ProjectModel;
-using Calbetro.Platform.Core.AccountManager;
+using static Calbetro.Platform.Core.AccountManager;
 
 namespace Calbetro.Project.Core
 {
@@ -77,7 +65,7 @@ namespace Calbetro.Project.Core
 			private readonly Model rawDataModel;
 			private TimedEventQueuesManager.EveryDayTimeCalculator timeCalculator;
 
-			public AutoSchedulerQueue(ModelManager modelManager)
+			public AutoSchedulerQueue(Calbetro.Platform.Core.ModelManager modelManager)
 			{
 				rawDataModel = modelManager.RawDataModel;
 				timeCalculator = new TimedEventQueuesManager.EveryDayTimeCalculator(new TimedEventQueuesManager.DefaulTimeCalculatorDataSource(rawDataModel, Names.QueueSubject, Names.QueueLastDate), TimeSpan.FromHours(0), true);
@@ -242,7 +230,7 @@ namespace Calbetro.Project.Core
 						{
 							var followers = Application.Instance.UserObjectManager.GetFollowers(context, task.Id);
 
-							Application.Instance.UserObjectManager.SetFollowers(context, clonedTaskId, followers);
+							Application.Instance.UserObjectManager.SetFollowers(context, clonedTaskId, (IEnumerable<string>)followers);
 						}
 
 						if (settings.CloneTaskDocuments)
@@ -346,7 +334,7 @@ namespace Calbetro.Project.Core
 					           	}
 				};
 
-				var convId = Application.Instance.ConversationManager.StartComment(context, projectConv);
+				var convId = Application.Instance.ConversationManager.StartComment(context, projectConv, null);
 
 				foreach (var doc in projectDocs)
 				{

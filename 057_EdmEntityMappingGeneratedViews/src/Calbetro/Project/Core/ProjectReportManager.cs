@@ -4,7 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Interfaces;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Project.Core.Models.ProjectData;
 using System.Collections;

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Common.Caching;
-using Calbetro.Common.Logging;
 using Calbetro.Logics;
-using Calbetro.Logics.Auxiliary;
-using Calbetro.Platform.Contracts;
 using Calbetro.Platform.Core;
 
 namespace Calbetro.Project.Core.ProjectModel

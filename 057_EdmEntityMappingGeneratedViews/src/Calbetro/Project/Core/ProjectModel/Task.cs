@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Logics;
-using Calbetro.Platform.Contracts;
-using Calbetro.Platform.Contracts.Data;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.N3;
 
 namespace Calbetro.Project.Core.ProjectModel
 {

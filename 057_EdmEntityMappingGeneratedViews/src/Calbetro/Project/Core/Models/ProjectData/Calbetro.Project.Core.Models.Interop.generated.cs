@@ -123,14 +123,14 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// anything; Unchanged, Detached and any other state fall through the switch silently, so a
         /// record whose state is not one of these three never reaches a handler.
         /// </summary>
-        protected void OnProjectBaselineModified(ProjectBaseline entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectBaselineModified(ProjectBaseline entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             // The null-conditional Invoke reads the event field once before calling, so a handler
             // removed on another thread between the check and the call cannot cause a
             // NullReferenceException. With no subscribers the call does nothing.
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     // If a handler throws, the exception propagates to the caller of this method,
                     // and any handlers later in the invocation list are not run for that record.
                     if (postHandler)
@@ -138,13 +138,13 @@ namespace Calbetro.Project.Core.Models.ProjectData
                     else
                         ( OnPreProjectBaselineAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectBaselineModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectBaselineModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectBaselineDeleted )?.Invoke(this, entity);
                     else
@@ -157,23 +157,23 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// Same dispatch as the baseline method, for baseline task records; only Added, Modified
         /// and Deleted raise an event.
         /// </summary>
-        protected void OnProjectBaselineTaskModified(ProjectBaselineTask entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectBaselineTaskModified(ProjectBaselineTask entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     if (postHandler)
                         ( OnPostProjectBaselineTaskAdded )?.Invoke(this, entity);
                     else
                         ( OnPreProjectBaselineTaskAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectBaselineTaskModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectBaselineTaskModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectBaselineTaskDeleted )?.Invoke(this, entity);
                     else
@@ -185,23 +185,23 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// <summary>
         /// Same dispatch for project status records; other states raise nothing.
         /// </summary>
-        protected void OnProjectProjectStatusModified(ProjectProjectStatus entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectProjectStatusModified(ProjectProjectStatus entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     if (postHandler)
                         ( OnPostProjectProjectStatusAdded )?.Invoke(this, entity);
                     else
                         ( OnPreProjectProjectStatusAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectProjectStatusModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectProjectStatusModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectProjectStatusDeleted )?.Invoke(this, entity);
                     else
@@ -213,23 +213,23 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// <summary>
         /// Same dispatch for project summary records; other states raise nothing.
         /// </summary>
-        protected void OnProjectProjectSummaryModified(ProjectProjectSummary entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectProjectSummaryModified(ProjectProjectSummary entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     if (postHandler)
                         ( OnPostProjectProjectSummaryAdded )?.Invoke(this, entity);
                     else
                         ( OnPreProjectProjectSummaryAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectProjectSummaryModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectProjectSummaryModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectProjectSummaryDeleted )?.Invoke(this, entity);
                     else
@@ -241,23 +241,23 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// <summary>
         /// Same dispatch for report data records; other states raise nothing.
         /// </summary>
-        protected void OnProjectReportDataModified(ProjectReportData entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectReportDataModified(ProjectReportData entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     if (postHandler)
                         ( OnPostProjectReportDataAdded )?.Invoke(this, entity);
                     else
                         ( OnPreProjectReportDataAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectReportDataModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectReportDataModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectReportDataDeleted )?.Invoke(this, entity);
                     else
@@ -269,23 +269,23 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// <summary>
         /// Same dispatch for report label records; other states raise nothing.
         /// </summary>
-        protected void OnProjectReportLabelModified(ProjectReportLabel entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectReportLabelModified(ProjectReportLabel entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     if (postHandler)
                         ( OnPostProjectReportLabelAdded )?.Invoke(this, entity);
                     else
                         ( OnPreProjectReportLabelAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectReportLabelModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectReportLabelModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectReportLabelDeleted )?.Invoke(this, entity);
                     else
@@ -297,23 +297,23 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// <summary>
         /// Same dispatch for report slice records; other states raise nothing.
         /// </summary>
-        protected void OnProjectReportSliceModified(ProjectReportSlice entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectReportSliceModified(ProjectReportSlice entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     if (postHandler)
                         ( OnPostProjectReportSliceAdded )?.Invoke(this, entity);
                     else
                         ( OnPreProjectReportSliceAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectReportSliceModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectReportSliceModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectReportSliceDeleted )?.Invoke(this, entity);
                     else
@@ -325,23 +325,23 @@ namespace Calbetro.Project.Core.Models.ProjectData
         /// <summary>
         /// Same dispatch for resource allocation records; other states raise nothing.
         /// </summary>
-        protected void OnProjectResourceAllocationModified(ProjectResourceAllocation entity, System.Data.EntityState state, bool postHandler)
+        protected void OnProjectResourceAllocationModified(ProjectResourceAllocation entity, System.Data.Entity.EntityState state, bool postHandler)
         {
             switch (state)
             {
-                case System.Data.EntityState.Added:
+                case System.Data.Entity.EntityState.Added:
                     if (postHandler)
                         ( OnPostProjectResourceAllocationAdded )?.Invoke(this, entity);
                     else
                         ( OnPreProjectResourceAllocationAdded )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Modified:
+                case System.Data.Entity.EntityState.Modified:
                     if (postHandler)
                         ( OnPostProjectResourceAllocationModified )?.Invoke(this, entity);
                     else
                         ( OnPreProjectResourceAllocationModified )?.Invoke(this, entity);
                     break;
-                case System.Data.EntityState.Deleted:
+                case System.Data.Entity.EntityState.Deleted:
                     if (postHandler)
                         ( OnPostProjectResourceAllocationDeleted )?.Invoke(this, entity);
                     else

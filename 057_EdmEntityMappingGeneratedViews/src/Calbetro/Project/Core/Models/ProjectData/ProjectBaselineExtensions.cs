@@ -5,7 +5,6 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
 using System.Transactions;
 using System.Web;
-using Validator2.Metadata;
 
 namespace Calbetro.Project.Core.Models.ProjectData
 {

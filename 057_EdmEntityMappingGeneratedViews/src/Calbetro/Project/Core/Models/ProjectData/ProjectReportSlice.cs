@@ -6,11 +6,9 @@ namespace Calbetro.Project.Core.Models.ProjectData
     using System.Linq;
     using System.Web.Script.Serialization;
     using Calbetro.Common;
-    using Calbetro.Common.Configuration;
     using Calbetro.Logics;
     using Calbetro.Logics.Formulae;
     using Calbetro.Platform.Core;
-    using Calbetro.Platform.Core.Models.Restrictions;
     using Newtonsoft.Json;
     
     /// <summary>
@@ -219,7 +217,7 @@ namespace Calbetro.Project.Core.Models.ProjectData
             obj.projectReportDataForecastReportSlicesBackRef = null;
             // Use the instance returned by Add, which is the one the context tracks, and return
             // that.
-            obj = context.Data.ProjectReportSlice.Add(obj);
+            obj = ((ProjectEntities)context.Data).ProjectReportSlice.Add(obj);
             context.Data.SaveChanges();
             return obj;
         }
@@ -363,18 +361,18 @@ namespace Calbetro.Project.Core.Models.ProjectData
         {
             // Returns null when no row matches; unlike ExpandedFind it never throws on duplicate
             // ids.
-            return context.Data.ProjectReportSlice.FirstOrDefault(o => o.id == id);
+            return ((ProjectEntities)context.Data).ProjectReportSlice.FirstOrDefault(o => o.id == id);
         }
         
         public static ProjectReportSlice ExpandedFind(RequestContext context, string id)
         {
             // SingleOrDefault throws if the id matches more than one row.
-            return ExpandSet(context, context.Data.ProjectReportSlice.Where(o => o.id == id)).SingleOrDefault();
+            return ExpandSet(context, ((ProjectEntities)context.Data).ProjectReportSlice.Where(o => o.id == id)).SingleOrDefault();
         }
         
         public static ProjectReportSlice[] ExpandSet(RequestContext context)
         {
-            return ExpandSet(context, context.Data.ProjectReportSlice);
+            return ExpandSet(context, ((ProjectEntities)context.Data).ProjectReportSlice);
         }
         
         public static ProjectReportSlice[] ExpandSet(RequestContext context, IQueryable<ProjectReportSlice> source)
@@ -403,7 +401,7 @@ namespace Calbetro.Project.Core.Models.ProjectData
         {
             // modifyProperties is not used; the edit lookup is the plain set with no extra
             // includes.
-            IQueryable<ProjectReportSlice> result = context.Data.ProjectReportSlice;
+            IQueryable<ProjectReportSlice> result = ((ProjectEntities)context.Data).ProjectReportSlice;
             return result;
         }
     }

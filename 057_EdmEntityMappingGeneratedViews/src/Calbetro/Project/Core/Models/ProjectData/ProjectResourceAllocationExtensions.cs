@@ -4,11 +4,9 @@ namespace Calbetro.Project.Core.Models.ProjectData
     using System.Linq;
     using System.Web.Script.Serialization;
     using Calbetro.Common;
-    using Calbetro.Common.Configuration;
     using Calbetro.Logics;
     using Calbetro.Logics.Formulae;
     using Calbetro.Platform.Core;
-    using Calbetro.Platform.Core.Models.Restrictions;
     using Newtonsoft.Json;
     
     /// <summary>
