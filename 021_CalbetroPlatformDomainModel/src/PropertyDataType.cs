@@ -37,6 +37,7 @@ namespace Calbetro.Platform.DomainModel
         Comments = 11,
         MultyEnumerable,
         History,
+        GUID,
         Unknown = Undefined,
         Default = Undefined,
         Numeric = Decimal,

@@ -19,5 +19,10 @@ namespace Calbetro.Platform.DomainModel
         LibraryTemplate,
         Entity = Object,
         UserTask = Task,
+        // The kinds of a container as the Web API names them (028's ItemHelper.GetContainerKind).
+        None = Undefind,
+        Process = Task,
+        Library = LibraryTemplate,
+        Tracker = TrackerObject,
     }
 }

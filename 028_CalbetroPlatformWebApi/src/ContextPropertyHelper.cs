@@ -39,7 +39,7 @@ namespace Calbetro.Platform.WebApi
       PrototypeProperty property;
       if (this.propertyCache.TryGetValue(propertyId, out property))
       {
-        return property.DataType;
+        return (DataType)property.DataType;
       }
 
       // A property missing from the cache is reported as a date, which makes filters try to parse

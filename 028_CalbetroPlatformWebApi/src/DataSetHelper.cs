@@ -25,7 +25,7 @@ namespace Calbetro.Platform.WebApi
             dsId, 
             ComplexLiteralManager.CreateLiteral(new List<QName>()) 
           });
-      var objectIds = (from a in Serializer.QueryFacts(context, factName, (QName)Names.Dataset.QueryItemsRaw)
+      var objectIds = (from a in Serializer.QueryFacts(context, factName, (QName)Core.Names.Dataset.QueryItemsRaw)
                        select a).ToList();
       return objectIds;
     }

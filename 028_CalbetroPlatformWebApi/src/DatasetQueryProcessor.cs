@@ -67,7 +67,7 @@ namespace Calbetro.Platform.WebApi
                     {
                       Id = fact.ToClientString(),
                       Data = new List<object>(),
-                      IsRead = this.cache.GetData(fact, this.cache.GetLastReadDatePredicate()) != null
+                      IsRead = this.cache.GetData(fact, this.cache.GetLastReadDatePredicate())?.Any() == true
                     };
 
         foreach (var c in dataset.Columns)

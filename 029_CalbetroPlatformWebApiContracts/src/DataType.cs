@@ -16,6 +16,11 @@ namespace Calbetro.Platform.WebApi.Contracts
         Attachment = 8,
         Instance = 9,
         Enum = 10,
-        Comments = 11
+        Comments = 11,
+        None = Undefined,
+        Text = String,
+        Date = DateTime,
+        Reference = Instance,
+        Comment = Comments
     }
 }

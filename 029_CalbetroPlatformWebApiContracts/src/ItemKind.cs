@@ -7,6 +7,8 @@ namespace Calbetro.Platform.WebApi.Contracts
         /// </summary>
         Task,
         Document,
-        Tracker
+        Tracker,
+        Process = Task,
+        Library = Document
     }
 }

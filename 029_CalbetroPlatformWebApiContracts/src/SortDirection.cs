@@ -6,6 +6,8 @@ namespace Calbetro.Platform.WebApi.Contracts
         /// Asc is zero, the default.
         /// </summary>
         Asc,
-        Desc
+        Desc,
+        Ascending = Asc,
+        Descending = Desc
     }
 }

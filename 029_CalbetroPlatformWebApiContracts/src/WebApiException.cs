@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 namespace Calbetro.Platform.WebApi.Contracts
 {
     /// <summary>
@@ -60,6 +61,28 @@ namespace Calbetro.Platform.WebApi.Contracts
         public WrongContainerTypeException(string id)
             : base($"Wrong container type. Container: {id}")
         {
+        }
+    }
+
+    public class WrongOperationException : WebApiException
+    {
+        public WrongOperationException(string id, string operation)
+            : base($"Operation '{operation}' can not be applied to the item: {id}")
+        {
+        }
+    }
+
+    /// <summary>
+    /// Some elements of a bulk request failed; InnerExceptions holds one error per failed element.
+    /// </summary>
+    public class BulkOperationException : WebApiException
+    {
+        public List<WebApiError> InnerExceptions { get; private set; }
+
+        public BulkOperationException(List<WebApiError> innerExceptions)
+            : base("Bulk operation failed for some of the items")
+        {
+            InnerExceptions = innerExceptions;
         }
     }
 }

@@ -16,4 +16,16 @@ namespace Calbetro.Platform.WebApi.Contracts
             Success = false;
         }
     }
+
+    /// <summary>
+    /// A response whose Response holds a value of type T.
+    /// </summary>
+    public class WebApiResponse<T> : WebApiResponse
+    {
+        public new T Response
+        {
+            get { return base.Response is T ? (T)base.Response : default(T); }
+            set { base.Response = value; }
+        }
+    }
 }

@@ -8,6 +8,10 @@ namespace Calbetro.Platform.WebApi.Contracts
         Undefined,
         Start,
         Intermediate,
-        Stop
+        Stop,
+        Timed,
+        Manual,
+        CallAction,
+        Trivial
     }
 }

@@ -7,6 +7,7 @@ namespace Calbetro.Platform.WebApi.Contracts
         /// </summary>
         Undefined,
         Fork,
-        Join
+        Join,
+        Unknown = Undefined
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Calbetro.Logics.Raw;
 
 namespace Calbetro.Logics.Storage.Core
@@ -112,8 +113,8 @@ namespace Calbetro.Logics.Storage.Core
                 if (context is ConstantProvider)
                     foreach (var atomic in (context as ConstantProvider).GetConstants())
                         RegisterConstant(atomic);
-                // This cast assumes every non-null context also implements ByteCode.Provider.
-                var byteCodes = (context as ByteCode.Provider).ByteCodes;
+                // A context that provides no byte code (a reasoning model's, for one) adds none.
+                var byteCodes = (context as ByteCode.Provider)?.ByteCodes ?? Enumerable.Empty<System.Tuple<Atomic, ByteCode.Builder, object[]>>();
                 // Keeps one writer per functor atom value, so byte code for the same functor goes
                 // through a single writer.
                 var functions = new Dictionary<long, FunctorWriter>();

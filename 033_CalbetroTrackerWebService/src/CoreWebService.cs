@@ -6,7 +6,8 @@ namespace Calbetro.Tracker.WebService
     using System.ServiceModel;
     using System.ServiceModel.Activation;
     using System.Reflection;
-    using Calbetro.Platform.Api;
+    using Calbetro.Platform;
+    using static Calbetro.Platform.Api;
     using Calbetro.Platform.WebService;
     
     /// <summary>

@@ -7,7 +7,7 @@ namespace Calbetro.Tracker.WebService
     /// DataContract serializes only members marked DataMember; the namespace and each Name form the
     /// wire contract, so renaming either breaks callers built against the published schema.
     /// </summary>
-    [DataContract(Namespace = "http://contracts.example/webService")]
+    [DataContract(Namespace = "http://calbetro.com/webService")]
 	public class RuleRuleCollectionIn
 	{
 		[DataMember(Name = "rules")]
@@ -20,7 +20,7 @@ namespace Calbetro.Tracker.WebService
 
     }
 
-    [DataContract(Namespace = "http://contracts.example/webService")]
+    [DataContract(Namespace = "http://calbetro.com/webService")]
 	public class RuleRuleCollectionOut
 	{
 		/// <summary>

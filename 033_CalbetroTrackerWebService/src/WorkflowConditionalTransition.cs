@@ -6,7 +6,7 @@ namespace Calbetro.Tracker.WebService
 		/// Incoming form of a rule. The contract namespace must match the one the service's clients
 		/// were generated against, or members deserialize as missing and stay null.
 		/// </summary>
-		[DataContract(Namespace = "http://vendor.example/webService")]
+		[DataContract(Namespace = "http://calbetro.com/webService")]
 	public class WorkflowRuleIn
 	{
 		[DataMember(Name="rule")]
@@ -24,7 +24,7 @@ namespace Calbetro.Tracker.WebService
 		public string id;
 	}
 	
-	[DataContract(Namespace = "http://vendor.example/webService")]
+	[DataContract(Namespace = "http://calbetro.com/webService")]
 	public class WorkflowRuleOut
 	{
 		[DataMember(Name="rule")]
@@ -38,7 +38,7 @@ namespace Calbetro.Tracker.WebService
 		public string id;
 	}
 	
-	[DataContract(Namespace = "http://vendor.example/webService")]
+	[DataContract(Namespace = "http://calbetro.com/webService")]
 	public class WorkflowConditionalTransitionIn
 	{
 		[DataMember(Name="condition")]
@@ -58,7 +58,7 @@ namespace Calbetro.Tracker.WebService
 		public string id;
 	}
 	
-	[DataContract(Namespace = "http://vendor.example/webService")]
+	[DataContract(Namespace = "http://calbetro.com/webService")]
 	public class WorkflowConditionalTransitionOut
 	{
 		/// <summary>

@@ -9,6 +9,9 @@ namespace Calbetro.Tracker.DomainModel
 
         Start,
         Intermediate,
-        Stop
+        Stop,
+        Timed,
+        Manual,
+        CallAction
     }
 }

@@ -6,6 +6,8 @@ using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Logics.Formulae;
 using Calbetro.Logics.NTriples;
+using Calbetro.Logics.Think;
+using Model = Calbetro.Logics.Model;
 
 namespace Calbetro.Data.Entity
 {
@@ -27,6 +29,24 @@ namespace Calbetro.Data.Entity
         public static bool CleanStart { get; private set; }
 
         public string DbModelInitFileDir { get; set; }
+
+        /// <summary>
+        /// With the rule engine the model is a Think model over the union: its queries see the
+        /// conclusions of the rules, and its axioms the stored facts.
+        /// </summary>
+        internal Model Open(string[] databases, NameManager names, bool ruleEngine)
+        {
+            if (!ruleEngine)
+                return Open(databases, names);
+            var key = string.Join("+", databases) + "&Think";
+            lock (models)
+            {
+                Model model;
+                if (!models.TryGetValue(key, out model))
+                    owned.Add(models[key] = model = Open(databases, names).DoNotDispose().Think(Names.Root.CreateName(key), null));
+                return model;
+            }
+        }
 
         internal Model Open(string[] databases, NameManager names)
         {
@@ -89,6 +109,15 @@ namespace Calbetro.Data.Entity
         /// </summary>
         internal AutoDispose<Model> CreateView(Model model, IEnumerable<Statement> context, bool ruleEngine)
         {
+            // A reasoning model (or a transaction on one) reasons over the context statements too:
+            // they are added to a transaction on it that is never committed.
+            if (ruleEngine && (model is Calbetro.Logics.Think.Model || model is Transaction))
+            {
+                var transaction = model.BeginTransaction(Names.Root.CreateName("view" + Guid.NewGuid().ToString("N")));
+                if (context != null)
+                    transaction.AddStatements(context);
+                return ((Model)transaction).AutoDispose();
+            }
             var view = model.DoNotDispose();
             if (context != null && context.Any())
                 view = Join(view, context);
@@ -137,6 +166,9 @@ namespace Calbetro.Data.Entity
         /// </summary>
         public void ResetRuleCache()
         {
+            lock (models)
+                foreach (var think in models.Values.OfType<Calbetro.Logics.Think.Model>())
+                    think.ResetRuleCache();
             lock (rules)
                 rules.Clear();
         }

@@ -64,7 +64,7 @@ namespace Calbetro.Data.Entity
             if (state == ConnectionState.Open)
                 return;
             var server = DataServer.Instance;
-            Model = server.ModelManager.Open(settings.DatabasesArray, server.NameManager);
+            Model = server.ModelManager.Open(settings.DatabasesArray, server.NameManager, settings.UseRuleEngine);
             state = ConnectionState.Open;
             OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
         }

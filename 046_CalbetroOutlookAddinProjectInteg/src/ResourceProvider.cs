@@ -20,7 +20,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image CloseIcon {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 					default:
 						return MyResources.CloseIcon;
 				}
@@ -35,7 +35,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Complete {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Complete;
 					case ResourceStyle.Modern:
 						return MyModernResources.Complete;
@@ -48,7 +48,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Delete {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Delete;
 					case ResourceStyle.Modern:
 						return MyModernResources.Delete;
@@ -61,7 +61,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Download {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Download;
 					case ResourceStyle.Modern:
 						return MyModernResources.Download;
@@ -74,7 +74,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Edit {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Edit;
 					case ResourceStyle.Modern:
 						return MyModernResources.Edit;
@@ -87,7 +87,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Favicon {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 					default:
 						return MyResources.Favicon;
 				}
@@ -97,7 +97,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Follow {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Follow;
 					case ResourceStyle.Modern:
 						return MyModernResources.Follow;
@@ -110,7 +110,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image More {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.More;
 					case ResourceStyle.Modern:
 						return MyModernResources.More;
@@ -123,7 +123,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image NewAward {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.NewAward;
 					case ResourceStyle.Modern:
 						return MyModernResources.NewAward;
@@ -136,7 +136,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image NewBlank {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.NewBlank;
 					case ResourceStyle.Modern:
 						return MyModernResources.NewBlank;
@@ -149,7 +149,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image NewDocument {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.NewDocument;
 					case ResourceStyle.Modern:
 						return MyModernResources.NewDocument;
@@ -162,7 +162,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image NewPost {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.NewPost;
 					case ResourceStyle.Modern:
 						return MyModernResources.NewPost;
@@ -175,7 +175,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image NewTask {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.NewTask;
 					case ResourceStyle.Modern:
 						return MyModernResources.NewTask;
@@ -188,7 +188,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Refresh {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Refresh;
 					case ResourceStyle.Modern:
 						return MyModernResources.Refresh;
@@ -201,7 +201,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Setting {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Setting;
 					case ResourceStyle.Modern:
 						return MyModernResources.Setting;
@@ -214,7 +214,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Submit {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Submit;
 					case ResourceStyle.Modern:
 						return MyModernResources.Submit;
@@ -231,7 +231,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Task16 {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Task16;
 					case ResourceStyle.Modern:
 						return MyModernResources.Task16;
@@ -244,7 +244,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Uncomplete {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Uncomplete;
 					case ResourceStyle.Modern:
 						return MyModernResources.Uncomplete;
@@ -257,7 +257,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image Unfollow {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.Unfollow;
 					case ResourceStyle.Modern:
 						return MyModernResources.Unfollow;
@@ -270,7 +270,7 @@ namespace Calbetro.OutlookAddin.Project.Integration {
 		public static Image UploadNewRevision {
 			get {
 				switch (Style) {
-					case ResourceStyle.Standard:
+					case ResourceStyle.OldFashioned:
 						return MyResources.UploadNewRevision;
 					case ResourceStyle.Modern:
 						return MyModernResources.UploadNewRevision;

@@ -245,7 +245,7 @@ namespace Calbetro.Tracker.Console
                 return;
             var arg = new Dictionary<string, object>();
             // The first listed transition is taken as the closing move.
-            handler.CallPlatform("Tracker", "MoveObjectWorkflow", id, arg, transitions.First());
+            handler.CallPlatform("Tracker", "MoveObjectWorkflow", id, arg, transitions.First(), null, null, null);
             generator.IncrementStatistics("BugsClosed", 1);
         }
 

@@ -376,7 +376,7 @@ namespace Calbetro.Tracker.Console
 		/// </summary>
 		internal void MoveTrackerObjectWorkflow(string objectId, IDictionary<string, object> taskParameters, string transitionId)
 		{
-			core.CallPlatform("Tracker", "MoveObjectWorkflow", objectId, taskParameters, transitionId, null);
+			core.CallPlatform("Tracker", "MoveObjectWorkflow", objectId, taskParameters, transitionId, null, null, null);
 		}
 	}
 }

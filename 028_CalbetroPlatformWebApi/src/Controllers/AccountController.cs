@@ -5,13 +5,15 @@ using System.Threading;
 using System.Web.Http;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Names;
+using Account = Calbetro.Platform.Core.Names.Account;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.WebApi.Contracts;
 using Calbetro.Platform.WebApi.Tools;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     public class AccountController : BaseWebApiController, IAccountService
     {
         #region Public methods

@@ -8,6 +8,8 @@ using Calbetro.Platform.WebApi.Tools;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     [ExceptionHandler]
     [WebApiActionFilter]
     public class AppController : BaseWebApiController, IAppService
@@ -22,7 +24,7 @@ namespace Calbetro.Platform.WebApi.Controllers
             using (RequestContext context = Application.Instance.CreateQueryContext())
             {
                 IEnumerable<IDictionary<string, object>> apps = ((ContainerEditor) Application.Instance.ContainerManager)
-                                                                    .ListAvailableContainers(context);
+                                                                    .ListAvailableContainers(context, null, true);
                 return apps == null ? null : apps.Select(x => x.ToAppModel(context)).ToList();
             }
         }

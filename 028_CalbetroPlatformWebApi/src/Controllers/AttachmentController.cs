@@ -18,6 +18,8 @@ using AttachmentModel = Calbetro.Platform.WebApi.Contracts.AttachmentModel;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     /// <summary>
     ///     Controller for <see cref="IAttachmentService" />
     /// </summary>

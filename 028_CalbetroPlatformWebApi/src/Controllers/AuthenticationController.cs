@@ -9,6 +9,8 @@ using Calbetro.Platform.WebApi.Contracts;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     public class AuthenticationController : BaseWebApiController, IAuthenticationService
     {
         #region Public methods
@@ -53,9 +55,9 @@ namespace Calbetro.Platform.WebApi.Controllers
                 var accountId = authResult.Account.Id;
                 var token = new ApiToken
                     {
-                        Owner = new List<InstanceData> { new InstanceData { Id = accountId } },
+                        Owner = new List<InstanceData> { new InstanceData { Id = accountId.ToClientString() } },
                         ExpirationDate = System.DateTime.UtcNow.AddYears(10),
-                        ImpersonationType = TokenImpersonationType.Impersonated
+                        ImpersonationType = TokenImpersonationType.Impersonate
                     };
                 var existToken = Matchers.GetSubjects(context.Axioms, Core.Names.ApiToken.ApiTokenOwner, accountId).FirstOrDefault(t => !Application.Instance.ApiTokenManager.GetToken(context, t).IsRevoked);
                 token = existToken == null ? Application.Instance.ApiTokenManager.CreateToken(context, token) : Application.Instance.ApiTokenManager.GetToken(context, existToken);
@@ -82,7 +84,7 @@ namespace Calbetro.Platform.WebApi.Controllers
                     return null;
                 }
 
-                var identity = Application.Instance.LoginById(apiToken.Owner.First().Id, true, true);
+                var identity = Application.Instance.LoginById(apiToken.Owner.First().Id.ToQName(), true, true);
                 if (identity != null)
                 {
                     return identity.SessionId.Id;

@@ -29,5 +29,21 @@ namespace Calbetro.Platform.WebApi.Controllers
                 };
             return new HttpResponseMessage(HttpStatusCode.OK) {Content = result};
         }
+
+        /// <summary>
+        ///     Successful response carrying the action's result
+        /// </summary>
+        protected WebApiResponse<T> CreateResponse<T>(T data)
+        {
+            return new WebApiResponse<T> {Response = data, Success = true};
+        }
+
+        /// <summary>
+        ///     Successful response of an action without a result
+        /// </summary>
+        protected WebApiResponse<object> CreateResponse()
+        {
+            return CreateResponse<object>(null);
+        }
     }
 }

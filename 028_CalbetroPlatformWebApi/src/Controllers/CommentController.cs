@@ -37,7 +37,7 @@ namespace Calbetro.Platform.WebApi.Controllers
         {
             Application application = Application.Instance;
             string idComment = null;
-            using (RequestContext context = application.CreateTransactionContext(RequestContext.RequestOptions.NoAudit))
+            using (RequestContext context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.Default))
             {
                 var comment = new CommentComment
                               {
@@ -60,7 +60,7 @@ namespace Calbetro.Platform.WebApi.Controllers
         public void Put(string id, [FromBody] string value)
         {
             Application application = Application.Instance;
-            using (RequestContext context = application.CreateTransactionContext(RequestContext.RequestOptions.NoAudit))
+            using (RequestContext context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.Default))
             {
                 application.FormDataManager.EditComment(context, id, value);
                 context.Commit();
@@ -75,7 +75,7 @@ namespace Calbetro.Platform.WebApi.Controllers
         public void Delete(string id)
         {
             Application application = Application.Instance;
-            using (RequestContext context = application.CreateTransactionContext(RequestContext.RequestOptions.NoAudit))
+            using (RequestContext context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.Default))
             {
                 application.FormDataManager.DeleteComment(context, id);
                 context.Commit();

@@ -10,9 +10,12 @@ using SortDirection = Calbetro.Platform.WebApi.Contracts.SortDirection;
 using SortingSettings = Calbetro.Platform.WebApi.Contracts.SortingSettings;
 using Column = Calbetro.Platform.WebApi.Contracts.Column;
 using DataSet = Calbetro.Platform.WebApi.Contracts.DataSet;
+using DataType = Calbetro.Platform.WebApi.Contracts.DataType;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
 	/// <summary>
 	/// Dataset queries: column configuration, paged data and item counts.
 	/// </summary>

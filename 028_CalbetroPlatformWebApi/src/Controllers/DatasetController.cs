@@ -17,6 +17,8 @@ using Calbetro.Platform.WebApi.Tools;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     [ExceptionHandler]
     [WebApiActionFilter]
     public class DatasetController : BaseWebApiController, IDatasetService
@@ -43,7 +45,7 @@ namespace Calbetro.Platform.WebApi.Controllers
                     result.AddRange(query.Ids.Select(id =>
                     {
                         var dsId = id.ToQName();
-                        SecurityHepler.CheckObjectRead(context, dsId, Names.Dataset.DataSet);
+                        SecurityHepler.CheckObjectRead(context, dsId, Core.Names.Dataset.DataSet);
                         return GetDataSet(context, dsId);
                     }));
                 }
@@ -70,7 +72,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 
             using (var context = app.CreateQueryContext())
             {
-                SecurityHepler.CheckObjectRead(context, dsId, Names.Dataset.DataSet);
+                SecurityHepler.CheckObjectRead(context, dsId, Core.Names.Dataset.DataSet);
                 return GetDataSet(context, dsId);
             }
         }
@@ -105,7 +107,7 @@ namespace Calbetro.Platform.WebApi.Controllers
             using(RequestContext context = app.CreateQueryContext())
             {
                 var dataSetId = id.ToQName();
-                SecurityHepler.CheckObjectRead(context, dataSetId, Names.Dataset.DataSet);
+                SecurityHepler.CheckObjectRead(context, dataSetId, Core.Names.Dataset.DataSet);
                 // An empty config is passed as null, so the export manager sees no options rather
                 // than an empty set.
                 Export.ExcelDocument doc = app.DatasetExportManager.ExportDatasetToExcel(context, dataSetId, config.Count > 0 ? config : null);

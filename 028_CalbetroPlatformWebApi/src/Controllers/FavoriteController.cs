@@ -8,6 +8,8 @@ using Calbetro.Platform.WebApi.Contracts;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
 	/// <summary>
 	/// Favorites are stored as one list fact on the current account and replaced as a whole on
 	/// every change.

@@ -15,6 +15,8 @@ using Calbetro.Platform.WebApi.Tools;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     [WebApiActionFilter]
     [ExceptionHandler]
     public class ItemController : BaseWebApiController, IItemService
@@ -28,7 +30,7 @@ namespace Calbetro.Platform.WebApi.Controllers
         {
             var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+			using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
 			{
 				return ItemHelper.GetItem(context, id);
 			}
@@ -49,7 +51,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 			var application = Calbetro.Platform.Core.Application.Instance;
 
 
-			using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+			using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
 			{
 				var data = new Dictionary<string, object>
                 {
@@ -59,11 +61,11 @@ namespace Calbetro.Platform.WebApi.Controllers
 				foreach (var p in properties)
 					data.Add(p.Key, p.Value);
 
-				var objectPrototype = context.Model.GetFact(id.ToQName(), Names.Container.PrototypeId);
+				var objectPrototype = context.Model.GetFact(id.ToQName(), Core.Names.Container.PrototypeId);
 
 				switch (ItemHelper.GetContainerKind(context, id.ToQName()))
 				{
-					case PrototypeKind.Object:
+					case PrototypeKind.Library:
 						item = application.UserObjectManager.Create(context, null, objectPrototype.ToClientString(), data);
 						context.Commit();
 						break;
@@ -92,9 +94,9 @@ namespace Calbetro.Platform.WebApi.Controllers
 		{
 			var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+			using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
 			{
-				var data = properties.ToDictionary(property => property.Key, property => property.Value);
+				var data = properties.ToDictionary(property => property.Key, property => (object)property.Value);
 				application.UserObjectManager.Edit(context, id, data);
 				context.Commit();
 			}
@@ -108,7 +110,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 		{
 			var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+			using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
 			{
 				Application.Instance.TrashManager.MoveToTrash(context, id, true);
 				context.Commit();
@@ -125,7 +127,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 		{
 			var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+			using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
 			{
 				var assignees = Application.Instance.UserTaskManager.GetPossibleAssignees(context, id);
 				return assignees.Select(assignee => new UserModel { Id = assignee, FullName = application.AccountManager.GetAccount(context, assignee).fullName }).ToList();
@@ -142,9 +144,9 @@ namespace Calbetro.Platform.WebApi.Controllers
 		{
 			var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+			using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
 			{
-				Tracker.Core.Application.Instance.TrackerFormActionsManager.Reassign(context, id, user);
+				Tracker.Core.Application.Instance.TrackerFormActionsManager.Reassign(context, id, user, new Dictionary<string, object>(), null);
 				context.Commit();
 			}
 		}
@@ -159,7 +161,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 		{
 			var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+			using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
 			{
 				var formData = Application.Instance.FormDataManager.GetData(context, id.ToQName());
 
@@ -186,17 +188,17 @@ namespace Calbetro.Platform.WebApi.Controllers
 
 			var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+			using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
 			{
-				var prototype = context.Model.GetFact(itemQname, Names.Prototype.PrototypeObject);
-				var containerSubject = context.Model.GetSubjects(Names.Container.PrototypeId, prototype).First();
+				var prototype = context.Model.GetFact(itemQname, Core.Names.Prototype.PrototypeObject);
+				var containerSubject = context.Model.GetSubjects(Core.Names.Container.PrototypeId, prototype).First();
 
 				switch (ItemHelper.GetContainerKind(context, containerSubject))
 				{
-					case PrototypeKind.Object:
+					case PrototypeKind.Library:
 						throw new WrongOperationException(id, "transition");
 					case PrototypeKind.Task:
-						Tracker.Core.Application.Instance.TrackerObjectManager.MoveTrackerTaskWorkflow(context, itemQname, transitionQname);
+						Tracker.Core.Application.Instance.TrackerObjectManager.MoveTrackerTaskWorkflow(context, itemQname, transitionQname, null, null, null, null);
 						context.Commit();
 						break;
 					case PrototypeKind.Tracker:
@@ -212,7 +214,7 @@ namespace Calbetro.Platform.WebApi.Controllers
         {
             var application = Calbetro.Platform.Core.Application.Instance;
 
-            using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+            using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
             {
 				var formDatas = Application.Instance.FormDataManager.GetExportTemplates(context, id.ToQName());
 
@@ -255,7 +257,7 @@ namespace Calbetro.Platform.WebApi.Controllers
             parameters["template"] = template;
 
             var application = Calbetro.Platform.Core.Application.Instance;
-            using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+            using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
 		    {
                 var exportedDocument = application.UserObjectManager.ExportToDocument(context, id, parameters);
 

@@ -12,6 +12,8 @@ using Calbetro.Platform.WebApi.Tools;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     [WebApiActionFilter]
     [ExceptionHandler]
     public class ItemsController : BaseWebApiController, IItemsService
@@ -29,7 +31,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 
             DatasetData itemsData;
 
-            using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+            using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
             {
                 itemsData = ItemHelper.GetItemsByDatasetId(context, id, rangeSelector);
             }
@@ -50,7 +52,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 
             DatasetData itemsData;
 
-            using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+            using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
             {
                 itemsData = ItemHelper.QueryItems(context, query, rangeSelector);
             }
@@ -70,7 +72,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 			var results = new List<BulkOperationResult>();
 		    foreach (var itemValues in itemArray)
 		    {
-                using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+                using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
                 {
                     var data = new Dictionary<string, object>
                     {
@@ -82,12 +84,12 @@ namespace Calbetro.Platform.WebApi.Controllers
 
                     try
                     {
-                        var objectPrototype = context.Model.GetFact(id.ToQName(), Names.Container.PrototypeId);
+                        var objectPrototype = context.Model.GetFact(id.ToQName(), Core.Names.Container.PrototypeId);
 
                         string item;
                         switch (ItemHelper.GetContainerKind(context, id.ToQName()))
                         {
-                            case PrototypeKind.Object:
+                            case PrototypeKind.Library:
                                 item = application.UserObjectManager.Create(context, null, objectPrototype.ToClientString(), data);
                                 break;
                             case PrototypeKind.Task:
@@ -104,7 +106,7 @@ namespace Calbetro.Platform.WebApi.Controllers
                     }
                     catch (Exception e)
                     {
-                        results.Add(new BulkOperationResult(null, new WebApiError(e)));
+                        results.Add(new BulkOperationResult(null, new WebApiError(e), false));
                     }
                 }
 		    }
@@ -125,14 +127,14 @@ namespace Calbetro.Platform.WebApi.Controllers
 			var itemsArray = items.ToArray();
 			foreach (var itemModel in itemsArray)
 			{
-				using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+				using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
 				{
 				    try
 				    {
                         if (itemModel.Properties == null || !itemModel.Properties.Any())
                             throw new ArgumentMustBeSpecifiedException("properties");
 
-                        var data = itemModel.Properties.ToDictionary(x => x.Key, x => x.Value);
+                        var data = itemModel.Properties.ToDictionary(x => x.Key, x => (object)x.Value);
                         application.UserObjectManager.Edit(context, itemModel.ItemId, data);
                         context.Commit();
                     }
@@ -159,7 +161,7 @@ namespace Calbetro.Platform.WebApi.Controllers
             var results = new List<BulkOperationResult>();
 			foreach (var id in ids)
 			{
-				using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+				using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
 				{
 				    try
 				    {
@@ -168,7 +170,7 @@ namespace Calbetro.Platform.WebApi.Controllers
                         results.Add(new BulkOperationResult(id));
                     } catch (Exception e)
 				    {
-				        results.Add(new BulkOperationResult(null, new WebApiError(e, id)));
+				        results.Add(new BulkOperationResult(null, new WebApiError(e, id), false));
                     }
 				}   
 			}
@@ -187,7 +189,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 			var trackerFormActionsManager = Tracker.Core.Application.Instance.TrackerFormActionsManager;
 			var application = Calbetro.Platform.Core.Application.Instance;
 
-			using (var context = application.CreateQueryContext(RequestContext.RequestOptions.Default))
+			using (var context = application.CreateQueryContext(Core.RequestContext.RequestOptions.Default))
 			{
 				var assignees = trackerFormActionsManager.GetPossibleAssignees(context, ids.Select(x => x.ToQName()).ToArray());
 				return assignees.Select(assignee => new UserModel { Id = assignee.Id, FullName = assignee.Name });
@@ -204,9 +206,9 @@ namespace Calbetro.Platform.WebApi.Controllers
         {
             var application = Calbetro.Platform.Core.Application.Instance;
 
-            using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+            using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
             {
-                var errors = Tracker.Core.Application.Instance.TrackerFormActionsManager.ReassignList(context, ids, user);
+                var errors = Tracker.Core.Application.Instance.TrackerFormActionsManager.ReassignList(context, ids, user, new Dictionary<string, object>(), null);
                 context.Commit();
 
                 var results = errors.Select(pair =>
@@ -227,9 +229,9 @@ namespace Calbetro.Platform.WebApi.Controllers
         {
             var application = Calbetro.Platform.Core.Application.Instance;
 
-            using (var context = application.CreateTransactionContext(WithRights.SkipCheck))
+            using (var context = application.CreateTransactionContext(Core.RequestContext.RequestOptions.NoSecurityCheck))
             {
-                Tracker.Core.Application.Instance.TrackerObjectManager.MoveObjectList(context, ids.Select(x => x.ToQName()), transition.ToQName(), allowMoveOnlyTracker: false);
+                Tracker.Core.Application.Instance.TrackerObjectManager.MoveObjectList(context, ids.Select(x => x.ToQName()), transition.ToQName(), null, null, false);
                 context.Commit();
             }
         }

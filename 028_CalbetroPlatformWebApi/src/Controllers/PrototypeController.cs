@@ -14,6 +14,8 @@ using Calbetro.Platform.WebApi.Tools;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     [Tools.WebApiActionFilter]
     [ExceptionHandler]
     public class PrototypeController : BaseWebApiController, IPrototypeService
@@ -55,7 +57,7 @@ namespace Calbetro.Platform.WebApi.Controllers
 
             using (var context = app.CreateQueryContext())
             {
-                SecurityHepler.CheckObjectRead(context, protoId, Names.Prototype.PrototypeTemplate);
+                SecurityHepler.CheckObjectRead(context, protoId, Core.Names.Prototype.PrototypeTemplate);
                 IDictionary<string, object> conf = Serializer.QueryObject(context, protoId);
                 PrototypeModel result = conf != null ? conf.ToPrototypeModel(context) : null;
                 return result;

@@ -3,19 +3,19 @@
 using System.Linq;
 using System.Web.Http;
 using Calbetro.Logics;
-using Calbetro.Logics.Axioms;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.WebApi.Contracts;
 using Calbetro.Platform.WebApi.Tools;
 using Calbetro.Tracker.Core;
-using Calbetro.Tracker.Core.Managers;
 using Calbetro.Tracker.DomainModel;
 
 #endregion
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     [WebApiActionFilter]
     [ExceptionHandler]
     public class WorkflowController : BaseWebApiController, IWorkflowService
@@ -31,7 +31,7 @@ namespace Calbetro.Platform.WebApi.Controllers
             using (RequestContext req = Platform.Core.Application.Instance.CreateQueryContext())
             {
                 SecurityHepler.CheckObjectRead(req, templateId, Tracker.Core.Names.Workflow.WorkflowTemplate);
-                Axioms tx = req.Axioms;
+                var tx = req.Axioms;
                 // Only the first subject is used when several are linked.
                 QName instance = tx.GetSubjects(Platform.Core.Names.Prototype.Workflow, id.ToQName()).FirstOrDefault();
                 if (instance == null)

@@ -13,6 +13,8 @@ using Calbetro.Platform.WebApi.Tools;
 
 namespace Calbetro.Platform.WebApi.Controllers
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     [WebApiActionFilter]
     [ExceptionHandler]
     public class WorkspaceController : BaseWebApiController, IWorkspaceService
@@ -48,7 +50,7 @@ namespace Calbetro.Platform.WebApi.Controllers
             var app = Application.Instance;
             using (RequestContext context = app.CreateQueryContext())
             {
-                SecurityHepler.CheckObjectRead(context, templateId, Names.Workspace.WorkspaceTemplate);
+                SecurityHepler.CheckObjectRead(context, templateId, Core.Names.Workspace.WorkspaceTemplate);
 
                 IDictionary<string, object> template = Serializer.QueryObject(context, templateId);
                 WorkspaceModel result = template != null ? template.ToWorkspaceModel(context) : null;

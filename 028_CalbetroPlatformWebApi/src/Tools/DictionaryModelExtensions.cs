@@ -10,9 +10,13 @@ using Calbetro.Platform.WebApi.Contracts;
 using Calbetro.Tracker.Core;
 using Calbetro.Logics;
 using Calbetro.Platform.WebApi.Tools;
+using AttachmentModel = Calbetro.Platform.WebApi.Contracts.AttachmentModel;
+using DataType = Calbetro.Platform.WebApi.Contracts.DataType;
 
 namespace Calbetro.Platform.WebApi.Tools
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     /// <summary>
     /// Extensions for converting objects from its IDictionary representation to WebApi <see cref="IModel"/> objects.
     /// </summary>
@@ -324,7 +328,7 @@ namespace Calbetro.Platform.WebApi.Tools
 
         private static string GetContainerName(RequestContext context, QName containerId)
         {
-            var containerClientObject = Serializer.QueryObject(context, containerId, Serializer.QueryFlags.None);
+            var containerClientObject = Serializer.QueryObject(context, containerId, Serializer.QueryFlags.Default);
             if (containerClientObject == null)
             {
                 return null;

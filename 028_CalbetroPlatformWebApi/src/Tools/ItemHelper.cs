@@ -3,7 +3,6 @@ using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.WebApi.Contracts;
-using Calbetro.Tracker.Core;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -11,9 +10,12 @@ using System.Collections.Generic;
 using Calbetro.Common;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Infrastructure;
+using SortingSettings = Calbetro.Platform.DomainModel.SortingSettings;
 
 namespace Calbetro.Platform.WebApi.Tools
 {
+    using static Calbetro.Platform.Core.NameExtensions;
+
     /// <summary>
     /// Helper class to manipulate items 
     /// </summary>

@@ -19,7 +19,6 @@ namespace Calbetro.OutlookAddin.Project.Integration.Menu
     using Calbetro.OutlookAddin.Project.UI.Services;
     using Calbetro.OutlookAddin.Project.UI.ViewModels.Shared;
     using Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors;
-    using Calbetro.OutlookAddin.Project.UI.Views.Shared.SecondaryMenu;
 
     using Ninject.Extensions.Logging;
 
@@ -115,13 +114,13 @@ namespace Calbetro.OutlookAddin.Project.Integration.Menu
             }
 
             var isInDocumentFolder = (message.NewFolder != null) && (message.NewFolder.Context != null)
-                && (message.NewFolder.Context.Type == FolderType.Documents);
+                && (message.NewFolder.Context.Type == FolderType.MyDocuments);
             // The new-document command has an action only inside a Documents folder; with a null
             // action, UpdateAction hides the item.
             this.view.NewDocumentItem.Action = isInDocumentFolder ? this.newDocumentAction : null;
 
             if ((message.NewFolder == null) || (message.NewFolder.Context == null)
-                || (message.NewFolder.Context.Type == FolderType.Unknown))
+                || (message.NewFolder.Context.Type == FolderType.Empty))
             {
                 this.view.UpdateActionItems(new IActionItem[0]);
             }

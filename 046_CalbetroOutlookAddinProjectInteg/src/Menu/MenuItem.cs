@@ -165,6 +165,17 @@ namespace Calbetro.OutlookAddin.Project.Integration.Menu
             }
         }
 
+        /// <summary>
+        /// A click on any of the three buttons runs the bound action when it can execute.
+        /// </summary>
+        private void OnClick()
+        {
+            if (this.Action != null && this.Action.CanExecute())
+            {
+                this.Action.Execute();
+            }
+        }
+
         public bool Visible
         {
             get

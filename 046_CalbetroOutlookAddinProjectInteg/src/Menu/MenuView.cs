@@ -93,7 +93,7 @@ namespace Calbetro.OutlookAddin.Project.Integration.Menu
         {
             // On versions other than Outlook 2007 the toolbar and main menu are not used for the
             // ribbon.
-            if (outlookService.Version != OutlookVersion.Outlook2007)
+            if (outlookService.Version != OutlookVersion.V2007)
             {
                 myToolbar.UseForRibbon = false;
                 myMainMenu.UseForRibbon = false;
@@ -105,7 +105,7 @@ namespace Calbetro.OutlookAddin.Project.Integration.Menu
         public void Deactivate()
         {
             // Outlook 2007 has no home tab to return to, so nothing is switched there.
-            if (outlookService.Version != OutlookVersion.Outlook2007)
+            if (outlookService.Version != OutlookVersion.V2007)
             {
                 outlookInternalService.ActivateHomeTab();
             }
@@ -209,7 +209,7 @@ namespace Calbetro.OutlookAddin.Project.Integration.Menu
             string caption = CommonResources.ProductName;
             // Outlook 2013 shows the caption in upper case, e.g. a product name of "Project"
             // becomes "PROJECT".
-            if (outlookService.Version == OutlookVersion.Outlook2013)
+            if (outlookService.Version == OutlookVersion.V2013)
             {
                 caption = caption.ToUpper();
             }

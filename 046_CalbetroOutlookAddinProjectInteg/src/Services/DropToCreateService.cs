@@ -96,7 +96,7 @@ namespace Calbetro.OutlookAddin.Project.Integration.Services {
 				IDataProvider dataProvider = await dataService.GetCurrentDataProviderAsync();
 				// External users get an information message instead of the dialog, and the dropped
 				// task data and attachments are discarded.
-				if (dataProvider.User.Role == UserRole.External) {
+				if (dataProvider.User.Role == UserRole.Collaborator) {
 					messageService.Info(MessageBoxResources.CantCreateNewTasksMessage);
 				} else {
 					windowService.DisplayNewTaskWindow(taskData, attachments);
@@ -137,7 +137,7 @@ namespace Calbetro.OutlookAddin.Project.Integration.Services {
 		public void Initialize() {
 			// Only Outlook 2013 moves the panel to sit between the ribbon and the folder bar;
 			// other versions keep the layout already configured.
-			if (outlookService.Version == OutlookVersion.Office2013) {
+			if (outlookService.Version == OutlookVersion.V2013) {
 				outlookInternalService.MiniPanelFormsCollectionItem.ExplorerLayout = ADXOlExplorerLayout.olExplorerLayoutRibbonBeforeFolderBar;
 			}
 		}

@@ -15,7 +15,7 @@ namespace Calbetro.OutlookAddin.Project.Integration.Services {
 	/// </summary>
 	internal class GlobalAppearanceService {
 		[Localizable(false)]
-		private static readonly Dictionary<OutlookVersion, string> Skins = new Dictionary<OutlookVersion, string> {{OutlookVersion.Office2013, "Office 2013"}, {OutlookVersion.Office2010, "Office 2010"}, {OutlookVersion.Office2007, "Office 2007"}};
+		private static readonly Dictionary<OutlookVersion, string> Skins = new Dictionary<OutlookVersion, string> {{OutlookVersion.V2013, "Office 2013"}, {OutlookVersion.V2010, "Office 2010"}, {OutlookVersion.V2007, "Office 2007"}};
 
 		private readonly IOutlookService outlookService;
 		private readonly ThemeService themeService;
@@ -33,12 +33,12 @@ namespace Calbetro.OutlookAddin.Project.Integration.Services {
 		}
 
 		public void ApplyOutlookSpecificSettings() {
-			if (outlookService.Version == OutlookVersion.Office2013) {
+			if (outlookService.Version == OutlookVersion.V2013) {
 				// Must run before forms read ResourceProvider images, because the getters use the
 				// style current at read time.
 				ResourceProvider.Style = ResourceStyle.Modern;
 			} else {
-				ResourceProvider.Style = ResourceStyle.Standard;
+				ResourceProvider.Style = ResourceStyle.OldFashioned;
 			}
 
 			ApplyColorScheme();
@@ -53,14 +53,14 @@ namespace Calbetro.OutlookAddin.Project.Integration.Services {
 		private static string GetDevExpressSkinName(OutlookVersion outlookVersion, OfficeColorScheme officeColorScheme) {
 			// Unknown Outlook versions fall back to the Office 2013 skin name while still getting
 			// a colour suffix, for example "Office 2013 White".
-			string skinName = Skins.GetValueOrDefault(outlookVersion, Skins[OutlookVersion.Office2013]);
+			string skinName = Skins.GetValueOrDefault(outlookVersion, Skins[OutlookVersion.V2013]);
 
 			// The default suffix " White" covers colour schemes other than Black, Silver and
 			// White. With Office 2010 and Silver the result is "Office 2010 Silver"; with an
 			// unlisted scheme it is "Office 2010 White".
 			string sufix = " " + OfficeColorScheme.White;
 			switch (outlookVersion) {
-				case OutlookVersion.Office2013:
+				case OutlookVersion.V2013:
 					// The Office 2013 skin takes no colour suffix, so the colour scheme is ignored
 					// for that version.
 					sufix = string.Empty;

@@ -14,6 +14,41 @@ namespace Calbetro.OutlookAddin.Project.Integration.Store
         private readonly FolderCache cache;
 
 
+        /// <summary>
+        /// Takes over the folder's handle, makes the solution folder under the parent's, keeps the
+        /// folder and its items from being moved, watches renames of its subfolders and lets the
+        /// main form show in the folder.
+        /// </summary>
+        public FolderCacheEntry(ComPtr<MAPIFolder> mapiFolder, FolderInfo folderInfo, StoreViewModel storeViewModel, FolderCacheEntry parent, FolderCache cache)
+        {
+            this.cache = cache;
+            MapiFolder = mapiFolder;
+            Parent = parent;
+            FullFolderPath = mapiFolder.Value.FullFolderPath;
+            ChildFoldersCollection = mapiFolder.Value.Folders.AsDisposable();
+
+            SolutionFolder = new ADXOLSolutionFolder(cache.OutlookInternalService.GetContainer())
+            {
+                FolderName = folderInfo.DisplayName,
+                FolderEntryID = mapiFolder.Value.EntryID,
+                ImageList = storeViewModel.CreateImageList(),
+                Image = folderInfo.ImageListIndex
+            };
+            if (parent != null)
+                parent.SolutionFolder.Folders.Add(SolutionFolder);
+
+            var events = mapiFolder.Value as MAPIFolderEvents_12_Event;
+            if (events != null)
+            {
+                events.BeforeFolderMove += FolderBeforeFolderMove;
+                events.BeforeItemMove += FolderBeforeItemMove;
+            }
+            ChildFoldersCollection.Value.FolderChange += OnFolderChange;
+
+            cache.OutlookInternalService.FormsCollection.FolderNames.Add(FullFolderPath);
+        }
+
+
         public ComPtr<Folders> ChildFoldersCollection { get; private set; }
 
 

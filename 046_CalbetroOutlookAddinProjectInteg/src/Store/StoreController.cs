@@ -175,13 +175,13 @@ namespace Calbetro.OutlookAddin.Project.Integration.Store
             {
                 var dataProvider = await dataService.GetCurrentDataProviderAsync();
 
-                if (dataProvider.User.Role != UserRole.Limited)
+                if (dataProvider.User.Role != UserRole.RestrictedUser)
                     return;
 
-                var projectFolder = storeViewModel.FindFolders(FolderType.My).FirstOrDefault();
-                var tasks = storeViewModel.FindFolders(FolderType.Tasks).FirstOrDefault();
-                var timesheets = storeViewModel.FindFolders(FolderType.Timesheets).FirstOrDefault();
-                var documents = storeViewModel.FindFolders(FolderType.Documents).FirstOrDefault();
+                var projectFolder = storeViewModel.FindFolders(FolderType.MyActivity).FirstOrDefault();
+                var tasks = storeViewModel.FindFolders(FolderType.MyTasks).FirstOrDefault();
+                var timesheets = storeViewModel.FindFolders(FolderType.MyTimesheets).FirstOrDefault();
+                var documents = storeViewModel.FindFolders(FolderType.MyDocuments).FirstOrDefault();
 
                 // Both folders are removed only when all three are present, so a partial tree is
                 // left unchanged.
@@ -264,11 +264,11 @@ namespace Calbetro.OutlookAddin.Project.Integration.Store
                     CreateFolderInfo(StoreResources.ProjectFolder, FolderType.Empty, projectFolderTitle, imageListIndex: 0,
                         children: new[]
                         {
-                            CreateFolderInfo(StoreResources.MyWorkFolder, FolderType.My, children: new[]
+                            CreateFolderInfo(StoreResources.MyWorkFolder, FolderType.MyActivity, children: new[]
                             {
-                                CreateFolderInfo(Positioned(1, StoreResources.MyWorkTasksFolder), FolderType.Tasks),
-                                CreateFolderInfo(Positioned(2, StoreResources.MyWorkTimesheetsFolder), FolderType.Timesheets),
-                                CreateFolderInfo(Positioned(3, StoreResources.MyWorkDocumentsFolder), FolderType.Documents)
+                                CreateFolderInfo(Positioned(1, StoreResources.MyWorkTasksFolder), FolderType.MyTasks),
+                                CreateFolderInfo(Positioned(2, StoreResources.MyWorkTimesheetsFolder), FolderType.MyTimesheets),
+                                CreateFolderInfo(Positioned(3, StoreResources.MyWorkDocumentsFolder), FolderType.MyDocuments)
                             }),
                             CreateFolderInfo(StoreResources.PeopleFolder, FolderType.People)
                         })

@@ -16,7 +16,6 @@ using Microsoft.Win32;
 using Ninject.Extensions.Logging;
 using Exception = System.Exception;
 using NameSpace = Microsoft.Office.Interop.Outlook.NameSpace;
-using Window = Microsoft.Office.Interop.Outlook.Window;
 
 namespace Calbetro.OutlookAddin.Project.Integration.Store
 {
@@ -45,18 +44,38 @@ namespace Calbetro.OutlookAddin.Project.Integration.Store
         [Localizable(false)]
         private readonly Dictionary<OutlookVersion, string> registryKeys = new Dictionary<OutlookVersion, string>
         {
-            {OutlookVersion.Outlook12, @"Software\Policies\Microsoft\Office\12.0\Outlook\Security"},
-            {OutlookVersion.Outlook14, @"Software\Policies\Microsoft\Office\14.0\Outlook\Security"},
-            {OutlookVersion.Outlook15, @"Software\Policies\Microsoft\Office\15.0\Outlook\Security"}
+            {OutlookVersion.V2007, @"Software\Policies\Microsoft\Office\12.0\Outlook\Security"},
+            {OutlookVersion.V2010, @"Software\Policies\Microsoft\Office\14.0\Outlook\Security"},
+            {OutlookVersion.V2013, @"Software\Policies\Microsoft\Office\15.0\Outlook\Security"}
         };
 
         [Localizable(false)]
         private readonly Dictionary<OutlookVersion, string> fallbackRegistryKeys = new Dictionary<OutlookVersion, string>
         {
-            {OutlookVersion.Outlook12, @"Software\Microsoft\Office\12.0\Outlook\Security"},
-            {OutlookVersion.Outlook14, @"Software\Microsoft\Office\14.0\Outlook\Security"},
-            {OutlookVersion.Outlook15, @"Software\Microsoft\Office\15.0\Outlook\Security"}
+            {OutlookVersion.V2007, @"Software\Microsoft\Office\12.0\Outlook\Security"},
+            {OutlookVersion.V2010, @"Software\Microsoft\Office\14.0\Outlook\Security"},
+            {OutlookVersion.V2013, @"Software\Microsoft\Office\15.0\Outlook\Security"}
         };
+
+        /// <summary>
+        /// Hooks the folder switches of the forms manager, the solution module's parent folder
+        /// request and Outlook's folder context menu.
+        /// </summary>
+        public StoreView(IOutlookInternalService outlookInternalService, IOutlookService outlookService, ILogger logger)
+        {
+            if (outlookInternalService == null) throw new ArgumentNullException("outlookInternalService");
+            if (outlookService == null) throw new ArgumentNullException("outlookService");
+            if (logger == null) throw new ArgumentNullException("logger");
+
+            this.outlookInternalService = outlookInternalService;
+            this.outlookService = outlookService;
+            this.logger = logger;
+            cache = new FolderCache(outlookInternalService, logger);
+
+            outlookInternalService.FormsManager.ADXFolderSwitch += OnAdxFolderSwitch;
+            outlookInternalService.SolutionModule.ParentFolderRequestEx += OnParentFolderRequestEx;
+            ((ApplicationEvents_11_Event)outlookInternalService.OutlookApp).FolderContextMenuDisplay += OnFolderContextMenuDisplay;
+        }
 
         public IStoreViewObserver Observer { get; set; }
 

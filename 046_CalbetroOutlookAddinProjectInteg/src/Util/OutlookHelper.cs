@@ -17,15 +17,15 @@ namespace Calbetro.OutlookAddin.Project.Integration.Util
     {
         private static readonly Dictionary<int, OutlookVersion> Versions = new Dictionary<int, OutlookVersion>
         {
-            { 15, OutlookVersion.Outlook15 },
-            { 14, OutlookVersion.Outlook14 },
-            { 12, OutlookVersion.Outlook12 }
+            { 15, OutlookVersion.V2013 },
+            { 14, OutlookVersion.V2010 },
+            { 12, OutlookVersion.V2007 }
         };
 
         public static OutlookVersion ResolveMajorVersion(int majorVersion)
         {
             // An unknown major version such as 16 is treated as Outlook 15.
-            return Versions.GetValueOrDefault(majorVersion, OutlookVersion.Outlook15); // return the (probably) latest version if not detected
+            return Versions.GetValueOrDefault(majorVersion, OutlookVersion.V2013); // return the (probably) latest version if not detected
         }
 
         [Localizable(false)]

@@ -19,6 +19,7 @@ using Calbetro.OutlookAddin.Project.UI.Outlook;
 using Calbetro.OutlookAddin.Project.UI.Services;
 using NlogWrapper;
 using IoC = Calbetro.OutlookAddin.Project.Core.Util.IoC;
+using OfficeColorScheme = Calbetro.OutlookAddin.Project.UI.Outlook.OfficeColorScheme;
 using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace OutlookAddin.Project.Integration {
@@ -254,6 +255,7 @@ namespace OutlookAddin.Project.Integration {
             // imageList32
             // 
             this.imageList32.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject("imageList32.ImageStream");
+            AddBlankImages(this.imageList32, 17);
             this.imageList32.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList32.Images.SetKeyName(0, "NewBlank.png");
             this.imageList32.Images.SetKeyName(1, "Setting.png");
@@ -460,7 +462,7 @@ namespace OutlookAddin.Project.Integration {
             // miniPanelFormsCollectionItem
             // 
             this.miniPanelFormsCollectionItem.Cached = ADXOlCachingStrategy.NewInstanceForEachFolder;
-            this.miniPanelFormsCollectionItem.ExplorerItemTypes = ADXOlExplorerItemTypes.olMailItem;
+            this.miniPanelFormsCollectionItem.ExplorerItemTypes = AddinExpress.OL.ADXOlExplorerItemTypes.olMailItem;
             this.miniPanelFormsCollectionItem.ExplorerLayout = ADXOlExplorerLayout.DockBottom;
             this.miniPanelFormsCollectionItem.FormClassName = "Calbetro.OutlookAddin.Project.Integration.Forms.DropToCreateForm";
             this.miniPanelFormsCollectionItem.IsHiddenStateAllowed = false;
@@ -621,6 +623,7 @@ namespace OutlookAddin.Project.Integration {
             // imageList16
             // 
             this.imageList16.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject("imageList16.ImageStream");
+            AddBlankImages(this.imageList16, 1);
             this.imageList16.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList16.Images.SetKeyName(0, "Task16x16transparent.png");
             // 
@@ -787,6 +790,16 @@ namespace OutlookAddin.Project.Integration {
             this.OnRibbonBeforeCreate += new ADXRibbonBeforeCreate_EventHandler(this.AddinModule_OnRibbonBeforeCreate);
         }
 
+        /// <summary>
+        /// The designer's image streams are not in the sources (they read as null): the lists get
+        /// blank pictures up to the designer's count, so its key names find their places.
+        /// </summary>
+        private static void AddBlankImages(System.Windows.Forms.ImageList images, int count) {
+            while(images.Images.Count < count) {
+                images.Images.Add(new System.Drawing.Bitmap(images.ImageSize.Width, images.ImageSize.Height));
+            }
+        }
+
         // IContainer for the ADXAddinModule
         public override System.ComponentModel.IContainer GetContainer() {
             // The container is created lazily if InitializeComponent has not yet assigned it, so
@@ -846,7 +859,7 @@ namespace OutlookAddin.Project.Integration {
 
         public OfficeColorScheme OfficeColorScheme {
             get {
-                return base.OfficeColorScheme;
+                return (OfficeColorScheme)base.OfficeColorScheme;
             }
         }
 

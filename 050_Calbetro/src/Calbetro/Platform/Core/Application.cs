@@ -353,6 +353,10 @@ namespace Calbetro.Platform.Core
 
         public DocumentManager DocumentManager { get; private set; }
 
+        public ExternalPageManager ExternalPageManager { get; private set; }
+
+        public ExportTemplateManager ExportTemplateManager { get; private set; }
+
         public CalendarManager CalendarManager { get; private set; }
 
         public UtilityManager UtilityManager { get; private set; }
@@ -536,6 +540,8 @@ namespace Calbetro.Platform.Core
                 FormDataManager = new FormDataManager(FormManager, AttachmentManager, CommentManager, TimesheetManager, HistoryManager, UserObjectManager, PropertyManager);
                 DateTimeManager = new DateTimeManager(ModelManager);
                 DocumentManager = new DocumentManager(AttachmentManager);
+                ExternalPageManager = new ExternalPageManager();
+                ExportTemplateManager = new ExportTemplateManager();
                 CalendarManager = new CalendarManager();
                 UtilityManager = new UtilityManager();
                 TagManager = new TagManager();

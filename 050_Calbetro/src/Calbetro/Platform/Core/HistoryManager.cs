@@ -18,6 +18,22 @@ namespace Calbetro.Platform.Core
         private readonly HistorySaver historySaver;
         private readonly ConfigManager configManager;
 
+        /// <summary>
+        /// Raised on the history thread once a history record has been saved (not for a record
+        /// merged away).
+        /// </summary>
+        public static event EventHandler<HistoryChangeEventArgs> HistoryRecordAddedEvent;
+
+        public class HistoryChangeEventArgs : EventArgs
+        {
+            public HistoryChangeEventArgs(HistoryRecord record)
+            {
+                Record = record;
+            }
+
+            public HistoryRecord Record { get; private set; }
+        }
+
         public CoreTransactionHandlerBase CreateHistoryTransactionHandler()
         {
             return new HistoryTransactionHandler(historySaver);
@@ -658,6 +674,9 @@ namespace Calbetro.Platform.Core
                     }
                     
                     historyContext.Commit();
+                    var handler = HistoryRecordAddedEvent;
+                    if (!removeRecord && handler != null)
+                        handler(this, new HistoryChangeEventArgs(historyRecord));
                 }
 
                 // Culculate and save notifications

@@ -1101,6 +1101,10 @@ namespace Calbetro.Platform.Core
             public static readonly QName DataSetRows = DataSetPrefix.CreateName("rows");
             public static readonly QName QueryItemsSource = DataSetPrefix.CreateName("queryItemsSource");
             public static readonly QName QueryItems = DataSetPrefix.CreateName("queryItems");
+            /// <summary>
+            /// The ids of a data set's items, unsorted and unpaged: a fact of the query literal (dataSetId ()).
+            /// </summary>
+            public static readonly QName QueryItemsRaw = DataSetPrefix.CreateName("queryItemsRaw");
 
             public static readonly QName DataSetScalar = DataSetPrefix.CreateName("scalar");
 

@@ -139,7 +139,12 @@ namespace Calbetro.Platform.Core
             DisposeModel = 1 << 6,
             NoTransactionHandler = 1 << 7,
             // Another name of Default that the extensions and the site use.
-            None = Default
+            None = Default,
+            // Other names the site uses: a history query, no security check, a write that logs
+            // its changes into history.
+            HistorySessionMustBeStarted = QueryHistory,
+            DisableSecurityVerification = NoSecurityCheck,
+            WriteModificationLog = WriteHistory
         }
 
         public struct StreamInfo

@@ -88,6 +88,16 @@ namespace Calbetro.Platform.Core.Operations
             Application.Instance.PrototypeManager.Delete(context, id);
         }
 
+        public object ExportPrototype()
+        {
+            return Application.Instance.PrototypeManager.Export(context, id);
+        }
+
+        public object ImportPrototype()
+        {
+            return Application.Instance.PrototypeManager.Import(context, uploadId, newId, newName, conflictResolutionParameters);
+        }
+
         public object Get()
         {
             return Application.Instance.UserObjectManager.Get(context, id);
