@@ -42,6 +42,25 @@ namespace Calbetro.Logics.Repository.Tests
         }
 
         [Fact]
+        public void StoredStreamsAreBackedUpAndRestoredInTheirSubfolders()
+        {
+            using (var t = new TempRepository())
+            {
+                var stream = t.Store(1, 2, 3);
+                var cancel = false;
+                t.Repo.Backup(t.Dir + "-dst", null, null, ref cancel);
+                Assert.Equal(3, t.Repo.GetApproxSize(null));
+
+                t.Repo.Restore(Folder(t.Dir + "-empty"));
+                Assert.ThrowsAny<IOException>(() => t.Repo.Open(stream));
+                t.Repo.Restore(t.Dir + "-dst");
+                Assert.Equal(new byte[] { 1, 2, 3 }, t.Read(stream));
+                Directory.Delete(t.Dir + "-empty", true);
+                Directory.Delete(t.Dir + "-dst", true);
+            }
+        }
+
+        [Fact]
         public void BackupStopsOnCancelAndRefusesToOverwrite()
         {
             using (var t = new TempRepository())

@@ -21,9 +21,9 @@ namespace Calbetro.Logics.Repository.Impl
 		{
 			long total = 0;
 
-			// Only files directly in storagePath are counted; subfolders are not descended. Files
-			// are matched against backuppedAttachments by file name alone.
-			var paths = Directory.EnumerateFiles(storagePath);
+			// The streams in storagePath's subfolders are counted. Files are matched against
+			// backuppedAttachments by file name alone.
+			var paths = Directory.EnumerateFiles(storagePath, "*", SearchOption.AllDirectories);
 
 			foreach (var path in paths)
 			{
@@ -50,9 +50,9 @@ namespace Calbetro.Logics.Repository.Impl
 				Directory.CreateDirectory(destPath);
 			}
 
-			// The same top-level, name-based selection as GetApproxSize, so CurrentProgress ends
-			// at that method's total when nothing is cancelled.
-			var paths = Directory.EnumerateFiles(storagePath);
+			// The same name-based selection as GetApproxSize, so CurrentProgress ends at that
+			// method's total when nothing is cancelled. Each stream keeps its subfolder.
+			var paths = Directory.EnumerateFiles(storagePath, "*", SearchOption.AllDirectories);
 
 			foreach (var path in paths)
 			{
@@ -69,7 +69,8 @@ namespace Calbetro.Logics.Repository.Impl
 					continue;
 				}
 
-				var destFilePath = Path.Combine(destPath, Path.GetFileName(path));
+				var destFilePath = Path.Combine(destPath, RelativePath(storagePath, path));
+				Directory.CreateDirectory(Path.GetDirectoryName(destFilePath));
 
 				// No overwrite: a file of the same name already in destPath throws and stops the
 				// backup.
@@ -97,11 +98,12 @@ namespace Calbetro.Logics.Repository.Impl
 			if (Directory.Exists(srcPath))
 			{
 				// Копируем файлы из srcPath в storagePath штатными серсдтвами.
-				var paths = Directory.EnumerateFiles(srcPath);
+				var paths = Directory.EnumerateFiles(srcPath, "*", SearchOption.AllDirectories);
 
 				foreach (var path in paths)
 				{
-					var destPath = Path.Combine(storagePath, Path.GetFileName(path));
+					var destPath = Path.Combine(storagePath, RelativePath(srcPath, path));
+					Directory.CreateDirectory(Path.GetDirectoryName(destPath));
 
 					if (File.Exists(destPath))
 					{
@@ -111,6 +113,11 @@ namespace Calbetro.Logics.Repository.Impl
 					File.Copy(path, destPath);
 				}
 			}
+		}
+
+		private static string RelativePath(string root, string path)
+		{
+			return path.Substring(root.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
 		}
 
 		private static UriNameFormatter NameFormatter = new UriNameFormatter();

@@ -58,7 +58,7 @@ namespace Calbetro.Platform.Server
 							var uploadDir = WebConfiguration.UploadDir;
 							string pathToSerialsFile = Path.Combine(uploadDir, "activations.txt");
 							CodeUpload.SaveAs(pathToSerialsFile);
-							using (var cntx = Calbetro.Platform.Core.Application.Instance.CreateSystemContext())
+							using (var cntx = Calbetro.Platform.Core.Application.Instance.CreateSystemQueryContext())
 							{
 								Calbetro.Platform.Core.Application.Instance.SerialManager.LoadManualActivation(cntx, pathToSerialsFile);
 							}

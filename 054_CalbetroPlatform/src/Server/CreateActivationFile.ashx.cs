@@ -32,7 +32,7 @@ namespace Calbetro.Platform.Server
           var serials = context.Request.Params["serials"];
           // Serials may be separated by spaces, tabs or newlines, and empty pieces are dropped.
           var sList = serials.Split(new [] { ' ', '\t', '\n'}).Where(s => !string.IsNullOrWhiteSpace(s));     
-          using (var systemContext = Application.Instance.CreateSystemContext())
+          using (var systemContext = Application.Instance.CreateSystemQueryContext())
           {
             using (var stream = Application.Instance.SerialManager.CreateActivationRequestFile(systemContext, sList))
             {

@@ -26,7 +26,7 @@ namespace Calbetro.Platform.Server
       // the call.
       if (stream == null)
       {
-        using (var systemContext = Calbetro.Platform.Core.Application.Instance.CreateSystemContext())
+        using (var systemContext = Calbetro.Platform.Core.Application.Instance.CreateSystemQueryContext())
         {
           stream = Calbetro.Platform.Core.Application.Instance.CustomizationManager.GetLogo(systemContext, logoType);
         }

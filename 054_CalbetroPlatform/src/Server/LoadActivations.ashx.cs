@@ -23,7 +23,7 @@ namespace Calbetro.Platform.Server
       file.SaveAs(filename);
       try
       {
-        using (var systemContext = Application.Instance.CreateSystemContext())
+        using (var systemContext = Application.Instance.CreateSystemQueryContext())
         {
             Application.Instance.SerialManager.LoadManualActivation(systemContext, filename);
             var jsonMsg = "{ \"success\": true, \"code\": 0 }";

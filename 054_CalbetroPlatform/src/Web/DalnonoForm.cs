@@ -264,6 +264,23 @@ namespace Calbetro.Platform.Web
         }
 
         /// <summary>
+        /// A drop-down whose items carry more than text and value (their own select-item types,
+        /// such as SkillSelectListItem), rendered with the RichDropDownList editor template.
+        /// </summary>
+        public MvcHtmlString RichDropDownListFor<TProperty>(Expression<Func<TModel, TProperty>> expression,
+                                                            IEnumerable<SelectListItem> selectList,
+                                                            string optionLabel,
+                                                            object additionalConfig = null)
+        {
+            var config = new RouteValueDictionary(additionalConfig);
+
+            TryExtendWith(config, "selectList", selectList);
+            TryExtendWith(config, "optionLabel", optionLabel);
+
+            return EditorFor(expression, "RichDropDownList", config);
+        }
+
+        /// <summary>
         ///     Рендерит поле ввода, соответствующее заначению свойства.
         /// </summary>
         /// <param name="expression">Выражение для доступа к необходимому свойству.</param>

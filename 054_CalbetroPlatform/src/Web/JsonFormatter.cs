@@ -26,6 +26,33 @@ namespace Calbetro.Platform.Web
             }
         }
 
+        /// <summary>
+        /// With privateMethods the non-public fields and properties are written too; without, as
+        /// Encode(value).
+        /// </summary>
+        public static string Encode(object value, bool privateMethods)
+        {
+            if (!privateMethods)
+                return Encode(value);
+            var settings = GlobalConfiguration.Configuration.Formatters.JsonFormatter.SerializerSettings;
+            var resolver = new Newtonsoft.Json.Serialization.DefaultContractResolver
+            {
+                DefaultMembersSearchFlags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic
+            };
+            var copy = JsonSerializer.Create(new JsonSerializerSettings
+            {
+                ContractResolver = resolver,
+                Converters = settings.Converters,
+                DateTimeZoneHandling = settings.DateTimeZoneHandling,
+                NullValueHandling = settings.NullValueHandling
+            });
+            using (var wr = new StringWriter())
+            {
+                copy.Serialize(wr, value);
+                return wr.ToString();
+            }
+        }
+
         public static void EncodeToStream(object value, Stream stream)
         {
             // Disposing the StreamWriter also closes the stream it was given, so the caller cannot

@@ -229,11 +229,11 @@ namespace Calbetro.Platform.Web
             // If deletion fails the folder is left as is, so leftover files may remain but it
             // still exists.
             var tempDirDeleted = true;
-            if (Directory.Exists(uploadDir))
+            if (System.IO.Directory.Exists(uploadDir))
             {
                 try
                 {
-                    Directory.Delete(uploadDir, true);
+                    System.IO.Directory.Delete(uploadDir, true);
                 }
                 catch (Exception e)
                 {
@@ -244,7 +244,7 @@ namespace Calbetro.Platform.Web
 
             if (tempDirDeleted)
             {
-                Directory.CreateDirectory(uploadDir);
+                System.IO.Directory.CreateDirectory(uploadDir);
             }
         }
     }

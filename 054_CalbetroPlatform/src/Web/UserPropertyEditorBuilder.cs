@@ -166,7 +166,7 @@ namespace Calbetro.Platform.Web
                     }
                     else if (property.UserProperty.valueQuery != null)
                     {
-                        var enumItems = Core.Application.Instance.QueryManager.ListInstances(context, property.UserProperty.valueQuery)
+                        var enumItems = Core.Application.Instance.QueryManager.ListInstances(context, property.UserProperty.valueQuery, null)
                             .Select(e => new EnumModel(e));
                         var allItems = enumItems.Select(x => new SelectListItem { Selected = property.Value != null && pv == x.Id, Text = x.Name, Value = x.Id }).ToArray();
                         if (property.Readonly && property.Value != null)
@@ -220,7 +220,7 @@ namespace Calbetro.Platform.Web
                     if (!property.Readonly && !(property.Value is IEnumerable<object>))
                     {
                         // NOTE: Show only opened in dropdown till ReferenceListPageSize+1-st element
-                        var variants = Core.Application.Instance.QueryManager.ListInstances(context, property.UserProperty.valueQuery).Take(ReferenceListPageSize + 1).Select(o => new SelectListItem
+                        var variants = Core.Application.Instance.QueryManager.ListInstances(context, property.UserProperty.valueQuery, null).Take(ReferenceListPageSize + 1).Select(o => new SelectListItem
                         {
                             Text = o.GetValueOrDefault<string>("name"),
                             Value = o.GetValueOrDefault<string>("id")

@@ -39,6 +39,8 @@ namespace Calbetro.Platform.Web.Controllers
         private static readonly Dictionary<char, char> AndroidAllowedChars =
             "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ._-+,@£$€!½§~'=()[]{}0123456789".ToDictionary(c => c, c=>c);
 
+        protected const string DefaultStreamContentType = "application/octet-stream";
+
         protected abstract HttpResponseMessage ProcessRequestBody();
 
         protected HttpContextWrapper Context

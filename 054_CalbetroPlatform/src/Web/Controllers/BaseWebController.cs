@@ -43,7 +43,7 @@ namespace Calbetro.Platform.Web.Controllers
 
         protected static RequestContext CreateConfigQueryContext()
         {
-            return Application.Instance.CreateQueryContext(new ModelId("dalnono.data.configurationModel"));
+            return Application.Instance.CreateQueryContext(new ModelId("dalnono.data.configurationModel", 0));
         }
 
         protected static RequestContext CreateQueryContext()

@@ -19,7 +19,7 @@ namespace Calbetro.Platform.Web.Controllers
             string uniqueFilename = result.ToString("N");
 
             // Files land in the upload folder, which is emptied at every engine start.
-            string tempDirectory = WebConfiguration.UploadDir;
+            string tempDirectory = Core.WebConfiguration.UploadDir;
             string fullPath = Path.Combine(tempDirectory, uniqueFilename);
             using (var sw = new FileStream(fullPath, FileMode.Create))
             {

@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Http;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Contracts;
 
 namespace Calbetro.Platform.Web.Controllers
 {
@@ -59,7 +58,7 @@ namespace Calbetro.Platform.Web.Controllers
                             resultString = string.Format(@"<script type=""text/javascript"">window.top.scriptInj({0});</script>", resultString);
                             return ReturnStringResult(resultString, "text/html");
                         }
-                        return ReturnStringResult(resultString);
+                        return ReturnStringResult(resultString, "application/json");
                     }
                 }
                 catch (Exception ex)
@@ -76,7 +75,7 @@ namespace Calbetro.Platform.Web.Controllers
                             resultString = string.Format(@"<script type=""text/javascript"">window.top.scriptInj({0});</script>", resultString);
                             return ReturnStringResult(resultString, "text/html");
                         }
-                        return ReturnStringResult(resultString);
+                        return ReturnStringResult(resultString, "application/json");
                     }
                 }
 

@@ -14,7 +14,7 @@ namespace Calbetro.Platform.Web.Controllers
 
         private static LoginResultModel CustomLogin(string username, string encryptedPassword)
         {
-            var response = HttpContext.Current.Response;
+            var response = System.Web.HttpContext.Current.Response;
             var result = new LoginResultModel();
 
             try

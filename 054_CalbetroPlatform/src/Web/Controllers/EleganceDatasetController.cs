@@ -10,8 +10,8 @@ using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.DomainModel;
 using Calbetro.Platform.Web.Models.Elegance;
-using Calbetro.Platform.Infrastructure;
 
+using Names = Calbetro.Platform.Core.Names;
 namespace Calbetro.Platform.Web.Controllers
 {
 

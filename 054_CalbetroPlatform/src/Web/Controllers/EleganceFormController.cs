@@ -2,7 +2,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Infrastructure;
 
 
 namespace Calbetro.Platform.Web.Controllers

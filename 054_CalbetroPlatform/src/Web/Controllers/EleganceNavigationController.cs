@@ -7,9 +7,9 @@ using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Infrastructure;
 using Calbetro.Platform.Web.Models.Elegance;
 
+using Names = Calbetro.Platform.Core.Names;
 namespace Calbetro.Platform.Web.Controllers
 {
     /// <summary>

@@ -5,7 +5,6 @@ using Calbetro.Common;
 using Calbetro.Ext.Direct;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Infrastructure;
 using Newtonsoft.Json.Linq;
 
 namespace Calbetro.Platform.Web.Controllers
@@ -19,7 +18,7 @@ namespace Calbetro.Platform.Web.Controllers
             var stream = HttpContext.Request.InputStream;
             stream.Seek(0, System.IO.SeekOrigin.Begin);
 
-            Dictionary<string,object> objectModel = ClientJsonSerializer.ToObject<Dictionary<string,object>>(stream);
+            Dictionary<string,object> objectModel = Calbetro.Platform.Infrastructure.ClientJsonSerializer.ToObject<Dictionary<string,object>>(stream);
             JObject jObject = (JObject) objectModel["data"];
             var dict = new Dictionary<string, object>();
             foreach (var keyValuePair in jObject.ToObject<Dictionary<string,object>>())
@@ -135,7 +134,7 @@ namespace Calbetro.Platform.Web.Controllers
             var trackerApp = Calbetro.Tracker.Core.Application.Instance;
             using (var context = app.CreateTransactionContext(RequestContext.RequestOptions.DisableSecurityVerification))
             {
-                trackerApp.TrackerFormActionsManager.Reassign(context, itemId, userId);
+                trackerApp.TrackerFormActionsManager.Reassign(context, itemId, userId, null, null);
                 context.Commit();
             }
             return JsonSuccess(true);

@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Infrastructure;
 using Calbetro.Tracker.Core;
 using Calbetro.Tracker.DomainModel;
 

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Web;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.DomainModel;
-using Calbetro.Platform.Infrastructure;
 
 namespace Calbetro.Platform.Web.Controllers
 {

@@ -49,7 +49,7 @@ namespace Calbetro.Platform.Web.Controllers
 				return Error404;
 			// A null message results if the call returns something other than ResponseMsg; that
 			// null is passed on as is.
-			var message = Router.DirectCall("Object", "ExportPrototype", prototype) as ResponseMsg;
+			var message = Router.DirectCall("Object", "ExportPrototype", new object[] { prototype }) as ResponseMsg;
 			// The download file name is the prototype id with an ".n3" extension.
 			return ReadStreamFromMessage(message, string.Format("{0}.n3", prototype), DefaultStreamContentType);
 		}

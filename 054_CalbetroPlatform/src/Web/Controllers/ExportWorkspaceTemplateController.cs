@@ -53,7 +53,7 @@ namespace Calbetro.Platform.Web.Controllers
                 bool.TryParse(exportItems, out isExportItemsProcessed);
 
             // The boolean decides whether the template's items are included in the export.
-            var message = Router.DirectCall("Workspace", "Export", templateId, isExportItemsProcessed) as ResponseMsg;
+            var message = Router.DirectCall("Workspace", "Export", new object[] { templateId, isExportItemsProcessed }) as ResponseMsg;
             // The file name is the raw template id with no extension added, unlike the prototype
             // export.
             return ReadStreamFromMessage(message, templateId, DefaultStreamContentType);

@@ -7,8 +7,6 @@ using System.Web.Script.Serialization;
 using System.IO;
 using Calbetro.Common;
 using Calbetro.Data.Entity;
-using Calbetro.Ext.Execution;
-using Calbetro.Ext.JS;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
@@ -278,7 +276,7 @@ namespace Calbetro.Platform.Web.Controllers
             {
                 // load enumeration's value entity from model
                 var userPropertyEntity = app.OntologyCache.GetUserPropertyEntity(context, userPropertyId);
-                var instances = app.QueryManager.ListInstances(context, userPropertyEntity.valueQuery);
+                var instances = app.QueryManager.ListInstances(context, userPropertyEntity.valueQuery, null);
                 if (!string.IsNullOrEmpty(filter))
                 {
                     instances = instances.Where(x => (x.GetValueOrDefault<string>("id") != null

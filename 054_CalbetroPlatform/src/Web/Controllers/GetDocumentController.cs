@@ -3,7 +3,6 @@ using System.IO;
 using System.Net.Http;
 using System.Web;
 
-using Calbetro.Platform.Web.Http;
 
 namespace Calbetro.Platform.Web.Controllers
 {

@@ -1,7 +1,6 @@
 using System.Net.Http;
 using System.Web;
 
-using Calbetro.Platform.Web.Http;
 
 namespace Calbetro.Platform.Web.Controllers
 {

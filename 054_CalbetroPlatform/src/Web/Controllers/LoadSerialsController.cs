@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Web;
 
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Web.Http;
 
 namespace Calbetro.Platform.Web.Controllers
 {

@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Utilities;
 using Calbetro.Platform.Web.Models;
 using Calbetro.Platform.Web.Services;
 

@@ -9,13 +9,11 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.Directory.ActiveDirectory;
 using Calbetro.Platform.Export;
-using Calbetro.Platform.Web.code;
 using Calbetro.Platform.Web.Models;
 using Calbetro.Platform.Web.Models.People;
 using Calbetro.Platform.Web.Models.Settings;
 using Calbetro.Platform.Web.Services.ResourcePool;
 using Calbetro.Platform.Web.Services.Security;
-using Calbetro.Platform.Web.Services.Person;
 
 using LicenseType = Calbetro.Serial.License.LicenseType;
 

@@ -4,8 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Infrastructure;
-using Calbetro.Platform.Controllers;
-using Calbetro.Platform.Web.Infrastructure;
 using Calbetro.Platform.Web.Models;
 using Calbetro.Platform.Web.Services.Navigation;
 

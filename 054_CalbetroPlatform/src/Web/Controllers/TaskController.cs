@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Web.Models;
 using System.IO;
-using Calbetro.Platform.Core.Notifications;
 
 namespace Calbetro.Platform.Web.Controllers
 {

@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 using Calbetro.Common;
 using Calbetro.Platform.Infrastructure;
-using Calbetro.Platform.Web.Common;
 
 namespace Calbetro.Platform.Web.Controllers
 {

@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Web.Helpers;
 using Calbetro.Platform.Web.Models;
 using Calbetro.Platform.Web.Models.People;
 using Calbetro.Platform.Web.Text.Dalnono.Project.MyWork;

@@ -4,11 +4,11 @@ using System.Web.Mvc;
 using Calbetro.Common;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Infrastructure;
 using Calbetro.Tracker.Core;
 using Calbetro.Tracker.DomainModel.Transfer;
 using Ionic.Zip;
 
+using Names = Calbetro.Platform.Core.Names;
 namespace Calbetro.Platform.Web.Controllers
 {
 	public class TransferController : BaseWebController

@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Web;
-using Calbetro.Platform.Core.Security;
 
 namespace Calbetro.Platform.Web.Controllers
 {

@@ -6,7 +6,6 @@ using System.Net.Http;
 using System.Runtime.Serialization;
 using System.Web;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Security;
 
 namespace Calbetro.Platform.Web.Controllers
 {

@@ -7,10 +7,10 @@ using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Security;
 using Microsoft.AspNet.SignalR;
 using Microsoft.AspNet.SignalR.Infrastructure;
 
+using ConnectionManager = Calbetro.Platform.Core.ConnectionManager;
 namespace Calbetro.Platform.Web.Controllers
 {
     /// <summary>

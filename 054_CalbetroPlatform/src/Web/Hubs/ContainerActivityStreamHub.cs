@@ -5,7 +5,6 @@ namespace Calbetro.Platform.Web.Hubs
     using Microsoft.AspNet.SignalR;
 
     using Calbetro.Platform.Core;
-    using Calbetro.Platform.Web.Services.ActivityStream;
 
     public class ContainerActivityStreamHub : Hub
     {

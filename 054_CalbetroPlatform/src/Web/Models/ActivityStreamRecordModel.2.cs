@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Web.Helpers;
 using Calbetro.Texts.Text;
 
 namespace Calbetro.Platform.Web.Models
@@ -20,7 +19,7 @@ namespace Calbetro.Platform.Web.Models
 		public IEnumerable<SimplePropertyChange> PropertiesChanged;
 		private readonly RequestContext context;
 
-		public static class Names
+		public class Names
 		{
 			public static readonly string UnknownUser = "UnknownUser";
 			public static readonly string CommonType = "Common";

@@ -4,9 +4,6 @@ using System.Web;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
 using System.Web.Mvc;
-using Calbetro.Platform.Core.Models.Dtos;
-using Calbetro.Platform.Core.Services;
-using Document = Calbetro.Platform.Core.Models.Data.Document;
 
 namespace Calbetro.Platform.Web.Models {
     public class ActivityStreamCommentRecordModel : ActivityStreamRecordModel

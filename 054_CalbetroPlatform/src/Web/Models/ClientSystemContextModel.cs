@@ -5,7 +5,6 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Infrastructure;
 using System.Web;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Models.Dtos;
 
 namespace Calbetro.Platform.Web.Models
 {

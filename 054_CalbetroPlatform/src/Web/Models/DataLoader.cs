@@ -7,8 +7,6 @@ namespace Calbetro.Platform.Web.Models
     using Calbetro.Logics;
     using Calbetro.Platform.Core;
     using Calbetro.Platform.Core.Models.Data;
-    using Calbetro.Platform.Core.Tasks;
-    using Calbetro.Platform.Infrastructure;
     using Calbetro.Platform.Web.Models.ExternalPages;
     using Calbetro.Texts.Text;
 

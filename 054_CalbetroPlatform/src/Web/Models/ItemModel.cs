@@ -8,7 +8,6 @@ using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.Web.Text.Dalnono.Platform.Ui.ExternalPages;
 using Calbetro.Platform.Web.Text.Dalnono.Platform.Ui.Formats;
 using Calbetro.Platform.Web.Text.Dalnono.Platform.Ui;
-using Calbetro.Platform.Web.Utils;
 
 namespace Calbetro.Platform.Web.Models
 {
@@ -191,9 +190,9 @@ namespace Calbetro.Platform.Web.Models
             if (pType.Equals("xsd.string"))
                 return value as string;
             if (pType.Equals("xsd.integer") || pType.Equals("xsd.decimal"))
-                return Convert.ToDecimal(value).ToString();
+                return System.Convert.ToDecimal(value).ToString();
             if (pType.Equals("xsd.dateTime"))
-                return string.Format(dateFormat, Convert.ToDateTime(value).AddHours(tzOffset));
+                return string.Format(dateFormat, System.Convert.ToDateTime(value).AddHours(tzOffset));
             if (pType.Equals("xsd.duration"))
                 return FormatDuration(value);
             if (pType.Equals("xsd.boolean"))

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Models.Stream;
 using Calbetro.Platform.Web.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

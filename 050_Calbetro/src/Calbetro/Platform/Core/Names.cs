@@ -448,11 +448,7 @@ namespace Calbetro.Platform.Core
 
             public static readonly QName LibraryPrototype = Root.CreateName("prototypeId");
 
-            /// <summary>
-            /// The local name is stored exactly as "desription", and Workspace.Description uses the
-            /// same string. Matching stored data depends on this exact spelling.
-            /// </summary>
-            public static readonly QName Description = Root.CreateName("desription");
+            public static readonly QName Description = Root.CreateName("description");
             public static readonly QName Name = Root.CreateName("name");
 
             public static readonly QName LibraryList = Root.CreateName("libraryList");
@@ -570,11 +566,7 @@ namespace Calbetro.Platform.Core
             /// </summary>
             public static readonly QName Root = Logics.Names.CreateConstantDomain("workspace");
             public static readonly QName WorkspaceTemplate = Root.CreateName("Workspace");
-            /// <summary>
-            /// Spelled "desription", the same string as Library.Description. Stored data uses this
-            /// exact spelling.
-            /// </summary>
-            public static readonly QName Description = Root.CreateName("desription");
+            public static readonly QName Description = Root.CreateName("description");
             public static readonly QName Name = Root.CreateName("name");
 
             public static readonly QName UserWorkspaceList = Root.CreateName("userWorkspacesList");

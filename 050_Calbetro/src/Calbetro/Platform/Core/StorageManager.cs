@@ -24,13 +24,13 @@ namespace Calbetro.Platform.Core
       };
     }
     /// <summary>
-    /// Counts only files directly in the directory; subdirectories are not descended into. A
-    /// missing directory throws from GetFiles.
+    /// Counts the files in the directory and its subdirectories (the stores are folders, and the
+    /// streams sit in subfolders). A missing directory throws from GetFiles.
     /// </summary>
     long GetDirectorySize(DirectoryInfo directory)
     {
       long size = 0;
-      foreach (var file in directory.GetFiles())
+      foreach (var file in directory.GetFiles("*", SearchOption.AllDirectories))
       {
         size += file.Length;
       }

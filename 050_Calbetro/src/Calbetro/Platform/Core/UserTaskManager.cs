@@ -507,9 +507,14 @@ namespace Calbetro.Platform.Core
                 throw new InvalidTaskStatusException();
         }
 
+        /// <summary>
+        /// A task is assigned to an account or a group. An account that is being created has no type
+        /// yet: its workspace, with the welcome task, is made first.
+        /// </summary>
         private void CheckAssignee(RequestContext context, QName assignee)
         {
-            if (!AccountManager.FindAccountById(context, assignee))
+            var types = context.Axioms.GetFacts(assignee, Logics.Names.Common.A).ToArray();
+            if (types.Length > 0 && !types.Contains(CoreNames.Account.AccountClass) && !types.Contains(CoreNames.Account.Group))
                 throw new InvalidTaskAssigneeException();
         }
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.Collection;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Models.Dtos;
 using Calbetro.Platform.Web.Models.People;
 
 namespace Calbetro.Platform.Web.Models.Calendar

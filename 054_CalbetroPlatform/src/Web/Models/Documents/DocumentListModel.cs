@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web;
 using Calbetro.Platform.Core;
 using System.Data.Entity;
-using Calbetro.Platform.Core.Models.Dtos;
 
 namespace Calbetro.Platform.Web.Models.Documents
 {

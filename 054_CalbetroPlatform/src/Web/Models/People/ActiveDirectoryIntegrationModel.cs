@@ -8,7 +8,6 @@ using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.Directory.ActiveDirectory;
 using Calbetro.Platform.Web.Text;
 using Calbetro.Platform.Web.Text.Dalnono.Platform.Ui.Forms;
-using Calbetro.Platform.Web.Text.Dalnono.Platform.Ui.Forms.AdIntegration;
 using Calbetro.Platform.Web.Text.Dalnono.Project.Settings.ActiveDirectoryTab;
 using Calbetro.Common;
 

@@ -18,43 +18,43 @@ namespace Calbetro.Platform.Web.Models.Profile
             using (AutoDispose<Matcher> matcher = context.Model.CreateQueryContext())
             {
                 bool hasTaskActivity = false;
-                foreach (QName name in matcher.Target.GetFacts(context.AccountId, AccountManager.Names.NotificationSettings))
+                foreach (QName name in matcher.Target.GetFacts(context.AccountId, Core.Names.Account.NotificationSettings))
                 {
-                    if (AccountManager.Names.Notification.NotifyOnAward.Equals(name))
+                    if (Core.Names.Account.Notification.NotifyOnAward.Equals(name))
                     {
                         SendAwardUpdates = true;
                     }
-                    else if (AccountManager.Names.Notification.NotifyOnConversation.Equals(name))
+                    else if (Core.Names.Account.Notification.NotifyOnConversation.Equals(name))
                     {
                         SendDiscussionUpdates = true;
                     }
-                    else if (AccountManager.Names.Notification.NotifyOnDocument.Equals(name))
+                    else if (Core.Names.Account.Notification.NotifyOnDocument.Equals(name))
                     {
                         SendDocumentUpdates = true;
                     }
-                    else if (AccountManager.Names.Notification.NotifyOnTimesheet.Equals(name))
+                    else if (Core.Names.Account.Notification.NotifyOnTimesheet.Equals(name))
                     {
                         SendTimesheetUpdates = true;
                     }
-                    else if (AccountManager.Names.Notification.NotifyOnRoomAction.Equals(name))
+                    else if (Core.Names.Account.Notification.NotifyOnRoomAction.Equals(name))
                     {
                         SendRoomUpdates = true;
                     }
-                    else if (AccountManager.Names.Notification.NotifyOnProjectAction.Equals(name))
+                    else if (Core.Names.Account.Notification.NotifyOnProjectAction.Equals(name))
                     {
                         SendProjectUpdates = true;
                     }
-                    else if (AccountManager.Names.Notification.SendDailyReminders.Equals(name))
+                    else if (Core.Names.Account.Notification.SendDailyReminders.Equals(name))
                     {
                         SendDailySummary = true;
                     }
-                    else if (AccountManager.Names.Notification.NotifyOnTaskActivity.Equals(name))
+                    else if (Core.Names.Account.Notification.NotifyOnTaskActivity.Equals(name))
                     {
                         // Task activity implies every task update, not only assignments.
                         SendTaskUpdates = true;
                         hasTaskActivity = true;
                     }
-                    else if (AccountManager.Names.Notification.NotifyOnTaskAssignments.Equals(name))
+                    else if (Core.Names.Account.Notification.NotifyOnTaskAssignments.Equals(name))
                     {
                         SendTaskUpdates = true;
                         SendTaskUpdatesAssignedOnly = true;
@@ -81,63 +81,63 @@ namespace Calbetro.Platform.Web.Models.Profile
             // Autosubscribe is always stored, whatever the checkboxes say.
             List<string> notifications = new List<string>
                 {
-                    AccountManager.Names.Notification.AutosubscribeActive.ToClientString()
+                    Core.Names.Account.Notification.AutosubscribeActive.ToClientString()
                 };
 
             // The modify context wraps only the list building; the save call below runs after it
             // is disposed.
-            using (Transaction transaction = context.Model.CreateModifyContext())
+            using (Calbetro.Logics.Raw.Transaction transaction = context.Model.CreateModifyContext())
             {
                 if (SendAwardUpdates)
                 {
-                    notifications.Add(AccountManager.Names.Notification.NotifyOnAward.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.NotifyOnAward.ToClientString());
                 }
 
                 if (SendDiscussionUpdates)
                 {
-                    notifications.Add(AccountManager.Names.Notification.NotifyOnConversation.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.NotifyOnConversation.ToClientString());
                 }
 
                 if (SendDocumentUpdates)
                 {
-                    notifications.Add(AccountManager.Names.Notification.NotifyOnDocument.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.NotifyOnDocument.ToClientString());
                 }
 
                 if (SendTimesheetUpdates)
                 {
-                    notifications.Add(AccountManager.Names.Notification.NotifyOnTimesheet.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.NotifyOnTimesheet.ToClientString());
                 }
 
                 if (SendRoomUpdates)
                 {
-                    notifications.Add(AccountManager.Names.Notification.NotifyOnRoomAction.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.NotifyOnRoomAction.ToClientString());
                 }
 
                 if (SendProjectUpdates)
                 {
-                    notifications.Add(AccountManager.Names.Notification.NotifyOnProjectAction.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.NotifyOnProjectAction.ToClientString());
                 }
 
                 if (SendDailySummary)
                 {
-                    notifications.Add(AccountManager.Names.Notification.SendDailyReminders.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.SendDailyReminders.ToClientString());
                 }
 
                 // Assignments are always stored with task updates; activity is added only when not
                 // limited to assigned tasks.
                 if (SendTaskUpdates)
                 {
-                    notifications.Add(AccountManager.Names.Notification.NotifyOnTaskAssignments.ToClientString());
+                    notifications.Add(Core.Names.Account.Notification.NotifyOnTaskAssignments.ToClientString());
 
                     if (!SendTaskUpdatesAssignedOnly)
                     {
-                        notifications.Add(AccountManager.Names.Notification.NotifyOnTaskActivity.ToClientString());
+                        notifications.Add(Core.Names.Account.Notification.NotifyOnTaskActivity.ToClientString());
                     }
                 }
             }
 
             // Settings are keyed by the local name of the notification settings fact.
-            Application.Instance.AccountManager.EditAccountSettings(context, new Dictionary<string, object> { { "id", context.AccountId.ToClientString() }, { AccountManager.Names.NotificationSettings.LocalName, notifications } });
+            Application.Instance.AccountManager.EditAccountSettings(context, new Dictionary<string, object> { { "id", context.AccountId.ToClientString() }, { Core.Names.Account.NotificationSettings.LocalName, notifications } });
         }
 
         public bool SendDailySummary { get; set; }

@@ -36,7 +36,7 @@ namespace Calbetro.Platform.Web.Models.Settings
 			productName = licenseInfo["product"].ToString();
 			id = licenseInfo["id"].ToString();
 			type = licenseInfo["licenseType"].ToString();
-			subscriptionEnds = Convert.ToDateTime(licenseInfo["expire"]);
+			subscriptionEnds = System.Convert.ToDateTime(licenseInfo["expire"]);
 			// An expiry of DateTime.MaxValue marks a licence that never expires.
 			neverExpire = subscriptionEnds == DateTime.MaxValue;
 			int daysLeftParsed;

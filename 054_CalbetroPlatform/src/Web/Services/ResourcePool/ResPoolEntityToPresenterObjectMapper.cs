@@ -3,7 +3,6 @@ using System.Linq;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.Web.Models.ResourcePools;
 using Calbetro.Platform.Web.Models.People;
-using Calbetro.Platform.Web.Services.Person;
 
 namespace Calbetro.Platform.Web.Services.ResourcePool
 {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Calbetro.Platform.Core;
-using Calbetro.Platform.Core.AccountManager;
 using Calbetro.Platform.Core.Models.Data;
-using Calbetro.Platform.Core.Services;
 using Calbetro.Platform.Web.Models.Settings;
 using Calbetro.Serial.License;
 

@@ -19,17 +19,10 @@ namespace Calbetro.Platform.Web.Views.ExternalLogin {
     using Calbetro.Platform.Export;
     using Calbetro.Platform.Web;
     using Calbetro.Platform.Web.Controllers;
-    using Calbetro.Platform.Web.Directory;
-    using Calbetro.Platform.Web.Helpers;
-    using Calbetro.Platform.Web.Helpers.Html;
     using Calbetro.Platform.Web.Models;
-    using Calbetro.Platform.Web.Properties;
     using Calbetro.Platform.Web.Text;
     using Calbetro.Platform.Web.Text.Dalnono;
-    using Calbetro.Platform.Web.WorkflowExecutors;
-    using Domain;
     using Calbetro.Logics;
-    using Workflow;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/ExternalLogin/Login.cshtml")]
@@ -715,7 +708,7 @@ WriteLiteral(">\r\n\r\n      function receivePostMessage(event) {\r\n          v
 
             
             #line 209 "..\..\Views\ExternalLogin\Login.cshtml"
-              Write(Calbetro.Platform.Core.Application.Edition);
+              Write(Calbetro.Platform.Core.Application.Instance.Edition);
 
             
             #line default

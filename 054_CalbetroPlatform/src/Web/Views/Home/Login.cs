@@ -14,9 +14,8 @@ namespace Calbetro.Platform.Web.Views.Home
     using System.Web.Security;
     using System.Web.UI;
     using Calbetro.Platform.Web;
-    using Calbetro.Platform.Web.Helpers;
     using Calbetro.Platform.Web.Text;
-    using WebActivatorEx;
+    using Dalnono = Calbetro.Platform.Web.Text.Dalnono;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Home/Login.cshtml")]

@@ -18,9 +18,9 @@ namespace Calbetro.Platform.Web.Views.Mobile
     using System.Web.Mvc.Html;
     using System.Linq;
     using Calbetro.Platform.Web;
-    using Calbetro.Platform.Web.Util;
     using Calbetro.Platform.Web.Text.Dalnono.Project;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Profile;
+    using AboutExtrasTab = Calbetro.Platform.Web.Text.Dalnono.Project.Profile.AboutExtrasTab;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Mobile.Invitation;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]

@@ -14,8 +14,6 @@ namespace Calbetro.Platform.Web.Views.Mobile
     using System.Web.Mvc.Html;
     using System.Web.Optimization;
     using System.Web.Routing;
-    using WebMatrix.Data;
-    using WebGrease;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Mobile/Invitation.cshtml")]

@@ -17,23 +17,8 @@ namespace Calbetro.Platform.Web.Views.People.Users
     using Calbetro.Logics;
     using Calbetro.Logics.Ontology;
     using Calbetro.Platform.Web;
-    using Calbetro.Platform.Web.Directory;
-    using Calbetro.Platform.Web.Directory.Caching;
-    using Calbetro.Platform.Web.Directory.Caching.People;
-    using Calbetro.Platform.Web.Directory.Caching.Skills;
-    using Calbetro.Platform.Web.Directory.Serialization.People;
-    using Calbetro.Platform.Web.Directory.Serialization.Skills;
-    using Calbetro.Platform.Web.Export;
-    using Calbetro.Platform.Web.ExtDirect;
-    using Calbetro.Platform.Web.ExtDirect.Auth.Authentifier;
-    using Calbetro.Platform.Web.ExtDirect.Calbetro.Platform;
-    using Calbetro.Platform.Web.Helpers;
-    using Calbetro.Platform.Web.Intergration;
     using Calbetro.Platform.Web.Models;
-    using Calbetro.Platform.Web.Models.Common;
-    using Calbetro.Platform.Web.Models.ExtAngular;
     using Calbetro.Platform.Web.Models.People;
-    using Calbetro.Platform.Web.Models.Resources.Directory.PersonForm;
     using Calbetro.Platform.Web.Text;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Profile;
     

@@ -9,7 +9,6 @@ namespace Calbetro.Platform.Web.Views.Settings.ActiveDirectory
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using Calbetro.Platform.Web.Extensions;
     using Calbetro.Platform.Web.Models;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Settings;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Settings.ActiveDirectoryTab;

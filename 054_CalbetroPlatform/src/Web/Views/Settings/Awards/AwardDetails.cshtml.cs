@@ -8,7 +8,6 @@ namespace Calbetro.Platform.Web.Views.Settings.Awards
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using Calbetro.Platform.Web.Extensions;
     using Calbetro.Platform.Web.Models;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Settings.AwardsTab;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Common;

@@ -44,7 +44,6 @@ namespace Calbetro.Platform.Web.Views.Settings.Skills
     #line hidden
     
     #line 8 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Helpers;
     
     #line default
     #line hidden
@@ -56,37 +55,31 @@ namespace Calbetro.Platform.Web.Views.Settings.Skills
     #line hidden
     
     #line 10 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Admin;
     
     #line default
     #line hidden
     
     #line 11 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Admin.Group;
     
     #line default
     #line hidden
     
     #line 12 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Admin.Role;
     
     #line default
     #line hidden
     
     #line 13 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Layout;
     
     #line default
     #line hidden
     
     #line 14 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Navigation;
     
     #line default
     #line hidden
     
     #line 15 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Notifications;
     
     #line default
     #line hidden
@@ -104,20 +97,16 @@ namespace Calbetro.Platform.Web.Views.Settings.Skills
     #line hidden
     
     #line 18 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Shared;
     
     #line default
     #line hidden
     
     #line 19 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Subscription;
     
     #line default
     #line hidden
-    using WebActivatorEx;
     
     #line 20 "D:\Calbetro.Platform.Source\Calbetro.Platform.Web\Views\Settings\Skills\SkillDetails.cshtml"
-    using Calbetro.Platform.Web.Models.Common;
     
     #line default
     #line hidden

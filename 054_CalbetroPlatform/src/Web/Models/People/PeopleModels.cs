@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using Calbetro.Platform.Core;
+
+namespace Calbetro.Platform.Web.Models.People
+{
+    /// <summary>
+    /// Base of the settings pages' models, made for the current user's request.
+    /// </summary>
+    public class CurrentUserModel
+    {
+        public CurrentUserModel(RequestContext coreContext, System.Web.Routing.RequestContext rcontext)
+        {
+        }
+    }
+
+    /// <summary>
+    /// A person as the lists show one.
+    /// </summary>
+    public class PersonBase
+    {
+        public string fullName { get; set; }
+    }
+
+    /// <summary>
+    /// What the current user may change in a model: per field, whether it is disabled and why.
+    /// </summary>
+    public class PrivelegesModel
+    {
+        public Dictionary<string, PropertySecurity> Securities { get; protected set; }
+    }
+
+    public class PropertySecurity
+    {
+        public bool IsDisabled { get; set; }
+        public string DisabledText { get; set; }
+    }
+
+    /// <summary>
+    /// The names of the user roles, as the client reads them.
+    /// </summary>
+    [StaticContext]
+    public class RoleNames
+    {
+        public static readonly string Administrator = "Administrator";
+        public static readonly string User = "User";
+        public static readonly string RestrictedUser = "RestrictedUser";
+        public static readonly string Collaborator = "Collaborator";
+    }
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading;
+
+namespace Calbetro.Platform.Web.Tests
+{
+    /// <summary>
+    /// The platform server (027's exe) serving the site that 054's build lays out, over a database
+    /// folder of its own: the built site (without its App_Data) is copied into a temp folder, the
+    /// admin account is made with -editAdminAccount, then the server runs on a port
+    /// of its own until the fixture is disposed.
+    /// </summary>
+    public sealed class SiteServer : IDisposable
+    {
+        public const string AdminPassword = "Secret-1";
+
+        private static readonly string binDir = Path.GetDirectoryName(typeof(SiteServer).Assembly.Location);
+        private static readonly string builtSite = Path.GetFullPath(Path.Combine(binDir, "..", "..", "..", "..", "054_CalbetroPlatform", "bin", "Site"));
+
+        private readonly string root = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid().ToString("N"));
+        private readonly Process server;
+        private readonly System.Text.StringBuilder output = new System.Text.StringBuilder();
+
+        public SiteServer()
+        {
+            var site = Path.Combine(root, "Site");
+            System.IO.Directory.CreateDirectory(site);
+            foreach (var file in System.IO.Directory.GetFiles(builtSite, "*", SearchOption.AllDirectories))
+            {
+                var relative = file.Substring(builtSite.Length + 1);
+                if (relative.StartsWith("bin" + Path.DirectorySeparatorChar) || relative.StartsWith("App_Data" + Path.DirectorySeparatorChar))
+                    continue;
+                System.IO.Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(site, relative)));
+                File.Copy(file, Path.Combine(site, relative));
+            }
+            Run("cp", string.Format("-r \"{0}\" \"{1}\"", Path.Combine(builtSite, "bin"), Path.Combine(site, "bin")));
+            var db = Path.Combine(site, "App_Data", "db") + Path.DirectorySeparatorChar;
+            System.IO.Directory.CreateDirectory(db);
+            System.IO.Directory.CreateDirectory(Path.Combine(site, "App_Data", "temp"));
+
+            Port = 18000 + new Random().Next(1000);
+            Uri = new Uri(string.Format("http://127.0.0.1:{0}/", Port));
+            // The server runs from this bin folder (a copy of its build with the site's assemblies), with
+            // its config pointing at this port and this site.
+            var config = Path.Combine(binDir, "Calbetro.Platform.Server.exe.config");
+            var text = File.ReadAllText(config);
+            text = Regex.Replace(text, "<listener host=\"[^\"]*\"", "<listener host=\"" + Uri + "\"");
+            text = Regex.Replace(text, "(<setting name=\"SiteDir\"[^>]*>\\s*<value>)[^<]*(</value>)", "${1}" + site + "${2}");
+            File.WriteAllText(config, text);
+            var serverDir = binDir;
+            ServerDir = serverDir;
+
+            Assert(RunServer("-editAdminAccount admin " + AdminPassword + " admin@example.com \"" + db + "\" \"" + site + Path.DirectorySeparatorChar + "\"", 180000) == 0, "-editAdminAccount failed");
+            server = StartServer(string.Empty);
+            try
+            {
+                WaitForPort();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        public int Port { get; private set; }
+
+        public Uri Uri { get; private set; }
+
+        private string ServerDir { get; set; }
+
+        public HttpClient Client()
+        {
+            return new HttpClient(new HttpClientHandler { UseCookies = false }) { BaseAddress = Uri, Timeout = TimeSpan.FromMinutes(3) };
+        }
+
+        private Process StartServer(string arguments)
+        {
+            var mono = Type.GetType("Mono.Runtime") != null;
+            var exe = Path.Combine(ServerDir, "Calbetro.Platform.Server.exe");
+            var info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + arguments : arguments)
+            {
+                UseShellExecute = false,
+                WorkingDirectory = ServerDir,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            var process = Process.Start(info);
+            process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            process.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
+            return process;
+        }
+
+        private int RunServer(string arguments, int timeout)
+        {
+            using (var process = StartServer(arguments))
+            {
+                if (!process.WaitForExit(timeout))
+                {
+                    process.Kill();
+                    return -1;
+                }
+                return process.ExitCode;
+            }
+        }
+
+        private void WaitForPort()
+        {
+            var deadline = DateTime.UtcNow.AddMinutes(1);
+            while (true)
+            {
+                try
+                {
+                    using (var client = new System.Net.Sockets.TcpClient())
+                    {
+                        client.Connect(IPAddress.Loopback, Port);
+                        return;
+                    }
+                }
+                catch (System.Net.Sockets.SocketException)
+                {
+                    if (DateTime.UtcNow > deadline || server.HasExited)
+                        { var text = output.ToString(); throw new InvalidOperationException("The server did not start listening: " + text.Substring(System.Math.Max(0, text.Length - 3000))); }
+                    Thread.Sleep(250);
+                }
+            }
+        }
+
+        private static void Run(string file, string arguments)
+        {
+            using (var process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
+                process.WaitForExit();
+        }
+
+        private static void Assert(bool condition, string message)
+        {
+            if (!condition)
+                throw new InvalidOperationException(message);
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                if (!server.HasExited)
+                    server.Kill();
+                server.WaitForExit(10000);
+            }
+            finally
+            {
+                server.Dispose();
+                Run("rm", "-rf \"" + root + "\"");
+            }
+        }
+    }
+}
