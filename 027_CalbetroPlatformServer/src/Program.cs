@@ -631,10 +631,10 @@ namespace Calbetro.Platform.Server
         {
             // The site directory comes from the SiteDir setting, "..\..\Site" by default.
             var path = WebConfiguration.GetConfigurationDirectory(Settings.Default.SiteDir);
-            var directoryMapping = new VirtualDirectoryMapping(path, true, "web.config");
-            var configurationMap = new WebConfigurationFileMap();
-            configurationMap.VirtualDirectories.Add("/", directoryMapping);
-            var configuration = WebConfigurationManager.OpenMappedWebConfiguration(configurationMap, "/");
+            // The site's web.config is opened as a mapped file: Mono's OpenMappedWebConfiguration ignores the
+            // mapping and returns machine.config alone.
+            var configurationMap = new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(path, "web.config") };
+            var configuration = ConfigurationManager.OpenMappedExeConfiguration(configurationMap, ConfigurationUserLevel.None);
             var webGroup = (SystemWebSectionGroup)configuration.GetSectionGroup("system.web");
             // Windows authentication is used only when system.web sets that authentication mode.
             WebConfiguration.UseWindowsAuthentification = webGroup.Authentication.Mode == AuthenticationMode.Windows;
@@ -645,9 +645,11 @@ namespace Calbetro.Platform.Server
                 string databaseDir = configuration.AppSettings.Settings["DatabaseDir"].Value;
                 string tempDir = configuration.AppSettings.Settings["TempDir"].Value;
 
-                WebConfiguration.DatabaseDir = WebConfiguration.GetConfigurationDirectory(databaseDir);
+                // Relative folders are taken from the site's bin folder, as the site itself reads them.
+                var siteBin = Path.Combine(path, "bin");
+                WebConfiguration.DatabaseDir = WebConfiguration.GetConfigurationDirectory(databaseDir, siteBin);
 
-                WebConfiguration.UploadDir = WebConfiguration.GetConfigurationDirectory(tempDir);
+                WebConfiguration.UploadDir = WebConfiguration.GetConfigurationDirectory(tempDir, siteBin);
                 WebConfiguration.SiteDir = path;
                 WebConfiguration.UiLocalizationDir = WebConfiguration.GetConfigurationDirectory(Settings.Default.UiLocalizationDir);
             }

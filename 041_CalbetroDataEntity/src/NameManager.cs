@@ -5,12 +5,14 @@ namespace Calbetro.Data.Entity
 {
     /// <summary>
     /// Turns names into the strings that entities carry (keys and references) and back. A
-    /// registered system name is written as its bare local name; a URI name as its URI; any other
-    /// name as "dalnono." plus its path below the root, as clients write them.
+    /// registered system name is written as its bare local name; a URI name as its URI; a name under
+    /// the user root as its path below it ("tasks.7"), any other name as "dalnono." plus its path
+    /// below the root, as the platform writes them to clients.
     /// </summary>
     public sealed class NameManager
     {
         private const string RootPrefix = "dalnono.";
+        private const string UserPrefix = "user.";
         private static readonly NameFormatter formatter = new NameFormatter();
         private readonly ConcurrentDictionary<QName, string> systemToAlias = new ConcurrentDictionary<QName, string>();
         private readonly ConcurrentDictionary<string, QName> aliasToSystem = new ConcurrentDictionary<string, QName>();
@@ -46,7 +48,9 @@ namespace Calbetro.Data.Entity
             if (systemToAlias.TryGetValue(name, out alias))
                 return alias;
             var text = formatter.Format(name);
-            return text.Contains("://") ? text : RootPrefix + text;
+            if (text.Contains("://"))
+                return text;
+            return text.StartsWith(UserPrefix) ? text.Substring(UserPrefix.Length) : RootPrefix + text;
         }
 
         internal bool TryGetSystemName(string alias, out QName name)
@@ -61,6 +65,8 @@ namespace Calbetro.Data.Entity
                 return name;
             if (text.StartsWith(RootPrefix))
                 text = text.Substring(RootPrefix.Length);
+            else if (!text.Contains("://"))
+                text = UserPrefix + text;
             return formatter.Parse((QNameCreator)Names.Root, text);
         }
     }

@@ -116,6 +116,15 @@ namespace Calbetro.Data.Entity
                         return ordered ?? rows;
                     };
                 }
+                case DbExpressionKind.NewInstance:
+                {
+                    // A collection written out in the query (EF's single-row table under Any()):
+                    // its elements are its rows.
+                    if (!(e.ResultType.EdmType is CollectionType))
+                        break;
+                    var elements = ((DbNewInstanceExpression)e).Arguments.Select(ValueOf).ToArray();
+                    return (s, b) => elements.Select(v => v(s, b) as Row);
+                }
             }
             throw new NotSupportedException("The N3 provider does not support " + e.ExpressionKind + " expressions");
         }
@@ -180,6 +189,11 @@ namespace Calbetro.Data.Entity
                                 return thens[i](s, b);
                         return otherwise(s, b);
                     };
+                }
+                case DbExpressionKind.IsEmpty:
+                {
+                    var input = RowsOf(((DbIsEmptyExpression)e).Argument);
+                    return (s, b) => !input(s, b).Any();
                 }
                 case DbExpressionKind.IsNull:
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Web.Http;
 using System.Web.Routing;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Web;
@@ -14,7 +15,10 @@ namespace Calbetro.Project.Web
 	{
 		public void RegisterWebExtension()
 		{
-			RouteConfig.RegisterRoutes(RouteTable.Routes);
+			// Web API routes before the MVC routes, then the views compiled into this assembly.
+			App_Start.WebApiConfig.Register(GlobalConfiguration.Configuration);
+			App_Start.RouteConfig.RegisterRoutes(RouteTable.Routes);
+			RazorGeneratorMvcStart.Start();
 		}
 
         public string Description

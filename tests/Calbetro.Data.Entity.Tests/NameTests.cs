@@ -20,7 +20,9 @@ namespace Calbetro.Data.Entity.Tests
             Assert.Equal(ann, names.ToQName(Ex + "ann"));
             Assert.Equal("dalnono.data.version", names.ToString(version));
             Assert.Equal(version, names.ToQName("dalnono.data.version"));
-            Assert.Equal("dalnono.user.tasks.7", names.ToString(names.CreateIdentity("tasks", 7)));
+            // A name under the user root is written as the platform's clients write it.
+            Assert.Equal("tasks.7", names.ToString(names.CreateIdentity("tasks", 7)));
+            Assert.Equal(names.CreateIdentity("tasks", 7), names.ToQName("tasks.7"));
 
             // The first system name registered under a local name keeps it, until cleared.
             names.RegisterSystemQName(version);

@@ -49,7 +49,7 @@ namespace Calbetro.Data.Entity.Tests
                 var ex = Logics.Names.Internal.Uri.CreateName(Ex);
                 Assert.True(model.HasFact(DataServer.Instance.NameManager.ToQName(id), ex.CreateName("friend"), ex.CreateName("ann")));
             }
-            Assert.Equal("dalnono.user.people.1", id);
+            Assert.Equal("people.1", id);
 
             // Opened again, the store holds the new row; it is changed, and Ann removed.
             DataServer.Instance.Dispose();
@@ -67,7 +67,7 @@ namespace Calbetro.Data.Entity.Tests
             {
                 var dan = context.People.Find(id);
                 Assert.Equal(new object[] { "Daniel", null, null }, new object[] { dan.Name, dan.Age, dan.Friend });
-                Assert.Equal(new[] { id, Ex + "bob", Ex + "eve" }, context.People.OrderBy(p => p.Id).Select(p => p.Id).ToArray());
+                Assert.Equal(new[] { Ex + "bob", Ex + "eve", id }, context.People.OrderBy(p => p.Id).Select(p => p.Id).ToArray());
             }
         }
 
@@ -92,7 +92,7 @@ namespace Calbetro.Data.Entity.Tests
                     // The counter went back with the row.
                     var dan = context.People.Add(new Person { Name = "Dan" });
                     context.SaveChanges();
-                    Assert.Equal("dalnono.user.people.1", dan.Id);
+                    Assert.Equal("people.1", dan.Id);
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace Calbetro.Platform.Directory.Tests
 		[Fact]
 		public void NextSyncBringsTheChange()
 		{
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			var jdoe = ad.User("jdoe", "John Doe", 1101).Set("title", "Engineer");
 			ad.Group("Sales", 1201, jdoe);
 
@@ -35,7 +35,7 @@ namespace Calbetro.Platform.Directory.Tests
 		public void ReplacedUserKeepsItsGroups()
 		{
 			// What the account sync does with a changed user: replace it and rebuild membership.
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			var jdoe = ad.User("jdoe", "John Doe", 1101);
 			var east = ad.Group("East", 1202, jdoe);
 			ad.Group("Sales", 1201, east);
@@ -61,7 +61,7 @@ namespace Calbetro.Platform.Directory.Tests
 		[Fact]
 		public void SameGuidTwiceIsRefused()
 		{
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			ad.User("jdoe", "John Doe", 1101);
 
 			using (var manager = ad.Connect())

@@ -1,3 +1,4 @@
+using System.DirectoryServices.Protocols;
 using System.Linq;
 using Xunit;
 
@@ -9,8 +10,8 @@ namespace Calbetro.Platform.Directory.Tests
 		[Fact]
 		public void SyncFindsUserAndGroup()
 		{
-			var ad = new DirectoryStandIn();
-			var jdoe = ad.User("jdoe", "John Doe", 1101).Set("mail", "jdoe@example.test").Set("givenName", "John");
+			var ad = new DirectoryFile();
+			var jdoe = ad.User("jdoe", "John Doe", 1101).Set("mail", "jdoe@example.test").Set("givenName", "John").Set("userPassword", "Secret1");
 			ad.Group("Sales", 1201, jdoe);
 
 			using (var manager = ad.Connect())
@@ -25,14 +26,16 @@ namespace Calbetro.Platform.Directory.Tests
 				Assert.Equal(("John Doe", "John", "jdoe@example.test", true), (user.Name, user.FirstName, user.Mail, user.Enabled));
 				var group = manager.Cache.Groups["Sales"];
 				Assert.Equal(new[] { "jdoe" }, group.DirectUserMembers.Select(u => u.SamAccountName));
-				Assert.Equal("127.0.0.1", ad.Settings.DomainName);
+				// A directory user signs in with the directory's password.
+				Assert.True(manager.Authentificate("EXAMPLE\\jdoe", "Secret1"));
+				Assert.Equal(49, Assert.Throws<LdapException>(() => manager.Authentificate("jdoe", "wrong")).ErrorCode);
 			}
 		}
 
 		[Fact]
 		public void MembershipFollowsNestedAndPrimaryGroups()
 		{
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			var amy = ad.User("amy", "Smith\\, Amy", 1102).Set("primaryGroupID", "1300");
 			var bob = ad.User("bob", "Bob", 1103);
 			var east = ad.Group("SalesEast", 1202, amy);
@@ -59,7 +62,7 @@ namespace Calbetro.Platform.Directory.Tests
 		[Fact]
 		public void OnlyPeopleAreUsers()
 		{
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			ad.User("ws01$", "WS01", 1104).Set("objectCategory", "computer").Set("objectClass", "top", "user", "computer");
 			ad.User("gone", "Gone", 1105).Set("userAccountControl", "514");
 
@@ -75,7 +78,7 @@ namespace Calbetro.Platform.Directory.Tests
 		[Fact]
 		public void MainGroupsLimitGroupsNotUsers()
 		{
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			var jdoe = ad.User("jdoe", "John Doe", 1101);
 			var inner = ad.Group("Inner", 1202, jdoe);
 			var main = ad.Group("Sales (EU)", 1201, inner);

@@ -1,4 +1,6 @@
 using System;
+using System.DirectoryServices.Protocols;
+using System.IO;
 using System.Threading;
 using Xunit;
 
@@ -10,7 +12,7 @@ namespace Calbetro.Platform.Directory.Tests
 		[Fact]
 		public void FailedSearchGoesToOnErrorAndKeepsCache()
 		{
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			ad.User("jdoe", "John Doe", 1101);
 
 			using (var manager = ad.Connect())
@@ -19,20 +21,21 @@ namespace Calbetro.Platform.Directory.Tests
 				var cache = manager.Cache;
 				Exception reported = null;
 				manager.OnError += (s, e) => reported = (Exception)e.ExceptionObject;
-				ad.SearchFailure = new InvalidOperationException("server down");
+				// The directory goes away.
+				File.Delete(ad.Path);
 
 				manager.ForceSynchronization(true, false);
 
-				Assert.Equal("server down", reported.Message);
+				Assert.Equal(81, ((LdapException)reported).ErrorCode);
 				Assert.Same(cache, manager.Cache);
-				Assert.Throws<InvalidOperationException>(() => manager.UpdateDirectoryCache(false));
+				Assert.Throws<LdapException>(() => manager.UpdateDirectoryCache(false));
 			}
 		}
 
 		[Fact]
 		public void DeferredSyncRunsInBackground()
 		{
-			var ad = new DirectoryStandIn();
+			var ad = new DirectoryFile();
 			ad.User("jdoe", "John Doe", 1101);
 
 			using (var done = new ManualResetEventSlim())

@@ -11,18 +11,22 @@ namespace Calbetro.Platform.Web.Tests
     /// <summary>
     /// The platform server (027's exe) serving the site that 054's build lays out, over a database
     /// folder of its own: the built site (without its App_Data) is copied into a temp folder, the
-    /// admin account is made with -editAdminAccount, then the server runs on a port
-    /// of its own until the fixture is disposed.
+    /// admin account is made with -editAdminAccount, its password changed with -resetAdminAccount,
+    /// the sample data made with -createSampleData and a made-up serial tried with -addSerial (each
+    /// with the server stopped, as by hand), then the server runs on a port of its own until the
+    /// fixture is disposed.
     /// </summary>
     public sealed class SiteServer : IDisposable
     {
+        public const string FirstPassword = "Secret-0";
         public const string AdminPassword = "Secret-1";
+        public const string MadeUpSerial = "ABCDE-12345-FGHIJ-67890-KLMNO";
 
         private static readonly string binDir = Path.GetDirectoryName(typeof(SiteServer).Assembly.Location);
         private static readonly string builtSite = Path.GetFullPath(Path.Combine(binDir, "..", "..", "..", "..", "054_CalbetroPlatform", "bin", "Site"));
 
         private readonly string root = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid().ToString("N"));
-        private readonly Process server;
+        private Process server;
         private readonly System.Text.StringBuilder output = new System.Text.StringBuilder();
 
         public SiteServer()
@@ -54,11 +58,19 @@ namespace Calbetro.Platform.Web.Tests
             var serverDir = binDir;
             ServerDir = serverDir;
 
-            Assert(RunServer("-editAdminAccount admin " + AdminPassword + " admin@example.com \"" + db + "\" \"" + site + Path.DirectorySeparatorChar + "\"", 180000) == 0, "-editAdminAccount failed");
+            AclFile = Path.Combine(root, "urlacl");
+
+            Assert(RunServer("-editAdminAccount admin " + FirstPassword + " admin@example.com \"" + db + "\" \"" + site + Path.DirectorySeparatorChar + "\"", 180000) == 0, "-editAdminAccount failed");
+            Assert(RunServer("-resetAdminAccount " + AdminPassword, 180000) == 0, "-resetAdminAccount failed");
+            Assert(RunServer("-createSampleData", 180000) == 0, "-createSampleData failed");
+            int start;
+            lock (output) start = output.Length;
+            RunServer("-addSerial " + MadeUpSerial, 180000);
+            lock (output) AddSerialOutput = output.ToString(start, output.Length - start);
             server = StartServer(string.Empty);
             try
             {
-                WaitForPort();
+                WaitForPort(server);
             }
             catch
             {
@@ -73,16 +85,67 @@ namespace Calbetro.Platform.Web.Tests
 
         private string ServerDir { get; set; }
 
+        /// <summary>
+        /// The http.sys stand-in's reservations file of every run of the server.
+        /// </summary>
+        public string AclFile { get; private set; }
+
+        /// <summary>
+        /// What the run with -addSerial wrote.
+        /// </summary>
+        public string AddSerialOutput { get; private set; }
+
         public HttpClient Client()
         {
-            return new HttpClient(new HttpClientHandler { UseCookies = false }) { BaseAddress = Uri, Timeout = TimeSpan.FromMinutes(3) };
+            return new HttpClient(new HttpClientHandler { UseCookies = false, AllowAutoRedirect = false }) { BaseAddress = Uri, Timeout = TimeSpan.FromMinutes(3) };
+        }
+
+        /// <summary>
+        /// Stops the console run and runs the same exe as a service under mono-service (as the README
+        /// starts it) while serving runs; then ends the service as mono-service's usage says (kill of
+        /// the lock file's process) and starts the console run again. Answers whether the service ended.
+        /// </summary>
+        public bool AsService(Action serving)
+        {
+            server.Kill();
+            server.WaitForExit(10000);
+            server.Dispose();
+            var lockFile = Path.Combine(root, "service.lock");
+            var exe = Path.Combine(ServerDir, "Calbetro.Platform.Server.exe");
+            var stopped = false;
+            using (var service = Start("mono-service", string.Format("-l:\"{0}\" -d:\"{1}\" \"{2}\" -asservice", lockFile, ServerDir, exe)))
+            {
+                try
+                {
+                    WaitForPort(service);
+                    serving();
+                }
+                finally
+                {
+                    var pid = File.ReadAllText(lockFile).Trim();
+                    Run("kill", pid);
+                    for (var i = 0; i < 120 && !stopped; i++)
+                    {
+                        stopped = !System.IO.Directory.Exists("/proc/" + pid);
+                        Thread.Sleep(500);
+                    }
+                    server = StartServer(string.Empty);
+                    WaitForPort(server);
+                }
+            }
+            return stopped;
         }
 
         private Process StartServer(string arguments)
         {
             var mono = Type.GetType("Mono.Runtime") != null;
             var exe = Path.Combine(ServerDir, "Calbetro.Platform.Server.exe");
-            var info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + arguments : arguments)
+            return Start(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + arguments : arguments);
+        }
+
+        private Process Start(string file, string arguments)
+        {
+            var info = new ProcessStartInfo(file, arguments)
             {
                 UseShellExecute = false,
                 WorkingDirectory = ServerDir,
@@ -90,6 +153,7 @@ namespace Calbetro.Platform.Web.Tests
                 RedirectStandardError = true
             };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            info.EnvironmentVariables["HTTPAPI_URLACL_FILE"] = AclFile;
             var process = Process.Start(info);
             process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
             process.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
@@ -111,7 +175,7 @@ namespace Calbetro.Platform.Web.Tests
             }
         }
 
-        private void WaitForPort()
+        private void WaitForPort(Process process)
         {
             var deadline = DateTime.UtcNow.AddMinutes(1);
             while (true)
@@ -126,7 +190,7 @@ namespace Calbetro.Platform.Web.Tests
                 }
                 catch (System.Net.Sockets.SocketException)
                 {
-                    if (DateTime.UtcNow > deadline || server.HasExited)
+                    if (DateTime.UtcNow > deadline || (process == server && process.HasExited))
                         { var text = output.ToString(); throw new InvalidOperationException("The server did not start listening: " + text.Substring(System.Math.Max(0, text.Length - 3000))); }
                     Thread.Sleep(250);
                 }

@@ -28,11 +28,11 @@ namespace Calbetro.Platform.Web.Tests
             });
         }
 
-        private string Login()
+        private string Login(string password = SiteServer.AdminPassword)
         {
             using (var client = server.Client())
             {
-                var response = client.PostAsync("Login.asmx/Login", Credentials(SiteServer.AdminPassword)).Result;
+                var response = client.PostAsync("Login.asmx/Login", Credentials(password)).Result;
                 var body = response.Content.ReadAsStringAsync().Result;
                 Assert.True(response.StatusCode == HttpStatusCode.OK, body);
                 return XElement.Parse(body).Value;
@@ -85,6 +85,76 @@ namespace Calbetro.Platform.Web.Tests
                 var refused = Newtonsoft.Json.Linq.JArray.Parse(client.SendAsync(anonymous).Result.Content.ReadAsStringAsync().Result);
                 Assert.Equal("Calbetro.Platform.Core.UnauthorizedAccessException", (string)refused[1]["result"]["exceptionCode"]);
             }
+        }
+
+        [Fact]
+        public void ResetAdminAccountReplacesThePasswordThatEditAdminAccountSet()
+        {
+            Assert.Equal(string.Empty, Login(SiteServer.FirstPassword));
+            Assert.NotEqual(string.Empty, Login(SiteServer.AdminPassword));
+        }
+
+        [Fact]
+        public void SampleDataIsReturnedByADatasetQuery()
+        {
+            const string query = "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority > 1\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]";
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, "router.asmx") { Content = new StringContent(query, Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + Login());
+                var answer = Newtonsoft.Json.Linq.JArray.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+                var items = answer[0]["result"]["data"]["items"];
+                Assert.True(items != null, answer.ToString());
+                Assert.Equal(new[] { "Plan the launch" }, System.Linq.Enumerable.Select(items, item => (string)item["title"]));
+            }
+        }
+
+        [Fact]
+        public void AddSerialRefusesAMadeUpSerial()
+        {
+            Assert.Contains("InvalidSerialException", server.AddSerialOutput);
+        }
+
+        [Fact]
+        public void SiteRootRendersTheLoginPageWhichLogsIn()
+        {
+            using (var client = server.Client())
+            {
+                var page = client.GetAsync("").Result;
+                var html = page.Content.ReadAsStringAsync().Result;
+                Assert.Equal(HttpStatusCode.OK, page.StatusCode);
+                Assert.Contains("action=\"/Login.aspx\"", html);
+                Assert.Contains("GetPublicKey.ashx", html);
+
+                // The password field holds what the page's script encrypts; a text that is no encrypted block is taken as it is.
+                System.Func<string, HttpResponseMessage> post = password =>
+                {
+                    var form = new System.Collections.Generic.Dictionary<string, string>
+                    {
+                        { "username", "admin" }, { "encryptedPassword", password }, { "url", "" }, { "LoginButton", "Login" }
+                    };
+                    foreach (var hidden in new[] { "__VIEWSTATE", "__EVENTVALIDATION" })
+                        form[hidden] = System.Text.RegularExpressions.Regex.Match(html, "id=\"" + hidden + "\" value=\"([^\"]*)\"").Groups[1].Value;
+                    return client.PostAsync("Login.aspx", new FormUrlEncodedContent(form)).Result;
+                };
+                var loggedIn = post(SiteServer.AdminPassword);
+                Assert.Equal(HttpStatusCode.Found, loggedIn.StatusCode);
+                Assert.Contains(loggedIn.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith("SessionId="));
+                Assert.Equal("/Login.aspx?failed=true&url=", post("wrong").Headers.Location.OriginalString);
+            }
+        }
+
+        [Fact]
+        public void AsServiceUnderMonoServiceServesTheSameSiteAndReservesItsAddress()
+        {
+            var stopped = server.AsService(() =>
+            {
+                Assert.NotEqual(string.Empty, Login());
+                using (var client = server.Client())
+                    Assert.Equal(HttpStatusCode.NotFound, client.GetAsync("no/such/page").Result.StatusCode);
+            });
+            Assert.True(stopped);
+            Assert.Contains(server.Uri.ToString(), System.IO.File.ReadAllText(server.AclFile));
         }
 
         [Fact]

@@ -31,7 +31,9 @@ namespace Calbetro.Platform.Server {
             }
         }
 
-        private void Page_Load(object sender, EventArgs e) {
+        // Protected, so that the page's automatic event wiring, which looks for Page_Load on the page's
+        // compiled type, finds this one and not only the base page's.
+        protected new void Page_Load(object sender, EventArgs e) {
             // Postback click events fire after Load, so handlers attached here on every request
             // still run.
             LoginButton.Click += new EventHandler(Login);

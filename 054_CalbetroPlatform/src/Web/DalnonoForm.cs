@@ -267,6 +267,45 @@ namespace Calbetro.Platform.Web
         /// A drop-down whose items carry more than text and value (their own select-item types,
         /// such as SkillSelectListItem), rendered with the RichDropDownList editor template.
         /// </summary>
+        /// <summary>
+        /// An editor of a field whose access the model's privileges give (keyed by the field's
+        /// name): a disabled field is read-only, with the reason in "disabledText".
+        /// </summary>
+        public MvcHtmlString EditorForSecurity<TProperty>(Expression<Func<TModel, TProperty>> expression,
+                                                          Models.People.PrivelegesModel privileges,
+                                                          object additionalConfig = null,
+                                                          string templateName = null)
+        {
+            return EditorFor(expression, templateName, WithSecurity(expression, privileges, new RouteValueDictionary(additionalConfig)));
+        }
+
+        /// <summary>
+        /// DropDownListFor of a field whose access the model's privileges give, as EditorForSecurity.
+        /// </summary>
+        public MvcHtmlString DropDownListForSecurity<TProperty>(Expression<Func<TModel, TProperty>> expression,
+                                                                Models.People.PrivelegesModel privileges,
+                                                                IEnumerable<SelectListItem> selectList,
+                                                                string optionLabel,
+                                                                object additionalConfig = null)
+        {
+            var config = WithSecurity(expression, privileges, new RouteValueDictionary(additionalConfig));
+            TryExtendWith(config, "selectList", selectList);
+            TryExtendWith(config, "optionLabel", optionLabel);
+            return EditorFor(expression, "DropDownList", config);
+        }
+
+        private static RouteValueDictionary WithSecurity<TProperty>(Expression<Func<TModel, TProperty>> expression, Models.People.PrivelegesModel privileges, RouteValueDictionary config)
+        {
+            Models.People.PropertySecurity security;
+            if (privileges != null && privileges.Securities != null
+                && privileges.Securities.TryGetValue(ExpressionHelper.GetExpressionText(expression), out security))
+            {
+                config[DalnonoFormConfigKeys.Readonly] = security.IsDisabled;
+                TryExtendWith(config, "disabledText", security.DisabledText);
+            }
+            return config;
+        }
+
         public MvcHtmlString RichDropDownListFor<TProperty>(Expression<Func<TModel, TProperty>> expression,
                                                             IEnumerable<SelectListItem> selectList,
                                                             string optionLabel,

@@ -58,7 +58,16 @@ namespace Calbetro.Platform.Web
 
         private static bool IsExtension(Type type)
         {
-            return type != null && type.IsClass && !type.IsAbstract && typeof(WebExtension).IsAssignableFrom(type) && type.GetConstructor(Type.EmptyTypes) != null;
+            try
+            {
+                return type != null && type.IsClass && !type.IsAbstract && typeof(WebExtension).IsAssignableFrom(type) && type.GetConstructor(Type.EmptyTypes) != null;
+            }
+            catch (TypeLoadException)
+            {
+                // Mono offers such a partly loaded assembly's types, but one whose fields need a
+                // missing assembly fails when it is examined: it is no extension.
+                return false;
+            }
         }
 
         private static IEnumerable<Type> GetTypes(Assembly assembly)

@@ -191,17 +191,17 @@ namespace Calbetro.Project.Web.Controllers
                 ProjectProjectSummary summary = ProjectApp.ProjectManager.GetProjectSummary(context, info.id);
                 var model = new ProjectInfoModel
                 {
-                    Id = info.id,
-                    Name = summary.name,
-                    ManagerId = summary.manager,
-                    StatusId = summary.status,
-                    ManagerName = info.managerName,
-                    StatusName = summary.status == "dalnono.project.active" ? StatusResources.Active : StatusResources.Archived,
-                    StartDate = summary.startDate,
-                    EndDate = summary.endDate,
-                    IsOwn = summary.manager == accountId,
-                    ExpectedEnd = summary.expectedEndDate,
-                    Progress = summary.completedTaskCount.HasValue && summary.totalTaskCount != 0 ? summary.completedTaskCount.Value * 100 / summary.totalTaskCount.Value : 0,
+                    id = info.id,
+                    name = summary.name,
+                    managerId = summary.manager,
+                    statusId = summary.status,
+                    managerName = info.managerName,
+                    statusName = summary.status == "dalnono.project.active" ? StatusResources.Active : StatusResources.Archived,
+                    startDate = summary.startDate,
+                    endDate = summary.endDate,
+                    isOwn = summary.manager == accountId,
+                    expectedEnd = summary.expectedEndDate,
+                    progress = summary.completedTaskCount.HasValue && summary.totalTaskCount != 0 ? summary.completedTaskCount.Value * 100 / summary.totalTaskCount.Value : 0,
                 };
                 result.Add(model);
             }

@@ -103,7 +103,7 @@ namespace Calbetro.Project.Web.Controllers
                 {
                     // A missing entry or an entry of another type gives null here instead of
                     // throwing.
-                    prjModel.Imported = new ImportedProject(temp as Core.ProjectModel.Task[]);
+                    prjModel.Imported = new Models.ImportedProject(temp as Core.ProjectModel.Task[]);
                 }
                 TempData.Remove("works");
                 prjModel.ActiveAllocatedUsersCount = Core.Application.Instance.ProjectManager.GetActiveAllocatedUsersForProject(ctx, projectId).Count();
@@ -124,7 +124,7 @@ namespace Calbetro.Project.Web.Controllers
             {
                 // A null or empty projectId matches every project. An unknown id gives an empty
                 // array, not an error.
-                var projects = app.ProjectManager.ListCachedProjects(context).Where(p => string.IsNullOrEmpty(projectId) || p.Id == projectId)
+                var projects = app.ProjectManager.ListCachedProjects(context, null).Where(p => string.IsNullOrEmpty(projectId) || p.Id == projectId)
                                   .Select(p => app.ProjectManager.GetProjectSummary(context, p.Id)).ToArray();
 
                 return JsonSuccess(projects);
@@ -383,14 +383,14 @@ namespace Calbetro.Project.Web.Controllers
                        {PrototypeManager.Names.Title.LocalName, ExampleProjectsResources.FirstTask},
                        {UserTaskManager.Names.TaskAssignee.LocalName, ctx.AccountId.ToClientString()},
                        {UserTaskManager.Names.TaskRemainingWork.LocalName, TimeSpan.FromHours(50)}
-                   });
+                   }, null);
                 Core.Application.Instance.ProjectManager.CreateProjectTask(ctx, new Dictionary<string, object>
                    {
                        {ContainerEditor.Names.Container.LocalName, tenant2.id},
                        {PrototypeManager.Names.Title.LocalName, ExampleProjectsResources.SecondTask},
                        {UserTaskManager.Names.TaskAssignee.LocalName, ctx.AccountId.ToClientString()},
                        {UserTaskManager.Names.TaskRemainingWork.LocalName, TimeSpan.FromHours(80)}
-                   });
+                   }, null);
                 ctx.Commit();
                 // Navigation entries are built after the commit, so they refer to projects that
                 // are already stored.

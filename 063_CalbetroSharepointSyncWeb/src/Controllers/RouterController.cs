@@ -10,7 +10,7 @@ namespace Calbetro.SharepointSync.Web.Controllers
         {
             // The P3P compact policy header lets browsers that enforce P3P, notably older Internet
             // Explorer, keep cookies when this page is loaded inside another site's frame.
-            HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
+            System.Web.HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
             return View();
         }
     }

@@ -13,7 +13,7 @@ namespace Calbetro.SharepointSync.Web.Controllers
     {
         public ActionResult Login()
         {
-			HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
+			System.Web.HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
 			// The RSA key cookie is set on the GET so the login form can encrypt the password
 			// before posting it back.
 			AuthenticationModule.SetRsaKey(Request.Cookies, Response.AppendCookie);
@@ -27,7 +27,7 @@ namespace Calbetro.SharepointSync.Web.Controllers
         /// </summary>
         private static bool CustomLogin(string username, string password, string returnUrl, bool shortSession)
         {
-            var response = HttpContext.Current.Response;
+            var response = System.Web.HttpContext.Current.Response;
             try
             {
                 var session = Api.Login(username, password);
@@ -49,7 +49,7 @@ namespace Calbetro.SharepointSync.Web.Controllers
             {
                 // Login exceptions are logged at Info level and treated as an ordinary failed
                 // login.
-                Log.Instance.Info(ex.Message, ex);
+                Platform.Web.Log.Instance.Info(ex.Message, ex);
             }
             return false;
         }
@@ -59,7 +59,7 @@ namespace Calbetro.SharepointSync.Web.Controllers
 	    [AllowAnonymous]
         public ActionResult Login(ExternalLoginModel model)
         {
-			HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
+			System.Web.HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
 			// The key cookie is set again before any decrypt or view render, so a redisplayed form
 			// still has a key to encrypt with.
 			AuthenticationModule.SetRsaKey(Request.Cookies, Response.AppendCookie);
@@ -83,7 +83,7 @@ namespace Calbetro.SharepointSync.Web.Controllers
                     }
                     catch (Exception ex)
                     {
-                        Log.Instance.Error(ex.Message, ex);
+                        Platform.Web.Log.Instance.Error(ex.Message, ex);
                         AuthenticationModule.LoginFailed(Request, Response.Redirect, model.url);
                         return View();
                     }
@@ -109,7 +109,7 @@ namespace Calbetro.SharepointSync.Web.Controllers
 		[HttpGet]
 		public ActionResult Message()
 		{
-			HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
+			System.Web.HttpContext.Current.Response.AddHeader("p3p", "CP=\"IDC DSP COR ADM DEVi TAIi PSA PSD IVAi IVDi CONi HIS OUR IND CNT\"");
 			return View();
 		}
     }

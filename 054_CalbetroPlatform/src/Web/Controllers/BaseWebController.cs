@@ -41,6 +41,18 @@ namespace Calbetro.Platform.Web.Controllers
             return new ClientJsonResult(successResult);
         }
 
+        /// <summary>
+        /// The value wrapped as JsonSuccess does; with restrictGet a GET request is refused, as a
+        /// JsonResult that denies GET refuses it. privateMember is false for every caller: the
+        /// client serializer writes public members only.
+        /// </summary>
+        public JsonResult JsonSuccess(object toWrap, bool privateMember, bool restrictGet)
+        {
+            if (restrictGet && string.Equals(Request.HttpMethod, "GET", System.StringComparison.OrdinalIgnoreCase))
+                throw new System.InvalidOperationException("This JSON answer is not given to a GET request.");
+            return JsonSuccess(toWrap);
+        }
+
         protected static RequestContext CreateConfigQueryContext()
         {
             return Application.Instance.CreateQueryContext(new ModelId("dalnono.data.configurationModel", 0));

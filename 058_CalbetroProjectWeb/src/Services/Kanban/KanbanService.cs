@@ -52,7 +52,7 @@ namespace Calbetro.Project.Web.Services.Kanban
                                      taskId = task.Id,
                                      needAttention = false,
                                      kanbanId = task.ProjectId,
-                                     complete = task.Status == Core.ProjectModel.Task.TaskStatus.V_complete,
+                                     complete = task.Status == Core.ProjectModel.Task.TaskStatus.Completed,
                                      forToday = task.ScheduledStartDate.HasValue && task.ScheduledStartDate.Value.Date == DateTime.Now.Date
                                  };
 

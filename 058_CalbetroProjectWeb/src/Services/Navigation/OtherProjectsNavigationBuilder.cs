@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Calbetro.Platform.Core.Infrastructure;
-using Calbetro.Project.Web.Services.AppModel;
 using Calbetro.Project.Web.Text.Dalnono.Project.Common.TopNavigation.Projects;
 
 namespace Calbetro.Project.Web.Services.Navigation

@@ -207,7 +207,7 @@ namespace Calbetro.Project.Web.Services.Navigation
                 }
             };
 
-            if (projectContext.State != Core.ProjectModel.Project.ProjectStatus.V_planning)
+            if (projectContext.State != Core.ProjectModel.Project.ProjectStatus.Planning)
             {
                 result.Insert(2, new BaseNavigationElement
                 {

@@ -1,7 +1,6 @@
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Infrastructure;
 using Calbetro.Project.Core;
-using Calbetro.Project.Web.Text.Dalnono.Platform.Ui.Navigation.TopNavigation.Reports;
 using Calbetro.Project.Web.Text.Dalnono.Project.Common.TopNavigation.Reports;
 using System.Collections.Generic;
 using System.Linq;

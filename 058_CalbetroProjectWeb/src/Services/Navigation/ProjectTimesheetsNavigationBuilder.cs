@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Infrastructure;
 using Calbetro.Project.Core;
-using Calbetro.Project.Web.Text.Dalnono.Project.Common.TopNavigation;
 using Calbetro.Project.Web.Text.Dalnono.Project.Common.TopNavigation.Timesheets;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Web.Models.People;
 using Calbetro.Project.Core;
-using Calbetro.Project.Core.Models.ActivityData;
 using Calbetro.Project.Web.Models.ResourceAllocation;
 
 namespace Calbetro.Project.Web.Services.WorkloadService

@@ -73,6 +73,23 @@ namespace Calbetro.Platform.Core
             return Id != null && context.Model.HasFact(Id, Names.Account.MemberOfGroup, Names.Account.UserManagementGroup);
         }
 
+        /// <summary>
+        /// A member of the collaborators' group: such an account works in the projects it is invited
+        /// to, without inviting others or seeing reports.
+        /// </summary>
+        public bool IsCollaborator(RequestContext context)
+        {
+            return Id != null && context.Model.HasFact(Id, Names.Account.MemberOfGroup, Names.Account.Collaborators);
+        }
+
+        /// <summary>
+        /// A member of the restricted users' group.
+        /// </summary>
+        public bool IsRestrictedUser(RequestContext context)
+        {
+            return Id != null && context.Model.HasFact(Id, Names.Account.MemberOfGroup, Names.Account.RestrictedUsers);
+        }
+
         public bool IsSystemAdmin
         {
             get

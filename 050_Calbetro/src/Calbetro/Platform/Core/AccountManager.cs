@@ -157,6 +157,14 @@ namespace Calbetro.Platform.Core
             return account;
         }
 
+        /// <summary>
+        /// The full name of the account with this id (null when no id is given).
+        /// </summary>
+        public string GetAccountFullName(RequestContext context, string accountId)
+        {
+            return string.IsNullOrEmpty(accountId) ? null : GetAccount(context, accountId).fullName;
+        }
+
         internal bool FindAccountById(RequestContext context, QName user)
         {
             return context.Axioms.HasFact(user, Logics.Names.Common.A, Names.Account.AccountClass);

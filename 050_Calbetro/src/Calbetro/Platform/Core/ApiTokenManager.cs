@@ -70,7 +70,7 @@ namespace Calbetro.Platform.Core
             model.AddFact(id, Names.ApiToken.ApiTokenSecret, token.Secret);
             model.AddFact(id, Names.ApiToken.ApiTokenCreator, userId);
             model.AddFact(id, Names.ApiToken.ApiTokenCreationDate, token.CreationDate);
-            model.AddFact(id, Names.ApiToken.ApiTokenExpirationDate, token.ExpirationDate);
+            model.AddFact(id, Names.ApiToken.ApiTokenExpirationDate, token.ExpirationDate.ToUniversalTime());
             model.AddFact(id, Names.ApiToken.ApiTokenImpersonationType, this.GetImpersonationType(token.ImpersonationType));
 
             foreach (InstanceData owner in token.Owner)

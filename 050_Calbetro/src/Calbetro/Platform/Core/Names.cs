@@ -196,6 +196,9 @@ namespace Calbetro.Platform.Core
             /// properties near it.
             /// </summary>
             public static readonly QName UserManagementGroup = GroupRoot.CreateName("UserManagementGroup");
+            // The groups of the collaborator and restricted-user roles (Account.IsCollaborator/IsRestrictedUser).
+            public static readonly QName Collaborators = GroupRoot.CreateName("Collaborators");
+            public static readonly QName RestrictedUsers = GroupRoot.CreateName("RestrictedUsers");
             public static readonly QName SystemAccount = Root.CreateName("systemAccount");
             public static readonly QName Admin = Root.CreateName("admin");
 

@@ -138,13 +138,17 @@ namespace Calbetro.Platform.Core
             DeleteObsoleteStreams = 1 << 5,
             DisposeModel = 1 << 6,
             NoTransactionHandler = 1 << 7,
+            // Flags the project site (058) sets on its writes; nothing in the core reads them.
+            ExecuteBusinessProcesses = 1 << 8,
+            FillReadOnlyProperties = 1 << 9,
             // Another name of Default that the extensions and the site use.
             None = Default,
             // Other names the site uses: a history query, no security check, a write that logs
             // its changes into history.
             HistorySessionMustBeStarted = QueryHistory,
             DisableSecurityVerification = NoSecurityCheck,
-            WriteModificationLog = WriteHistory
+            WriteModificationLog = WriteHistory,
+            AutoAudit = WriteHistory
         }
 
         public struct StreamInfo

@@ -34,9 +34,11 @@ namespace Calbetro.Platform.Core
         foreach (var timeZoneMapping in timeZoneMappings)
         {
           var windows = timeZoneMapping.Attribute("windows").Value;
-          var olson = timeZoneMapping.Attribute("olson").Value;
-          OlsonWindowsTimes[olson.ToLower()] = windows;
-          WindowsOlsonTimes[windows] = olson.ToLower();
+          // The attribute lists the zone's Olson ids, its main one first.
+          var olsons = timeZoneMapping.Attribute("olson").Value.Split(' ');
+          foreach (var olson in olsons)
+            OlsonWindowsTimes[olson.ToLower()] = windows;
+          WindowsOlsonTimes[windows] = olsons[0].ToLower();
         }
       }
     }

@@ -27,12 +27,25 @@ namespace Calbetro.Platform.Web.Models.People
     public class PrivelegesModel
     {
         public Dictionary<string, PropertySecurity> Securities { get; protected set; }
+
+        /// <summary>
+        /// The security of the field of this name.
+        /// </summary>
+        public PropertySecurity this[string name]
+        {
+            get { return Securities[name]; }
+        }
     }
 
+    /// <summary>
+    /// One field's access: disabled (with the reason shown), visible, and whether it is rendered at all.
+    /// </summary>
     public class PropertySecurity
     {
         public bool IsDisabled { get; set; }
         public string DisabledText { get; set; }
+        public bool IsVisible { get; set; }
+        public bool IsRender { get; set; }
     }
 
     /// <summary>

@@ -11,19 +11,19 @@ using Calbetro.Platform.Web.Text.Dalnono.Project.Common.TopNavigation.Reports;
 namespace Calbetro.Platform.Web.Services.Navigation
 {
 	[Export]
-	public class NavigationService
+	public class ApplicationConfigurationService
 	{
 		[ImportMany]
 		public IEnumerable<INavigationModelBuilder> NavigationModelBuilders { get; set; }
 
-		public GlobalNavigationModel GetNavigationModel(System.Web.Routing.RequestContext reqContext)
+		public ApplicationConfigurationModel GetConfigurationModel(System.Web.Routing.RequestContext reqContext)
 		{
 			var app = Core.Application.Instance;
 			// The query context is disposed when this block exits, so builders must not keep it
 			// beyond BuildupNavigation.
 			using (RequestContext context = app.CreateQueryContext(Core.RequestContext.RequestOptions.None))
 			{
-				var model = new GlobalNavigationModel();
+				var model = new ApplicationConfigurationModel();
 				NavPrivilegesContainer priv = GetUserNavPriviledges(context);
 
 				// Builders run in ascending Order, so a builder can rely on whatever earlier
@@ -361,7 +361,7 @@ namespace Calbetro.Platform.Web.Services.Navigation
         protected override void BuildMainPart(HierarchicalNavigationElement elem, NavPrivilege priviledge, object context)
         {
             elem.Id = "Profile";
-            elem.Name = ProfileResources.Name;
+            elem.Name = Text.Dalnono.Project.Common.TopNavigation.Profile.ProfileResources.Name;
             elem.FullLink = "Profile";
             elem.ItemCls = "profile";
             // The Profile element is built hidden, so it is reached through its ItemCls styling
@@ -376,8 +376,8 @@ namespace Calbetro.Platform.Web.Services.Navigation
                 new BaseNavigationElement
                 {
                     Id = "ProfileProfile",
-                    Name = ProfileResources.Name,
-                    Tip = ProfileResources.Tip,
+                    Name = Text.Dalnono.Project.Common.TopNavigation.Profile.ProfileResources.Name,
+                    Tip = Text.Dalnono.Project.Common.TopNavigation.Profile.ProfileResources.Tip,
                     FullLink = "Profile/Profile"
                 },
                 new BaseNavigationElement

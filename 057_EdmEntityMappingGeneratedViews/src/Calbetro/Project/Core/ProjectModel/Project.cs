@@ -25,7 +25,13 @@ namespace Calbetro.Project.Core.ProjectModel
             /// <summary>
             ///     Архивный проект.
             /// </summary>
-            Archived
+            Archived,
+
+            /// <summary>
+            ///     A project still being planned (the project site hides its overview then); no
+            ///     project status of the data maps to it.
+            /// </summary>
+            Planning
         }
 
         #region Properties

@@ -105,13 +105,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			var typeName = entityType.Name;
 			var methodName = string.Format("On{0}Modified", typeName);
 			var method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic);
-			if (method == null && entityType.BaseType != null)
+			if (method == null && entityType.BaseType != null && entityType.BaseType != typeof(object))
 			{
 				typeName = entityType.BaseType.Name;
 				methodName = string.Format("On{0}Modified", typeName);
 				method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic);
 			}
-			method.Invoke(this, new[] { entity, state, postHandler });
+			// An entity class without modify events (its set was added without them) raises none.
+			if (method != null)
+				method.Invoke(this, new[] { entity, state, postHandler });
 		}
 		protected void OnAccountAccountModified(AccountAccount entity, EntityState state, bool postHandler)
 		{

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Calbetro.Platform.Core;
+using Xunit;
+using static Calbetro.Platform.Core.Tests.CoreHost;
+
+namespace Calbetro.Platform.Core.Tests
+{
+    /// <summary>Jobs: accounts and groups are created, joined and read back through Api.Call; a login is taken once.</summary>
+    public class AccountsTests : IClassFixture<AccountsTests.Core>
+    {
+        /// <summary>One core start for the group, with the admin logged in.</summary>
+        public sealed class Core : IDisposable
+        {
+            public Core()
+            {
+                Start(NewFolder());
+                EditAdmin(AdminPassword);
+                LogIn("admin", AdminPassword);
+            }
+
+            public void Dispose()
+            {
+                Stop();
+            }
+        }
+
+        private static string CreateAccount(string username, string password, params string[] groups)
+        {
+            return (string)SystemCall("Core", "Account", "Create", null, new Dictionary<string, object>
+            {
+                { "username", username },
+                { "password", Application.Instance.CryptManagerAsym.Encrypt(password) },
+                { "userGroupMembership", groups }
+            });
+        }
+
+        private static string CreateGroup(string name)
+        {
+            return (string)SystemCall("Core", "Group", "Create", null, new Dictionary<string, object> { { "groupName", name } });
+        }
+
+        private static string[] Ids(IDictionary<string, object> values, string key)
+        {
+            return ((IEnumerable<object>)values[key]).Cast<string>().OrderBy(id => id).ToArray();
+        }
+
+        private static string[] ListIds(object rows)
+        {
+            return ((IEnumerable<object>)rows).Cast<IDictionary<string, object>>().Select(row => (string)row["id"]).ToArray();
+        }
+
+        [Fact]
+        public void AUserCreatedInAGroupIsReadBackWithItAndLogsIn()
+        {
+            var group = CreateGroup("Developers");
+            var bob = CreateAccount("bob", "Bob-pass1", group);
+
+            var account = (IDictionary<string, object>)Call("Core", "Account", "Get", bob);
+            Assert.Equal("bob", account["username"]);
+            Assert.Contains(group, Ids(account, "userGroupMembership"));
+            var read = (IDictionary<string, object>)Call("Core", "Group", "Get", group);
+            Assert.Equal("Developers", read["groupName"]);
+            Assert.Equal(new[] { bob }, Ids(read, "groupUsers"));
+            Assert.True(Api.Login("bob", "Bob-pass1").IsAuthenticated);
+            Assert.Contains(bob, ListIds(Call("Core", "Account", "List")));
+            Assert.Contains(group, ListIds(Call("Core", "Group", "List")));
+        }
+
+        [Fact]
+        public void EditingAGroupsUsersAddsAndRemovesMembers()
+        {
+            var group = CreateGroup("Testers");
+            var ann = CreateAccount("ann", "Ann-pass1");
+            var carl = CreateAccount("carl", "Carl-pass1");
+
+            SystemCall("Core", "Group", "Edit", group, new Dictionary<string, object> { { "groupUsers", new[] { ann, carl } } });
+            Assert.Equal(new[] { ann, carl }.OrderBy(id => id), Ids((IDictionary<string, object>)Call("Core", "Group", "Get", group), "groupUsers"));
+
+            SystemCall("Core", "Group", "Edit", group, new Dictionary<string, object> { { "groupUsers", new[] { carl } } });
+            Assert.Equal(new[] { carl }, Ids((IDictionary<string, object>)Call("Core", "Group", "Get", group), "groupUsers"));
+            Assert.DoesNotContain(group, Ids((IDictionary<string, object>)Call("Core", "Account", "Get", ann), "userGroupMembership"));
+        }
+
+        [Fact]
+        public void ASubGroupIsReadBackAndNoGroupBecomesItsOwnAncestor()
+        {
+            var parent = CreateGroup("Staff");
+            var child = (string)SystemCall("Core", "Group", "Create", null, new Dictionary<string, object> { { "groupName", "Interns" }, { "groupParents", new[] { parent } } });
+
+            Assert.Equal(new[] { child }, Ids((IDictionary<string, object>)Call("Core", "Group", "Get", parent), "subGroups"));
+            Assert.Equal(new[] { parent }, Ids((IDictionary<string, object>)Call("Core", "Group", "Get", child), "groupParents"));
+            Refused("RecursiveGroupDetected", () => SystemCall("Core", "Group", "Edit", parent, new Dictionary<string, object> { { "groupParents", new[] { child } } }));
+            Assert.Empty(Ids((IDictionary<string, object>)Call("Core", "Group", "Get", parent), "groupParents"));
+        }
+
+        [Fact]
+        public void ALoginThatIsTakenIsRefusedWhateverItsCase()
+        {
+            CreateAccount("dave", "Dave-pass1");
+            Refused("AccountUsernameAlreadyExistsException", () => CreateAccount("DAVE", "Dave-pass2"));
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Calbetro.Platform.Core;
+using Xunit;
+using static Calbetro.Platform.Core.Tests.CoreHost;
+
+namespace Calbetro.Platform.Core.Tests
+{
+    /// <summary>
+    /// Jobs: data and reports (queries in the expression language, datasets), full-text search and import,
+    /// over the sample data's tasks ("Plan the launch", priority 2; "Write the announcement", priority 1).
+    /// </summary>
+    public class DataReportsTests : IClassFixture<DataReportsTests.Core>
+    {
+        /// <summary>One core start for the group: the admin logged in, the sample data made.</summary>
+        public sealed class Core : IDisposable
+        {
+            public Core()
+            {
+                Start(NewFolder());
+                EditAdmin(AdminPassword);
+                LogIn("admin", AdminPassword);
+                Application.Instance.CreateSampleData();
+            }
+
+            public void Dispose()
+            {
+                Stop();
+            }
+        }
+
+        private static string[] Titles(object rows)
+        {
+            return ((IEnumerable<object>)rows).Cast<IDictionary<string, object>>().Select(r => (string)r["title"]).ToArray();
+        }
+
+        [Fact]
+        public void AQueryInTheExpressionLanguageReturnsTheItemsItSelects()
+        {
+            var id = (string)SystemCall("Core", "Query", "Create", null, new Dictionary<string, object>
+            {
+                { "name", "Launch" }, { "rule", "$title == \"Plan the launch\"" }
+            });
+
+            Assert.Equal(new[] { "Plan the launch" }, Titles(Call("Core", "Query", "ListInstances", id, new Dictionary<string, object>())));
+            Assert.Contains(id, ((IEnumerable<object>)Call("Core", "Query", "ListQueries")).Cast<IDictionary<string, object>>().Select(q => (string)q["id"]));
+            // A query needs a rule, and its rule must parse.
+            Refused("PlatformException", () => SystemCall("Core", "Query", "Create", null, new Dictionary<string, object> { { "name", "Empty" } }));
+            Refused("InvalidExpressionException", () => SystemCall("Core", "Query", "Create", null, new Dictionary<string, object> { { "rule", "$title ==" } }));
+        }
+
+        [Fact]
+        public void ADatasetOverTasksReturnsThoseItsExpressionSelects()
+        {
+            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent tasks\",\"Expression\":\"$priority > 1\"}");
+
+            var data = (IDictionary<string, object>)Call("Core", "DataSet", "GetData", new Dictionary<string, object> { { "id", id } });
+            Assert.Equal(new[] { "Plan the launch" }, Titles(data["items"]));
+            Assert.Equal("Urgent tasks", ((IDictionary<string, object>)data["config"])["name"]);
+            // A configuration run as it is, in the user's session (a read: no licence needed).
+            var run = (IDictionary<string, object>)Call("Core", "DataSet", "ExecuteQuery", "{\"Name\":\"Announcements\",\"Expression\":\"$title == \\\"Write the announcement\\\"\"}", new Dictionary<string, object>());
+            Assert.Equal(new[] { "Write the announcement" }, Titles(run["items"]));
+            Refused("ObjectNotFoundException", () => Call("Core", "DataSet", "GetData", new Dictionary<string, object> { { "id", "dataset.999" } }));
+        }
+
+        [Fact]
+        public void ADashboardWithAWidgetIsSavedAndReadAndAReportOverADatasetRuns()
+        {
+            var dataset = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent\",\"Expression\":\"$priority > 1\"}");
+            var view = new Dictionary<string, object> { { "sourceDataset", dataset } };
+            SystemCall("Core", "Dashboard", "Create", "board", new Dictionary<string, object>
+            {
+                { "name", "My board" },
+                { "widget", new object[] { new Dictionary<string, object> { { "name", "Urgent" }, { "dataView", view } } } }
+            });
+
+            var board = (IDictionary<string, object>)Call("Core", "Dashboard", "Get", "board");
+            var widget = (IDictionary<string, object>)((IEnumerable<object>)board["widget"]).Single();
+            Assert.Equal("My board", board["name"]);
+            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)Call("Core", "Dashboard", "GetWidgetData", (string)widget["id"]))["items"]));
+
+            var report = (string)SystemCall("Core", "Report", "Create", new Dictionary<string, object> { { "name", "Urgent report" }, { "dataView", view } });
+            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)Call("Core", "Report", "Execute", report))["items"]));
+            // A widget or report needs a source data set.
+            Refused("DashboardDatasetNotFoundException", () => SystemCall("Core", "Report", "Create", new Dictionary<string, object> { { "dataView", new Dictionary<string, object>() } }));
+        }
+
+        [Fact]
+        public void FullTextSearchFindsATaskByAWordOfItsTitleAfterTheIndexWorkerRanAndAfterARebuild()
+        {
+            // As the host does at start: the index is new, so its worker indexes what is there.
+            Api.FullTextIndexSwitch(true);
+            Api.FullTextIndexWaitChanges();
+            Assert.Equal(new[] { "Plan the launch" }, Titles(Call("Core", "Search", "FullTextSearch", "launch")));
+            Assert.Empty(Titles(Call("Core", "Search", "FullTextSearch", "nothingsuch") ?? new object[0]));
+
+            SystemCall("Core", "Search", "Rebuild");
+            Api.FullTextIndexWaitChanges();
+            Assert.Equal(new[] { "Write the announcement" }, Titles(Call("Core", "Search", "FullTextSearch", "announcement")));
+        }
+
+        [Fact]
+        public void ASmallCsvOfTasksIsImportedIntoATaskContainer()
+        {
+            // The file as the upload handler leaves it: named by its upload id in the upload folder.
+            var upload = Guid.NewGuid().ToString();
+            System.IO.File.WriteAllText(System.IO.Path.Combine(WebConfiguration.UploadDir, upload), "Title\nBook the venue\nOrder the banners\n");
+            var parameters = new Dictionary<string, object>
+            {
+                { "uploadId", upload }, { "targetContainer", "taskContainer.1" },
+                { "fields", new object[] { new Dictionary<string, object> { { "fieldIndex", 0 }, { "targetProperty", "title" } } } }
+            };
+
+            Assert.Equal("Title", ((IEnumerable<object>)Call("Core", "CsvImport", "GetFields", parameters)).Cast<IDictionary<string, object>>().Single()["FieldName"]);
+            Assert.Equal(0, ((IDictionary<string, object>)Call("Core", "CsvImport", "TestImport", parameters))["Created"]);
+            Assert.Equal(2, ((IDictionary<string, object>)SystemCall("Core", "CsvImport", "ExecuteImport", parameters))["Created"]);
+            var query = (string)SystemCall("Core", "Query", "Create", null, new Dictionary<string, object> { { "rule", "$title == \"Order the banners\"" } });
+            Assert.Single(Titles(Call("Core", "Query", "ListInstances", query, new Dictionary<string, object>())));
+
+            // Only a container can take the rows.
+            parameters["targetContainer"] = "nosuch";
+            Refused("InvalidOperationException", () => SystemCall("Core", "CsvImport", "ExecuteImport", parameters));
+        }
+    }
+}
