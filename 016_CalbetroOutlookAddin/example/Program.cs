@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
+using Calbetro.OutlookAddin.UI.Forms.Settings;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Outlook;
 using Application = System.Windows.Forms.Application;
@@ -14,7 +16,10 @@ namespace Calbetro.OutlookAddin.Example
     /// AddinModule as Add-in Express does (connection, explorer ribbon, startup), and the add-in's
     /// commands (its menu in Outlook 2007, its ribbon tab later) are clicked one after another. A
     /// dialog that a command opens is closed after a moment, as a user would close it. Arguments:
-    /// [mailbox] [Outlook version].
+    /// [mailbox] [Outlook version] [server address, user name, password]. With a server, Setup
+    /// first takes the user with a wrong password (the dialog shows the logon error), then the
+    /// right one and saves it; the add-in then builds its folder tree from the server's lists,
+    /// which is printed again at the end (after Refresh).
     /// </summary>
     public static class Program
     {
@@ -38,10 +43,14 @@ namespace Calbetro.OutlookAddin.Example
 
             // A dialog that a command opened is closed a moment later, as a user would close it.
             var closer = new Timer { Interval = 1500 };
+            var server = args.Length > 4 ? new Core.ConnectionParameters(args[2], args[3], args[4], false) : null;
+            string setupStep = null;
             closer.Tick += (s, e) =>
                 {
                     foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
+                        if (server != null && Setup(dialog, server, ref setupStep))
+                            continue;
                         Console.WriteLine("  dialog '{0}' opened; closed", dialog.Text);
                         dialog.Close();
                     }
@@ -62,6 +71,8 @@ namespace Calbetro.OutlookAddin.Example
                         return;
                     }
                     closer.Stop();
+                    if (server != null)
+                        PrintFolders(outlook.Session.DefaultStore.GetRootFolder(), "");
                     module.OnBeginShutdown();
                     module.OnDisconnection();
                     Application.Exit();
@@ -69,6 +80,47 @@ namespace Calbetro.OutlookAddin.Example
             clicker.Start();
             Application.Run();
             return 0;
+        }
+
+        /// <summary>
+        /// The user's part in the Setup dialog: it asks to change the connection, enters the
+        /// server with a wrong password, reads the error, enters the right one and saves with OK.
+        /// Answers whether the dialog was handled here.
+        /// </summary>
+        private static bool Setup(Form dialog, Core.ConnectionParameters server, ref string step)
+        {
+            var settings = dialog as SettingsForm;
+            var parameters = dialog as ConnectionParametersForm;
+            if (settings != null && step == null)
+            {
+                step = "change";
+                settings.BeginInvoke(new Action(settings.Controller.ChangeParameters));
+            }
+            else if (parameters != null && step == "change")
+            {
+                step = "wrong";
+                parameters.Controller.Display(new Core.ConnectionParameters(server.Uri, server.UserName, server.Password + "-wrong", false));
+                parameters.Controller.Apply();
+            }
+            else if (parameters != null && step == "wrong" && !string.IsNullOrEmpty(parameters.ParametersControl.ErrorText))
+            {
+                step = "right";
+                Console.WriteLine("  logon with a wrong password: '{0}'", parameters.ParametersControl.ErrorText);
+                parameters.Controller.Display(new Core.ConnectionParameters(server));
+                parameters.Controller.Apply();
+            }
+            else if (settings != null && step == "right" && !Application.OpenForms.OfType<ConnectionParametersForm>().Any())
+            {
+                step = "saved";
+                Console.WriteLine("  logged on as {0} at {1}; saved", server.UserName, server.Uri);
+                settings.Controller.Apply();
+                settings.Close(true);
+            }
+            else
+            {
+                return step != null && step != "saved";
+            }
+            return true;
         }
 
         /// <summary>The buttons of the add-in's ribbon tab, each clicked as Office calls its callback.</summary>

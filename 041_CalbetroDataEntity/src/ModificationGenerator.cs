@@ -118,8 +118,14 @@ namespace Calbetro.Data.Entity
             if (kind == DbCommandTreeKind.Insert)
             {
                 object id;
+                // A row of a derived class (its class column) takes the next identity of that class's counter.
+                var cls = extent.Class;
+                object rowClass;
+                for (var i = 0; i < extent.Columns.Length; i++)
+                    if (Calbetro.Logics.Names.Common.A.Equals(extent.Predicates[i]) && given.TryGetValue(extent.Columns[i], out rowClass) && rowClass is string)
+                        cls = scope.Names.ToQName((string)rowClass);
                 subject = given.TryGetValue(key, out id) && id != null ? scope.Names.ToQName((string)id)
-                    : server.InstanceEditor.CreateId(model, extent.Class, scope.Names, server.CounterManager);
+                    : server.InstanceEditor.CreateId(model, cls, scope.Names, server.CounterManager);
                 server.InstanceEditor.Insert(model, extent, subject, given, scope.Names);
             }
             else

@@ -17,7 +17,7 @@ namespace Calbetro.Data.Entity
     /// subjects of its class, with the key column holding the subject and each other column the
     /// value of its property (null when the subject has none), the class column the subject's
     /// class other than the set's own; a link table's rows are its property's statements. Filters,
-    /// projections, joins, sorts and limits run over those rows. Logic has three values as in SQL:
+    /// projections, joins, applies, unions, sorts and limits run over those rows. Logic has three values as in SQL:
     /// a comparison with null is unknown (null), and a filter keeps only the rows that are true.
     /// Other expressions are not supported.
     /// </summary>
@@ -96,6 +96,26 @@ namespace Calbetro.Data.Entity
                         });
                     };
                 }
+                case DbExpressionKind.CrossApply:
+                case DbExpressionKind.OuterApply:
+                {
+                    // The applied rows are read for each input row (bound under its variable); an
+                    // outer apply keeps an input row that gives none, with no applied row.
+                    var apply = (DbApplyExpression)e;
+                    var input = RowsOf(apply.Input.Expression);
+                    var applied = RowsOf(apply.Apply.Expression);
+                    var i = apply.Input.VariableName;
+                    var a = apply.Apply.VariableName;
+                    var outer = e.ExpressionKind == DbExpressionKind.OuterApply;
+                    return (s, b) => input(s, b).SelectMany(x =>
+                    {
+                        var rows = applied(s, new Binding(i, x, b))
+                            .Select(y => (Row)new Dictionary<string, object> { { i, x }, { a, y } }).ToList();
+                        if (rows.Count == 0 && outer)
+                            rows.Add(new Dictionary<string, object> { { i, x }, { a, null } });
+                        return rows;
+                    });
+                }
                 case DbExpressionKind.Sort:
                 {
                     var sort = (DbSortExpression)e;
@@ -116,6 +136,23 @@ namespace Calbetro.Data.Entity
                         return ordered ?? rows;
                     };
                 }
+                case DbExpressionKind.UnionAll:
+                {
+                    // The left rows, then the right ones; columns pair up by position, under the left's names.
+                    var union = (DbUnionAllExpression)e;
+                    var left = RowsOf(union.Left);
+                    var right = RowsOf(union.Right);
+                    var names = ColumnsOf(union.Left);
+                    var rightNames = ColumnsOf(union.Right);
+                    Func<Row, Row> rename = r =>
+                    {
+                        var renamed = new Dictionary<string, object>();
+                        for (var i = 0; i < names.Length; i++)
+                            renamed[names[i]] = r[rightNames[i]];
+                        return renamed;
+                    };
+                    return (s, b) => left(s, b).Concat(right(s, b).Select(rename));
+                }
                 case DbExpressionKind.NewInstance:
                 {
                     // A collection written out in the query (EF's single-row table under Any()):
@@ -127,6 +164,11 @@ namespace Calbetro.Data.Entity
                 }
             }
             throw new NotSupportedException("The N3 provider does not support " + e.ExpressionKind + " expressions");
+        }
+
+        private static string[] ColumnsOf(DbExpression rows)
+        {
+            return ((RowType)((CollectionType)rows.ResultType.EdmType).TypeUsage.EdmType).Properties.Select(p => p.Name).ToArray();
         }
 
         internal static Scalar ValueOf(DbExpression e)
@@ -298,12 +340,21 @@ namespace Calbetro.Data.Entity
             for (var i = 0; i < extent.Columns.Length; i++)
             {
                 var value = extent.Predicates[i] == null ? subject
-                    : extent.Predicates[i].Equals(Calbetro.Logics.Names.Common.A) ? scope.Model.GetFacts(subject, extent.Predicates[i]).FirstOrDefault(c => !c.Equals(extent.Class))
+                    : extent.Predicates[i].Equals(Calbetro.Logics.Names.Common.A) ? ClassOf(scope.Target, subject, extent.Class) ?? ClassOf(scope.Model, subject, extent.Class)
                     : scope.Model.GetFact(subject, extent.Predicates[i]);
                 row[extent.Columns[i]] = value == null || value.IsNull() ? null
                     : Convert(value is Literal ? ((Literal)value).Value : scope.Names.ToString(value), extent.Types[i]);
             }
             return row;
+        }
+
+        /// <summary>
+        /// The row's class is the one stored with it (rules add the parent classes, whose order is not the row's),
+        /// else one that rules give it.
+        /// </summary>
+        private static QName ClassOf(Model model, QName subject, QName setClass)
+        {
+            return model.GetFacts(subject, Calbetro.Logics.Names.Common.A).FirstOrDefault(c => !c.Equals(setClass));
         }
 
         private static object Convert(object value, Type type)

@@ -3135,6 +3135,14 @@ namespace Calbetro.Platform.WebService
                         return list;
                     }
                 }
+                if (className == "DataSet" && methodName == "ExecuteQuery")
+                {
+                    // The core reads the data set's configuration as JSON text (configString).
+                    var list = parameters.ToList();
+                    if (list[0] != null)
+                        list[0] = Calbetro.Platform.Infrastructure.ClientJsonSerializer.ToJson(list[0]);
+                    return list;
+                }
             }
             return parameters;
         }

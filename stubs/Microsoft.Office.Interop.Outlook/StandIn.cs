@@ -1370,7 +1370,7 @@ namespace Microsoft.Office.Interop.Outlook
         event InspectorEvents_10_ActivateEventHandler InspectorEvents_10_Event.Activate { add { activate += value; } remove { activate -= value; } }
     }
 
-    internal sealed class ExplorerImpl : Explorer
+    public sealed class ExplorerImpl : Explorer
     {
         private readonly ApplicationClass application;
         public ExplorerImpl(ApplicationClass application)

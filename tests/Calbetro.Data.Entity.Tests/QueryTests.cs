@@ -47,6 +47,21 @@ namespace Calbetro.Data.Entity.Tests
         }
 
         [Fact]
+        public void AUnionAllReadsBothSidesRows()
+        {
+            string database;
+            using (ModelOf(People, out database))
+            using (var context = new PeopleContext(Connection(database)))
+            {
+                // Concat is a UnionAll (as two collection Includes of one query are); a row on both sides stays twice.
+                var ids = context.People.Where(p => p.Age > 30).Select(p => new { p.Id, p.Age })
+                    .Concat(context.People.Where(p => p.Name == "Ann").Select(p => new { p.Id, Age = (int?)null })).ToArray();
+                Assert.Equal(new[] { "ann", "ann", "eve" }, ids.Select(p => Local(p.Id)).OrderBy(i => i));
+                Assert.Single(ids, p => p.Age == null);
+            }
+        }
+
+        [Fact]
         public void ColumnsReadThePropertiesOfTheClassNamespace()
         {
             string database;

@@ -13,7 +13,7 @@ namespace Calbetro.Platform.Core.Tests
     /// </summary>
     public class DataReportsTests : IClassFixture<DataReportsTests.Core>
     {
-        /// <summary>One core start for the group: the admin logged in, the sample data made.</summary>
+        /// <summary>One core start for the group: the admin logged in, the sample data made, the full-text index on.</summary>
         public sealed class Core : IDisposable
         {
             public Core()
@@ -22,6 +22,8 @@ namespace Calbetro.Platform.Core.Tests
                 EditAdmin(AdminPassword);
                 LogIn("admin", AdminPassword);
                 Application.Instance.CreateSampleData();
+                // As the host does at start: the index is new, so its worker indexes what is there.
+                Api.FullTextIndexSwitch(true);
             }
 
             public void Dispose()
@@ -58,10 +60,38 @@ namespace Calbetro.Platform.Core.Tests
             var data = (IDictionary<string, object>)Call("Core", "DataSet", "GetData", new Dictionary<string, object> { { "id", id } });
             Assert.Equal(new[] { "Plan the launch" }, Titles(data["items"]));
             Assert.Equal("Urgent tasks", ((IDictionary<string, object>)data["config"])["name"]);
-            // A configuration run as it is, in the user's session (a read: no licence needed).
-            var run = (IDictionary<string, object>)Call("Core", "DataSet", "ExecuteQuery", "{\"Name\":\"Announcements\",\"Expression\":\"$title == \\\"Write the announcement\\\"\"}", new Dictionary<string, object>());
-            Assert.Equal(new[] { "Write the announcement" }, Titles(run["items"]));
+            // A configuration run as it is, in the user's session (a read: no licence needed), sorted by its sort column.
+            var run = (IDictionary<string, object>)Call("Core", "DataSet", "ExecuteQuery", "{\"Name\":\"Samples\",\"Expression\":\"$title == \\\"Plan the launch\\\" || $title == \\\"Write the announcement\\\"\"," +
+                "\"Sorting\":[{\"DatasourceId\":\"title\",\"Direction\":\"Desc\"}]}", new Dictionary<string, object>());
+            Assert.Equal(new[] { "Write the announcement", "Plan the launch" }, Titles(run["items"]));
             Refused("ObjectNotFoundException", () => Call("Core", "DataSet", "GetData", new Dictionary<string, object> { { "id", "dataset.999" } }));
+        }
+
+        [Fact]
+        public void ADatasetOverASourceContainerReturnsTheTasksOfThatContainer()
+        {
+            // The core writes the container constraint itself ("$container == ID(...)", within AND(...) with the filter).
+            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Sample list\",\"Expression\":\"$priority > 0\",\"SourceContainers\":[\"taskContainer.1\"]}");
+
+            var titles = Titles(((IDictionary<string, object>)Call("Core", "DataSet", "GetData", new Dictionary<string, object> { { "id", id } }))["items"]);
+            Assert.Contains("Plan the launch", titles);
+            Assert.Contains("Write the announcement", titles);
+            // The admin's welcome task has a priority too, but lies in another container.
+            Assert.DoesNotContain("Welcome", titles);
+        }
+
+        [Fact]
+        public void ADatasetReadAsArraysGivesItsColumnsAndOneRowOfValuesPerItem()
+        {
+            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent rows\",\"Expression\":\"$priority > 1\"," +
+                "\"Columns\":[{\"DatasourceId\":\"title\"},{\"DatasourceId\":\"priority\"}]}");
+
+            var data = (IDictionary<string, object>)Call("Core", "DataSet", "GetDataArray", new Dictionary<string, object> { { "id", id } });
+            Assert.Equal(new[] { "title", "priority" }, ((IEnumerable<object>)data["columns"]).Cast<IDictionary<string, object>>().Select(c => (string)c["id"]));
+            var row = ((IEnumerable<object>)((IEnumerable<object>)data["items"]).Single()).ToArray();
+            Assert.Equal("Plan the launch", row[0]);
+            Assert.Equal(2m, System.Convert.ToDecimal(row[1]));
+            Assert.Equal("Urgent rows", ((IDictionary<string, object>)data["config"])["name"]);
         }
 
         [Fact]
@@ -71,17 +101,18 @@ namespace Calbetro.Platform.Core.Tests
             var view = new Dictionary<string, object> { { "sourceDataset", dataset } };
             SystemCall("Core", "Dashboard", "Create", "board", new Dictionary<string, object>
             {
-                { "name", "My board" },
+                { "name", "My board" }, { "container", "workspace.1" },
                 { "widget", new object[] { new Dictionary<string, object> { { "name", "Urgent" }, { "dataView", view } } } }
             });
 
-            var board = (IDictionary<string, object>)Call("Core", "Dashboard", "Get", "board");
+            var board = (IDictionary<string, object>)SystemCall("Core", "Dashboard", "Get", "board");
             var widget = (IDictionary<string, object>)((IEnumerable<object>)board["widget"]).Single();
             Assert.Equal("My board", board["name"]);
-            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)Call("Core", "Dashboard", "GetWidgetData", (string)widget["id"]))["items"]));
+            Assert.Equal("board", ((IEnumerable<object>)SystemCall("Core", "Dashboard", "List", "workspace.1")).Cast<IDictionary<string, object>>().Single()["id"]);
+            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)SystemCall("Core", "Dashboard", "GetWidgetData", (string)widget["id"]))["items"]));
 
             var report = (string)SystemCall("Core", "Report", "Create", new Dictionary<string, object> { { "name", "Urgent report" }, { "dataView", view } });
-            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)Call("Core", "Report", "Execute", report))["items"]));
+            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)SystemCall("Core", "Report", "Execute", report))["items"]));
             // A widget or report needs a source data set.
             Refused("DashboardDatasetNotFoundException", () => SystemCall("Core", "Report", "Create", new Dictionary<string, object> { { "dataView", new Dictionary<string, object>() } }));
         }
@@ -89,8 +120,6 @@ namespace Calbetro.Platform.Core.Tests
         [Fact]
         public void FullTextSearchFindsATaskByAWordOfItsTitleAfterTheIndexWorkerRanAndAfterARebuild()
         {
-            // As the host does at start: the index is new, so its worker indexes what is there.
-            Api.FullTextIndexSwitch(true);
             Api.FullTextIndexWaitChanges();
             Assert.Equal(new[] { "Plan the launch" }, Titles(Call("Core", "Search", "FullTextSearch", "launch")));
             Assert.Empty(Titles(Call("Core", "Search", "FullTextSearch", "nothingsuch") ?? new object[0]));
@@ -117,6 +146,9 @@ namespace Calbetro.Platform.Core.Tests
             Assert.Equal(2, ((IDictionary<string, object>)SystemCall("Core", "CsvImport", "ExecuteImport", parameters))["Created"]);
             var query = (string)SystemCall("Core", "Query", "Create", null, new Dictionary<string, object> { { "rule", "$title == \"Order the banners\"" } });
             Assert.Single(Titles(Call("Core", "Query", "ListInstances", query, new Dictionary<string, object>())));
+            // The index takes the new items as they are committed.
+            Api.FullTextIndexWaitChanges();
+            Assert.Equal(new[] { "Order the banners" }, Titles(Call("Core", "Search", "FullTextSearch", "banners")));
 
             // Only a container can take the rows.
             parameters["targetContainer"] = "nosuch";

@@ -158,13 +158,16 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
-        public void CoreWebServiceIsServedAtTheAddressTheAddinsUse()
+        public void TheWebServicesAreServedAtTheAddressesTheAddinsUse()
         {
             using (var client = server.Client())
             {
-                var wsdl = client.GetAsync("webService/platform/basic/CoreWebService.svc?wsdl").Result;
-                Assert.Equal(HttpStatusCode.OK, wsdl.StatusCode);
-                Assert.Contains("ICoreWebServiceBasic", wsdl.Content.ReadAsStringAsync().Result);
+                foreach (var address in new[] { "platform/basic/CoreWebService.svc", "tracker/basic/TrackerWebService.svc", "project/basic/ProjectWebService.svc" })
+                {
+                    var wsdl = client.GetAsync("webService/" + address + "?wsdl").Result;
+                    Assert.Equal(HttpStatusCode.OK, wsdl.StatusCode);
+                    Assert.Contains("ICoreWebServiceBasic", wsdl.Content.ReadAsStringAsync().Result);
+                }
             }
         }
     }

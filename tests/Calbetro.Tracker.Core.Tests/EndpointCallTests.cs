@@ -9,6 +9,12 @@ namespace Calbetro.Tracker.Core.Tests
     /// <summary>Job: an endpoint call fills the request from the item's values and reads item values back from the reply.</summary>
     public class EndpointCallTests
     {
+        public EndpointCallTests()
+        {
+            // The store assembly is loaded before any name is made, as the server does, so a core started later in this process works.
+            System.AppDomain.CurrentDomain.Load("Calbetro.Storage.Core.Net");
+        }
+
         static readonly WebServiceCallClient Client = new WebServiceCallClient(null, null);
 
         [Fact]

@@ -8,6 +8,12 @@ namespace Calbetro.Tracker.Core.Tests
     /// <summary>Job: the core's ExtensionManager finds the Tracker extension beside Calbetro.Platform.Core.dll.</summary>
     public class ExtensionLoadingTests
     {
+        public ExtensionLoadingTests()
+        {
+            // The store assembly is loaded before any name is made, as the server does, so a core started later in this process works.
+            System.AppDomain.CurrentDomain.Load("Calbetro.Storage.Core.Net");
+        }
+
         [Fact]
         public void TheCoreLoadsTheTrackerExtensionFromItsFolder()
         {

@@ -11,7 +11,7 @@ namespace Calbetro.Logics.Think
     /// A write view over a Think model that keeps cached rules in step with changes to implication
     /// statements.
     /// </summary>
-    sealed class Transaction : Model.Brain, Logics.Transaction, Raw.Transaction
+    sealed class Transaction : Model.Brain, Logics.Transaction, Raw.Transaction, TransactionProvider
     {
         private readonly QName name;
 

@@ -141,7 +141,7 @@ namespace Calbetro.Platform.WebApi.Controllers
             Application application = Application.Instance;
             using (RequestContext context = application.CreateTransactionContext())
             {
-                QName itemId = context.Model.GetFact(id.ToQName(), Logics.Names.Common.A);
+                QName itemId = context.Axioms.GetFact(id.ToQName(), Logics.Names.Common.A);
                 if (itemId == null)
                 {
                     throw new ObjectWithThisIdDoesNotExist(id);

@@ -55,6 +55,9 @@ namespace Calbetro.Platform.Web
             config.Routes.MapHttpRoute("DefaultApiBulkTransitionPost", "Api/Items/Bulk/Transition/{transition}", new { controller = "Items", action = "Transition"}, new { httpMethod = new HttpMethodConstraint(HttpMethod.Post) });
             config.Routes.MapHttpRoute("DefaultApiAttachmentGetContent", "Api/Attachment/Content/{revisionId}", new { controller = "Attachment", action = "Content"}, new { httpMethod = new HttpMethodConstraint(HttpMethod.Get) });
             config.Routes.MapHttpRoute("DefaultApiDatasetExportGet", "Api/Dataset/{id}/Export", new { controller = "Dataset", action = "Export"}, new { httpMethod = new HttpMethodConstraint(HttpMethod.Get) });
+            config.Routes.MapHttpRoute("DefaultApiAccountAvatarsPost", "Api/Account/GetUserAvatars", new { controller = "Account", action = "GetUserAvatars"}, new { httpMethod = new HttpMethodConstraint(HttpMethod.Post) });
+            // The controllers whose actions are named by the URL (token login and issue, favourites, data).
+            config.Routes.MapHttpRoute("DefaultApiActions", "Api/{controller}/{action}/{id}", new { id = RouteParameter.Optional }, new { controller = "Authentication|Favorite|Data" });
 
             // Routes are matched in the order they are added, so these catch-all routes must stay
             // after the specific Item, Items, Attachment and Dataset routes or they would take

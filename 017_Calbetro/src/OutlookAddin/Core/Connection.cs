@@ -7,6 +7,7 @@ namespace Calbetro.OutlookAddin.Core
     using System.Net;
     using System.Net.Security;
     using System.Reflection;
+    using System.Runtime.Serialization;
     using System.Security.Cryptography.X509Certificates;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
@@ -254,7 +255,7 @@ namespace Calbetro.OutlookAddin.Core
                         password = Uri.EscapeDataString(crypt.Encrypt(parameters.Password));
                     }
 
-                    var data = string.Format("username={0}&password={1}&encrypt=true", username, password);
+                    var data = string.Format("username={0}&password={1}&encrypt={2}", username, password, encryptCredentials ? "true" : "false");
                     var b = Encoding.UTF8.GetBytes(data);
 
                     request.ContentLength = b.Length;
@@ -394,6 +395,7 @@ namespace Calbetro.OutlookAddin.Core
 
             CoreService = new Model.CoreWebServiceBasicClient(coreAndTrackerBinding, core);
             CoreService.Endpoint.Behaviors.Add(new SessionCookieEndpointBehavior());
+            AddContractKnownTypes(CoreService.Endpoint, typeof(Model.ICoreWebServiceBasic));
 
             if (!parameters.UseWindowsIdentity)
             {
@@ -407,6 +409,7 @@ namespace Calbetro.OutlookAddin.Core
 
             TrackerService = new TrackerModel.CoreWebServiceBasicClient(coreAndTrackerBinding, tracker);
             TrackerService.Endpoint.Behaviors.Add(new SessionCookieEndpointBehavior());
+            AddContractKnownTypes(TrackerService.Endpoint, typeof(TrackerModel.ICoreWebServiceBasic));
 
             if (!parameters.UseWindowsIdentity)
             {
@@ -428,6 +431,35 @@ namespace Calbetro.OutlookAddin.Core
             {
                 throw new ConnectionException(string.Format(ConnectionResources.InvalidServer, parameters.ActualUrl),
                                               ex);
+            }
+        }
+
+        /// <summary>
+        /// Gives each operation the known types that its contract declares ([ServiceKnownType]: the
+        /// dictionaries and arrays sent as object), which Mono's WCF client does not read itself.
+        /// </summary>
+        private static void AddContractKnownTypes(ServiceEndpoint endpoint, Type contract)
+        {
+            var knownTypes = contract.GetCustomAttributes(typeof(ServiceKnownTypeAttribute), true).Cast<ServiceKnownTypeAttribute>().Select(a => a.Type).ToArray();
+            foreach (var operation in endpoint.Contract.Operations)
+            {
+                operation.Behaviors.Remove<DataContractSerializerOperationBehavior>();
+                operation.Behaviors.Add(new ContractKnownTypesBehavior(operation, knownTypes));
+            }
+        }
+
+        private class ContractKnownTypesBehavior : DataContractSerializerOperationBehavior
+        {
+            private readonly Type[] knownTypes;
+
+            public ContractKnownTypesBehavior(OperationDescription operation, Type[] knownTypes) : base(operation)
+            {
+                this.knownTypes = knownTypes;
+            }
+
+            public override XmlObjectSerializer CreateSerializer(Type type, string name, string ns, System.Collections.Generic.IList<Type> types)
+            {
+                return new DataContractSerializer(type, name, ns, (types ?? new Type[0]).Concat(knownTypes));
             }
         }
 

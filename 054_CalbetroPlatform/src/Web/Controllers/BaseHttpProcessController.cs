@@ -28,7 +28,8 @@ namespace Calbetro.Platform.Web.Controllers
         internal static HttpResponseMessage Execute(IHttpHandler handler, HttpContextBase live)
         {
             var workerRequest = new CapturingWorkerRequest(live.Request);
-            var context = new HttpContext(workerRequest) { User = live.User };
+            // An application of its own: a handler's Response.End completes it, not the live request.
+            var context = new HttpContext(workerRequest) { User = live.User, ApplicationInstance = new HttpApplication() };
             var previous = HttpContext.Current;
             HttpContext.Current = context;
             try
@@ -40,7 +41,8 @@ namespace Calbetro.Platform.Web.Controllers
             {
                 HttpContext.Current = previous;
             }
-            return workerRequest.ToResponseMessage();
+            // A handler that writes nothing (a 404) sends no headers on Flush: its status is the response's.
+            return workerRequest.ToResponseMessage(context.Response.StatusCode);
         }
 
         /// <summary>
@@ -63,6 +65,7 @@ namespace Calbetro.Platform.Web.Controllers
             private readonly MemoryStream output = new MemoryStream();
             private readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();
             private int status = 200;
+            private bool statusSent;
 
             public CapturingWorkerRequest(HttpRequestBase request)
             {
@@ -79,9 +82,9 @@ namespace Calbetro.Platform.Web.Controllers
                     input.Position = 0;
             }
 
-            public HttpResponseMessage ToResponseMessage()
+            public HttpResponseMessage ToResponseMessage(int responseStatus)
             {
-                var message = new HttpResponseMessage((HttpStatusCode)status)
+                var message = new HttpResponseMessage((HttpStatusCode)(statusSent ? status : responseStatus))
                 {
                     Content = new ByteArrayContent(output.ToArray())
                 };
@@ -126,7 +129,9 @@ namespace Calbetro.Platform.Web.Controllers
 
             public override string GetHttpVersion()
             {
-                return "HTTP/1.1";
+                // HTTP/1.0: the handler's body is kept whole, not written in chunks, since the
+                // response message is framed again when it is sent.
+                return "HTTP/1.0";
             }
 
             public override string GetRemoteAddress()
@@ -230,6 +235,7 @@ namespace Calbetro.Platform.Web.Controllers
             public override void SendStatus(int statusCode, string statusDescription)
             {
                 status = statusCode;
+                statusSent = true;
             }
 
             public override void SendKnownResponseHeader(int index, string value)

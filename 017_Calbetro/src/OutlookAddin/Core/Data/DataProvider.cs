@@ -838,14 +838,15 @@ namespace Calbetro.OutlookAddin.Core.Data
         /// <returns>List of all favorite datasets.</returns>
         public Favorite[] ListFavorites()
         {
-            // Favorites are cached until added to or removed, and only dataset favorites are kept.
+            // Favorites are cached until added to or removed, and only dataset favorites are kept;
+            // the server answers an empty list as null.
             if (listFavorites != null)
             {
                 return listFavorites;
             }
 
             listFavorites =
-                client.CoreService.AccountGetFavorites()
+                (client.CoreService.AccountGetFavorites() ?? new AccountFavoriteItemOut[0])
                     .Where(f => f.type == "dalnono.dataset.DataSet")
                     .Select(f => new Favorite(f.id, f.container, f.name, f.containerName, f.type))
                     .ToArray();

@@ -82,16 +82,7 @@ namespace Calbetro.Platform.Core
             this.accountSyncManager = accountSyncManager;
             this.notificationChannelManager = notificationChannelManager;
 
-            // As in AccountSyncManager's constructor, a directory agent that cannot be made (Mono has
-            // no LDAP client) is only logged; the scheme is read before it.
-            try
-            {
-                ChangeAuthSource(authModel);
-            }
-            catch (Exception ex)
-            {
-                Log.Instance.Warn("Ldap agent initialization failed", ex);
-            }
+            ChangeAuthSource(authModel);
         }
 
         public Authentification AuthSource { get { return source; } }

@@ -112,7 +112,7 @@ namespace Calbetro.Platform.Core
 		/// <summary>
 		/// Контейнер для имён
 		/// </summary>
-		[Calbetro.Platform.Infrastructure.QNameConstants]
+		[Calbetro.Platform.Core.QNameConstants]
 		public static class Names
 		{
 			/// <summary>

@@ -1,0 +1,233 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Calbetro.OutlookAddin.Core;
+using Calbetro.OutlookAddin.Core.Data;
+using Calbetro.OutlookAddin.Core.Text;
+using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
+using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
+using Calbetro.OutlookAddin.UI.Forms.Settings;
+using Microsoft.Office.Interop.Outlook;
+using Xunit;
+using Application = System.Windows.Forms.Application;
+using ExplorerMenu = Calbetro.OutlookAddin.Core.Text.OutlookAddin.ExplorerMenu;
+
+// The add-in's accounts live in the (Mono) registry that every test of this assembly reads.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Calbetro.OutlookAddin.Tests
+{
+    /// <summary>
+    /// The add-in's jobs against the platform server run as its README starts it, over the
+    /// sample data: Setup (LoginEx), and the folder tree built from the server's lists.
+    /// </summary>
+    public class ServerTests : IClassFixture<ServerTests.PlatformServer>
+    {
+        private readonly PlatformServer server;
+
+        public ServerTests(PlatformServer server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void Setup_logs_on_with_LoginEx_and_a_wrong_password_shows_the_logon_error()
+        {
+            var account = new ConnectionParameters(server.Address, "admin", PlatformServer.Password, false);
+            using (var host = new AddinTests.AddinHost("14.0.0.4760"))
+            {
+                string shown = null;
+                var step = 0;
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                    {
+                        var settings = Application.OpenForms.OfType<SettingsForm>().FirstOrDefault();
+                        var parameters = Application.OpenForms.OfType<ConnectionParametersForm>().FirstOrDefault();
+                        if (settings != null && step == 0)
+                        {
+                            step = 1;
+                            settings.BeginInvoke(new Action(settings.Controller.ChangeParameters));
+                        }
+                        else if (parameters != null && step == 1)
+                        {
+                            step = 2;
+                            parameters.Controller.Display(new ConnectionParameters(server.Address, "admin", "wrong", false));
+                            parameters.Controller.Apply();
+                        }
+                        else if (parameters != null && step == 2 && !string.IsNullOrEmpty(parameters.ParametersControl.ErrorText))
+                        {
+                            step = 3;
+                            shown = parameters.ParametersControl.ErrorText;
+                            parameters.Controller.Display(account);
+                            parameters.Controller.Apply();
+                        }
+                        else if (settings != null && parameters == null && step == 3)
+                        {
+                            timer.Stop();
+                            settings.Controller.Apply();
+                            settings.Close(true);
+                        }
+                    };
+                timer.Start();
+                try
+                {
+                    host.Module.OnRibbonAction(host.Button(ExplorerMenu.GroupSetupCaptionResources.ButtonSetupCaption));
+
+                    Assert.Equal(ErrorsResources.ErrorLoginNotMatch, shown);
+                    Assert.Contains(new UserSettingsManager().ListAccounts(), a => a.UserName == "admin" && a.Uri == server.Address);
+                }
+                finally
+                {
+                    timer.Dispose();
+                    new UserSettingsManager().RemoveAccount("admin");
+                }
+            }
+        }
+
+        [Fact]
+        public void The_folder_tree_is_built_from_the_servers_lists_and_Refresh_reloads_it()
+        {
+            new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", PlatformServer.Password, false));
+            try
+            {
+                using (var host = new AddinTests.AddinHost("14.0.0.4760"))
+                {
+                    var root = host.Outlook.Session.DefaultStore.GetRootFolder().Folders[TextResources.Dalnono];
+                    Func<MAPIFolder> otherGroups = () => root.Folders.Cast<MAPIFolder>().Single(f => f.Name.EndsWith(ExplorerPredefinedResources.FolderOtherGroupsName));
+                    Func<string[]> groups = () => otherGroups().Folders.Cast<MAPIFolder>().Select(f => f.Name).ToArray();
+                    var names = root.Folders.Cast<MAPIFolder>().Select(f => f.Name).ToArray();
+                    Assert.Equal(4, names.Length);
+                    Assert.Contains(names, n => n.EndsWith(ExplorerPredefinedResources.FolderFavoritesName));
+                    Assert.Contains(names, n => n.EndsWith(ExplorerPredefinedResources.FolderMyListsName));
+                    Assert.Contains(names, n => n.EndsWith(ExplorerPredefinedResources.FolderSharedListsName));
+
+                    Pump(() => groups().Contains("Sample tasks"));
+                    Assert.Contains("Sample workspace", groups());
+
+                    // Refresh reloads the lists from the server (Setup is off until it is done) into the same folders.
+                    var setup = host.Button(ExplorerMenu.GroupSetupCaptionResources.ButtonSetupCaption);
+                    var before = groups();
+                    host.Module.OnRibbonAction(host.Button(ExplorerMenu.GroupSetupCaptionResources.ButtonRefreshCaption));
+                    Assert.False(host.Module.GetRibbonEnabled(setup));
+                    Pump(() => host.Module.GetRibbonEnabled(setup));
+                    Assert.Equal(before, groups());
+                }
+            }
+            finally
+            {
+                new UserSettingsManager().RemoveAccount("admin");
+            }
+        }
+
+        /// <summary>Runs the add-in's window messages until the condition holds (at most two minutes).</summary>
+        private static void Pump(Func<bool> condition)
+        {
+            var deadline = DateTime.UtcNow.AddMinutes(2);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < deadline, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>
+        /// The platform server (027's build) on the site that 054's build lays out, copied into a
+        /// temp folder with a database of its own: admin's password set with -editAdminAccount, the
+        /// sample data made with -createSampleData, then served on a free port until disposed.
+        /// The site's layout has no tracker service yet, which the add-in's logon calls: it is put
+        /// at webService/tracker/basic (033's service) as the platform's services are.
+        /// </summary>
+        public sealed class PlatformServer : IDisposable
+        {
+            public const string Password = "Secret-1";
+
+            private static readonly string repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(PlatformServer).Assembly.Location), "..", "..", "..", ".."));
+
+            private readonly string root = Path.Combine(Path.GetTempPath(), "addin-site-" + Guid.NewGuid().ToString("N"));
+            private readonly Process process;
+
+            public PlatformServer()
+            {
+                var serverDir = Path.Combine(root, "server");
+                var site = Path.Combine(root, "Site");
+                Directory.CreateDirectory(root);
+                Run("cp", string.Format("-r \"{0}\" \"{1}\"", Path.Combine(repo, "027_CalbetroPlatformServer", "bin", "Debug"), serverDir));
+                Run("cp", string.Format("-r \"{0}\" \"{1}\"", Path.Combine(repo, "054_CalbetroPlatform", "bin", "Site"), site));
+                Run("rm", string.Format("-rf \"{0}\"", Path.Combine(site, "App_Data")));
+                Directory.CreateDirectory(Path.Combine(site, "App_Data", "temp"));
+                var db = Path.Combine(site, "App_Data", "db") + Path.DirectorySeparatorChar;
+                Directory.CreateDirectory(db);
+
+                var tracker = Path.Combine(site, "webService", "tracker", "basic");
+                Directory.CreateDirectory(tracker);
+                File.Copy(Path.Combine(repo, "033_CalbetroTrackerWebService", "bin", "Debug", "Calbetro.Tracker.WebService.dll"), Path.Combine(site, "bin", "Calbetro.Tracker.WebService.dll"), true);
+                File.WriteAllText(Path.Combine(tracker, "TrackerWebService.svc"), "<%@ ServiceHost Language=\"C#\" Service=\"Calbetro.Tracker.WebService.CoreWebService\" %>");
+                File.WriteAllText(Path.Combine(tracker, "web.config"),
+                    "<configuration><system.serviceModel><services><service name=\"Calbetro.Tracker.WebService.CoreWebService\">" +
+                    "<endpoint address=\"basic\" binding=\"basicHttpBinding\" bindingConfiguration=\"basic\" behaviorConfiguration=\"headerAuthentication\" contract=\"Calbetro.Tracker.WebService.ICoreWebServiceBasic\" />" +
+                    "</service></services></system.serviceModel></configuration>");
+
+                var port = 19000 + new Random().Next(1000);
+                Address = "http://127.0.0.1:" + port;
+                var config = Path.Combine(serverDir, "Calbetro.Platform.Server.exe.config");
+                var text = File.ReadAllText(config);
+                text = Regex.Replace(text, "<listener host=\"[^\"]*\"", "<listener host=\"" + Address + "/\"");
+                text = Regex.Replace(text, "(<setting name=\"SiteDir\"[^>]*>\\s*<value>)[^<]*(</value>)", "${1}" + site + "${2}");
+                File.WriteAllText(config, text);
+
+                using (var edit = Start(serverDir, "-editAdminAccount admin " + Password + " admin@example.com \"" + db + "\" \"" + site + "/\""))
+                    edit.WaitForExit();
+                using (var sample = Start(serverDir, "-createSampleData"))
+                    sample.WaitForExit();
+                process = Start(serverDir, string.Empty);
+                var deadline = DateTime.UtcNow.AddMinutes(1);
+                while (true)
+                {
+                    try
+                    {
+                        using (var client = new System.Net.Sockets.TcpClient())
+                            client.Connect(IPAddress.Loopback, port);
+                        break;
+                    }
+                    catch (System.Net.Sockets.SocketException)
+                    {
+                        if (DateTime.UtcNow > deadline || process.HasExited)
+                            throw new InvalidOperationException("The server did not start");
+                        Thread.Sleep(250);
+                    }
+                }
+            }
+
+            public string Address { get; private set; }
+
+            private Process Start(string serverDir, string arguments)
+            {
+                var info = new ProcessStartInfo("mono", "Calbetro.Platform.Server.exe " + arguments) { UseShellExecute = false, WorkingDirectory = serverDir };
+                info.EnvironmentVariables["MONO_IOMAP"] = "all";
+                info.EnvironmentVariables["HTTPAPI_URLACL_FILE"] = Path.Combine(root, "urlacl");
+                return Process.Start(info);
+            }
+
+            private static void Run(string file, string arguments)
+            {
+                using (var run = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
+                    run.WaitForExit();
+            }
+
+            public void Dispose()
+            {
+                if (!process.HasExited)
+                    process.Kill();
+                process.WaitForExit(10000);
+                process.Dispose();
+                Run("rm", "-rf \"" + root + "\"");
+            }
+        }
+    }
+}

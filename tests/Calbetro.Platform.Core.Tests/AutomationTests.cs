@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Calbetro.Logics;
+using Calbetro.Platform.Core;
+using Xunit;
+using static Calbetro.Platform.Core.Tests.CoreHost;
+
+namespace Calbetro.Platform.Core.Tests
+{
+    /// <summary>
+    /// Jobs: a recurring task's schedule and its next occurrence, reminders, a notification channel sending through
+    /// SMTP, and the timed event queues as the server's start switches them on.
+    /// </summary>
+    public class AutomationTests : IDisposable
+    {
+        private readonly string db = NewFolder();
+        private readonly string list;
+
+        public AutomationTests()
+        {
+            Start(db);
+            EditAdmin(AdminPassword);
+            LogIn("admin", AdminPassword);
+            var workspace = (string)SystemCall("Core", "Workspace", "Create", null, null, new Dictionary<string, object> { { "name", "Routines" } });
+            list = (string)SystemCall("Core", "TaskContainer", "Create", null, new Dictionary<string, object> { { "name", "Checks" }, { "workspace", workspace } });
+        }
+
+        public void Dispose()
+        {
+            Stop();
+        }
+
+        private string NewTask(string title)
+        {
+            return (string)SystemCall("Core", "Task", "Create", null, new Dictionary<string, object> { { "title", title }, { "container", list } });
+        }
+
+        private static Dictionary<string, object> Daily()
+        {
+            return new Dictionary<string, object>
+            {
+                { "recurrenceType", RecurrentObjectManager.Names.RecurrencePatternType_Daily.ToClientString() },
+                { "algorithm", "Daily_Every_interval_day" },
+                { "interval", 1 }
+            };
+        }
+
+        private static bool Queued(QName schedule)
+        {
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                return context.Model.GetSubjects(RecurrentObjectManager.Names.ScheduleLastOccurrenceDateReverse, schedule).Any();
+        }
+
+        private static QName DueDateQueue => "dalnono.dueDateQueue".ToQName();
+
+        private static bool DueQueued(string task)
+        {
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                return context.Model.GetSubjects(DueDateQueue.CreateName("reversedDate"), task.ToQName()).Any();
+        }
+
+        private static QName OverdueQueueLastRun()
+        {
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                return context.Model.GetFact(DueDateQueue.CreateName("queue"), DueDateQueue.CreateName("lastDate"));
+        }
+
+        [Fact]
+        public void ARecurringTasksScheduleYieldsItsNextOccurrenceAndABadPatternIsRefused()
+        {
+            var task = NewTask("Daily check");
+            SystemCall("Core", "Object", "EditSchedule", task, Daily());
+
+            var schedule = (IDictionary<string, object>)Call("Core", "Object", "GetSchedule", task);
+            // A daily schedule in its default zone (UTC here) next occurs today, and that is the task's due date.
+            var next = (DateTime)schedule["lastOccurrenceDate"];
+            Assert.Equal(DateTime.UtcNow.Date, next.ToUniversalTime());
+            Assert.Equal(next, ((IDictionary<string, object>)Call("Core", "Object", "Get", task))["dueDate"]);
+            Assert.True(Queued(((string)schedule["id"]).ToQName()));
+
+            var weekly = Daily();
+            weekly["recurrenceType"] = "dalnono.schedule.fortnightly";
+            Refused("InvalidArgumentException", () => SystemCall("Core", "Object", "EditSchedule", task, weekly));
+            // A task without a schedule has none.
+            Assert.Null(Call("Core", "Object", "GetSchedule", NewTask("Once")));
+        }
+
+        [Fact]
+        public void CompletingARecurringTaskCreatesItsNextOccurrence()
+        {
+            // The admin's welcome task, made by the admin: the occurrence is made in its creator's name.
+            string welcome;
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                welcome = context.Model.GetSubjects(Names.Prototype.Creator, Names.Account.Admin).Single().ToClientString();
+            SystemCall("Core", "Object", "EditSchedule", welcome, Daily());
+            var schedule = ((string)((IDictionary<string, object>)Call("Core", "Object", "GetSchedule", welcome))["id"]).ToQName();
+
+            SystemCall("Core", "Task", "Complete", welcome, false, new Dictionary<string, object>());
+            using (var context = Application.Instance.CreateSystemQueryContext())
+            {
+                var next = context.Model.GetSubjects(RecurrentObjectManager.Names.SchedulePredicate, schedule).Single();
+                Assert.NotEqual(welcome.ToQName(), next);
+                Assert.Equal("Welcome", context.Model.GetFact<string>(next, Names.Prototype.Title));
+                Assert.Equal(DateTime.UtcNow.Date.AddDays(1), context.Model.GetFact<DateTime>(next, Names.UserTask.TaskDueDate).ToUniversalTime());
+                Assert.True(context.Model.HasFact(next, Names.UserTask.TaskStatus, Names.UserTask.TaskStatusNotStarted));
+            }
+        }
+
+        [Fact]
+        public void RemindersAreCalculatedForTheCurrentAccount()
+        {
+            var reminders = ((IEnumerable<object>)Call("Core", "Reminder", "GetData", true)).Cast<IDictionary<string, object>>().ToArray();
+            Assert.Equal(new[] { ReminderManager.MyTimesheetsRejectedKey, ReminderManager.MyTimesheetsOverduedKey, ReminderManager.TimesheetsToApproveKey, ReminderManager.TimesheetsToApproveOverduedKey },
+                reminders.Select(r => (string)r["key"]));
+            // Nothing of the admin's is due.
+            Assert.DoesNotContain(reminders, r => r.ContainsKey("itemRefIds") && ((IEnumerable<object>)r["itemRefIds"]).Any());
+        }
+
+        [Fact]
+        public void ANotificationChannelSendsThroughSmtpAndAnUnknownKindIsRefused()
+        {
+            using (var smtp = new SmtpListener())
+            {
+                var channel = new Models.Data.NotificationChannel
+                {
+                    channelName = "mail",
+                    channelType = NotificationChannelManager.Names.SmtpChannelTemplate.ToClientString(),
+                    server = "127.0.0.1",
+                    port = smtp.Port,
+                    from = "platform@example.com"
+                };
+                Call("Core", "NotificationChannel", "Test", channel, "anna@example.com", "Weekly report", "All done.");
+                Assert.True(smtp.Received.WaitOne(10000));
+                var message = smtp.Messages.Single();
+                Assert.Contains("To: anna@example.com", message);
+                Assert.Contains("Subject: Weekly report", message);
+                Assert.Contains("All done.", message);
+
+                channel.channelType = "dalnono.notification.FaxChannel";
+                Refused("NotificationSendException", () => Call("Core", "NotificationChannel", "Test", channel, "anna@example.com", "x", "y"));
+            }
+        }
+
+        [Fact]
+        public void TheTimedQueuesWakeUpAndRunTheDueSchedule()
+        {
+            var task = NewTask("Daily check");
+            SystemCall("Core", "Object", "EditSchedule", task, Daily());
+            var schedule = ((string)((IDictionary<string, object>)Call("Core", "Object", "GetSchedule", task))["id"]).ToQName();
+            Assert.True(Queued(schedule));
+
+            // A task due yesterday waits in the overdue queue; a completed one leaves it.
+            var overdue = (string)SystemCall("Core", "Task", "Create", null, new Dictionary<string, object> { { "title", "Late" }, { "container", list }, { "dueDate", DateTime.UtcNow.AddDays(-1) } });
+            var done = (string)SystemCall("Core", "Task", "Create", null, new Dictionary<string, object> { { "title", "Done" }, { "container", list }, { "dueDate", DateTime.UtcNow.AddDays(-1) } });
+            SystemCall("Core", "Task", "Complete", done, false, new Dictionary<string, object>());
+            Assert.True(DueQueued(overdue));
+            Assert.False(DueQueued(done));
+
+            // As TrackerInit and InitCoreApp do: today's occurrence is due, and the overdue queue has never run, so
+            // both queues wake at once.
+            Api.TimedEventsQueuesSwitch(true);
+            for (var i = 0; i < 100 && (Queued(schedule) || OverdueQueueLastRun() == null); i++)
+                Thread.Sleep(100);
+            Assert.False(Queued(schedule));
+            Assert.NotNull(OverdueQueueLastRun());
+        }
+
+        /// <summary>A small SMTP listener on 127.0.0.1 that keeps each message it receives.</summary>
+        private sealed class SmtpListener : IDisposable
+        {
+            private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            public readonly List<string> Messages = new List<string>();
+            public readonly AutoResetEvent Received = new AutoResetEvent(false);
+
+            public SmtpListener()
+            {
+                listener.Start();
+                new Thread(Serve) { IsBackground = true }.Start();
+            }
+
+            public int Port => ((IPEndPoint)listener.LocalEndpoint).Port;
+
+            public void Dispose() => listener.Stop();
+
+            private void Serve()
+            {
+                try
+                {
+                    while (true)
+                        using (var client = listener.AcceptTcpClient())
+                        using (var stream = client.GetStream())
+                        {
+                            var reader = new StreamReader(stream, Encoding.ASCII);
+                            var writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                            writer.WriteLine("220 localhost");
+                            string line;
+                            while ((line = reader.ReadLine()) != null)
+                            {
+                                var command = line.Length > 4 ? line.Substring(0, 4).ToUpperInvariant() : line.ToUpperInvariant();
+                                if (command == "DATA")
+                                {
+                                    writer.WriteLine("354 go on");
+                                    var message = new StringBuilder();
+                                    while ((line = reader.ReadLine()) != null && line != ".")
+                                        message.AppendLine(line);
+                                    lock (Messages)
+                                        Messages.Add(message.ToString());
+                                    writer.WriteLine("250 queued");
+                                    Received.Set();
+                                }
+                                else if (command == "QUIT")
+                                {
+                                    writer.WriteLine("221 bye");
+                                    break;
+                                }
+                                else
+                                    writer.WriteLine("250 ok");
+                            }
+                        }
+                }
+                catch (SocketException) { }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
+            }
+        }
+    }
+}

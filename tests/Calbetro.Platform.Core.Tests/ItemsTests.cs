@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Calbetro.Platform.Core;
+using Xunit;
+using static Calbetro.Platform.Core.Tests.CoreHost;
+
+namespace Calbetro.Platform.Core.Tests
+{
+    /// <summary>
+    /// Jobs: workspaces and task containers (created, secured, read as a tree); items (an object made from a
+    /// prototype, edited, moved and read; a task started and completed; a timesheet record added to it).
+    /// </summary>
+    public class ItemsTests : IDisposable
+    {
+        private readonly string db = NewFolder();
+
+        public ItemsTests()
+        {
+            Start(db);
+            EditAdmin(AdminPassword);
+            LogIn("admin", AdminPassword);
+        }
+
+        public void Dispose()
+        {
+            Stop();
+        }
+
+        private static Dictionary<string, object> Data(params object[] pairs)
+        {
+            var data = new Dictionary<string, object>();
+            for (var i = 0; i < pairs.Length; i += 2)
+                data[(string)pairs[i]] = pairs[i + 1];
+            return data;
+        }
+
+        private static string TaskContainer(string name, params object[] config)
+        {
+            return (string)SystemCall("Core", "TaskContainer", "Create", null, Data(new object[] { "name", name }.Concat(config).ToArray()));
+        }
+
+        private static IDictionary<string, object> Get(string id)
+        {
+            return (IDictionary<string, object>)Call("Core", "Object", "Get", id);
+        }
+
+        private static string[] Ids(object list)
+        {
+            // Linked objects are read as objects, or as their ids where the class says so.
+            return ((System.Collections.IEnumerable)list).Cast<object>().Select(x => x as string ?? (string)((IDictionary<string, object>)x)["id"]).ToArray();
+        }
+
+        [Fact]
+        public void AWorkspaceAndATaskContainerAreCreatedSecuredAndReadAsATree()
+        {
+            var workspace = (string)SystemCall("Core", "Workspace", "Create", null, null, Data("name", "Team"));
+            var backlog = TaskContainer("Backlog", "workspace", workspace);
+            SystemCall("Core", "Account", "Create", null, Data("username", "bob", "password", Application.Instance.CryptManagerAsym.Encrypt("Bob-pass1"), "active", true));
+            var bob = Api.FindAccountByUsername("bob").ToClientString();
+            SystemCall("Core", "Container", "SetSecurityConfiguration", backlog, new object[] { Data("id", "dalnono.container.member", "roleMember", new object[] { bob }) });
+
+            var read = (IDictionary<string, object>)SystemCall("Core", "TaskContainer", "Get", backlog);
+            Assert.Equal("Backlog", read["name"]);
+            Assert.Equal(new[] { workspace }, Ids(read["workspace"]));
+            Assert.Equal(new[] { bob }, Ids(((IDictionary<string, object>)read["security"])["member"]));
+            Assert.Equal("Team", ((IDictionary<string, object>)SystemCall("Core", "Workspace", "Get", workspace))["name"]);
+            Assert.Contains(workspace, Ids(SystemCall("Core", "Workspace", "ListAll")));
+            Assert.Contains(backlog, Ids(SystemCall("Core", "TaskContainer", "List", new object[] { null })));
+        }
+
+        [Fact]
+        public void AnObjectIsMadeFromAPrototypeEditedMovedAndRead()
+        {
+            var bug = (string)SystemCall("Core", "Object", "CreatePrototype", null, Data("name", "Bug"));
+            var open = TaskContainer("Open bugs", "prototypeId", bug);
+            var closed = TaskContainer("Closed bugs", "prototypeId", bug);
+            var tasks = TaskContainer("Tasks");
+
+            var item = (string)SystemCall("Core", "Object", "Create", null, bug, Data("title", "Crash", "description", "On start", "container", open));
+            SystemCall("Core", "Object", "Edit", item, Data("title", "Crash on start"));
+            SystemCall("Core", "Object", "Move", item, Data("container", closed));
+
+            var read = Get(item);
+            Assert.Equal(new object[] { "Crash on start", "On start", closed }, new[] { read["title"], read["description"], ((IDictionary<string, object>)read["container"])["id"] });
+            // An item moves only to a container of its own prototype.
+            Refused("InvalidContainerException", () => SystemCall("Core", "Object", "Move", item, Data("container", tasks)));
+        }
+
+        [Fact]
+        public void ATaskIsStartedAndCompletedAndATimesheetRecordIsAddedToIt()
+        {
+            var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Write the notes", "container", TaskContainer("Tasks")));
+            Assert.Equal("dalnono.taskStatus.notStarted", Get(task)["taskStatus"]);
+            SystemCall("Core", "Task", "StartWork", task, Data());
+            Assert.Equal("dalnono.taskStatus.inProgress", Get(task)["taskStatus"]);
+            SystemCall("Core", "Task", "Complete", task, false, Data());
+            Assert.Equal("dalnono.taskStatus.completed", Get(task)["taskStatus"]);
+            // A completed task is not started again.
+            Refused("InvalidTaskStatusException", () => SystemCall("Core", "Task", "StartWork", task, Data()));
+
+            var record = Data("target", task, "account", "dalnono.account.admin", "date", new DateTime(2026, 12, 1, 9, 0, 0, DateTimeKind.Utc), "duration", "PT1H30M", "description", "notes");
+            var id = (string)SystemCall("Core", "Timesheet", "CreateRecord", record);
+            var read = Get(id);
+            Assert.Equal(new object[] { task, TimeSpan.FromMinutes(90), "notes" }, new[] { read["target"], read["duration"], read["description"] });
+            // One record per account, task and day.
+            Refused("ArgumentException", () => SystemCall("Core", "Timesheet", "CreateRecord", Data("target", task, "account", "dalnono.account.admin", "date", new DateTime(2026, 12, 1, 15, 0, 0, DateTimeKind.Utc), "duration", "PT1H", "description", "more")));
+        }
+    }
+}

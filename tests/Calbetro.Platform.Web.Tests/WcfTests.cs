@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.Xml.Linq;
+using Calbetro.Platform.WebService;
+using Xunit;
+
+namespace Calbetro.Platform.Web.Tests
+{
+    /// <summary>
+    /// The platform's WCF services as the add-ins reach them: a client built from 056's own contracts
+    /// over BasicHttpBinding at webService/platform/basic/, sending the session of Login.asmx/Login in
+    /// the SessionCookie header.
+    /// </summary>
+    [Collection("RestAndWcf")]
+    public class WcfTests
+    {
+        private readonly SiteServer server;
+
+        public WcfTests(SiteServer server)
+        {
+            this.server = server;
+        }
+
+        /// <summary>
+        /// Mono's WCF client does not hand a contract's [ServiceKnownType]s to the serializers of its
+        /// replies; this gives them the contract's own known types, as .NET's client does.
+        /// </summary>
+        private sealed class ContractKnownTypes : DataContractSerializerOperationBehavior
+        {
+            private readonly Type[] knownTypes;
+
+            public ContractKnownTypes(OperationDescription operation, Type contract) : base(operation)
+            {
+                knownTypes = contract.GetCustomAttributes(typeof(ServiceKnownTypeAttribute), true).Cast<ServiceKnownTypeAttribute>().Select(a => a.Type).ToArray();
+            }
+
+            public override System.Runtime.Serialization.XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> types)
+            {
+                return new System.Runtime.Serialization.DataContractSerializer(type, name, ns, (types ?? new Type[0]).Concat(knownTypes));
+            }
+        }
+
+        private TResult Call<TContract, TResult>(string service, string session, Func<TContract, TResult> call)
+        {
+            var factory = new ChannelFactory<TContract>(new BasicHttpBinding(), new EndpointAddress(new Uri(server.Uri, "webService/platform/basic/" + service + ".svc/basic")));
+            foreach (var operation in factory.Endpoint.Contract.Operations)
+            {
+                operation.Behaviors.Remove<DataContractSerializerOperationBehavior>();
+                operation.Behaviors.Add(new ContractKnownTypes(operation, typeof(TContract)));
+            }
+            try
+            {
+                var channel = factory.CreateChannel();
+                using (new OperationContextScope((IContextChannel)channel))
+                {
+                    OperationContext.Current.OutgoingMessageHeaders.Add(MessageHeader.CreateHeader("SessionCookie", "Calbetro", session));
+                    return call(channel);
+                }
+            }
+            finally
+            {
+                factory.Abort();
+            }
+        }
+
+        private string Login()
+        {
+            using (var client = server.Client())
+            {
+                var credentials = new FormUrlEncodedContent(new Dictionary<string, string> { { "username", "admin" }, { "password", SiteServer.AdminPassword } });
+                return XElement.Parse(client.PostAsync("Login.asmx/Login", credentials).Result.Content.ReadAsStringAsync().Result).Value;
+            }
+        }
+
+        [Fact]
+        public void CoreWebServiceReadsTheAccountsAndADataSetOfTheSampleTasks()
+        {
+            var session = Login();
+
+            var accounts = Call<ICoreWebServiceBasic, object[]>("CoreWebService", session, core => core.AccountList());
+            Assert.Contains(accounts.Cast<IDictionary<string, object>>(), a => (string)a["username"] == "admin");
+
+            var data = Call<ICoreWebServiceBasic, DatasetDataSetDataOut>("CoreWebService", session,
+                core => core.DataSetExecuteQuery(new DataSetIn { name = "Urgent tasks", expression = "$priority > 1" }, new DatasetQueryConfigIn()));
+            Assert.Contains(data.items.Cast<IDictionary<string, object>>(), i => Equals(i["title"], "Plan the launch"));
+            Assert.DoesNotContain(data.items.Cast<IDictionary<string, object>>(), i => Equals(i["title"], "Write the announcement"));
+        }
+
+        [Fact]
+        public void AdministrationWebServiceListsTheInstalledProducts()
+        {
+            // No serial is valid here, so no product is installed: the core answers no list.
+            Assert.Null(Call<IAdministrationWebServiceBasic, string>("AdministrationWebService", Login(), admin => admin.LicensingListInstalledProducts()));
+        }
+
+        [Fact]
+        public void BadCredentialsAndAnUnlicensedWriteGetTheWebServiceExceptionFault()
+        {
+            var refused = Assert.Throws<FaultException<WebServiceException>>(() =>
+                Call<ICoreWebServiceBasic, object[]>("CoreWebService", "no-such-session", core => core.AccountList()));
+            Assert.Equal("UnauthorizedAccessException", refused.Detail.Code);
+
+            var unlicensed = Assert.Throws<FaultException<WebServiceException>>(() =>
+                Call<ICoreWebServiceBasic, object>("CoreWebService", Login(), core => core.DataSetCreateConfiguration("{\"Name\":\"Urgent tasks\",\"Expression\":\"$priority > 1\"}")));
+            Assert.Equal("OperationRequiresLicenseException", unlicensed.Detail.Code);
+        }
+    }
+}

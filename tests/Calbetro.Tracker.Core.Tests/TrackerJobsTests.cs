@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Calbetro.Logics;
+using Calbetro.Platform;
+using Calbetro.Platform.Core;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using static Calbetro.Platform.Core.NameExtensions;
+
+// The core is started once in this process and the extension's managers are shared statics: the classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Calbetro.Tracker.Core.Tests
+{
+    /// <summary>
+    /// The core started over a new database folder, as the server starts it, with the Tracker extension beside it
+    /// (its api.n3 and extension.n3 in the ontology folder's extensions/Tracker/); the tracker's jobs run through Api.Call.
+    /// </summary>
+    public sealed class TrackerCore : IDisposable
+    {
+        public TrackerCore()
+        {
+            AppDomain.CurrentDomain.Load("Calbetro.Storage.Core.Net");
+            var dir = Path.Combine(Path.GetTempPath(), "tracker" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            WebConfiguration.DatabaseDir = dir;
+            WebConfiguration.StreamsDir = null;
+            var app = Platform.Core.Application.Instance;
+            // The admin's password set as the server's -editAdminAccount sets it; calls are made in its session.
+            app.CryptManagerAsym.SetNewKey(false);
+            Api.EditAdminAccount(new Dictionary<string, object> { { "username", "admin" }, { "password", app.CryptManagerAsym.Encrypt("Admin-pass1") }, { "active", true } });
+            Api.Impersonate(Api.Login("admin", "Admin-pass1"));
+        }
+
+        /// <summary>A call in the system session, committed when it returns.</summary>
+        public object SystemCall(string className, string method, params object[] parameters)
+        {
+            object result;
+            using (var context = Platform.Core.Application.Instance.CreateSystemTransactionContext())
+            {
+                Api.Call(new Api.CallContext { RequestContext = context }, "Core", className, method, parameters, out result);
+                context.Commit();
+            }
+            return result;
+        }
+
+        public void Dispose()
+        {
+            Api.Dispose();
+        }
+    }
+
+    public class TrackerJobsTests : IClassFixture<TrackerCore>
+    {
+        const string Admin = "dalnono.account.admin";
+        readonly TrackerCore core;
+
+        public TrackerJobsTests(TrackerCore core)
+        {
+            this.core = core;
+        }
+
+        /// <summary>A tracker whose item prototype has a workflow Open -> (Finish) -> Done; the subtask made at Open may go to the admin.</summary>
+        (string tracker, string prototype, string finish, string open, string done) NewTracker(string name)
+        {
+            var open = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Open" } });
+            var done = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Done" } });
+            var prototype = (string)core.SystemCall("Tracker", "CreateObjectPrototype", null, new Dictionary<string, object> { { "prototypeName", name }, { "workflow", null } });
+            var workflow = new
+            {
+                events = new object[]
+                {
+                    new { id = "wfOpen", uid = "e1", name = "Open", type = "Start", state = new { id = open, name = "Open" }, taskRule = new { id = "wfOpenTask", possibleAssignees = new[] { Admin } } },
+                    new { id = "wfDone", uid = "e2", name = "Done", type = "Stop", state = new { id = done, name = "Done" } },
+                },
+                transitions = new object[] { new { id = "wfFinish", uid = "t1", name = "Finish", source = "wfOpen", target = "wfDone", sourceUid = "e1", targetUid = "e2" } },
+            };
+            core.SystemCall("Workflow", "SetConfiguration", prototype, JsonConvert.SerializeObject(workflow));
+            var stored = JObject.Parse((string)core.SystemCall("Workflow", "GetWorkflowConfiguration", prototype));
+
+            var workspace = (string)core.SystemCall("Workspace", "Create", null, null, new Dictionary<string, object> { { "name", name } });
+            var tracker = (string)core.SystemCall("Tracker", "Create", null, new Dictionary<string, object>
+            {
+                { "name", name }, { "prototypeId", prototype }, { "workspace", workspace }
+            });
+            return (tracker, prototype, (string)stored["transitions"][0]["id"], open, done);
+        }
+
+        string FileItem(string tracker, string prototype, string title)
+        {
+            return (string)core.SystemCall("Tracker", "CreateObject", null, prototype, new Dictionary<string, object> { { "title", title }, { "container", tracker } });
+        }
+
+        void Move(string item, string transition)
+        {
+            core.SystemCall("Tracker", "MoveObjectWorkflow", item, null, transition, null, null, null);
+        }
+
+        static QName Fact(string subject, QName predicate)
+        {
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+                return context.Model.GetFact(subject.ToQName(), predicate);
+        }
+
+        [Fact]
+        public void AnItemIsFiledIntoATrackerReassignedAndMovedToTheNextState()
+        {
+            var t = NewTracker("Bugs");
+            Assert.Equal("Bugs", ((IDictionary<string, object>)core.SystemCall("Tracker", "Get", t.tracker))["name"]);
+
+            var item = FileItem(t.tracker, t.prototype, "Crash");
+            Assert.Equal(t.open.ToQName(), Fact(item, Names.Workflow.WorkflowState));
+
+            core.SystemCall("Tracker", "Reassign", item, Admin, null, null);
+            var subtask = Fact(item, Names.TrackerObject.CurrentSubtask);
+            Assert.Equal(Admin.ToQName(), Fact(subtask.ToClientString(), Platform.Core.Names.UserTask.TaskAssignee));
+
+            Move(item, t.finish);
+            Assert.Equal(t.done.ToQName(), Fact(item, Names.Workflow.WorkflowState));
+        }
+
+        [Fact]
+        public void AMoveThatTheItemsStateDoesNotAllowIsRefused()
+        {
+            var t = NewTracker("Requests");
+            var item = FileItem(t.tracker, t.prototype, "Access");
+            Move(item, t.finish);
+
+            var e = Assert.Throws<RequestException>(() => Move(item, t.finish));
+            Assert.IsType<WrongTransitionFromCurrentEventException>(e.InnerException);
+            Assert.Equal(t.done.ToQName(), Fact(item, Names.Workflow.WorkflowState));
+        }
+    }
+}
