@@ -140,8 +140,6 @@ namespace Calbetro.OutlookAddin.Tests
         /// The platform server (027's build) on the site that 054's build lays out, copied into a
         /// temp folder with a database of its own: admin's password set with -editAdminAccount, the
         /// sample data made with -createSampleData, then served on a free port until disposed.
-        /// The site's layout has no tracker service yet, which the add-in's logon calls: it is put
-        /// at webService/tracker/basic (033's service) as the platform's services are.
         /// </summary>
         public sealed class PlatformServer : IDisposable
         {
@@ -163,15 +161,6 @@ namespace Calbetro.OutlookAddin.Tests
                 Directory.CreateDirectory(Path.Combine(site, "App_Data", "temp"));
                 var db = Path.Combine(site, "App_Data", "db") + Path.DirectorySeparatorChar;
                 Directory.CreateDirectory(db);
-
-                var tracker = Path.Combine(site, "webService", "tracker", "basic");
-                Directory.CreateDirectory(tracker);
-                File.Copy(Path.Combine(repo, "033_CalbetroTrackerWebService", "bin", "Debug", "Calbetro.Tracker.WebService.dll"), Path.Combine(site, "bin", "Calbetro.Tracker.WebService.dll"), true);
-                File.WriteAllText(Path.Combine(tracker, "TrackerWebService.svc"), "<%@ ServiceHost Language=\"C#\" Service=\"Calbetro.Tracker.WebService.CoreWebService\" %>");
-                File.WriteAllText(Path.Combine(tracker, "web.config"),
-                    "<configuration><system.serviceModel><services><service name=\"Calbetro.Tracker.WebService.CoreWebService\">" +
-                    "<endpoint address=\"basic\" binding=\"basicHttpBinding\" bindingConfiguration=\"basic\" behaviorConfiguration=\"headerAuthentication\" contract=\"Calbetro.Tracker.WebService.ICoreWebServiceBasic\" />" +
-                    "</service></services></system.serviceModel></configuration>");
 
                 var port = 19000 + new Random().Next(1000);
                 Address = "http://127.0.0.1:" + port;

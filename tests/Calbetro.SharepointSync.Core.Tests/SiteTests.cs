@@ -11,6 +11,12 @@ namespace Calbetro.SharepointSync.Core.Tests
 {
     public class SiteTests
     {
+        public SiteTests()
+        {
+            // The store assembly is loaded before any name is made, as the server does, so the core that SyncJobsTests starts later in this process works.
+            System.AppDomain.CurrentDomain.Load("Calbetro.Storage.Core.Net");
+        }
+
         private static string NewSite()
         {
             return "http://sharepoint.test/sites/s" + Guid.NewGuid().ToString("N");

@@ -8,6 +8,12 @@ namespace Calbetro.SharepointSync.Core.Tests
 {
     public class SyncEngineTests
     {
+        public SyncEngineTests()
+        {
+            // The store assembly is loaded before any name is made, as the server does, so the core that SyncJobsTests starts later in this process works.
+            System.AppDomain.CurrentDomain.Load("Calbetro.Storage.Core.Net");
+        }
+
         [Fact]
         public void AFailedRunReportsItsErrorAndThenReleasesTheIntegration()
         {
