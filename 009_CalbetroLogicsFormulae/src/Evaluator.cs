@@ -595,11 +595,16 @@ namespace Calbetro.Logics.Formulae
                 if (list != null)
                 {
                     var expressions = new List<Expression>();
+                    var seen = new HashSet<QName>();
                     foreach (var v in list.Value)
                     {
                         if (v.IsVariable())
                         {
-                            var d = Context.GetInputDeterminant(vars[v].Index);
+                            var index = vars[v].Index;
+                            // A variable that stands twice in the list, as in (?a ?a), binds once and
+                            // must then meet the same value, as ?x p ?x does below.
+                            var d = seen.Add(v) ? Context.GetInputDeterminant(index)
+                                : new Determinants<Context>.Lamda((c, value) => value == null || value.IsVariable() || !c.IsInputDefined(index) ? Context.SetInput.Apply(c, index, value) : value.Equals(c.GetInput(index) as QName));
                             expressions.Add(Expression.Constant(d, typeof(Determinant<Context>)));
                         }
                         else

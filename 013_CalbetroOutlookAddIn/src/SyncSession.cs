@@ -73,12 +73,12 @@ namespace Calbetro.Outlook.AddIn
                 var request = new DirectRequest { Action = "OutlookSync", Method = "SyncToServer", Data = new[] { (object)timeOfSync, objectsType, objectsToSync } };
                 var response = ExecuteRequest (request);
                 object resData = null;
-                if (response.Result.TryGetValue ("data", out resData)) {
+                if (response.Result.TryGetValue ("data", out resData) && resData != null) {
                     var dict = (IDictionary<string, object>)resData;
                     var syncItems = ((object[])dict["syncItems"]).Cast<IDictionary<string, object>>();
-                    // The server time is parsed and replaces the caller's timeOfSync, so the next
-                    // sync continues from the server's clock.
-                    timeOfSync = DateTime.Parse ((string)dict["syncTime"], CultureInfo.CurrentCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal);
+                    // The server time (read as a date when it comes in ISO form) replaces the
+                    // caller's timeOfSync, so the next sync continues from the server's clock.
+                    timeOfSync = dict["syncTime"] as DateTime? ?? DateTime.Parse ((string)dict["syncTime"], CultureInfo.CurrentCulture.DateTimeFormat, DateTimeStyles.AdjustToUniversal);
 
                     return syncItems.AsTypedObjects (objectsType);
                 }
@@ -98,7 +98,7 @@ namespace Calbetro.Outlook.AddIn
                 var request = new DirectRequest { Action = "OutlookSync", Method = "SyncSelectedFromServer", Data = new object[] { tasksIds, objectsType } };
                 var response = ExecuteRequest(request);
                 object resData = null;
-                if (response.Result.TryGetValue("data", out resData)) {
+                if (response.Result.TryGetValue("data", out resData) && resData != null) {
                     var dict = (IDictionary<string, object>)resData;
                     var syncItems = ((object[])dict["syncItems"]).Cast<IDictionary<string, object>>();
 

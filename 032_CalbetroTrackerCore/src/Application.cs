@@ -75,6 +75,7 @@ namespace Calbetro.Tracker.Core
 
 			EventTriggerManager = new EventTriggerManager(WorkflowManager);
 			TrackerFormActionsManager = new TrackerFormActionsManager(app.UserObjectManager, app.UserTaskManager, TrackerObjectManager, app.TrashManager, app.FormDataManager);
+			WorkflowViewManager = new WorkflowViewManager(WorkflowManager);
 		}
 
 		/// <summary>
@@ -105,6 +106,8 @@ namespace Calbetro.Tracker.Core
 		public TrackerManager TrackerManager { get; private set; }
 
 		public WorkflowManager WorkflowManager { get; private set; }
+
+		public WorkflowViewManager WorkflowViewManager { get; private set; }
 
 		public WorkflowStateManager WorkflowStateManager { get; private set; }
 

@@ -35,7 +35,12 @@ namespace Calbetro.Data.Entity
             var rows = Run();
             var table = new DataTable();
             for (var i = 0; i < expression.Columns.Length; i++)
-                table.Columns.Add(expression.Columns[i], expression.Types[i]);
+            {
+                var column = table.Columns.Add(expression.Columns[i], expression.Types[i]);
+                // The store's dates are UTC; the table keeps their kind, so that a date read is written back as it was.
+                if (column.DataType == typeof(DateTime))
+                    column.DateTimeMode = DataSetDateTime.Utc;
+            }
             foreach (var row in rows)
                 table.Rows.Add(expression.Columns.Select(c => row[c] ?? DBNull.Value).ToArray());
             return table.CreateDataReader();

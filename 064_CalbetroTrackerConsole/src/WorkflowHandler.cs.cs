@@ -7,6 +7,8 @@ using System.Linq;
 using Calbetro.Common;
 using System.Text;
 using System.IO;
+using Calbetro.Platform.Infrastructure;
+using Newtonsoft.Json.Linq;
 
 namespace Calbetro.Tracker.Console
 {
@@ -177,7 +179,7 @@ namespace Calbetro.Tracker.Console
 			// Use acquired currentEvent id in order to set up the workflow.
 			CoreHandler.ReadValue(workflowInfo, parsedParams, "currentEvent");
 
-			core.CallPlatform("Workflow", "SetConfiguration", target, workflowInfo);
+			core.CallPlatform("Workflow", "SetConfiguration", target, ClientJsonSerializer.ToJson(workflowInfo));
 		}
 
 		private void DumpWorkflow(Context ctx, string target)
@@ -282,9 +284,21 @@ namespace Calbetro.Tracker.Console
 			}
 
 			var nextRequestTime = core.GetNextRequestTime();
-			CachedWorkflow = core.CallPlatform("Workflow", "GetConfiguration", target) as IDictionary<string, object>;
+			CachedWorkflow = ToPlain(JToken.Parse((string)core.CallPlatform("Workflow", "GetConfiguration", target))) as IDictionary<string, object>;
 			CachedWorkflowTarget = target;
 			core.CommandSetRequestTime(nextRequestTime);
+		}
+
+		/// <summary>
+		/// The configuration's JSON (as the Workflow operations give and take it) as dictionaries and lists.
+		/// </summary>
+		private static object ToPlain(JToken token)
+		{
+			var obj = token as JObject;
+			if (obj != null) return obj.Properties().ToDictionary(p => p.Name, p => ToPlain(p.Value));
+			var array = token as JArray;
+			if (array != null) return array.Select(ToPlain).ToList();
+			return ((JValue)token).Value;
 		}
 
 		public IDictionary<string, object> GetWorkflow(string target)
@@ -364,8 +378,8 @@ namespace Calbetro.Tracker.Console
 
 		public void ListWorkflowsStates(Context ctx)
 		{
-			var states = core.CallPlatform("Workflow", "ListStates") as IEnumerable<IDictionary<string, object>>;
-			foreach (var state in states)
+			var states = core.CallPlatform("Workflow", "ListStates") as IEnumerable<object>;
+			foreach (var state in states.Cast<IDictionary<string, object>>())
 			{
 				ctx.Stream.WriteLine("Name: " + state["name"] + " UsedInPrototypes:" + string.Join(", ", state["usedInPrototypes"] as IEnumerable<object>));
 			}

@@ -100,7 +100,7 @@ namespace Calbetro.Outlook.AddIn.Tests
                 {
                     method = body.Contains("GetAccountProductInfo") ? "GetAccountProductInfo" : body.Contains("SyncSelectedFromServer") ? "SyncSelectedFromServer" : "SyncToServer";
                     reply = "[{\"type\":\"rpc\",\"tid\":0,\"action\":\"x\",\"method\":\"" + method + "\",\"result\":{\"data\":{\"platformVersion\":\""
-                        + version.Major + "." + version.Minor + "\",\"syncTime\":\"01/02/2026 03:04:05\",\"syncItems\":[]}}}]";
+                        + version.Major + "." + version.Minor + "\",\"syncTime\":\"2026-01-02T03:04:05Z\",\"syncItems\":[]}}}]";
                 }
                 lock (Requests) Requests.Add(method);
                 byte[] bytes = Encoding.UTF8.GetBytes(reply);

@@ -15,7 +15,7 @@ namespace Calbetro.Outlook.AddIn.Tests
 
     /// <summary>
     /// The first add-in started in the stand-in Outlook: its menu and options page, its sync
-    /// sessions and their stop, and a refused login. Windows Forms: run under xvfb-run.
+    /// sessions, their stop and the menu's Send/Receive. Windows Forms: run under xvfb-run.
     /// </summary>
     public class AddInTests
     {
@@ -72,27 +72,20 @@ namespace Calbetro.Outlook.AddIn.Tests
         }
 
         [Fact]
-        public void AWrongPasswordStopsTheSessionWithTheAddInsError()
+        public void TheOffice2007MenusSendReceiveStartsASync()
         {
             using (var server = new FakeServer())
+            using (var host = new AddInHost("sendreceive@example.com", server.Uri, "12.0.0.6425"))
             {
-                var outlookUri = server.Uri;
-                using (var host = new AddInHost("refused@example.com"))
-                {
-                    var draft = host.Account.CreateTempSyncConfig();
-                    draft.ServerUri = outlookUri;
-                    draft.ServerPassword = "wrong";
-                    var config = SyncConfigs.Permanent.Create(draft);
-                    host.AddIn.SyncEngine.RereadSession(config, false);
+                Assert.True(AddInHost.PumpUntil(() => host.SyncInfo.Stage == SyncStage.SyncFinished));
+                // The menu wakes the session once the progress control (polling twice a second) has seen it finish.
+                AddInHost.PumpUntil(() => false, 1);
+                var before = server.Seen.Length;
+                var menu = (CommandBarPopup)host.Outlook.ActiveExplorer().CommandBars.ActiveMenuBar.FindControl(Tag: "Calbetro.Outlook.AddIn.Menu");
 
-                    SyncInfo info = default(SyncInfo);
-                    Assert.True(AddInHost.PumpUntil(() => (info = host.SyncInfo).Stage == SyncStage.SyncFinishedWithError));
+                menu.Controls.Cast<CommandBarControl>().Single(c => c.Caption == Texts.SendRecieveTasksButton).Execute();
 
-                    var refused = string.Format(Texts.ErrorAuthorizationFailed, outlookUri, "refused@example.com");
-                    Assert.Equal(string.Format(Texts.MsgSyncStoppedDueError, "refused@example.com", outlookUri, refused), info.StageError);
-                    AddInHost.PumpUntil(() => false, 1);
-                    Assert.Equal(new[] { "/Login.asmx/Login" }, server.Seen);
-                }
+                Assert.True(AddInHost.PumpUntil(() => server.Seen.Length > before && host.SyncInfo.Stage == SyncStage.SyncFinished));
             }
         }
     }

@@ -7,7 +7,7 @@ namespace Calbetro.Outlook.AddIn.Tests
 {
     /// <summary>
     /// A task written in Outlook becomes the add-in's, and opening it shows the add-in's task and
-    /// comments regions with their COM controls. Windows Forms: run under xvfb-run.
+    /// comments regions with their COM controls; a server account's contact opens in the account region. Windows Forms: run under xvfb-run.
     /// </summary>
     public class FormRegionTests
     {
@@ -34,6 +34,20 @@ namespace Calbetro.Outlook.AddIn.Tests
                 Assert.Contains(controls, c => c is RtfViewComControl.RtfViewComControl);
                 Assert.Contains(controls, c => c is SeparatorComControl.SeparatorComControl);
                 item.Close(OlInspectorClose.olDiscard);
+            }
+        }
+
+        [Fact]
+        public void AServerAccountsContactOpensInTheAccountRegion()
+        {
+            using (var host = new AddInHost("accounts@example.com"))
+            {
+                var contact = (ContactItem)host.Outlook.CreateItem(OlItemType.olContactItem);
+                contact.MessageClass = "IPM.Contact.Calbetro";
+                contact.Display();
+
+                Assert.IsType<AccountForm>(host.AddIn.FormRegionsOf(contact.GetInspector).Single());
+                contact.Close(OlInspectorClose.olDiscard);
             }
         }
     }

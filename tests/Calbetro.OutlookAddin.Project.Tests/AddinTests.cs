@@ -74,6 +74,10 @@ namespace Calbetro.OutlookAddin.Project.Tests
         {
             public AddinHost(string version)
             {
+                // Outlook's thread runs a message loop. Under Mono a thread gets its message queue on its
+                // first pump, and a WinForms timer started on a thread without one never ticks (the add-in's
+                // delayed folder selection): xunit may run a test on a thread that has not pumped yet.
+                System.Windows.Forms.Application.DoEvents();
                 Outlook = new ApplicationClass("anna@example.com", version);
                 Module = new AddinModule();
                 Module.OnConnection(Outlook);

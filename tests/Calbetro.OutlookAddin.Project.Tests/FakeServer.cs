@@ -77,7 +77,8 @@ namespace Calbetro.OutlookAddin.Project.Tests
                 string reply;
                 if (request.Path == "/Login.asmx/LoginEx")
                 {
-                    context.Response.StatusCode = LoginStatus;
+                    // As the platform's LoginEx: credentials encrypted with the add-in's own key are refused.
+                    context.Response.StatusCode = request.Body.Contains("encrypt=true") ? 500 : LoginStatus;
                     reply = LoginReply;
                 }
                 else if (request.Path == MissingPath)

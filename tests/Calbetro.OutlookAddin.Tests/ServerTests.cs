@@ -66,7 +66,9 @@ namespace Calbetro.OutlookAddin.Tests
                             parameters.Controller.Display(account);
                             parameters.Controller.Apply();
                         }
-                        else if (settings != null && parameters == null && step == 3)
+                        // The settings take the new account once the parameters dialog has returned it
+                        // (Modified): a tick between that dialog's closing and its return would apply nothing.
+                        else if (settings != null && parameters == null && step == 3 && settings.Controller.Modified)
                         {
                             timer.Stop();
                             settings.Controller.Apply();

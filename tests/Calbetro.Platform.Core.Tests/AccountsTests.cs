@@ -52,6 +52,21 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void AnAccountsShortInfoGivesItsNameAndMailbox()
+        {
+            var carol = (string)SystemCall("Core", "Account", "Create", null, new Dictionary<string, object>
+            {
+                { "username", "carol" },
+                { "password", Application.Instance.CryptManagerAsym.Encrypt("Carol-pass1") },
+                { "fullName", "Carol King" },
+                { "mbox", "carol@example.com" }
+            });
+
+            var info = (IDictionary<string, object>)Call("Core", "Account", "GetShortInfo", carol);
+            Assert.Equal(new object[] { "Carol King", "carol@example.com" }, new[] { info["fullName"], info["mbox"] });
+        }
+
+        [Fact]
         public void AUserCreatedInAGroupIsReadBackWithItAndLogsIn()
         {
             var group = CreateGroup("Developers");

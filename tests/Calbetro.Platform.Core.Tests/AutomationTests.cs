@@ -148,6 +148,25 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void AUserOperationRunsItsActionOnTheObjectItIsRunOn()
+        {
+            var first = NewTask("Check the backups");
+            var second = NewTask("Check the logs");
+            // Starts the object it is run on ("#instanceId#") and a second task: two values of one parameter.
+            var operation = (string)SystemCall("Core", "UserOperation", "Create", new Dictionary<string, object>
+            {
+                { "name", "Start the checks" }, { "target", first }, { "action", "dalnono.api.method.Core_Task_StartWorkList" },
+                { "actionParam", new object[] { new Dictionary<string, object> { { "paramName", "ids" }, { "paramValue", "#instanceId#" } },
+                    new Dictionary<string, object> { { "paramName", "ids" }, { "paramValue", second } } } }
+            });
+            var listed = ((IEnumerable<object>)SystemCall("Core", "UserOperation", "ListForInstance", first)).Cast<IDictionary<string, object>>();
+            Assert.Equal(new object[] { operation }, listed.Select(o => o["id"]));
+
+            SystemCall("Core", "UserOperation", "Execute", first, operation);
+            Assert.All(new[] { first, second }, t => Assert.Equal("dalnono.taskStatus.inProgress", ((IDictionary<string, object>)Call("Core", "Object", "Get", t))["taskStatus"]));
+        }
+
+        [Fact]
         public void TheTimedQueuesWakeUpAndRunTheDueSchedule()
         {
             var task = NewTask("Daily check");

@@ -71,6 +71,7 @@ namespace Calbetro.Platform.Core.Tests
         public void AnAttachmentIsStoredUnderStreamsDirAndReadBackWithItsRevisions()
         {
             var task = core.Tasks[0];
+            var streams = System.IO.Directory.Exists(WebConfiguration.StreamsDir) ? System.IO.Directory.GetFiles(WebConfiguration.StreamsDir, "*", SearchOption.AllDirectories).Length : 0;
             var attachment = (string)SystemCall("Core", "Attachment", "SetData", task, null, Upload("plan v1"),
                 new Dictionary<string, object> { { "fileName", "plan.txt" }, { "description", "the plan" } });
 
@@ -79,7 +80,7 @@ namespace Calbetro.Platform.Core.Tests
             var data = (IDictionary<string, object>)Call("Core", "Attachment", "GetData", first);
             Assert.Equal("plan.txt", data["fileName"]);
             Assert.Equal("plan v1", ReadText(data["value"]));
-            Assert.Single(System.IO.Directory.GetFiles(WebConfiguration.StreamsDir, "*", SearchOption.AllDirectories));
+            Assert.Equal(streams + 1, System.IO.Directory.GetFiles(WebConfiguration.StreamsDir, "*", SearchOption.AllDirectories).Length);
 
             // A new revision of the attachment becomes its actual one; the history lists both.
             var second = (string)SystemCall("Core", "Attachment", "SetData", null, attachment, Upload("plan v2"), new Dictionary<string, object> { { "fileName", "plan.txt" } });
@@ -91,7 +92,7 @@ namespace Calbetro.Platform.Core.Tests
         [Fact]
         public void ALockedAttachmentCannotBeLockedAgainNorLoseARevision()
         {
-            var attachment = (string)SystemCall("Core", "Attachment", "SetData", core.Tasks[0], null, Upload("locked"), new Dictionary<string, object>());
+            var attachment = (string)SystemCall("Core", "Attachment", "SetData", core.Tasks[1], null, Upload("locked"), new Dictionary<string, object>());
             var revision = (string)((IDictionary<string, object>)Call("Core", "Attachment", "Get", attachment))["actualRevision"];
 
             Assert.True((bool)SystemCall("Core", "Attachment", "Lock", attachment));
@@ -110,13 +111,32 @@ namespace Calbetro.Platform.Core.Tests
                 new Dictionary<string, object> { { "title", "Launch date?" }, { "container", core.List }, { "type", "dalnono.discussion.thread" } });
             var reply = (string)SystemCall("Core", "Comment", "Add", new Dictionary<string, object> { { "parent", discussion }, { "value", "Next week" } });
 
-            // Read in the system session: a user's reads of comments depend on the read permission rules.
-            var listed = Rows(SystemCall("Core", "Comment", "List", task)).Single();
+            var listed = Rows(Call("Core", "Comment", "List", task)).Single();
             Assert.Equal(comment, listed["id"]);
             Assert.Contains("Looks", (string)listed["value"]);
-            Assert.Equal(reply, Rows(SystemCall("Core", "Comment", "List", discussion)).Single()["id"]);
+            Assert.Equal(reply, Rows(Call("Core", "Comment", "List", discussion)).Single()["id"]);
+            Assert.Equal("Launch date?", ((IDictionary<string, object>)Call("Core", "Discussion", "Get", discussion))["title"]);
+            Assert.Contains(discussion, Rows(Call("Core", "Discussion", "List", core.List)).Select(d => d["id"]));
 
             Refused("ObjectNotFoundException", () => SystemCall("Core", "Comment", "Edit", new Dictionary<string, object> { { "id", "comment.404" }, { "value", "x" } }));
+        }
+
+        [Fact]
+        public void HistoryListsAnEditWithTheChangedProperty()
+        {
+            var task = core.Tasks[0];
+            // Edited as the core's own writes that keep history are (a user's writes need a licence).
+            object result;
+            using (var context = Application.Instance.CreateSystemTransactionContext(RequestContext.RequestOptions.WriteHistory))
+            {
+                Api.Call(new Api.CallContext { RequestContext = context }, "Core", "Object", "Edit", new object[] { task, new Dictionary<string, object> { { "description", "Dates first" } } }, out result);
+                context.Commit();
+            }
+            Application.Instance.HistoryManager.FlushHistoryRecords();
+
+            var edit = Rows(Call("Core", "History", "Read", task)).Single(r => (string)r["recordEvent"] == "dalnono.history.event.edit");
+            Assert.Equal("dalnono.account.systemAccount", edit["author"]);
+            Assert.Equal("description", Rows(edit["change"]).Single()["predicate"]);
         }
 
         [Fact]

@@ -105,14 +105,14 @@ namespace Calbetro.Platform.Core.Tests
                 { "widget", new object[] { new Dictionary<string, object> { { "name", "Urgent" }, { "dataView", view } } } }
             });
 
-            var board = (IDictionary<string, object>)SystemCall("Core", "Dashboard", "Get", "board");
+            var board = (IDictionary<string, object>)Call("Core", "Dashboard", "Get", "board");
             var widget = (IDictionary<string, object>)((IEnumerable<object>)board["widget"]).Single();
             Assert.Equal("My board", board["name"]);
-            Assert.Equal("board", ((IEnumerable<object>)SystemCall("Core", "Dashboard", "List", "workspace.1")).Cast<IDictionary<string, object>>().Single()["id"]);
-            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)SystemCall("Core", "Dashboard", "GetWidgetData", (string)widget["id"]))["items"]));
+            Assert.Equal("board", ((IEnumerable<object>)Call("Core", "Dashboard", "List", "workspace.1")).Cast<IDictionary<string, object>>().Single()["id"]);
+            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)Call("Core", "Dashboard", "GetWidgetData", (string)widget["id"]))["items"]));
 
             var report = (string)SystemCall("Core", "Report", "Create", new Dictionary<string, object> { { "name", "Urgent report" }, { "dataView", view } });
-            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)SystemCall("Core", "Report", "Execute", report))["items"]));
+            Assert.Equal(new[] { "Plan the launch" }, Titles(((IDictionary<string, object>)Call("Core", "Report", "Execute", report))["items"]));
             // A widget or report needs a source data set.
             Refused("DashboardDatasetNotFoundException", () => SystemCall("Core", "Report", "Create", new Dictionary<string, object> { { "dataView", new Dictionary<string, object>() } }));
         }

@@ -60,13 +60,13 @@ namespace Calbetro.Platform.Core.Tests
             var bob = Api.FindAccountByUsername("bob").ToClientString();
             SystemCall("Core", "Container", "SetSecurityConfiguration", backlog, new object[] { Data("id", "dalnono.container.member", "roleMember", new object[] { bob }) });
 
-            var read = (IDictionary<string, object>)SystemCall("Core", "TaskContainer", "Get", backlog);
+            var read = (IDictionary<string, object>)Call("Core", "TaskContainer", "Get", backlog);
             Assert.Equal("Backlog", read["name"]);
             Assert.Equal(new[] { workspace }, Ids(read["workspace"]));
             Assert.Equal(new[] { bob }, Ids(((IDictionary<string, object>)read["security"])["member"]));
-            Assert.Equal("Team", ((IDictionary<string, object>)SystemCall("Core", "Workspace", "Get", workspace))["name"]);
-            Assert.Contains(workspace, Ids(SystemCall("Core", "Workspace", "ListAll")));
-            Assert.Contains(backlog, Ids(SystemCall("Core", "TaskContainer", "List", new object[] { null })));
+            Assert.Equal("Team", ((IDictionary<string, object>)Call("Core", "Workspace", "Get", workspace))["name"]);
+            Assert.Contains(workspace, Ids(Call("Core", "Workspace", "ListAll")));
+            Assert.Contains(backlog, Ids(Call("Core", "TaskContainer", "List", new object[] { null })));
         }
 
         [Fact]
@@ -105,6 +105,8 @@ namespace Calbetro.Platform.Core.Tests
             Assert.Equal(new object[] { task, TimeSpan.FromMinutes(90), "notes" }, new[] { read["target"], read["duration"], read["description"] });
             // One record per account, task and day.
             Refused("ArgumentException", () => SystemCall("Core", "Timesheet", "CreateRecord", Data("target", task, "account", "dalnono.account.admin", "date", new DateTime(2026, 12, 1, 15, 0, 0, DateTimeKind.Utc), "duration", "PT1H", "description", "more")));
+            // The task's records are listed for it.
+            Assert.Equal(new[] { id }, Ids(((IDictionary<string, object>)Call("Core", "Timesheet", "ListTaskRecords", task))["list"]));
         }
     }
 }

@@ -20,8 +20,7 @@ namespace Calbetro.Platform.Web.Tests
 
         /// <summary>
         /// The client connects to the container and activity stream hubs and joins a stream's group
-        /// through the hub's own method. (A container change itself is not pushed here: the router's
-        /// Room.CreateRoom needs a licence, and the Room controller is not in the build.)
+        /// through the hub's own method. (A container change pushed through ContainersHub: PagesTests.)
         /// </summary>
         [Fact]
         public void AClientConnectsToTheHubsAndJoinsAnActivityStream()

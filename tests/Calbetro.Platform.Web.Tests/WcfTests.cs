@@ -108,6 +108,11 @@ namespace Calbetro.Platform.Web.Tests
             var unlicensed = Assert.Throws<FaultException<WebServiceException>>(() =>
                 Call<ICoreWebServiceBasic, object>("CoreWebService", Login(), core => core.DataSetCreateConfiguration("{\"Name\":\"Urgent tasks\",\"Expression\":\"$priority > 1\"}")));
             Assert.Equal("OperationRequiresLicenseException", unlicensed.Detail.Code);
+
+            // A dictionary sent as object (the contract's known types) is read by the service and reaches the core.
+            var task = Assert.Throws<FaultException<WebServiceException>>(() =>
+                Call<ICoreWebServiceBasic, string>("CoreWebService", Login(), core => core.TaskCreate("user.taskContainer.1", new Dictionary<string, object> { { "title", "Call the printer" } })));
+            Assert.Equal("OperationRequiresLicenseException", task.Detail.Code);
         }
     }
 }

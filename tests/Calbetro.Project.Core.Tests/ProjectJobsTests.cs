@@ -111,5 +111,62 @@ namespace Calbetro.Project.Core.Tests
             var e = Assert.Throws<RequestException>(() => Write("Object", "Edit", task, new Dictionary<string, object> { { "taskPredecessors", new[] { task } } }));
             Assert.Equal("TaskPredecessorCycleException", e.InnerException.GetType().Name);
         }
+
+        [Fact]
+        public void ABaselineRecordsTheTasksAndTheCriticalPathFollowsTheirLinks()
+        {
+            var project = (string)Write("Project", "CreateProject", new Dictionary<string, object> { { "name", "Gemini" } });
+            var design = Task(project, "Design");
+            var build = Task(project, "Build", design);
+            // A task of nobody's that nothing waits for (the path also follows each assignee's own sequence of tasks).
+            var aside = (string)Write("Task", "Create", null, new Dictionary<string, object> { { "title", "Aside" }, { "container", project } });
+
+            var baseline = (string)Write("Project", "CreateBaseline", project, "First");
+            var stored = ((IEnumerable<object>)Write("Project", "ListBaselines", project)).Single();
+            Assert.Equal(baseline, Get<string>(stored, "id"));
+            Assert.Equal("First", Get<string>(stored, "baselineName"));
+            Assert.Equal(3, System.Convert.ToInt32(((IDictionary<string, object>)stored)["baselineTotalTasks"]));
+
+            var path = ((IEnumerable<object>)Write("Project", "GetCriticalPath", project)).Cast<string>().OrderBy(t => t);
+            Assert.Equal(new[] { design, build }.OrderBy(t => t), path);
+            Assert.DoesNotContain(aside, path);
+        }
+
+        [Fact]
+        public void AReportSliceIsLabelledAndTheProjectArchived()
+        {
+            var project = (string)Write("Project", "CreateProject", new Dictionary<string, object> { { "name", "Mercury" } });
+            Task(project, "Launch");
+            var day = DateTime.UtcNow.Date;
+
+            Write("Project", "SetProjectReportLabel", project, day, "Kick-off");
+            var report = Write("Project", "GetProjectReport", project);
+            Assert.Equal(1, Get<int>(((IEnumerable<object>)Get<object>(report, "actualReportSlices")).Single(), "createdTasks"));
+            Assert.Equal("Kick-off", Get<string>(((IEnumerable<object>)Get<object>(report, "reportLabels")).Single(), "reportLabelText"));
+
+            Write("Project", "ArchiveProject", project);
+            var summary = Call("Project", "GetProjectSummary", project);
+            Assert.Equal("dalnono.project.archived", Get<string>(summary, "status"));
+            Assert.NotNull(Get<object>(summary, "archivationDate"));
+        }
+
+        [Fact]
+        public void AnMspdiFileIsImportedAndABinaryMppIsRefused()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<Project xmlns=\"http://schemas.microsoft.com/project\"><Name>Imported</Name><Tasks>"
+                + "<Task><UID>1</UID><ID>1</ID><Name>Plan</Name><OutlineLevel>1</OutlineLevel><Start>2024-01-08T08:00:00</Start><Finish>2024-01-09T17:00:00</Finish><Duration>PT16H0M0S</Duration><DurationFormat>7</DurationFormat></Task>"
+                + "<Task><UID>2</UID><ID>2</ID><Name>Ship</Name><OutlineLevel>1</OutlineLevel><PredecessorLink><PredecessorUID>1</PredecessorUID><Type>1</Type></PredecessorLink></Task></Tasks></Project>");
+
+            // The result as the clients get it (its task rows are read by the project's import page).
+            var imported = Newtonsoft.Json.Linq.JObject.FromObject(Write("Project", "ImportProject", file));
+            Assert.Equal("Imported", (string)imported["Name"]);
+            Assert.Equal(2, imported["Tasks"].Count());
+
+            var mpp = Path.ChangeExtension(file, ".mpp");
+            File.WriteAllBytes(mpp, new byte[] { 0xD0, 0xCF, 0x11, 0xE0 });
+            var e = Assert.Throws<RequestException>(() => Write("Project", "ImportProject", mpp));
+            Assert.IsType<NotSupportedException>(e.InnerException);
+        }
     }
 }

@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using System.Threading;
 using Calbetro.Logics;
 using Calbetro.Platform;
 using Calbetro.Platform.Core;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
+using Calbetro.SharepointSync.Core.Sharepoint.Service;
 using Microsoft.SharePoint.Client;
 using Xunit;
 using static Calbetro.Platform.Core.NameExtensions;
@@ -139,6 +141,62 @@ namespace Calbetro.SharepointSync.Core.Tests
             {
                 Assert.False(string.IsNullOrEmpty(SharepointManager.GetSite(context, integration).errorMessage));
             }
+        }
+
+        /// <summary>
+        /// SharePoint's external list calls the BDC service over BasicHttpBinding for the user of the site ("DOMAIN\\login"):
+        /// it reads a task of the synced group (the host is described with the group's data set when it is made).
+        /// </summary>
+        [Fact]
+        public void TheBdcServiceGivesSharepointATaskOfTheGroup()
+        {
+            var container = (string)core.SystemCall("TaskContainer", "Create", null, Data("name", "Shared"));
+            var task = (string)core.SystemCall("Task", "Create", null, Data("title", "Draft the plan", "container", container));
+            var integration = Connect("http://sharepoint.test/sites/bdc" + Guid.NewGuid().ToString("N"), container);
+            Assert.Equal(SharepointManager.Names.StatusUpToDate.ToClientString(), WaitForStatus(integration));
+
+            var address = new Uri("http://127.0.0.1:" + FreePort() + "/webService/sharepoint/SharepointSyncService.svc");
+            string title = null;
+            Exception error = null;
+            // Made, opened and called on a thread of its own, as the site serves it: the thread that does so is left
+            // with a completed transaction scope, which would fail this fixture's next test.
+            var caller = new Thread(() =>
+            {
+                try
+                {
+                    SharepointHostFactory.CreateServiceHost(new[] { address });
+                    var host = SharepointHostFactory.Current;
+                    host.Open();
+                    var factory = new ChannelFactory<ISharepointSyncService>(new BasicHttpBinding(), new EndpointAddress(address));
+                    try
+                    {
+                        title = factory.CreateChannel().GetTaskById(task, "TEST\\admin").title;
+                    }
+                    finally
+                    {
+                        factory.Abort();
+                        host.Close();
+                    }
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            caller.Start();
+            caller.Join();
+
+            Assert.Null(error);
+            Assert.Equal("Draft the plan", title);
+        }
+
+        static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Calbetro.Tracker.Core.Tests
         }
 
         /// <summary>A tracker whose item prototype has a workflow Open -> (Finish) -> Done; the subtask made at Open may go to the admin.</summary>
-        (string tracker, string prototype, string finish, string open, string done) NewTracker(string name)
+        (string tracker, string prototype, string finish, string open, string done) NewTracker(string name, object timebasedTransition = null, object[] webServiceCalls = null)
         {
             var open = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Open" } });
             var done = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Done" } });
@@ -72,7 +72,7 @@ namespace Calbetro.Tracker.Core.Tests
             {
                 events = new object[]
                 {
-                    new { id = "wfOpen", uid = "e1", name = "Open", type = "Start", state = new { id = open, name = "Open" }, taskRule = new { id = "wfOpenTask", possibleAssignees = new[] { Admin } } },
+                    new { id = "wfOpen", uid = "e1", name = "Open", type = "Start", state = new { id = open, name = "Open" }, taskRule = new { id = "wfOpenTask", possibleAssignees = new[] { Admin } }, timebasedTransition, webServiceCalls },
                     new { id = "wfDone", uid = "e2", name = "Done", type = "Stop", state = new { id = done, name = "Done" } },
                 },
                 transitions = new object[] { new { id = "wfFinish", uid = "t1", name = "Finish", source = "wfOpen", target = "wfDone", sourceUid = "e1", targetUid = "e2" } },
@@ -131,6 +131,54 @@ namespace Calbetro.Tracker.Core.Tests
             var e = Assert.Throws<RequestException>(() => Move(item, t.finish));
             Assert.IsType<WrongTransitionFromCurrentEventException>(e.InnerException);
             Assert.Equal(t.done.ToQName(), Fact(item, Names.Workflow.WorkflowState));
+        }
+    
+        [Fact]
+        public void AnItemMovesOnByItsEventsTimeBasedTransitionFromTheTimedQueue()
+        {
+            // The Open event moves its items on by Finish at their creation date, that is at once.
+            var t = NewTracker("Timed", new { transition = "wfFinish", expression = "$creationDate" });
+            var item = FileItem(t.tracker, t.prototype, "Late");
+
+            Api.TimedEventsQueuesSwitch(true);
+            try
+            {
+                for (var i = 0; i < 100 && !t.done.ToQName().Equals(Fact(item, Names.Workflow.WorkflowState)); i++)
+                    System.Threading.Thread.Sleep(200);
+            }
+            finally
+            {
+                Api.TimedEventsQueuesSwitch(false);
+            }
+            Assert.Equal(t.done.ToQName(), Fact(item, Names.Workflow.WorkflowState));
+        }
+
+        [Fact]
+        public void AFiledItemsStartEventCallsItsEndpointOnALocalListener()
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            var address = "http://127.0.0.1:" + ((System.Net.IPEndPoint)port.LocalEndpoint).Port + "/";
+            port.Stop();
+            using (var listener = new System.Net.HttpListener())
+            {
+                listener.Prefixes.Add(address);
+                listener.Start();
+                var endpoint = (string)core.SystemCall("Tracker", "SetEndpointConfiguration", JsonConvert.SerializeObject(new { uid = "hook", name = "Hook", address, requestTimeout = 10000, repeatCount = 1 }));
+                var call = new { name = "Notify", endpoint, request = new { method = "POST", query = "issues", body = "{\"title\":\"{$title}\"}" }, response = new { parseRules = new object[0], expectedStatusCode = 200 } };
+                var t = NewTracker("Hooked", webServiceCalls: new object[] { call });
+
+                var received = listener.GetContextAsync();
+                FileItem(t.tracker, t.prototype, "Broken build");
+
+                Assert.True(received.Wait(20000));
+                string body;
+                using (var reader = new StreamReader(received.Result.Request.InputStream))
+                    body = reader.ReadToEnd();
+                received.Result.Response.Close();
+                Assert.Equal("POST", received.Result.Request.HttpMethod);
+                Assert.Equal("{\"title\":\"Broken build\"}", body);
+            }
         }
     }
 }

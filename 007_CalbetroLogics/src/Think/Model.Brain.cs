@@ -1192,9 +1192,12 @@ namespace Calbetro.Logics.Think
 						Tuple tuple;
 						if (determinant != null && template != null && template.IsList() && Model.Brain.Deducer<Context, Subject, Value>.ResolveIsListDeterminant<ValueType>(determinant, out tuple)) {
 							exact = false;
+							// A bound tuple drives the rule with its values; it matches the key
+							// only when the key is that same tuple, so a rule with variables in
+							// its list (?c ?a) stays indexed for the next tuple asked.
 							if (Model.Brain.IsExact(tuple)) {
 								match = tuple;
-								return true;
+								return template.Equals(tuple);
 							}
 							// A tuple with some bound elements but not fully exact cannot drive
 							// the rule, so the match fails but still returns the tuple.

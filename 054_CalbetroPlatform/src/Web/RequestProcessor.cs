@@ -94,6 +94,11 @@ namespace Calbetro.Platform.Web
                 }
                 WebConfiguration.Port = port;
 
+                // The server's log file: the file target of the site's NLog.config.
+                var logFile = NLog.LogManager.Configuration == null ? null : NLog.LogManager.Configuration.FindTargetByName<NLog.Targets.FileTarget>("file");
+                if (logFile != null)
+                    WebConfiguration.LogFilePath = logFile.FileName.Render(NLog.LogEventInfo.CreateNullEvent());
+
                 WebConfiguration.DefaultSmtpConfig = new DefaultSmtpConfiguration
                 {
                     FullyQualifiedDomainName = ReadAppSettingValue("FullyQualifiedDomainName")

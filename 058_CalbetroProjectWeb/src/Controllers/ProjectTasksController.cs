@@ -7,7 +7,6 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.Web;
 using Calbetro.Platform.Web.Controllers;
 using Calbetro.Platform.Web.Models;
-using Calbetro.Project.Core.Services.Report;
 using Calbetro.Project.Core.Time;
 using Calbetro.Project.Web.Services;
 
@@ -304,8 +303,8 @@ namespace Calbetro.Project.Web.Controllers
                 con.Commit();
 
                 // A date missing from the task is returned as null rather than omitted.
-                return JsonSuccess(new { scheduledStartDate = task.ContainsKey(Names.ScheduledStartDateProperty.LocalName) ? task[Names.ScheduledStartDateProperty.LocalName] : null,
-                                         scheduledEndDate = task.ContainsKey(Names.ScheduledEndDateProperty.LocalName) ? task[Names.ScheduledEndDateProperty.LocalName] : null });
+                return JsonSuccess(new { scheduledStartDate = task.ContainsKey(UserTaskManager.Names.TaskScheduledStartDate.LocalName) ? task[UserTaskManager.Names.TaskScheduledStartDate.LocalName] : null,
+                                         scheduledEndDate = task.ContainsKey(UserTaskManager.Names.TaskScheduledEndDate.LocalName) ? task[UserTaskManager.Names.TaskScheduledEndDate.LocalName] : null });
             }
         }
 

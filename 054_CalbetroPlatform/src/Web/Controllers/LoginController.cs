@@ -12,7 +12,7 @@ namespace Calbetro.Platform.Web.Controllers
     /// <summary>
     /// Login.asmx/{action} (routed by WebApiConfig): Login answers the session id as the web
     /// service LoginService does (an empty one when refused); LoginEx, which the current Outlook
-    /// add-ins call, answers the session id and the account id, and a refused login with 500.
+    /// add-ins call, answers the session id, the account id and its role, and a refused login with 500.
     /// Both take the form fields username and password.
     /// </summary>
     public class LoginController : BaseApiController
@@ -62,9 +62,14 @@ namespace Calbetro.Platform.Web.Controllers
             if (!identity.IsAuthenticated)
                 return ReturnStringResult("Login failed", "text/plain", HttpStatusCode.InternalServerError);
 
+            // The Project add-in reads the account's role after its id.
+            AccountManager.UserRole role;
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                role = Application.Instance.AccountManager.GetUserRole(context, identity.AccountId);
             return Xml(new XElement(XName.Get("LoginResult", ServiceNamespace),
                 new XElement(XName.Get("SessionId", ServiceNamespace), identity.SessionId.Id),
-                new XElement(XName.Get("AccountId", ServiceNamespace), identity.AccountId)));
+                new XElement(XName.Get("AccountId", ServiceNamespace), identity.AccountId),
+                new XElement(XName.Get("Role", ServiceNamespace), role)));
         }
 
         private static HttpResponseMessage Xml(XElement element)

@@ -65,15 +65,15 @@ namespace Calbetro.Platform.Web.Controllers
                     if (isPersonal)
                     {
                         // Suppose that all users can be assigned to own personal container.
-                        var currentUser = users.First(a => a.id == context.AccountId.ToClientString());
-                        containerModel["possibleAssignee"] = new[] { new SelectListItem { Text = currentUser.fullName, Value = currentUser.id } };
+                        var currentUser = users.First(a => a.Id == context.AccountId.ToClientString());
+                        containerModel["possibleAssignee"] = new[] { new SelectListItem { Text = currentUser.FullName, Value = currentUser.Id } };
                         continue;
                     }
                     var cntMembers = Application.Instance.ContainerManager.GetAbstractContainerMembers(loader.Context, containerId.ToQName()).Select(m => (string)m.ToClientString()).ToDictionary(m => m, m => m);
                     containerModel["possibleAssignee"] = users
-                        .Where(acc => cntMembers.ContainsKey(acc.id))
-                        .Where(acc => Application.Instance.AccountManager.GetUserRole(loader.Context, acc.id) != AccountManager.UserRole.None)
-                        .Select(acc => new SelectListItem { Text = acc.fullName, Value = acc.id }).ToArray();
+                        .Where(acc => cntMembers.ContainsKey(acc.Id))
+                        .Where(acc => Application.Instance.AccountManager.GetUserRole(loader.Context, acc.Id) != AccountManager.UserRole.None)
+                        .Select(acc => new SelectListItem { Text = acc.FullName, Value = acc.Id }).ToArray();
                 }
                 return JsonSuccess(model, false, true);
             }

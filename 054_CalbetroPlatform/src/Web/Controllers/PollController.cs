@@ -37,12 +37,12 @@ namespace Calbetro.Platform.Web.Controllers
             using (var loader = DataLoader.CreateQuery())
             {
                 var items = loader.LoadContainers()
-                    .Where(c => c.GetValueOrDefault("type") != "dalnono.taskContainer.TaskContainer")
+                    .Where(c => c.GetValueOrDefault<string>("type") != "dalnono.taskContainer.TaskContainer")
                     .Select(c => new ContainerSelectListItem
                     {
-                        Text = c.GetValueOrDefault("name"),
-                        Value = c.GetValueOrDefault("id"),
-                        Type = c.GetValueOrDefault("type")
+                        Text = c.GetValueOrDefault<string>("name"),
+                        Value = c.GetValueOrDefault<string>("id"),
+                        Type = c.GetValueOrDefault<string>("type")
                     })
                     .ToArray();
                 return JsonSuccess(items);
@@ -69,7 +69,7 @@ namespace Calbetro.Platform.Web.Controllers
             {
                 var containerMembers = Application.Instance.ContainerManager.GetAbstractContainerMembers(ctx, containerId.ToQName()).Select(m => m.ToClientString()).ToDictionary(m => m, m => m);
                 var items =
-                    app.AccountManager.ListAllAccountData(ctx).Where(acc => acc.Role != UserRole.Disabled && acc.Active)
+                    app.AccountManager.ListAllAccountData(ctx).Where(acc => acc.Role != AccountManager.UserRole.Disabled && acc.Active)
                        .Select(acc => new UserSelectListItem(acc) { inProject = containerMembers.ContainsKey(acc.Id) })
                        .GroupBy(acc => acc.inProject)
                        .OrderByDescending(accGr => accGr.Key)

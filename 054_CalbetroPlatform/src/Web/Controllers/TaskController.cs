@@ -278,7 +278,7 @@ namespace Calbetro.Platform.Web.Controllers
                                 dotIndex = attach.fileName.Length;
                             attach.fileName = attach.fileName.Insert(dotIndex, string.Format("({0})", lastnum + 1));
                         }
-                        revisions.Add(application.AttachmentManager.SetAttachmentData(ctx, taskId, file: attach.id, data: new Dictionary<string, object>() {{"fileName", attach.fileName}}));
+                        revisions.Add(application.AttachmentManager.SetAttachmentData(ctx, taskId, attachment: null, streamGuid: attach.id, settings: new Dictionary<string, object>() {{"fileName", attach.fileName}}));
                     }
                 ctx.Data.SaveChanges();
                 ctx.Commit();

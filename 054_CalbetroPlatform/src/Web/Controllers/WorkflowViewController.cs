@@ -3,7 +3,6 @@ namespace Calbetro.Platform.Web.Controllers
     using System.Web.Mvc;
 
     using Calbetro.Platform.Core;
-    using Calbetro.Platform.Infrastructure;
 
     public class WorkflowViewController : BaseWebController
     {

@@ -48,8 +48,8 @@ namespace Calbetro.Platform.Web.Models
                 IsActive = account.active ?? false;
                 // Editing is allowed with local authentication, when sync allows data changes, or
                 // when this account itself signs in locally.
-                CanEdit = Application.Instance.AuthenticationManager.AuthSource == Authentification.Local || Application.Instance.AccountSyncManager.GetEnableDataModification(context)
-                    || AuthentificationManager.GetScheme(account.authenticationMethod.ToQName()) == Authentification.Local;
+                CanEdit = Application.Instance.AuthenticationManager.AuthSource == Authentification.Builtin || Application.Instance.AccountSyncManager.GetEnableDataModification(context)
+                    || AuthentificationManager.GetScheme(account.authenticationMethod.ToQName()) == Authentification.Builtin;
                 // An account that has never logged in is treated as pending.
                 Pending = account.lastLoginDate == null;
             }
@@ -68,8 +68,8 @@ namespace Calbetro.Platform.Web.Models
             if ((isAdmin || isManager))
             {
                 var dictionary = new System.Collections.Generic.Dictionary<string, object>();
-                dictionary.Add(AccountManager.Names.Manager.LocalName, Manager);
-                dictionary.Add(AccountManager.Names.PresentedOnOrgchart.LocalName, PresentedOnOrgchart);
+                dictionary.Add(Names.Account.Manager.LocalName, Manager);
+                dictionary.Add(Names.Account.PresentedOnOrgchart.LocalName, PresentedOnOrgchart);
                 Application.Instance.AccountManager.EditAccount(context, id, dictionary);
                 context.Commit();
             }

@@ -56,7 +56,7 @@ namespace Calbetro.Platform.Web.Models
             }
             localizationUrl = "localizationMap." + language;
             langMapName = "LANGMAP" + language.ToUpperInvariant();
-            isSaaS = Application.IsSaasMode;
+            isSaaS = Application.Instance.IsSaasMode;
             isSaaSTrial = Application.Instance.IsSaasTrial;
             // Build 0 or 9999 marks a non-release build and turns on debug mode.
             flagDebug = WebConfiguration.Version.Build == 0 || WebConfiguration.Version.Build == 9999;

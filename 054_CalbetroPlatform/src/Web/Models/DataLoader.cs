@@ -158,9 +158,9 @@ namespace Calbetro.Platform.Web.Models
             return task;
         }
 
-        public AccountModel[] LoadAccounts()
+        public ExternalPages.AccountModel[] LoadAccounts()
         {
-            var result = application.AccountManager.ListAccounts(Context).Select(a => new AccountModel(a)).ToArray();
+            var result = application.AccountManager.ListAccounts(Context).Select(a => new ExternalPages.AccountModel(a)).ToArray();
             return result;
         }
 
@@ -180,6 +180,14 @@ namespace Calbetro.Platform.Web.Models
         {
             var result = ((ContainerEditor)application.ContainerManager).ListAvailableContainers(Context, null, true).ToArray();
             return result;
+        }
+
+        /// <summary>
+        /// The containers of the current user's work: those whose items are tasks.
+        /// </summary>
+        public IDictionary<string, object>[] LoadMyWorkContainers()
+        {
+            return LoadContainers().Where(c => IsTask(Calbetro.Common.DictionaryExtension.GetValueOrDefault<string>(c, "id"))).ToArray();
         }
 
         public string[] LoadFollowers(string userObjectId)

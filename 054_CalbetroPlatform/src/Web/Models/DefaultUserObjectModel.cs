@@ -44,7 +44,7 @@ namespace Calbetro.Platform.Web.Models
             // Containers and Accounts must be assigned before ReadOptions, which projects them
             // into option lists.
             Containers = new IDictionary<string, object>[0];
-            Accounts = new AccountModel[0];
+            Accounts = new ExternalPages.AccountModel[0];
             Attachments = new AttachmentItem[0];
             Priorities = new EnumModel[0];
             Statuses = new EnumModel[0];
@@ -145,9 +145,9 @@ namespace Calbetro.Platform.Web.Models
             set { Properties[PropertyName.Description] = value; }
         }
 
-        public AccountModel[] Accounts
+        public ExternalPages.AccountModel[] Accounts
         {
-            get { return Properties.GetValueOrDefault<AccountModel[]>(PropertyName.Accounts); }
+            get { return Properties.GetValueOrDefault<ExternalPages.AccountModel[]>(PropertyName.Accounts); }
             set { Properties[PropertyName.Accounts] = value; }
         }
 
@@ -240,7 +240,7 @@ namespace Calbetro.Platform.Web.Models
             FollowersOptions = Followers.Select(id =>
             {
                 // SingleOrDefault throws if two accounts share the same id.
-                AccountModel account = Accounts.SingleOrDefault(a => a.Id == id);
+                ExternalPages.AccountModel account = Accounts.SingleOrDefault(a => a.Id == id);
                 return new UserSelectListItem
                 {
                     Selected = assignee != null && string.Equals(id, assignee),

@@ -8,5 +8,21 @@ namespace Calbetro.Platform.Web.Models
     public class UserSelectListItem : SelectListItem
     {
         public string userpicUri { get; set; }
+
+        /// <summary>
+        /// Whether the account is a member of the container the list is made for.
+        /// </summary>
+        public bool inProject { get; set; }
+
+        public UserSelectListItem()
+        {
+        }
+
+        public UserSelectListItem(Calbetro.Platform.Core.AccountManager.AccountData account)
+        {
+            Value = account.Id;
+            Text = account.FullName;
+            userpicUri = account.UserpicUri;
+        }
     }
 }

@@ -182,20 +182,77 @@ namespace Calbetro.Platform.Core
 
         /// <summary>
         /// What lists of accounts need of one: its id, its mailbox, and whether it holds a licence
-        /// of any installed product.
+        /// of any installed product; its names, pictures, title and manager for the site's lists, and its role.
         /// </summary>
         public struct AccountData
         {
             public string Id { get; set; }
             public string MailBox { get; set; }
             public bool Licensed { get; set; }
+            public string FullName { get; set; }
+            public string UserpicUri { get; set; }
+            public string UserpicLargeUri { get; set; }
+            public string Title { get; set; }
+            public string Manager { get; set; }
+            public bool Active { get; set; }
+            public UserRole Role { get; set; }
+        }
+
+        /// <summary>
+        /// An account's role: Disabled when it is not active, None when it holds no licence of any
+        /// installed product, else the role of the groups it is in (administrators, collaborators,
+        /// restricted users; any other account is a user).
+        /// </summary>
+        public enum UserRole
+        {
+            None,
+            Disabled,
+            User,
+            Collaborator,
+            RestrictedUser,
+            Administrator
+        }
+
+        public UserRole GetUserRole(RequestContext context, string accountId)
+        {
+            var account = context.Data.AccountAccount.Find(accountId);
+            return account == null ? UserRole.None : GetUserRole(context, accountId, account.active ?? false);
+        }
+
+        private UserRole GetUserRole(RequestContext context, string accountId, bool active)
+        {
+            var id = accountId.ToQName();
+            if (!active)
+                return UserRole.Disabled;
+            if (serials.DetectUnlicensedUsage(id, Calbetro.Serial.License.ProductCode.None))
+                return UserRole.None;
+            if (Account.IsAdmin(context, id))
+                return UserRole.Administrator;
+            if (context.Model.HasFact(id, Names.Account.MemberOfGroup, Names.Account.Collaborators))
+                return UserRole.Collaborator;
+            if (context.Model.HasFact(id, Names.Account.MemberOfGroup, Names.Account.RestrictedUsers))
+                return UserRole.RestrictedUser;
+            return UserRole.User;
+        }
+
+        /// <summary>
+        /// The account's personal task container (dalnono.taskContainer), or null when it has none.
+        /// </summary>
+        public QName GetAccountTaskContainer(RequestContext context, QName accountId)
+        {
+            return context.Model.GetFact(accountId, Names.Account.TaskContainer);
         }
 
         public IEnumerable<AccountData> ListAllAccountData(RequestContext context)
         {
             var serialManager = Application.Instance.SerialManager;
-            return context.Data.AccountAccount.Select(a => new { a.id, a.mbox }).ToArray()
-                .Select(a => new AccountData { Id = a.id, MailBox = a.mbox, Licensed = !serialManager.DetectUnlicensedUsage(a.id.ToQName(), Calbetro.Serial.License.ProductCode.None) })
+            return context.Data.AccountAccount.Select(a => new { a.id, a.mbox, a.fullName, a.userpicUri, a.userpicLargeUri, a.title, a.manager, a.active }).ToArray()
+                .Select(a => new AccountData
+                {
+                    Id = a.id, MailBox = a.mbox, Licensed = !serialManager.DetectUnlicensedUsage(a.id.ToQName(), Calbetro.Serial.License.ProductCode.None),
+                    FullName = a.fullName, UserpicUri = a.userpicUri, UserpicLargeUri = a.userpicLargeUri, Title = a.title, Manager = a.manager,
+                    Active = a.active ?? false, Role = GetUserRole(context, a.id, a.active ?? false)
+                })
                 .ToArray();
         }
 

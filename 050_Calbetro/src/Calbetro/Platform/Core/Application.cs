@@ -861,6 +861,49 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
+        /// Runs the action in a transaction of the current session (on the given model, or the work model) and
+        /// commits it, as ExecuteInSystemTransactionContext does for the system session.
+        /// </summary>
+        public void ExecuteInTransactionContext(Action<RequestContext> action, RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
+        {
+            ExecuteInTransactionContext(action, null, options);
+        }
+
+        public void ExecuteInTransactionContext(Action<RequestContext> action, ModelId modelId, RequestContext.RequestOptions options = RequestContext.RequestOptions.Default)
+        {
+            using (var context = CreateTransactionContext(modelId, options))
+            {
+                action(context);
+                context.Commit();
+            }
+        }
+
+        /// <summary>
+        /// A SaaS instance whose subscription is a trial.
+        /// </summary>
+        public bool IsSaasTrial
+        {
+            get { return IsSaasMode && SaasCustomerService.License == Calbetro.Serial.License.LicenseType.Trial; }
+        }
+
+        /// <summary>
+        /// The pre-trial (marketing) form's text, kept as one fact of the work model; writing replaces it.
+        /// </summary>
+        public void WriteMarketingForm(string info)
+        {
+            ExecuteInSystemTransactionContext(context => context.Model.ReplaceFactObject(Names.Account.MarketingForm, Names.Account.MarketingFormInfo, Calbetro.Logics.Literals.ResolveLiteral(info ?? string.Empty)));
+        }
+
+        public string ReadMarketingForm()
+        {
+            using (var context = CreateSystemQueryContext())
+            {
+                var info = context.Model.GetFact(Names.Account.MarketingForm, Names.Account.MarketingFormInfo);
+                return info == null ? null : NameExtensions.GetStringValue(info);
+            }
+        }
+
+        /// <summary>
         /// In SaaS mode this calls the customer service's login hook only once. A fact stored in
         /// the same transaction marks that it has already run.
         /// </summary>

@@ -259,6 +259,9 @@ namespace Calbetro.Platform.Core
             /// </summary>
             public static readonly QName FirstLoginSignal = Root.CreateName("FirstLoginSignal");
             public static readonly QName Called = Root.CreateName("called");
+            // The pre-trial form's text (Application.Read/WriteMarketingForm).
+            public static readonly QName MarketingForm = Root.CreateName("MarketingForm");
+            public static readonly QName MarketingFormInfo = Root.CreateName("marketingFormInfo");
 
             // Brute force prevention configuration
             public static readonly QName IsLockedOut = Root.CreateName("isLockedOut");

@@ -146,11 +146,11 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
-        /// Runs inside a context owned by the caller, with no wide license check.
+        /// Runs inside a context owned by the caller, which commits it, with no wide license check.
         /// </summary>
         public object ExecuteUserOperation(RequestContext context, ApiMethod methodDesc, IEnumerable<KeyValuePair<string, object>> parameters)
         {
-            return this.Execute(methodDesc, parameters, context, false, true);
+            return this.Execute(methodDesc, parameters, context, false, false);
         }
 
         public object Execute(Session session, ApiMethod methodDesc, IEnumerable<KeyValuePair<string, object>> parameters, bool anyLicenseCheck)

@@ -148,7 +148,16 @@ namespace Calbetro.Platform.Core
             HistorySessionMustBeStarted = QueryHistory,
             DisableSecurityVerification = NoSecurityCheck,
             WriteModificationLog = WriteHistory,
-            AutoAudit = WriteHistory
+            AutoAudit = WriteHistory,
+            // The project site's name for a write whose commit raises the context's events
+            // (AfterCommitEvent), which every transaction context does.
+            ProcessEvents = Default,
+            // Flags the site's room, settings, user-data and resource-pool controllers set; nothing in the
+            // core reads them (every transaction context commits through Commit, request times are kept as given).
+            UseUtcTime = 1 << 10,
+            SkipEnsure = 1 << 11,
+            IgnoreCorrectness = 1 << 12,
+            CommitTransaction = 1 << 13
         }
 
         public struct StreamInfo

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -111,6 +112,14 @@ namespace Calbetro.Platform.Core
             // if none does.
             var result = context.Data.TimesheetQueryRecordList.Where(rl => rl.listTarget == taskId).Expand().SingleOrDefault();
             return result;
+        }
+
+        /// <summary>
+        /// The general activities (time not spent on a task) that are active.
+        /// </summary>
+        public IEnumerable<TimesheetActivityGeneralActivity> ListGeneralActivities(RequestContext context)
+        {
+            return context.Data.TimesheetActivityGeneralActivity.ToArray().Where(a => a.active ?? true).ToArray();
         }
 
         public void StopUserCurrentActivity(RequestContext context, QName accountId, QName activityId)

@@ -285,7 +285,7 @@ namespace Calbetro.Platform.Core
 				{
 					foreach (var v in group)
 					{
-						var values = v.GetValueOrDefault<IEnumerable<object>>(Names.OperationParamValue.LocalName);
+						var values = v.GetValueOrDefault<object>(Names.OperationParamValue.LocalName) as IEnumerable<object>;
 						object value;
 						if (values == null)
 						{

@@ -64,6 +64,26 @@ namespace Calbetro.Platform.Core
 
 		public static int Port;
 
+		/// <summary>
+		/// The server's log file (the site's NLog file target), which the Log page hands to an administrator.
+		/// </summary>
+		public static string LogFilePath;
+
+		/// <summary>
+		/// The platform's version: that of the core assembly.
+		/// </summary>
+		public static readonly System.Version Version = Assembly.GetExecutingAssembly().GetName().Version;
+
+		/// <summary>
+		/// The protocol versions of the mobile clients that the single-page context hands out; the first
+		/// protocol of each, none later being known.
+		/// </summary>
+		public const string MOBILE_PROTOCOL_CURRENT_VERSION = "1";
+		public const string IPAD_PROTOCOL_CURRENT_VERSION = "1";
+		public const string IPHONE_PROTOCOL_CURRENT_VERSION = "1";
+		public const string ANDROID_TABLET_PROTOCOL_CURRENT_VERSION = "1";
+		public const string ANDROID_PHONE_PROTOCOL_CURRENT_VERSION = "1";
+
 		static WebConfiguration()
 		{
 			var executingAssembly = Assembly.GetExecutingAssembly();

@@ -66,7 +66,7 @@ namespace Calbetro.Platform.Web.Models.Room
         {
             // FirstOrDefault yields null for an unknown roomId, and the copying below then throws.
             var model =
-                context.Data.With()
+                context.Data.ContainerContainer
                     .OfType<Calbetro.Platform.Core.Models.Data.RoomRoom>()
                     .Where(r => r.id == roomId)
                     .Select(

@@ -343,7 +343,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Data
                     userNameText = Uri.EscapeDataString(encryptor.Encrypt(parameters.UserName));
                     passwordText = Uri.EscapeDataString(encryptor.Encrypt(parameters.Password));
                 }
-                var postData = string.Format("username={0}&password={1}&encrypt=true", userNameText, passwordText);
+                var postData = string.Format("username={0}&password={1}&encrypt={2}", userNameText, passwordText, encryptCredentials ? "true" : "false");
                 var postBytes = Encoding.UTF8.GetBytes(postData);
                 request.ContentLength = postBytes.Length;
                 request.ContentType = "application/x-www-form-urlencoded";

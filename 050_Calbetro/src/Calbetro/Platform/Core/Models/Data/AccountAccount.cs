@@ -61,6 +61,17 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public string userpicUri { get; set; }
 
+		public string userpicLargeUri { get; set; }
+
+		public string office { get; set; }
+
+		public bool? presentedOnOrgchart { get; set; }
+
+		/// <summary>
+		/// The account's skills (dalnono.account.skill); AccountSkill.accountAccountSkillBackRef walks it back.
+		/// </summary>
+		public virtual ICollection<AccountSkill> skillRef { get; set; }
+
 		public string title { get; set; }
 
 		public string department { get; set; }
@@ -645,6 +656,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		public AccountAccount()
 		{
 			accountAccountManagerBackRef = new HashSet<AccountAccount>();
+			skillRef = new HashSet<AccountSkill>();
 			accountAccountSubstituteBackRef = new HashSet<AccountAccount>();
 			accountAccountCreatorBackRef = new HashSet<AccountAccount>();
 			accountAccountLinkIdBackRef = new HashSet<AccountAccountLink>();

@@ -83,6 +83,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		public string creator { get; set; }
 
 		public string creatorName { get; set; }
+		public string containerName { get; set; }
 
 		public bool? isPersonal { get; set; }
 

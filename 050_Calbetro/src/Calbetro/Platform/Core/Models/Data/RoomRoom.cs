@@ -29,6 +29,11 @@ namespace Calbetro.Platform.Core.Models.Data {
 
 		public bool? @public { get; set; }
 
+		/// <summary>
+		/// Whether the current account is a member (container:isMember, as the mapping's views name it).
+		/// </summary>
+		public bool? isMember { get; set; }
+
 		[EfRefProperty(false, false, "owner", "owner")]
 		public virtual AccountAccount ownerRef { get; set; }
 

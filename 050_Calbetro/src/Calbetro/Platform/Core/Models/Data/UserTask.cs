@@ -63,6 +63,11 @@ systemTypeRef = new HashSet<Object>();
         public DateTime? scheduledEndDate { get; set; }
         public DateTime? notEarlierDate { get; set; }
         public TimeSpan? remainingWork { get; set; }
+        /// <summary>
+        /// The task group (dalnono.taskGroup) that the task is filed in, and whether it is archived.
+        /// </summary>
+        public string taskGroup { get; set; }
+        public bool? isArchived { get; set; }
         [EfRefProperty(false, false, "taskPredecessorsRefIds", "taskPredecessors")]
         public virtual ICollection<UserTask> taskPredecessorsRef { get; set; }
         [EfIdProperty(false, false, "taskPredecessorsRef", "taskPredecessors")]
@@ -76,6 +81,8 @@ systemTypeRef = new HashSet<Object>();
         public virtual AccountAccount previousAssigneeRef { get; set; }
         [EfRefProperty(false, false, "schedule", "schedule")]
         public virtual ScheduleSchedule scheduleRef { get; set; }
+        [EfRefProperty(false, false, "container", "container")]
+        public virtual ContainerContainer containerRef { get; set; }
         [EfRefProperty(false, false, "subtaskRefIds", "subtask")]
         public virtual ICollection<Object> subtaskRef { get; set; }
         [EfRefProperty(false, false, "systemTypeRefIds", "systemType")]

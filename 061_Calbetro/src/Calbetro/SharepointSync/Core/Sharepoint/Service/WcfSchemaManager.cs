@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using Calbetro.Platform.Core;
 using Calbetro.SharepointSync.Core.DTO;
 using Calbetro.SharepointSync.Core.DynamicSchema;
@@ -19,6 +21,12 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
     /// </summary>
     internal static class WcfSchemaManager
     {
+        /// <summary>
+        /// Mono's dispatcher makes a default invoker from an operation's method before the operation's behavior puts
+        /// its own invoker in place, so each added operation names the invoker contract's Invoke as its method.
+        /// </summary>
+        private static readonly MethodInfo AddedOperationMethod = typeof(IOperationInvoker).GetMethod("Invoke");
+
         /// <summary>
         /// Registers the service-information read operations first, then the per-type operations
         /// for every list bound to exactly one record type.
@@ -209,6 +217,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
 
             operations.Messages.Add(operationMessageInput);
             operations.Messages.Add(operationMessageOutput);
+            operations.SyncMethod = AddedOperationMethod;
             operations.Behaviors.Add(new OperationBehaviorAttribute());
             // Data contract serialization is attached explicitly, since nothing here runs the
             // attribute-based contract setup that would normally add it.
@@ -262,6 +271,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
 
             operations.Messages.Add(operationMessageInput);
             operations.Messages.Add(operationMessageOutput);
+            operations.SyncMethod = AddedOperationMethod;
             operations.Behaviors.Add(new OperationBehaviorAttribute());
             operations.Behaviors.Add(new DataContractSerializerOperationBehavior(operations));
             operations.Behaviors.Add(new GetIteminvokeBehaviour());
@@ -357,6 +367,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
 
             operations.Messages.Add(operationMessageInput);
             operations.Messages.Add(operationMessageOutput);
+            operations.SyncMethod = AddedOperationMethod;
             operations.Behaviors.Add(new OperationBehaviorAttribute());
             operations.Behaviors.Add(new DataContractSerializerOperationBehavior(operations));
             operations.Behaviors.Add(new GetEnumItemInvokerBehaviour(context, enumValueIds));
@@ -409,6 +420,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
 
             operations.Messages.Add(operationMessageInput);
             operations.Messages.Add(operationMessageOutput);
+            operations.SyncMethod = AddedOperationMethod;
             operations.Behaviors.Add(new OperationBehaviorAttribute());
             operations.Behaviors.Add(new DataContractSerializerOperationBehavior(operations));
             operations.Behaviors.Add(new GetAllEnumItemInvokerBehaviour(context, enumValueIds));

@@ -1,0 +1,115 @@
+using System.Linq;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Calbetro.Platform.Web.Tests
+{
+    /// <summary>
+    /// The site's MVC controllers for tasks, my work and the poll lists, called as the site's
+    /// scripts call them (a JSON POST with the session cookie), sharing one server run.
+    /// </summary>
+    [CollectionDefinition("Controllers")]
+    public class ControllersCollection : ICollectionFixture<SiteServer>
+    {
+    }
+
+    [Collection("Controllers")]
+    public class ControllerTests
+    {
+        private readonly SiteServer server;
+
+        public ControllerTests(SiteServer server)
+        {
+            this.server = server;
+        }
+
+        private string Login()
+        {
+            using (var client = server.Client())
+            {
+                var form = new FormUrlEncodedContent(new[]
+                {
+                    new System.Collections.Generic.KeyValuePair<string, string>("username", "admin"),
+                    new System.Collections.Generic.KeyValuePair<string, string>("password", SiteServer.AdminPassword)
+                });
+                var text = client.PostAsync("Login.asmx/Login", form).Result.Content.ReadAsStringAsync().Result;
+                return System.Xml.Linq.XElement.Parse(text).Value;
+            }
+        }
+
+        private JObject Post(string session, string path, string json = "{}")
+        {
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, path) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                return JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+            }
+        }
+
+        [Fact]
+        public void MyWorkListsTheAccountsTasks()
+        {
+            var result = Post(Login(), "MyWork/ListMyTasks");
+            Assert.True((bool)result["success"], result.ToString());
+            var welcome = result["result"].Single(t => (string)t["title"] == "Welcome");
+            Assert.Equal("dalnono.account.admin", (string)welcome["assignee"]["id"]);
+        }
+
+        [Fact]
+        public void ATaskIsCreatedStartedAndCompleted()
+        {
+            var session = Login();
+            var created = Post(session, "Task/Create", "{\"obj\":{\"title\":\"Made on the site\",\"assignee\":\"dalnono.account.admin\",\"priority\":\"dalnono.taskPriority.medium\"}}");
+            Assert.True((bool)created["success"], created.ToString());
+            var id = (string)created["result"];
+            Assert.True((bool)Post(session, "Task/Start", "{\"taskId\":\"" + id + "\"}")["success"]);
+            Assert.True((bool)Post(session, "Task/Complete", "{\"taskId\":\"" + id + "\"}")["success"]);
+
+            var completed = Post(session, "MyWork/ListCompletedTasks", "{\"from\":0,\"to\":10}")["result"];
+            var task = completed.Single(t => (string)t["id"] == id);
+            Assert.Equal("dalnono.taskStatus.completed", (string)task["status"]);
+            Assert.DoesNotContain(Post(session, "MyWork/ListActiveTasks")["result"], t => (string)t["id"] == id);
+        }
+
+        [Fact]
+        public void PollListsTheGroupsAndTheUnlicensedUsers()
+        {
+            var session = Login();
+            var groups = Post(session, "Poll/GetGroups")["result"];
+            Assert.Contains(groups, g => (string)g["value"] == "dalnono.group.Everyone");
+            // No serial is valid here: the admin holds no licence, so its role is None.
+            var admin = Post(session, "Poll/GetUsers")["result"].Single(u => (string)u["id"] == "dalnono.account.admin");
+            Assert.Equal("Administrator", (string)admin["fullName"]);
+            Assert.False((bool)admin["licensed"]);
+            Assert.Equal("None", (string)admin["role"]);
+        }
+
+        [Fact]
+        public void PeopleGivesAPersonsShortInfo()
+        {
+            var info = Post(Login(), "People/GetShortInfo", "{\"personId\":\"dalnono.account.admin\"}");
+            Assert.True((bool)info["success"], info.ToString());
+            Assert.Equal("Administrator", (string)info["result"]["fullName"]);
+            Assert.Equal("admin@example.com", (string)info["result"]["mbox"]);
+        }
+
+        [Fact]
+        public void TheProjectTaskListOfAnUnknownProjectAnswersNotFound()
+        {
+            var result = Post(Login(), "ProjectTasks/ListProjectTasks", "{\"projectId\":\"nosuch\"}");
+            Assert.False((bool)result["success"]);
+            Assert.Equal("Calbetro.Platform.Core.ObjectNotFoundException", (string)result["type"]);
+        }
+
+        [Fact]
+        public void ATaskActionWithoutATaskAnswersWithItsError()
+        {
+            var result = Post(Login(), "Task/Start", "{\"taskId\":\"\"}");
+            Assert.False((bool)result["success"]);
+            Assert.NotNull((string)result["type"]);
+        }
+    }
+}
