@@ -43,6 +43,7 @@ namespace Calbetro.OutlookAddin.Tests
             {
                 string shown = null;
                 var step = 0;
+                var waited = 0;
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
                     {
@@ -68,7 +69,7 @@ namespace Calbetro.OutlookAddin.Tests
                         }
                         // The settings take the new account once the parameters dialog has returned it
                         // (Modified): a tick between that dialog's closing and its return would apply nothing.
-                        else if (settings != null && parameters == null && step == 3 && settings.Controller.Modified)
+                        else if (settings != null && parameters == null && step == 3 && (settings.Controller.Modified || ++waited > 20))
                         {
                             timer.Stop();
                             settings.Controller.Apply();

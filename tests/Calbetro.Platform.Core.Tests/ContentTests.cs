@@ -114,6 +114,7 @@ namespace Calbetro.Platform.Core.Tests
             var listed = Rows(Call("Core", "Comment", "List", task)).Single();
             Assert.Equal(comment, listed["id"]);
             Assert.Contains("Looks", (string)listed["value"]);
+            Assert.Equal(comment, Rows(Call("Core", "Comment", "ListTree", task, false)).Single()["id"]);
             Assert.Equal(reply, Rows(Call("Core", "Comment", "List", discussion)).Single()["id"]);
             Assert.Equal("Launch date?", ((IDictionary<string, object>)Call("Core", "Discussion", "Get", discussion))["title"]);
             Assert.Contains(discussion, Rows(Call("Core", "Discussion", "List", core.List)).Select(d => d["id"]));

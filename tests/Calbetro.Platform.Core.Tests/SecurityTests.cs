@@ -52,6 +52,9 @@ namespace Calbetro.Platform.Core.Tests
                 Assert.Contains(mine, listed);
                 Assert.DoesNotContain(other, listed);
             }
+            var row = ((IEnumerable<object>)Call("Core", "Container", "ListAvailableContainers", null, true)).Cast<IDictionary<string, object>>().Single(r => (string)r["id"] == mine);
+            Assert.Equal("dalnono.defaultUserTaskPrototype Task dalnono.taskContainer.TaskContainer dalnono.privilege.canCreateItems,dalnono.privilege.canViewItems",
+                string.Join(" ", row["prototypeId"], row["prototypeName"], row["type"], string.Join(",", ((IEnumerable<object>)row["effectivePrivilege"]).OrderBy(p => p))));
             Assert.Equal("Mine", ((IDictionary<string, object>)Call("Core", "TaskContainer", "Get", mine))["name"]);
             Refused("AccessDeniedException", () => Call("Core", "TaskContainer", "Get", other));
         }

@@ -152,11 +152,13 @@ namespace Calbetro.SharepointSync.Core.Tests
         {
             var container = (string)core.SystemCall("TaskContainer", "Create", null, Data("name", "Shared"));
             var task = (string)core.SystemCall("Task", "Create", null, Data("title", "Draft the plan", "container", container));
+            var comment = (string)core.SystemCall("Comment", "Add", Data("parent", task, "value", "Looks good"));
             var integration = Connect("http://sharepoint.test/sites/bdc" + Guid.NewGuid().ToString("N"), container);
             Assert.Equal(SharepointManager.Names.StatusUpToDate.ToClientString(), WaitForStatus(integration));
 
             var address = new Uri("http://127.0.0.1:" + FreePort() + "/webService/sharepoint/SharepointSyncService.svc");
             string title = null;
+            global::Calbetro.SharepointSync.Core.DTO.Comment[] comments = null;
             Exception error = null;
             // Made, opened and called on a thread of its own, as the site serves it: the thread that does so is left
             // with a completed transaction scope, which would fail this fixture's next test.
@@ -170,7 +172,9 @@ namespace Calbetro.SharepointSync.Core.Tests
                     var factory = new ChannelFactory<ISharepointSyncService>(new BasicHttpBinding(), new EndpointAddress(address));
                     try
                     {
-                        title = factory.CreateChannel().GetTaskById(task, "TEST\\admin").title;
+                        var service = factory.CreateChannel();
+                        title = service.GetTaskById(task, "TEST\\admin").title;
+                        comments = service.GetComments(task, "TEST\\admin");
                     }
                     finally
                     {
@@ -188,6 +192,7 @@ namespace Calbetro.SharepointSync.Core.Tests
 
             Assert.Null(error);
             Assert.Equal("Draft the plan", title);
+            Assert.Equal(comment, comments.Single().id);
         }
 
         static int FreePort()
