@@ -60,8 +60,8 @@ namespace Calbetro.Platform.Web.Tests
 
                 var accepted = client.PostAsync("Login.asmx/LoginEx", Credentials(SiteServer.AdminPassword)).Result;
                 var result = XElement.Parse(accepted.Content.ReadAsStringAsync().Result);
-                Assert.Equal(2, System.Linq.Enumerable.Count(result.Elements()));
-                Assert.Equal("dalnono.account.admin", System.Linq.Enumerable.Last(result.Elements()).Value);
+                // The session id, the account id and the account's role (None: no licence here).
+                Assert.Equal(new[] { "dalnono.account.admin", "None" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Skip(result.Elements(), 1), e => e.Value)));
             }
         }
 

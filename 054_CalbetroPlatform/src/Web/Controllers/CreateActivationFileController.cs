@@ -80,10 +80,9 @@ namespace Calbetro.Platform.Web.Controllers
                 }
 
             }
-            //NOTE: else - get container and clean it (a request file that failed for a non-platform reason left no id)
-            byte[] retval = null;
-            if (id != null)
-                streamData.TryRemove(id, out retval);
+            //NOTE: else - get container and clean it
+            byte[] retval;
+            streamData.TryRemove(id, out retval);
 
             if (retval == null)
             {
