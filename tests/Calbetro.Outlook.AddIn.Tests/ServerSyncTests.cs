@@ -123,7 +123,8 @@ namespace Calbetro.Outlook.AddIn.Tests
                 File.WriteAllText(config, text);
 
                 using (var edit = Start(serverDir, "-editAdminAccount admin " + Password + " " + Mail + " \"" + db + "\" \"" + site + "/\""))
-                    edit.WaitForExit();
+                    if (!edit.WaitForExit(180000))
+                        throw new InvalidOperationException("-editAdminAccount did not end");
                 process = Start(serverDir, string.Empty);
                 var deadline = DateTime.UtcNow.AddMinutes(1);
                 while (true)

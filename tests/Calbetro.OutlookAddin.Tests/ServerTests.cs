@@ -174,9 +174,11 @@ namespace Calbetro.OutlookAddin.Tests
                 File.WriteAllText(config, text);
 
                 using (var edit = Start(serverDir, "-editAdminAccount admin " + Password + " admin@example.com \"" + db + "\" \"" + site + "/\""))
-                    edit.WaitForExit();
+                    if (!edit.WaitForExit(180000))
+                        throw new InvalidOperationException("-editAdminAccount did not end");
                 using (var sample = Start(serverDir, "-createSampleData"))
-                    sample.WaitForExit();
+                    if (!sample.WaitForExit(180000))
+                        throw new InvalidOperationException("-createSampleData did not end");
                 process = Start(serverDir, string.Empty);
                 var deadline = DateTime.UtcNow.AddMinutes(1);
                 while (true)

@@ -15,7 +15,8 @@ namespace Calbetro.Platform.Core.Tests
 {
     /// <summary>
     /// Jobs: a recurring task's schedule and its next occurrence, reminders, a notification channel sending through
-    /// SMTP, and the timed event queues as the server's start switches them on.
+    /// SMTP, the timed event queues as the server's start switches them on, and the letters that they send on the
+    /// default channel (overdue tasks, an occurrence refused without a licence, reminders).
     /// </summary>
     public class AutomationTests : IDisposable
     {
@@ -188,6 +189,93 @@ namespace Calbetro.Platform.Core.Tests
                 Thread.Sleep(100);
             Assert.False(Queued(schedule));
             Assert.NotNull(OverdueQueueLastRun());
+        }
+
+        /// <summary>An account with a mailbox, and the default channel: SMTP to the listener.</summary>
+        private static string AccountAndDefaultChannel(string username, SmtpListener smtp)
+        {
+            var account = (string)SystemCall("Core", "Account", "Create", null, new Dictionary<string, object>
+            {
+                { "username", username }, { "password", Application.Instance.CryptManagerAsym.Encrypt("Pass-word1") }, { "mbox", username + "@example.com" }
+            });
+            SystemCall("Core", "NotificationChannel", "Create", new Models.Data.NotificationChannel
+            {
+                channelName = "mail", server = "127.0.0.1", port = smtp.Port, from = "platform@example.com", @default = true,
+                channelTypeRef = new Models.Data.NotificationNotificationChannelType { id = NotificationChannelManager.Names.SmtpChannelTemplate.ToClientString() }
+            });
+            return account;
+        }
+
+        [Fact]
+        public void AnOverdueTaskIsMailedToItsAssigneeOnTheDefaultChannel()
+        {
+            using (var smtp = new SmtpListener())
+            {
+                var anna = AccountAndDefaultChannel("anna", smtp);
+                Func<string, int, object> task = (title, days) => SystemCall("Core", "Task", "Create", null, new Dictionary<string, object>
+                {
+                    { "title", title }, { "container", list }, { "assignee", anna }, { "dueDate", DateTime.UtcNow.AddDays(days) }
+                });
+                task("Late report", -1);
+                task("Next quarter", 90);
+
+                // As the overdue queue does when it wakes: a letter to each assignee, of the tasks due within a day.
+                Api.SendOverduedTasksNotifications(DateTime.UtcNow);
+                Assert.True(smtp.Received.WaitOne(10000));
+                var message = smtp.Messages.Single();
+                Assert.Contains("To: anna@example.com", message);
+                Assert.Contains("Late report", message);
+                Assert.DoesNotContain("Next quarter", message);
+            }
+        }
+
+        [Fact]
+        public void AnOccurrenceTheQueueMayNotMakeUnlicensedIsReportedToTheCreator()
+        {
+            using (var smtp = new SmtpListener())
+            {
+                var bob = AccountAndDefaultChannel("bob", smtp).ToQName();
+                // Bob's welcome task, made in his name: the queue makes its occurrence as bob, which no licence allows here.
+                string welcome;
+                using (var context = Application.Instance.CreateSystemQueryContext())
+                    welcome = context.Model.GetSubjects(Names.Prototype.Creator, bob).Single().ToClientString();
+                SystemCall("Core", "Object", "EditSchedule", welcome, Daily());
+
+                // The other queues wake too (the overdue one may mail bob his task): wait for this letter.
+                Api.TimedEventsQueuesSwitch(true);
+                string message = null;
+                for (var i = 0; i < 100 && message == null; i++, smtp.Received.WaitOne(100))
+                    lock (smtp.Messages)
+                        message = smtp.Messages.FirstOrDefault(m => m.Contains("Subject: Recurring task not created"));
+                Assert.NotNull(message);
+                Assert.Contains("To: bob@example.com", message);
+                Assert.Contains("The next occurrence of Welcome was not created: OperationRequiresLicenseExc", message);
+                using (var context = Application.Instance.CreateSystemQueryContext())
+                    Assert.Single(context.Model.GetSubjects(Names.Prototype.Creator, bob), t => context.Model.GetFact<string>(t, Names.Prototype.Title) == "Welcome");
+            }
+        }
+
+        [Fact]
+        public void TheRemindersQueueMailsAnAccountItsDueReminders()
+        {
+            using (var smtp = new SmtpListener())
+            {
+                var carol = AccountAndDefaultChannel("carol", smtp);
+                // A record two weeks ago: its week's timesheet is not published, and overdue.
+                SystemCall("Core", "Timesheet", "CreateRecord", new Dictionary<string, object>
+                {
+                    { "target", NewTask("Audit") }, { "account", carol }, { "date", DateTime.UtcNow.Date.AddDays(-14) }, { "duration", "PT1H" }
+                });
+
+                // The queue's weekday run (it sends nothing on weekends).
+                var queue = typeof(ReminderManager).GetNestedType("RemindersByEmailQueue", System.Reflection.BindingFlags.NonPublic);
+                queue.GetMethod("Awake", new[] { typeof(DateTime) }).Invoke(
+                    Activator.CreateInstance(queue, Application.Instance.ModelManager, Application.Instance.NotificationManager), new object[] { DateTime.UtcNow });
+                Assert.True(smtp.Received.WaitOne(10000));
+                var message = smtp.Messages.Single();
+                Assert.Contains("To: carol@example.com", message);
+                Assert.Contains(ReminderManager.MyTimesheetsOverduedKey + ": 1", message);
+            }
         }
 
         /// <summary>A small SMTP listener on 127.0.0.1 that keeps each message it receives.</summary>

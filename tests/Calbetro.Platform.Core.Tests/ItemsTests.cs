@@ -88,6 +88,17 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void ATasksFormDataGivesItsFormAndAFieldPerPropertyWithItsValue()
+        {
+            // What the Outlook add-in's item dialog asks for a task before it shows it.
+            var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Plan the form", "container", TaskContainer("Tasks")));
+            var form = Newtonsoft.Json.Linq.JObject.Parse((string)SystemCall("Core", "Object", "GetFormData", task));
+            Assert.Equal("dalnono.form.taskForm", (string)form["formId"]);
+            var title = form["data"].Single(field => (string)field["id"] == "title");
+            Assert.Equal(new object[] { "String", "Editable", "Plan the form" }, new object[] { (string)title["type"], (string)title["accessType"], (string)title["values"][0] });
+        }
+
+        [Fact]
         public void ATaskIsStartedAndCompletedAndATimesheetRecordIsAddedToIt()
         {
             var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Write the notes", "container", TaskContainer("Tasks")));

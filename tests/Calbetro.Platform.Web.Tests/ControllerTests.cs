@@ -10,12 +10,7 @@ namespace Calbetro.Platform.Web.Tests
     /// The site's MVC controllers for tasks, my work and the poll lists, called as the site's
     /// scripts call them (a JSON POST with the session cookie), sharing one server run.
     /// </summary>
-    [CollectionDefinition("Controllers")]
-    public class ControllersCollection : ICollectionFixture<SiteServer>
-    {
-    }
-
-    [Collection("Controllers")]
+    [Collection("Site")]
     public class ControllerTests
     {
         private readonly SiteServer server;
@@ -45,7 +40,9 @@ namespace Calbetro.Platform.Web.Tests
             {
                 var request = new HttpRequestMessage(HttpMethod.Post, path) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
                 request.Headers.Add("Cookie", "SessionId=" + session);
-                return JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+                var body = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.True(body.StartsWith("{"), body);
+                return JObject.Parse(body);
             }
         }
 
@@ -102,6 +99,48 @@ namespace Calbetro.Platform.Web.Tests
             var result = Post(Login(), "ProjectTasks/ListProjectTasks", "{\"projectId\":\"nosuch\"}");
             Assert.False((bool)result["success"]);
             Assert.Equal("Calbetro.Platform.Core.ObjectNotFoundException", (string)result["type"]);
+        }
+
+        [Fact]
+        public void TheProjectExtensionsPagesCreateListAndShowAProject()
+        {
+            var session = Login();
+            var created = Post(session, "PPM/ProjectSite/CreateNewProject", "{\"project\":{\"name\":\"Soyuz\",\"description\":\"Docking\"}}");
+            Assert.True((bool)created["success"], created.ToString());
+            var project = (string)created["result"];
+            var summaries = Post(session, "PPM/ProjectSite/GetProjectsSummary", "{\"projectId\":\"" + project + "\"}");
+            Assert.Equal("Soyuz", (string)summaries["result"].Single()["name"]);
+
+            // The project's card, from 058's precompiled view.
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, "PPM/ProjectSite/Info") { Content = new StringContent("{\"projectId\":\"" + project + "\"}", Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                var page = client.SendAsync(request).Result;
+                var html = page.Content.ReadAsStringAsync().Result;
+                Assert.True(page.IsSuccessStatusCode, html);
+                Assert.Contains("card_project", html);
+                Assert.Contains("Soyuz", html);
+            }
+        }
+
+        [Fact]
+        public void ATimeRecordIsListedInTheUsersTimesheetUntilItIsPublished()
+        {
+            var session = Login();
+            var task = (string)Post(session, "Task/Create", "{\"obj\":{\"title\":\"Timed\",\"assignee\":\"dalnono.account.admin\",\"priority\":\"dalnono.taskPriority.medium\"}}")["result"];
+            var record = Post(session, "Timesheet/CreateRecord", "{\"record\":{\"account\":\"dalnono.account.admin\",\"target\":\"" + task + "\",\"date\":\"2026-03-04T00:00:00Z\",\"duration\":\"01:30:00\"}}");
+            Assert.True((bool)record["success"], record.ToString());
+
+            var listed = Post(session, "Timesheet/GetAccountNotSubmittedTimesheets");
+            var sheet = listed["result"].Single(t => t["records"].Any(r => (string)r["id"] == (string)record["result"]));
+            Assert.Equal(5400000, (int)sheet["durationSum"]);
+            Assert.Equal("dalnono.timesheet.notPublished", (string)sheet["publishStatus"]);
+
+            // With no timesheet settings there is no approval: publishing publishes at once.
+            var published = Post(session, "Timesheet/Publish", "{\"id\":\"" + (string)sheet["id"] + "\"}");
+            Assert.Equal("dalnono.timesheet.published", (string)published["result"]);
+            Assert.Contains(Post(session, "Timesheet/GetAccountSubmittedTimesheets")["result"], t => (string)t["id"] == (string)sheet["id"]);
         }
 
         [Fact]

@@ -11,12 +11,7 @@ namespace Calbetro.Platform.Web.Tests
     /// The older .ashx handlers and the Web API controllers of the site, at the addresses that
     /// WebApiConfig gives them, share one server run.
     /// </summary>
-    [CollectionDefinition("Handlers")]
-    public class HandlersCollection : ICollectionFixture<SiteServer>
-    {
-    }
-
-    [Collection("Handlers")]
+    [Collection("Site")]
     public class HandlerTests
     {
         private static readonly byte[] PngSignature = { 0x89, 0x50, 0x4E, 0x47 };

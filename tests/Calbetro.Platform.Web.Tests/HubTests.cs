@@ -8,7 +8,7 @@ namespace Calbetro.Platform.Web.Tests
     /// <summary>
     /// The site's hubs at /signalr, reached by the SignalR .NET client over long polling.
     /// </summary>
-    [Collection("RestAndWcf")]
+    [Collection("Site")]
     public class HubTests
     {
         private readonly SiteServer server;

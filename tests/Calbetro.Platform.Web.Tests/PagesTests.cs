@@ -12,12 +12,7 @@ namespace Calbetro.Platform.Web.Tests
     /// The site's MVC pages of the single-page client (shell, rooms, profile, user data, logs, workflow view),
     /// called as its scripts call them (JSON posts with the session cookie), share one server run.
     /// </summary>
-    [CollectionDefinition("Pages")]
-    public class PagesCollection : ICollectionFixture<SiteServer>
-    {
-    }
-
-    [Collection("Pages")]
+    [Collection("Site")]
     public class PagesTests
     {
         private readonly SiteServer server;

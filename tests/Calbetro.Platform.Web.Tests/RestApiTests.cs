@@ -10,16 +10,11 @@ namespace Calbetro.Platform.Web.Tests
     /// The REST API (028) and the WCF services (056) share one server run: the site laid out and
     /// started as the README says, with the sample data of -createSampleData.
     /// </summary>
-    [CollectionDefinition("RestAndWcf")]
-    public class RestAndWcfCollection : ICollectionFixture<SiteServer>
-    {
-    }
-
     /// <summary>
     /// The REST API at the site's Api/... routes, as a client uses it: an API token issued for the
     /// admin's credentials, a session logged in by the token, then items, attachments and bulk requests.
     /// </summary>
-    [Collection("RestAndWcf")]
+    [Collection("Site")]
     public class RestApiTests
     {
         private readonly SiteServer server;
@@ -127,6 +122,24 @@ namespace Calbetro.Platform.Web.Tests
             var item = ((JArray)data["Items"]).Single();
             Assert.Equal("Plan the launch", (string)item["title"][0]);
             Assert.Equal(2m, (decimal)item["priority"][0]);
+        }
+
+        [Fact]
+        public void TheSampleDatasetIsExportedAsAWorkbookNamedAfterIt()
+        {
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, "Api/Dataset/dataset.1/Export");
+                request.Headers.Add("Cookie", "SessionId=" + Session());
+                var content = client.SendAsync(request).Result.Content;
+                Assert.Equal("Urgent sample tasks.xls", content.Headers.ContentDisposition.FileNameStar);
+
+                // A header row, then the data set's one urgent task by its columns.
+                var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(content.ReadAsStreamAsync().Result).GetSheetAt(0);
+                Assert.Equal(1, sheet.LastRowNum);
+                Assert.Equal("Plan the launch", sheet.GetRow(1).GetCell(0).StringCellValue);
+                Assert.Equal(2.0, sheet.GetRow(1).GetCell(1).NumericCellValue);
+            }
         }
 
         [Fact]

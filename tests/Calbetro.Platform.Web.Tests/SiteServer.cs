@@ -9,6 +9,14 @@ using System.Threading;
 namespace Calbetro.Platform.Web.Tests
 {
     /// <summary>
+    /// Every test class of the site shares one server run.
+    /// </summary>
+    [Xunit.CollectionDefinition("Site")]
+    public class SiteCollection : Xunit.ICollectionFixture<SiteServer>
+    {
+    }
+
+    /// <summary>
     /// The platform server (027's exe) serving the site that 054's build lays out, over a database
     /// folder of its own: the built site (without its App_Data) is copied into a temp folder, the
     /// admin account is made with -editAdminAccount, its password changed with -resetAdminAccount,
@@ -183,10 +191,12 @@ namespace Calbetro.Platform.Web.Tests
                 try
                 {
                     using (var client = new System.Net.Sockets.TcpClient())
-                    {
                         client.Connect(IPAddress.Loopback, Port);
-                        return;
-                    }
+                    // The core starts on the site's first request, in the background: wait for it as
+                    // the site's own start page does.
+                    using (var http = Client())
+                        http.GetAsync("WaitForApplicationInitialize.ashx").Result.EnsureSuccessStatusCode();
+                    return;
                 }
                 catch (System.Net.Sockets.SocketException)
                 {

@@ -10,7 +10,8 @@ namespace Calbetro.Platform.Web.Tests
     /// The server started as the README says, serving the laid-out site: its first request starts
     /// the core, a missing page is 404, the add-ins' login addresses and the Ext.Direct router answer.
     /// </summary>
-    public class SiteTests : IClassFixture<SiteServer>
+    [Collection("Site")]
+    public class SiteTests
     {
         private readonly SiteServer server;
 

@@ -16,7 +16,7 @@ namespace Calbetro.Platform.Web.Tests
     /// over BasicHttpBinding at webService/platform/basic/, sending the session of Login.asmx/Login in
     /// the SessionCookie header.
     /// </summary>
-    [Collection("RestAndWcf")]
+    [Collection("Site")]
     public class WcfTests
     {
         private readonly SiteServer server;
@@ -89,6 +89,20 @@ namespace Calbetro.Platform.Web.Tests
                 core => core.DataSetExecuteQuery(new DataSetIn { name = "Urgent tasks", expression = "$priority > 1" }, new DatasetQueryConfigIn()));
             Assert.Contains(data.items.Cast<IDictionary<string, object>>(), i => Equals(i["title"], "Plan the launch"));
             Assert.DoesNotContain(data.items.Cast<IDictionary<string, object>>(), i => Equals(i["title"], "Write the announcement"));
+        }
+
+        [Fact]
+        public void AClientOfTheProjectServiceListsProjectsAndItsUnlicensedCreateIsRefused()
+        {
+            // 060's contract at webService/project/basic/, where the Project add-in addresses it.
+            const string service = "../../project/basic/ProjectWebService";
+            var session = Login();
+            // The list answers without a fault (its rows are not converted to ProjectOut yet: see the README).
+            Call<Calbetro.Project.WebService.ICoreWebServiceBasic, Calbetro.Project.WebService.ProjectOut[]>(service, session, project => project.ProjectListProjects(null));
+
+            var refused = Assert.Throws<FaultException<WebServiceException>>(() => Call<Calbetro.Project.WebService.ICoreWebServiceBasic, string>(service, session,
+                project => project.ProjectCreateProject(new Calbetro.Project.WebService.ProjectIn { name = "Luna" })));
+            Assert.Equal("OperationRequiresLicenseException", refused.Detail.Code);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Calbetro.Platform;
+using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Xunit;
 
@@ -148,6 +149,54 @@ namespace Calbetro.Project.Core.Tests
             var summary = Call("Project", "GetProjectSummary", project);
             Assert.Equal("dalnono.project.archived", Get<string>(summary, "status"));
             Assert.NotNull(Get<object>(summary, "archivationDate"));
+        }
+
+        [Fact]
+        public void TheAutoSchedulerQueueReschedulesATaskWhosePredecessorMoved()
+        {
+            // Planned a week ago: the unfinished Design then moves to today, and Build must follow it.
+            string design, build;
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                context.SetRequestTime(DateTime.UtcNow.AddDays(-7));
+                Func<string, object[], object> write = (method, parameters) =>
+                {
+                    object result;
+                    Api.Call(new Api.CallContext { RequestContext = context }, "Core", method == "CreateProject" ? "Project" : "Task", method, parameters, out result);
+                    return result;
+                };
+                var project = (string)write("CreateProject", new object[] { new Dictionary<string, object> { { "name", "Vostok" } } });
+                design = (string)write("Create", new object[] { null, new Dictionary<string, object> { { "title", "Design" }, { "container", project }, { "assignee", Admin } } });
+                build = (string)write("Create", new object[] { null, new Dictionary<string, object> { { "title", "Build" }, { "container", project }, { "assignee", Admin }, { "taskPredecessors", new[] { design } } } });
+                context.Commit();
+            }
+            var planned = Scheduled(build, UserTaskManager.Names.TaskScheduledStartDate);
+            Assert.True(planned < DateTime.UtcNow.Date);
+
+            // The queue last woke yesterday, so its nightly pass is due at once.
+            var queue = Calbetro.Logics.Names.CreateConstant("projectAutoSchedulerQueue");
+            Platform.Core.Application.Instance.ModelManager.RawDataModel.ReplaceFactObject(queue.CreateName("queue"), queue.CreateName("lastDate"), DateTime.UtcNow.AddDays(-1));
+            Api.TimedEventsQueuesSwitch(true);
+            try
+            {
+                for (var i = 0; i < 50 && Scheduled(build, UserTaskManager.Names.TaskScheduledStartDate) == planned; i++)
+                    System.Threading.Thread.Sleep(200);
+            }
+            finally
+            {
+                Api.TimedEventsQueuesSwitch(false);
+            }
+            Assert.True(Scheduled(design, UserTaskManager.Names.TaskScheduledStartDate) >= DateTime.UtcNow.Date.AddDays(-1));
+            Assert.True(Scheduled(build, UserTaskManager.Names.TaskScheduledStartDate) >= Scheduled(design, UserTaskManager.Names.TaskScheduledEndDate));
+        }
+
+        private static DateTime? Scheduled(string task, Calbetro.Logics.QName date)
+        {
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+            {
+                var fact = context.Model.GetFact(task.ToQName(), date);
+                return fact == null ? (DateTime?)null : fact.GetValue<DateTime>().ToUniversalTime();
+            }
         }
 
         [Fact]

@@ -152,6 +152,8 @@ namespace Calbetro.Platform.Core
             // The project site's name for a write whose commit raises the context's events
             // (AfterCommitEvent), which every transaction context does.
             ProcessEvents = Default,
+            // The timesheet actions' name for a write that keeps no history, as a context without WriteHistory does.
+            SkipHistorySave = Default,
             // Flags the site's room, settings, user-data and resource-pool controllers set; nothing in the
             // core reads them (every transaction context commits through Commit, request times are kept as given).
             UseUtcTime = 1 << 10,

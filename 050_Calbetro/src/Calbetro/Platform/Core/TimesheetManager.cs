@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -39,7 +40,160 @@ namespace Calbetro.Platform.Core
             // available.
             context.Model.ReplaceFactObject(record.id.ToQName(), Calbetro.Platform.Core.Names.Prototype.CreationDate, context.RequestTime);
             context.Model.ReplaceFactObject(record.id.ToQName(), Calbetro.Platform.Core.Names.Prototype.LastWriteDate, context.RequestTime);
+            AddToTimesheet(context, record);
             return record.id;
+        }
+
+        /// <summary>
+        /// Puts a new record into its account's timesheet of the period that holds its date (a day or, by default, the week
+        /// from Monday, as the account's timesheet settings give), making that timesheet when there is none.
+        /// </summary>
+        private void AddToTimesheet(RequestContext context, TimesheetRecord record)
+        {
+            var timesheet = context.Data.TimesheetTimesheet.Include(t => t.recordRef)
+                .FirstOrDefault(t => t.account == record.account && t.startDate <= record.date && t.endDate >= record.date);
+            if (timesheet == null)
+            {
+                var settings = GetAccountTimesheetSettings(context, record.account);
+                var start = settings != null && settings.period == "dalnono.timesheet.settings.daily"
+                                ? record.date
+                                : record.date.AddDays(-(((int)record.date.DayOfWeek + 6) % 7));
+                var end = settings != null && settings.period == "dalnono.timesheet.settings.daily" ? start : start.AddDays(6);
+                TimesheetTimesheet.Create(context,
+                    new TimesheetTimesheet { account = record.account, startDate = start, endDate = end, publishStatus = Names.TimesheetPublishStatus_NotPublished, recordRefIds = new[] { record.id } },
+                    new HashSet<TimesheetTimesheet.EntityProperty> { TimesheetTimesheet.EntityProperty.account, TimesheetTimesheet.EntityProperty.startDate, TimesheetTimesheet.EntityProperty.endDate, TimesheetTimesheet.EntityProperty.publishStatus, TimesheetTimesheet.EntityProperty.recordRefIds });
+            }
+            else
+            {
+                timesheet.recordRef.Add(record);
+            }
+            context.Data.SaveChanges();
+        }
+
+        /// <summary>
+        /// The account's timesheets that overlap the given dates.
+        /// </summary>
+        public TimesheetTimesheet[] GetTimesheetForDate(RequestContext context, string account, DateTime begin, DateTime end)
+        {
+            return ListTimesheets(context, new TimesheetQueryArgs { targetAccount = account, minDate = begin.ToUniversalTime(), maxDate = end.ToUniversalTime() }).ToArray();
+        }
+
+        /// <summary>
+        /// The timesheets of the target account or, with a target approver, of the accounts that it approves, that overlap
+        /// minDate..maxDate and are in one of the target publish statuses (any, when none is given), newest first, at most
+        /// maxCount of them; each with its account, publisher and records, and the sum of its records' durations.
+        /// </summary>
+        public IEnumerable<TimesheetTimesheet> ListTimesheets(RequestContext context, TimesheetQueryArgs args)
+        {
+            var accounts = !string.IsNullOrEmpty(args.targetApprover) ? GetAccountsApprovedBy(context, args.targetApprover) : new[] { args.targetAccount };
+            var statuses = args.targetPublishStatusRef == null || !args.targetPublishStatusRef.Any() ? null : args.targetPublishStatusRef.Select(s => s.id).ToArray();
+            var minDate = args.minDate;
+            var maxDate = args.maxDate;
+            var result = accounts
+                .SelectMany(account => ExpandTimesheets(context.Data.TimesheetTimesheet.Where(t => t.account == account && t.startDate <= maxDate && t.endDate >= minDate)))
+                .Where(t => statuses == null || statuses.Contains(t.publishStatus))
+                .OrderByDescending(t => t.startDate);
+            return args.maxCount > 0 ? result.Take(args.maxCount.Value).ToArray() : result.ToArray();
+        }
+
+        /// <summary>
+        /// The account's timesheets in the given statuses (any, when none), newest first, from the index from to the
+        /// index to (both included).
+        /// </summary>
+        public PagedCollection<TimesheetTimesheet> ListTimesheetPage(RequestContext context, int from, int to, string[] targetPublishStatusRef, string accountId)
+        {
+            var args = new TimesheetQueryArgs { targetAccount = accountId, minDate = DateTime.MinValue, maxDate = DateTime.MaxValue };
+            if (targetPublishStatusRef != null)
+                args.targetPublishStatusRef = targetPublishStatusRef.Select(id => new TimesheetPublishStatus { id = id }).ToArray();
+            var all = ListTimesheets(context, args).ToArray();
+            return new PagedCollection<TimesheetTimesheet>(from, to, all.Length, all.Skip(from).Take(to - from + 1).ToArray());
+        }
+
+        public TimesheetTimesheet GetTimesheet(RequestContext context, string id)
+        {
+            var result = ExpandTimesheets(context.Data.TimesheetTimesheet.Where(t => t.id == id)).SingleOrDefault();
+            if (result == null)
+                throw new ObjectNotFoundException(id.ToQName());
+            return result;
+        }
+
+        private static TimesheetTimesheet[] ExpandTimesheets(IQueryable<TimesheetTimesheet> source)
+        {
+            var result = source.Include(t => t.accountRef).Include(t => t.publisherRef).Include(t => t.recordRef).ToArray();
+            foreach (var timesheet in result)
+                timesheet.durationSum = timesheet.recordRef.Aggregate(TimeSpan.Zero, (sum, r) => sum + r.duration);
+            return result;
+        }
+
+        public TimesheetSettings GetAccountTimesheetSettings(RequestContext context, string account)
+        {
+            return GetSettings(context, GetAccountTimesheetSettingsId(context, account));
+        }
+
+        /// <summary>
+        /// Submits a timesheet: it waits for approval when the account's settings ask for it,
+        /// else it is published; its records can no longer be edited.
+        /// </summary>
+        public void PublishTimesheet(RequestContext context, string id, string comment)
+        {
+            var timesheet = GetTimesheet(context, id);
+            var settings = GetAccountTimesheetSettings(context, timesheet.account);
+            timesheet.publisher = context.AccountId.ToClientString();
+            SetTimesheetStatus(context, timesheet, settings != null && settings.approveEnabled == true ? Names.TimesheetPublishStatus_WaitingForApproval : Names.TimesheetPublishStatus_Published);
+        }
+
+        /// <summary>
+        /// Returns a timesheet to its account as not published.
+        /// </summary>
+        public void ReturnTimesheet(RequestContext context, string id, string comment)
+        {
+            var timesheet = GetTimesheet(context, id);
+            SetTimesheetStatus(context, timesheet, Names.TimesheetPublishStatus_NotPublished);
+        }
+
+        public void RejectTimesheet(RequestContext context, string id, string comment)
+        {
+            var timesheet = GetTimesheet(context, id);
+            SetTimesheetStatus(context, timesheet, Names.TimesheetPublishStatus_Rejected);
+        }
+
+        public void ApproveTimesheet(RequestContext context, string id, string comment)
+        {
+            var timesheet = GetTimesheet(context, id);
+            SetTimesheetStatus(context, timesheet, Names.TimesheetPublishStatus_Published);
+        }
+
+        private static void SetTimesheetStatus(RequestContext context, TimesheetTimesheet timesheet, string status)
+        {
+            timesheet.publishStatus = status;
+            var published = status == Names.TimesheetPublishStatus_Published || status == Names.TimesheetPublishStatus_WaitingForApproval;
+            foreach (var record in timesheet.recordRef)
+                record.isRecordPublished = published;
+            context.Data.SaveChanges();
+            context.Model.ReplaceFactObject(timesheet.id.ToQName(), Calbetro.Platform.Core.Names.Prototype.LastWriteDate, context.RequestTime);
+        }
+
+        public string CreateGeneralActivity(RequestContext context, TimesheetActivityGeneralActivity generalActivity)
+        {
+            generalActivity.id = null;
+            var result = TimesheetActivityGeneralActivity.Create(context, generalActivity);
+            context.Data.SaveChanges();
+            return result.id;
+        }
+
+        public void EditGeneralActivity(RequestContext context, string id, TimesheetActivityGeneralActivity generalActivity)
+        {
+            TimesheetActivityGeneralActivity.Edit(context, id, generalActivity);
+            context.Data.SaveChanges();
+        }
+
+        public void DeleteGeneralActivity(RequestContext context, string id)
+        {
+            var activity = context.Data.TimesheetActivityGeneralActivity.Find(id);
+            if (activity == null)
+                return;
+            context.Data.TimesheetActivityGeneralActivity.Remove(activity);
+            context.Data.SaveChanges();
         }
 
         /// <summary>

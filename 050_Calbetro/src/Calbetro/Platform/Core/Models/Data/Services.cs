@@ -41,6 +41,14 @@ namespace Calbetro.Platform.Core.Models.Data
     
         [EfIdProperty(true, false, "publishStatusRef", "publishStatus")] 
         public string publishStatus { get; set; }
+
+        public DateTime? lastWriteDate { get; set; }
+
+        [EfIdProperty(false, false, "publisherRef", "publisher")]
+        public string publisher { get; set; }
+
+        [EfRefProperty(false, false, "publisher", "publisher")]
+        public virtual AccountAccount publisherRef { get; set; }
     
         [EfRefProperty(false, false, "account", "account")] 
         public virtual AccountAccount accountRef { get; set; }

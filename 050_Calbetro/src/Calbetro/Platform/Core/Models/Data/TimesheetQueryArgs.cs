@@ -89,6 +89,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			set;
 		} 
 		
+		public int? maxCount { get; set; }
+		
+		public string targetApprover { get; set; }
+		
+		public bool? lightweightQuery { get; set; }
+		
+		[EfRefProperty(true, false, "targetPublishStatusRefIds", "targetPublishStatus")]
+		public virtual ICollection<TimesheetPublishStatus> targetPublishStatusRef { get; set; }
+		
 		[EfRefProperty(false, false, "targetAccount", "targetAccount")]
 		public virtual AccountAccount targetAccountRef
 		{
