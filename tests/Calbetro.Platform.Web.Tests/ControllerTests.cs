@@ -144,6 +144,22 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void TheSharepointSettingsSaveASiteWhoseBadAddressTheSyncRefuses()
+        {
+            var session = Login();
+            var saved = Post(session, "SharepointSetup/EditSyncJson", "{\"model\":{\"name\":\"Intranet\",\"url\":\"sharepoint/sites/team\",\"authType\":\"dalnono.sharepointIntegration.basic\",\"login\":\"sync\",\"password\":\"secret\",\"groupRef\":[{\"container\":\"taskContainer.1\",\"displayPropertiesRef\":[{\"userProperty\":\"id\"},{\"userProperty\":\"title\"}]}]}}");
+            Assert.True((bool)saved["success"], saved.ToString());
+            var id = (string)saved["result"]["contentId"];
+
+            // The sync runs on the extension's own thread: the settings page's list shows how it ended.
+            JToken site = null;
+            for (var i = 0; i < 300 && (site == null || (string)site["status"] != "dalnono.sharepointIntegration.failed"); i++, System.Threading.Thread.Sleep(100))
+                site = Post(session, "SharepointSetup/ListSites")["result"].Single(s => (string)s["id"] == id);
+            Assert.Equal("dalnono.sharepointIntegration.failed", (string)site["status"]);
+            Assert.Equal("", (string)site["password"]);
+        }
+
+        [Fact]
         public void ATaskActionWithoutATaskAnswersWithItsError()
         {
             var result = Post(Login(), "Task/Start", "{\"taskId\":\"\"}");

@@ -97,8 +97,16 @@ namespace Calbetro.Platform.Web.Tests
             // 060's contract at webService/project/basic/, where the Project add-in addresses it.
             const string service = "../../project/basic/ProjectWebService";
             var session = Login();
-            // The list answers without a fault (its rows are not converted to ProjectOut yet: see the README).
-            Call<Calbetro.Project.WebService.ICoreWebServiceBasic, Calbetro.Project.WebService.ProjectOut[]>(service, session, project => project.ProjectListProjects(null));
+            // A project made through the site's own MVC call, as the Project extension's pages make it.
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, "PPM/ProjectSite/CreateNewProject") { Content = new StringContent("{\"project\":{\"name\":\"Vostok\"}}", System.Text.Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                var created = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.True((bool)Newtonsoft.Json.Linq.JObject.Parse(created)["success"], created);
+            }
+            var projects = Call<Calbetro.Project.WebService.ICoreWebServiceBasic, Calbetro.Project.WebService.ProjectOut[]>(service, session, project => project.ProjectListProjects(null));
+            Assert.Contains(projects, p => p.name == "Vostok" && p.status == "dalnono.project.active");
 
             var refused = Assert.Throws<FaultException<WebServiceException>>(() => Call<Calbetro.Project.WebService.ICoreWebServiceBasic, string>(service, session,
                 project => project.ProjectCreateProject(new Calbetro.Project.WebService.ProjectIn { name = "Luna" })));
