@@ -88,7 +88,7 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
-        public void ATasksFormDataGivesItsFormAndAFieldPerPropertyWithItsValue()
+        public void ATasksFormDataGivesItsFormAFieldPerPropertyWithItsValueAndTheFormsLayout()
         {
             // What the Outlook add-in's item dialog asks for a task before it shows it.
             var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Plan the form", "container", TaskContainer("Tasks")));
@@ -96,6 +96,10 @@ namespace Calbetro.Platform.Core.Tests
             Assert.Equal("dalnono.form.taskForm", (string)form["formId"]);
             var title = form["data"].Single(field => (string)field["id"] == "title");
             Assert.Equal(new object[] { "String", "Editable", "Plan the form" }, new object[] { (string)title["type"], (string)title["accessType"], (string)title["values"][0] });
+            // Its layout: the form's root panel, with a field for the title.
+            var layout = (string)SystemCall("Core", "Form", "GetFormLayout", (string)form["formId"]);
+            var fields = Newtonsoft.Json.Linq.JObject.Parse(layout)["root"]["children"].Select(c => (string)c["type"] + " " + (string)c["field"]["datasource"]["id"]);
+            Assert.Equal(new[] { "SingleLineText title", "MultiLineText description", "DateTime dueDate", "DateTime startDate" }, fields);
         }
 
         [Fact]
