@@ -142,6 +142,13 @@ namespace Calbetro.Outlook.AddIn.Tests
                         Thread.Sleep(250);
                     }
                 }
+                // The core starts on the site's first request, in the background: wait for it as the site's own
+                // start page does, so that the add-in's first calls do not time out while it starts.
+                var wait = (HttpWebRequest)WebRequest.Create(new Uri(Uri, "WaitForApplicationInitialize.ashx"));
+                wait.Timeout = 300000;
+                using (wait.GetResponse())
+                {
+                }
             }
 
             public Uri Uri { get; private set; }

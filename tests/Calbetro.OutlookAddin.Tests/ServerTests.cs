@@ -196,6 +196,13 @@ namespace Calbetro.OutlookAddin.Tests
                         Thread.Sleep(250);
                     }
                 }
+                // The core starts on the site's first request, in the background: wait for it as the site's own
+                // start page does, so that the add-in's first calls do not time out while it starts.
+                var wait = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(Address), "WaitForApplicationInitialize.ashx"));
+                wait.Timeout = 300000;
+                using (wait.GetResponse())
+                {
+                }
             }
 
             public string Address { get; private set; }
