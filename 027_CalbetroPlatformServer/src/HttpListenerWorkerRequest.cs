@@ -150,7 +150,31 @@ namespace Calbetro.Platform.Server {
         }
 
         public override int ReadEntityBody(byte[] buffer, int size) {
-            return Context.Request.InputStream.Read(buffer, 0, size);
+            return (Body ?? Context.Request.InputStream).Read(buffer, 0, size);
+        }
+
+        private MemoryStream Body;
+
+        /// <summary>
+        /// Reads the request's whole body before ASP.NET sees it, and drops the request whose client
+        /// left before sending it all: under Mono, the WCF services' listener stops for good on a body
+        /// that ends early.
+        /// </summary>
+        internal bool ReadWholeBody() {
+            long length = Context.Request.ContentLength64;
+            if (length <= 0)
+                return true;
+            Body = new MemoryStream();
+            try {
+                Context.Request.InputStream.CopyTo(Body);
+            } catch (IOException) {
+            }
+            if (Body.Length < length) {
+                Context.Response.Abort();
+                return false;
+            }
+            Body.Position = 0;
+            return true;
         }
 
         public override string GetUnknownRequestHeader(string name) {

@@ -85,6 +85,8 @@ namespace Calbetro.Platform.Server {
         public void DoProcessRequest(object ctx) {
             HttpListenerContext listenerContext = (HttpListenerContext) ctx;
             HttpListenerWorkerRequest workerRequest = new HttpListenerWorkerRequest(listenerContext, virtualDir, physicalDir);
+            if (!workerRequest.ReadWholeBody())
+                return;
             HttpRuntime.ProcessRequest(workerRequest);
         }
 

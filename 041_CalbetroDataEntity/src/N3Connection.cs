@@ -82,6 +82,14 @@ namespace Calbetro.Data.Entity
             throw new NotSupportedException();
         }
 
+        /// <summary>
+        /// The models take no part in an ambient System.Transactions transaction, which EF asks every
+        /// connection to join (under Mono, a WCF channel opened on a pool thread leaves one there).
+        /// </summary>
+        public override void EnlistTransaction(System.Transactions.Transaction transaction)
+        {
+        }
+
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {
             return new N3SimpleTransaction(this, isolationLevel);

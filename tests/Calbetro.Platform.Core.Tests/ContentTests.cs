@@ -107,6 +107,7 @@ namespace Calbetro.Platform.Core.Tests
         {
             var task = core.Tasks[0];
             var comment = (string)SystemCall("Core", "Comment", "Add", new Dictionary<string, object> { { "parent", task }, { "value", "<b>Looks</b> good" } });
+            var answer = (string)SystemCall("Core", "Comment", "Add", new Dictionary<string, object> { { "parent", comment }, { "value", "Agreed" } });
             var discussion = (string)SystemCall("Core", "Discussion", "Create",
                 new Dictionary<string, object> { { "title", "Launch date?" }, { "container", core.List }, { "type", "dalnono.discussion.thread" } });
             var reply = (string)SystemCall("Core", "Comment", "Add", new Dictionary<string, object> { { "parent", discussion }, { "value", "Next week" } });
@@ -114,7 +115,9 @@ namespace Calbetro.Platform.Core.Tests
             var listed = Rows(Call("Core", "Comment", "List", task)).Single();
             Assert.Equal(comment, listed["id"]);
             Assert.Contains("Looks", (string)listed["value"]);
-            Assert.Equal(comment, Rows(Call("Core", "Comment", "ListTree", task, false)).Single()["id"]);
+            var tree = Rows(Call("Core", "Comment", "ListTree", task, false)).ToDictionary(c => (string)c["id"]);
+            Assert.Equal(new[] { answer, comment }.OrderBy(id => id), tree.Keys.OrderBy(id => id));
+            Assert.Equal(comment, tree[answer]["parent"]);
             Assert.Equal(reply, Rows(Call("Core", "Comment", "List", discussion)).Single()["id"]);
             Assert.Equal("Launch date?", ((IDictionary<string, object>)Call("Core", "Discussion", "Get", discussion))["title"]);
             Assert.Contains(discussion, Rows(Call("Core", "Discussion", "List", core.List)).Select(d => d["id"]));

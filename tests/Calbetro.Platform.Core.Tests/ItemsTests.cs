@@ -103,6 +103,18 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void ATasksFormDataGivesItsPossibleActionsAsTheAddinEnablesEditDeleteAndMarkComplete()
+        {
+            // The add-in reads the actions' names as its own FormActionType names; Mark complete only while the task is open.
+            var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Ship it", "container", TaskContainer("Tasks")));
+            Func<string[]> actions = () => Newtonsoft.Json.Linq.JObject.Parse((string)Call("Core", "Object", "GetFormData", task))["actions"]
+                .Select(a => (string)a["action"] + " " + (bool)a["enabled"] + " " + (bool)a["hidden"]).ToArray();
+            Assert.Equal(new[] { "Edit True False", "Delete True False", "CompleteTask True False" }, actions());
+            SystemCall("Core", "Task", "Complete", task, false, Data());
+            Assert.Equal(new[] { "Edit True False", "Delete True False", "CompleteTask False False" }, actions());
+        }
+
+        [Fact]
         public void ATaskIsStartedAndCompletedAndATimesheetRecordIsAddedToIt()
         {
             var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Write the notes", "container", TaskContainer("Tasks")));

@@ -125,6 +125,28 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void TheWorkloadApiSavesADaysAllocationAndListsTheProjectsAllocatedUser()
+        {
+            var session = Login();
+            var project = (string)Post(session, "PPM/ProjectSite/CreateNewProject", "{\"project\":{\"name\":\"Salyut\"}}")["result"];
+            var day = System.DateTime.UtcNow.Date.AddDays(1).ToString("yyyy-MM-dd");
+            var workload = Post(session, "api/Workload", "{\"resPoolId\":\"dalnono.resourcePool.default\",\"startDate\":\"" + day + "\",\"endDate\":\"" + day +
+                "\",\"saveAllocations\":true,\"allocations\":[{\"personId\":\"dalnono.account.admin\",\"projectId\":\"" + project + "\",\"day\":\"" + day + "\"}]}");
+            Assert.True((string)workload["resPoolId"] == "dalnono.resourcePool.default", workload.ToString());
+            // The admin manages the default pool.
+            Assert.True((bool)workload["canEdit"]);
+
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, "api/Workload?projectId=" + project);
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                var users = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.True(users.StartsWith("["), users);
+                Assert.Equal(new[] { "dalnono.account.admin" }, JArray.Parse(users).Select(u => (string)u));
+            }
+        }
+
+        [Fact]
         public void ATimeRecordIsListedInTheUsersTimesheetUntilItIsPublished()
         {
             var session = Login();
@@ -157,6 +179,29 @@ namespace Calbetro.Platform.Web.Tests
                 site = Post(session, "SharepointSetup/ListSites")["result"].Single(s => (string)s["id"] == id);
             Assert.Equal("dalnono.sharepointIntegration.failed", (string)site["status"]);
             Assert.Equal("", (string)site["password"]);
+        }
+
+        [Fact]
+        public void TheSecuritySettingsListTheGroupsAndRefuseALicenceSeatThatNoSerialGives()
+        {
+            var session = Login();
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, "Settings/SecurityList");
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                var groups = JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["result"];
+                // Everyone, Requestors and Architects are left out; the two built-in roles come last.
+                Assert.Contains(groups, g => (string)g["id"] == "dalnono.group.Administrators");
+                Assert.DoesNotContain(groups, g => (string)g["id"] == "dalnono.group.Everyone");
+                Assert.Equal(new[] { "collaborators", "users" }, groups.Reverse().Take(2).Reverse().Select(g => (string)g["id"]));
+                // No serial is valid here: the admin is bound to no product, so it is listed with the collaborators.
+                Assert.Contains("dalnono.account.admin", groups.Single(g => (string)g["id"] == "collaborators")["members"].Select(m => (string)m));
+            }
+
+            // Adding a member binds a seat of the product, which no serial installs here.
+            var refused = Post(session, "Settings/SaveUserInSecurityGroup", "{\"accountId\":\"dalnono.account.admin\",\"groupId\":\"dalnono.group.Administrators\"}");
+            Assert.False((bool)refused["success"]);
+            Assert.Equal("Calbetro.Platform.Core.ProductNotInstalledException", (string)refused["type"]);
         }
 
         [Fact]

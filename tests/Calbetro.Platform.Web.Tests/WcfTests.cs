@@ -114,6 +114,36 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void AClientOfTheTrackerServiceReadsItsEndpointsAndItsUnlicensedCreateIsRefused()
+        {
+            // 033's contract at webService/tracker/basic/, where 017's Connection addresses it: its host opens
+            // under Mono and its calls reach the Tracker extension's operations.
+            const string service = "../../tracker/basic/TrackerWebService";
+            var session = Login();
+            Assert.Equal("[]", Call<Calbetro.Tracker.WebService.ICoreWebServiceBasic, object>(service, session, tracker => tracker.TrackerListEndpoints()));
+
+            var refused = Assert.Throws<FaultException<WebServiceException>>(() => Call<Calbetro.Tracker.WebService.ICoreWebServiceBasic, string>(service, session,
+                tracker => tracker.TrackerCreate(null, new Calbetro.Tracker.WebService.TrackerIn { name = "Support" })));
+            Assert.Equal("OperationRequiresLicenseException", refused.Detail.Code);
+        }
+
+        [Fact]
+        public void ACallWhoseClientLeavesBeforeSendingItsWholeBodyDoesNotEndTheServer()
+        {
+            var session = Login();
+            Assert.NotEmpty(Call<ICoreWebServiceBasic, object[]>("CoreWebService", session, core => core.AccountList()));
+            using (var socket = new System.Net.Sockets.TcpClient("127.0.0.1", server.Uri.Port))
+            {
+                var request = System.Text.Encoding.ASCII.GetBytes("POST /webService/platform/basic/CoreWebService.svc/basic HTTP/1.1\r\nHost: " + server.Uri.Authority +
+                    "\r\nContent-Type: text/xml; charset=utf-8\r\nSOAPAction: \"x\"\r\nContent-Length: 5000\r\n\r\n<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\">");
+                socket.GetStream().Write(request, 0, request.Length);
+                System.Threading.Thread.Sleep(500);
+            }
+            System.Threading.Thread.Sleep(1000);
+            Assert.NotEmpty(Call<ICoreWebServiceBasic, object[]>("CoreWebService", session, core => core.AccountList()));
+        }
+
+        [Fact]
         public void AdministrationWebServiceListsTheInstalledProducts()
         {
             // No serial is valid here, so no product is installed: the core answers no list.

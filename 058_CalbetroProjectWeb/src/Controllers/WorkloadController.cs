@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Net.Http;
 using System.Web.Http;
 
 using Calbetro.Platform.Web.Controllers;
@@ -19,6 +20,14 @@ namespace Calbetro.Project.Web.Controllers
         public WorkloadController()
         {
             _workloadService = new WorkloadService();
+        }
+
+        /// <summary>
+        /// The actions below answer typed results through Web API, not through ProcessRequest.
+        /// </summary>
+        protected override HttpResponseMessage ProcessRequestBody()
+        {
+            return Error404;
         }
 
         [HttpPost]

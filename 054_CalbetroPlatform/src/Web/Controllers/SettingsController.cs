@@ -14,6 +14,7 @@ using Calbetro.Platform.Web.Models.People;
 using Calbetro.Platform.Web.Models.Settings;
 using Calbetro.Platform.Web.Services.ResourcePool;
 using Calbetro.Platform.Web.Services.Security;
+using Calbetro.Platform.Web.Services.Settings;
 
 using LicenseType = Calbetro.Serial.License.LicenseType;
 
@@ -116,11 +117,11 @@ namespace Calbetro.Platform.Web.Controllers
 
                 foreach (var licence in licensies)
                 {
-                    if (licence.type == LicenseType.Commercially.ToString())
+                    if (licence.type == LicenseType.Commercial.ToString())
                     {
                         licence.type = Platform.Web.Text.Dalnono.Project.Settings.LicensesTab.LicenseList.TypeResources.Commercial;
                     }
-                    else if (licence.type == LicenseType.Tryout.ToString())
+                    else if (licence.type == LicenseType.Trial.ToString())
                     {
                         licence.type = Platform.Web.Text.Dalnono.Project.Settings.LicensesTab.LicenseList.TypeResources.Trial;
                     }
@@ -322,7 +323,7 @@ namespace Calbetro.Platform.Web.Controllers
         [JsApi, HttpPost]
         public ActionResult StopSync()
         {
-            if (Application.Instance.AccountSyncManager.GetSyncState().Status == AccountSyncManager.SyncState.SyncStatus.Running)
+            if (Application.Instance.AccountSyncManager.GetSyncState().Status == AccountSyncManager.SyncState.SyncStatus.InProgress)
                 Application.Instance.AccountSyncManager.StopSync();
             return JsonSuccess();
         }

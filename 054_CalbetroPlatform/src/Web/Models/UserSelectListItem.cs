@@ -24,5 +24,12 @@ namespace Calbetro.Platform.Web.Models
             Text = account.FullName;
             userpicUri = account.UserpicUri;
         }
+
+        public UserSelectListItem(Calbetro.Platform.Core.Models.Data.AccountSkill skill)
+        {
+            Value = skill.id;
+            Text = skill.skillName;
+            userpicUri = skill.skillpicUri;
+        }
     }
 }

@@ -107,8 +107,18 @@ namespace Calbetro.OutlookAddin.Core.Data
                 throw new WebException(string.Format("{0}.{1}: {2}", action, method, (string)answer["message"]));
             }
 
+            // The router answers each call in its envelope: data (a JSON text, as the core gives it), and code 500 with the error.
             var result = answer["result"];
-            return result == null ? null : result.ToString(Newtonsoft.Json.Formatting.None);
+            if (result != null && (int?)result["code"] == 500)
+            {
+                throw new WebException(string.Format("{0}.{1}: {2}", action, method, (string)result["exceptionCode"] ?? (string)result["message"]));
+            }
+            result = result == null ? null : result["data"];
+            if (result == null || result.Type == JTokenType.Null)
+            {
+                return null;
+            }
+            return result.Type == JTokenType.String ? (string)result : result.ToString(Newtonsoft.Json.Formatting.None);
         }
 
         public string AttachmentCreate(string userObjectId, Attachment attachment)

@@ -1373,6 +1373,109 @@ namespace Calbetro.Platform.Core
             return context.Model.HasFact(account, Names.Account.MemberOfGroup, group);
         }
 
+        /// <summary>
+        /// The accounts in the group (its groupUsers).
+        /// </summary>
+        public IEnumerable<string> GetGroupUsers(RequestContext context, string groupId)
+        {
+            return context.Model.GetFacts(groupId.ToQName(), Names.Account.GroupUsers).Select(user => user.ToClientString()).ToArray();
+        }
+
+        /// <summary>
+        /// The groups the account is a member of (its memberOfGroup).
+        /// </summary>
+        public IEnumerable<string> GetAccountGroups(RequestContext context, string accountId)
+        {
+            return context.Model.GetFacts(accountId.ToQName(), Names.Account.MemberOfGroup).Select(group => group.ToClientString()).ToArray();
+        }
+
+        /// <summary>
+        /// Makes the account a member of the group, as EditGroup does for each new user.
+        /// </summary>
+        public void AddAccountToGroup(RequestContext context, string accountId, string groupId)
+        {
+            QName account = accountId.ToQName(), group = groupId.ToQName();
+            var consistsOf = context.Axioms.GetFact(group, Logics.Ontology.Names.Group.ConsistsOf);
+            if (consistsOf == null)
+                throw new ObjectNotFoundException(group);
+            context.Model.AddStatement(account, N3.A, consistsOf);
+            AuditLog.SecurityGroupOperation(context, AuditEvent.AccountAddedIntoGroup, account, group);
+        }
+
+        /// <summary>
+        /// Takes the account out of every group it was made a member of, as EditAccount does for
+        /// the groups no longer listed.
+        /// </summary>
+        public void RemoveAccountFromAllGroups(RequestContext context, string accountId)
+        {
+            var account = accountId.ToQName();
+            foreach (var consistsOf in context.Axioms.GetFacts(account, Logics.Names.Common.A).ToArray())
+            {
+                var group = context.Axioms.GetSubjects(Logics.Ontology.Names.Group.ConsistsOf, consistsOf).FirstOrDefault();
+                if (group == null)
+                    continue;
+                context.Model.RemoveStatement(new Logics.Statement(account, Logics.Names.Common.A, consistsOf));
+                AuditLog.SecurityGroupOperation(context, AuditEvent.AccountRemovedFromGroup, account, group);
+            }
+        }
+
+        #region Tutorial
+
+        /// <summary>
+        /// The account's tutorial state: the steps it completed and whether it dismissed the tutorial.
+        /// </summary>
+        public IDictionary<string, object> GetTutorialStatuses(RequestContext context, string accountId)
+        {
+            var account = accountId.ToQName();
+            return new Dictionary<string, object>
+            {
+                { "completedSteps", context.Model.GetFacts(account, Names.Account.TutorialSteps).Select(step => step.GetValue<int>()).OrderBy(step => step).ToArray() },
+                { "dismissed", context.Model.GetFact<bool>(account, Names.Account.TutorialDismissed) }
+            };
+        }
+
+        /// <summary>
+        /// Marks a tutorial step of the account completed or not; once the account has completed
+        /// the given number of steps (its tutorials), it gets the tutorial award.
+        /// </summary>
+        public void SetTutorialStatus(RequestContext context, string accountId, int step, bool value, int award)
+        {
+            var account = accountId.ToQName();
+            var stepLiteral = Literals.CreateLiteral(step);
+            if (!value)
+            {
+                context.Model.RemoveStatement(new Logics.Statement(account, Names.Account.TutorialSteps, stepLiteral));
+                return;
+            }
+            if (context.Model.HasFact(account, Names.Account.TutorialSteps, stepLiteral))
+                return;
+            context.Model.AddFact(account, Names.Account.TutorialSteps, stepLiteral);
+            if (context.Model.GetFacts(account, Names.Account.TutorialSteps).Count() == award)
+                GrantTutorialAward(context, accountId);
+        }
+
+        public void SetTutorialDismissed(RequestContext context, string accountId, bool isActive)
+        {
+            context.Model.ReplaceFactObject(accountId.ToQName(), Names.Account.TutorialDismissed, Literals.CreateLiteral(isActive));
+        }
+
+        /// <summary>
+        /// Gives the account the tutorial award (Names.Account.TutorialAward), once.
+        /// </summary>
+        public void GrantTutorialAward(RequestContext context, string accountId)
+        {
+            var award = Names.Account.TutorialAward.ToClientString();
+            if (Application.Instance.AccountAchievementManager.ListAchievementByAccount(context, accountId).Any(a => a.achievementAward == award))
+                return;
+            Application.Instance.AccountAchievementManager.CreateAccountAchievement(context, new AccountAchievement
+            {
+                achievementAward = award,
+                achievementAccountsRefIds = new[] { accountId }
+            });
+        }
+
+        #endregion
+
         #region UI Methods
 
         /// <summary>

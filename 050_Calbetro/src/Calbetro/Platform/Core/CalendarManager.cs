@@ -223,6 +223,35 @@ namespace Calbetro.Platform.Core
                     exception = exceptions,
                 };
         }
+
+        /// <summary>
+        /// A calendar range with the exceptions that the account holds itself.
+        /// </summary>
+        [SuppressMessage( @"Microsoft.Design", @"CA1034:NestedTypesShouldNotBeVisible" )]
+        public class PersonalCalendarRange : CalendarCalendarRange
+        {
+#pragma warning disable 1591
+            public IEnumerable<CalendarException> personalException { get; set; }
+#pragma warning restore 1591
+        }
+
+        /// <summary>
+        /// The calendar that the account works by (GetAssignedCalendar) with its exceptions dated
+        /// in the range, and the account's own (personal) exceptions in the range.
+        /// </summary>
+        public PersonalCalendarRange QueryPersonalCalendarRange( RequestContext context, String accountId, DateTime beginDate, DateTime endDate )
+        {
+            var calendarId = GetAssignedCalendar( context.Model, accountId.ToQName( ) ).ToClientString( );
+            var calendar = GetCalendar( calendarId );
+            return new PersonalCalendarRange
+                {
+                    id = calendarId,
+                    name = calendar == null ? null : calendar.name,
+                    week = calendar == null ? null : calendar.weekRef,
+                    exception = GetCalendarExceptions( calendarId, beginDate.Date, endDate.Date.AddDays( 1 ) ).ToArray( ),
+                    personalException = GetPersonalExceptions( accountId, beginDate.Date, endDate.Date.AddDays( 1 ) ).ToArray( ),
+                };
+        }
         #endregion
 
         #region Work hours

@@ -203,6 +203,11 @@ namespace Calbetro.Platform.Core
             public static readonly QName Admin = Root.CreateName("admin");
 
             public static readonly QName GroupUsers = Root.CreateName("groupUsers");
+            // The account's completed tutorial steps (integers), whether it dismissed the tutorial,
+            // and the award that completing it gives.
+            public static readonly QName TutorialSteps = Root.CreateName("tutorialSteps");
+            public static readonly QName TutorialDismissed = Root.CreateName("tutorialDismissed");
+            public static readonly QName TutorialAward = Root.CreateName("tutorialAward");
             /// <summary>
             /// The member is GroupSubGroups, but the local name is the shorter "subGroups".
             /// </summary>

@@ -1075,6 +1075,13 @@ namespace Calbetro.Platform.Core {
             return SerialManager.Names.Root.CreateName(code.ToString());
         }
 
+        /// <summary>
+        /// The product's client id, as ListInstalledProducts gives it.
+        /// </summary>
+        public static string CodeToString(this ProductCode code) {
+            return code.ToQName().ToClientString();
+        }
+
         internal static IEnumerable<ProductCode> ReadProducts(this Model model) {
             IEnumerable<QName> statements = model.GetSubjects(Logics.Names.Common.A, SerialManager.Names.Product);
             foreach (var id in statements) {

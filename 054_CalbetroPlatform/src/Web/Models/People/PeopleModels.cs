@@ -18,7 +18,13 @@ namespace Calbetro.Platform.Web.Models.People
     /// </summary>
     public class PersonBase
     {
+        public string id { get; set; }
         public string fullName { get; set; }
+        public string userpicUri { get; set; }
+        /// <summary>
+        /// The initials shown in place of a missing user picture.
+        /// </summary>
+        public string userAbbreviation { get; set; }
     }
 
     /// <summary>

@@ -98,20 +98,20 @@ namespace Calbetro.Platform.Web.Models.Settings
 		public override void Save()
 		{
 			IDictionary<string, object> fieldValues = new Dictionary<string, object>();
-			fieldValues.Add(AccountManager.Names.GroupName.LocalName, name);
-			fieldValues.Add(AccountManager.Names.GroupDescription.LocalName, description);
+			fieldValues.Add(Names.Account.GroupName.LocalName, name);
+			fieldValues.Add(Names.Account.GroupDescription.LocalName, description);
 
 			// Non-empty members are bound to the product licence as well as stored in the group,
 			// while an empty or null list stores an empty array.
 			if (members != null && members.Any())
 			{
-				fieldValues.Add(AccountManager.Names.GroupUsers.LocalName, members);
+				fieldValues.Add(Names.Account.GroupUsers.LocalName, members);
 				Application.Instance.SerialManager.ReadBoundUsers(Context, SecurityService.ProductId);
 				Application.Instance.SerialManager.BindUsers(Context, SecurityService.ProductId, members);
 			}
 			else
 			{
-				fieldValues.Add(AccountManager.Names.GroupUsers.LocalName, new string[0]);
+				fieldValues.Add(Names.Account.GroupUsers.LocalName, new string[0]);
 			}
 
 			if (IsNew)

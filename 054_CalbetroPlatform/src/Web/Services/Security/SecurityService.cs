@@ -27,14 +27,14 @@ namespace Calbetro.Platform.Web.Services.Security
 
         public static ProductCode Product
         {
-            get { return ProductCode.DalnonoEnterprise401; }
+            get { return ProductCode.Full; }
         }
 
         private static readonly HashSet<string> groupsToFilter = new HashSet<string>
         {
-            Names.Everyone.ToClientString(),
-            Names.Requestors.ToClientString(),
-            Names.Architects.ToClientString()
+            Names.Account.Everyone.ToClientString(),
+            Names.Account.Requestors.ToClientString(),
+            Names.Account.Architects.ToClientString()
         };
 
         public IEnumerable<SecurityModel> AllModels
@@ -162,18 +162,18 @@ namespace Calbetro.Platform.Web.Services.Security
         /// Collaborator and User map to the fixed ids. Any role not listed here, including ones
         /// added later, falls through to Administrators.
         /// </summary>
-        public static string UserRoleToSecurityId(UserRole role)
+        public static string UserRoleToSecurityId(AccountManager.UserRole role)
         {
             switch (role)
             {
-                case UserRole.Collaborator:
+                case AccountManager.UserRole.Collaborator:
                     return "collaborators";
-                case UserRole.User:
+                case AccountManager.UserRole.User:
                     return "users";
-                case UserRole.RestrictedUser:
-                    return Names.RestrictedUsers.ToClientString();
+                case AccountManager.UserRole.RestrictedUser:
+                    return Names.Account.RestrictedUsers.ToClientString();
                 default:
-                    return Names.Administrators.ToClientString();
+                    return Names.Account.Administrators.ToClientString();
             }
         }
     }
