@@ -76,9 +76,6 @@ namespace Calbetro.Platform.WebService
 
         private static object FromCore(Type type, object value)
         {
-            // The core answers an empty list as null; the clients read a list of none.
-            if (value == null && type.IsArray)
-                return Array.CreateInstance(type.GetElementType(), 0);
             if (value == null)
                 return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
 

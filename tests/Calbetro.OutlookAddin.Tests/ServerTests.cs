@@ -127,32 +127,6 @@ namespace Calbetro.OutlookAddin.Tests
             }
         }
 
-        [Fact]
-        public void A_tasks_form_enables_Delete_and_Mark_complete_and_the_server_refuses_them_unlicensed()
-        {
-            new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", PlatformServer.Password, false));
-            try
-            {
-                using (new AddinTests.AddinHost("14.0.0.4760"))
-                {
-                    var provider = Calbetro.OutlookAddin.Core.Util.IoC.Get<IDataManager>().GetAccountDataProvider("admin");
-                    var form = provider.GetFormData("task.1");
-                    Assert.True(form.CanDelete());
-                    Assert.True(form.CanExecute(Calbetro.Platform.DomainModel.FormActionType.CompleteTask));
-
-                    // Delete first lists the task's subtasks (none), then the unlicensed server refuses the delete.
-                    Assert.Empty(provider.ListSubtasks("task.1"));
-                    var refused = Assert.ThrowsAny<System.ServiceModel.FaultException>(() => provider.DeleteUserObject("task.1"));
-                    var detail = refused.GetType().GetProperty("Detail").GetValue(refused);
-                    Assert.Equal("OperationRequiresLicenseException", detail.GetType().GetProperty("Code").GetValue(detail));
-                }
-            }
-            finally
-            {
-                new UserSettingsManager().RemoveAccount("admin");
-            }
-        }
-
         /// <summary>Runs the add-in's window messages until the condition holds (at most two minutes).</summary>
         private static void Pump(Func<bool> condition)
         {

@@ -118,6 +118,11 @@ namespace Calbetro.Platform.Core.Tests
             var tree = Rows(Call("Core", "Comment", "ListTree", task, false)).ToDictionary(c => (string)c["id"]);
             Assert.Equal(new[] { answer, comment }.OrderBy(id => id), tree.Keys.OrderBy(id => id));
             Assert.Equal(comment, tree[answer]["parent"]);
+            // From the top, as the add-ins read it: every comment under the task names the task as its root, the top ones by their parent.
+            var top = Rows(Call("Core", "Comment", "ListTreeFromTop", task, true)).ToDictionary(c => (string)c["id"]);
+            Assert.Equal(tree.Keys.OrderBy(id => id), top.Keys.OrderBy(id => id));
+            Assert.All(top.Values, c => Assert.Equal(task, c["commentRoot"]));
+            Assert.Equal(true, top[comment]["hasChildren"]);
             Assert.Equal(reply, Rows(Call("Core", "Comment", "List", discussion)).Single()["id"]);
             Assert.Equal("Launch date?", ((IDictionary<string, object>)Call("Core", "Discussion", "Get", discussion))["title"]);
             Assert.Contains(discussion, Rows(Call("Core", "Discussion", "List", core.List)).Select(d => d["id"]));

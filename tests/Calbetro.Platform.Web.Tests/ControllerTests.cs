@@ -202,6 +202,15 @@ namespace Calbetro.Platform.Web.Tests
             var refused = Post(session, "Settings/SaveUserInSecurityGroup", "{\"accountId\":\"dalnono.account.admin\",\"groupId\":\"dalnono.group.Administrators\"}");
             Assert.False((bool)refused["success"]);
             Assert.Equal("Calbetro.Platform.Core.ProductNotInstalledException", (string)refused["type"]);
+
+            // The directory settings are read from the configuration model, which holds no group membership: the admin reads them.
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, "Settings/GetScheduledImportSettings") { Content = new StringContent("{}", Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                var page = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.True(page.Contains("name: 'adScheduledImport'"), page);
+            }
         }
 
         [Fact]

@@ -146,8 +146,8 @@ namespace Calbetro.Platform.Web.Tests
         [Fact]
         public void AdministrationWebServiceListsTheInstalledProducts()
         {
-            // No serial is valid here, so no product is installed: the core answers no list.
-            Assert.Null(Call<IAdministrationWebServiceBasic, string>("AdministrationWebService", Login(), admin => admin.LicensingListInstalledProducts()));
+            // No serial is valid here, so no product is installed: the core answers an empty list.
+            Assert.Equal("[]", Call<IAdministrationWebServiceBasic, string>("AdministrationWebService", Login(), admin => admin.LicensingListInstalledProducts()));
         }
 
         [Fact]

@@ -85,6 +85,8 @@ namespace Calbetro.Tracker.Console.Tests
             Assert.Contains("Name: Open UsedInPrototypes:" + host.Prototype, Run("tracker listWorkflowsStates"));
             Assert.Contains(host.Prototype + ":", Run("tracker prototypes list"));
             Assert.Contains(host.Tracker + ":Bugs", Run("tracker trackers list"));
+            // A list without entries comes back as an empty list (not null): nothing printed, no error.
+            Assert.Equal("", Run("tracker trackers list noSuchList"));
             Run("/");
             Run("tracker trackers select " + host.Tracker);
             Assert.Contains("Name: Bugs", Run("data"));

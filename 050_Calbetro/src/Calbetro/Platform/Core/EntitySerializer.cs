@@ -29,7 +29,10 @@ namespace Calbetro.Platform.Core
 
         #region Serialize
 
-        public static object Serialize(object obj, SerializationFlags flags = SerializationFlags.Default)
+        /// <summary>
+        /// Without flags (an operation's result, as its callers read it) an empty list stays an empty list.
+        /// </summary>
+        public static object Serialize(object obj, SerializationFlags flags = SerializationFlags.None)
         {
             return Serialize(obj, flags, new SerializationContext());
         }
