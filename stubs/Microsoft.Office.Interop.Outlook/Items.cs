@@ -208,11 +208,13 @@ namespace Microsoft.Office.Interop.Outlook
 
     public delegate void ExplorerEvents_10_BeforeFolderSwitchEventHandler(object NewFolder, ref bool Cancel);
     public delegate void ExplorerEvents_10_FolderSwitchEventHandler();
+    public delegate void ExplorerEvents_10_SelectionChangeEventHandler();
 
     public interface ExplorerEvents_10_Event
     {
         event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
         event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
+        event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
     }
 
     public interface Explorer : _Explorer, ExplorerEvents_10_Event

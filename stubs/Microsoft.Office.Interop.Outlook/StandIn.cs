@@ -1383,7 +1383,7 @@ namespace Microsoft.Office.Interop.Outlook
         private MAPIFolder currentFolder;
         private readonly List<object> selection = new List<object>();
 
-        /// <summary>Switching folders asks BeforeFolderSwitch (which may cancel), then tells FolderSwitch; the selection is cleared.</summary>
+        /// <summary>Switching folders asks BeforeFolderSwitch (which may cancel), then tells FolderSwitch; the selection is cleared (SelectionChange).</summary>
         public MAPIFolder CurrentFolder
         {
             get => currentFolder;
@@ -1395,7 +1395,7 @@ namespace Microsoft.Office.Interop.Outlook
                 if (cancel)
                     return;
                 currentFolder = value;
-                selection.Clear();
+                ClearSelection();
                 FolderSwitch?.Invoke();
             }
         }
@@ -1403,8 +1403,21 @@ namespace Microsoft.Office.Interop.Outlook
         public Selection Selection => new SelectionImpl(selection.ToList());
         public string Caption => CurrentFolder.Name;
         public void SelectFolder(MAPIFolder Folder) => CurrentFolder = Folder;
-        public void AddToSelection(object Item) { if (!selection.Contains(Item)) selection.Add(Item); }
-        public void ClearSelection() => selection.Clear();
+        /// <summary>A change of the selection is told by SelectionChange (the reading pane follows it).</summary>
+        public void AddToSelection(object Item)
+        {
+            if (selection.Contains(Item))
+                return;
+            selection.Add(Item);
+            SelectionChange?.Invoke();
+        }
+        public void ClearSelection()
+        {
+            if (selection.Count == 0)
+                return;
+            selection.Clear();
+            SelectionChange?.Invoke();
+        }
         public int Left { get; set; }
         public int Top { get; set; }
         public int Width { get; set; } = 1024;
@@ -1412,6 +1425,7 @@ namespace Microsoft.Office.Interop.Outlook
         public OlWindowState WindowState { get; set; } = OlWindowState.olNormalWindow;
         public event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
         public event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
+        public event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
     }
 
     internal sealed class SelectionImpl : Selection

@@ -1,7 +1,8 @@
 // Stand-in for the VSTO Outlook add-in base (Microsoft.Office.Tools.Outlook.OutlookAddIn) together
 // with the part of Outlook that loads an add-in: Load finds the add-in class in its assembly,
 // Connect hands it the application and raises Startup, then shows the add-in's form regions on
-// each new inspector whose item has their message class, and loads its ribbon; Disconnect closes
+// each new inspector whose item has their message class, and in the explorer's reading pane (the
+// first selected item, each time the selection changes), and loads its ribbon; Disconnect closes
 // the regions and raises Shutdown. The add-in's automation object is what Outlook hands to other
 // programs as the COM add-in's Object.
 using System;
@@ -17,6 +18,7 @@ namespace Microsoft.Office.Tools.Outlook
     public abstract class OutlookAddIn
     {
         private readonly List<IFormRegionFactory> factories = new List<IFormRegionFactory>();
+        // The reading pane's regions have no inspector (a null key).
         private readonly List<KeyValuePair<Inspector, ImportedFormRegionBase>> regions = new List<KeyValuePair<Inspector, ImportedFormRegionBase>>();
         private XDocument ribbonXml;
 
@@ -53,6 +55,7 @@ namespace Microsoft.Office.Tools.Outlook
             Startup?.Invoke(this, EventArgs.Empty);
             factories.AddRange(CreateFormRegionFactories());
             application.Inspectors.NewInspector += ShowFormRegions;
+            ((ExplorerEvents_10_Event)application.ActiveExplorer()).SelectionChange += ShowReadingPane;
             Ribbon = CreateRibbonExtensibilityObject();
             var xml = Ribbon?.GetCustomUI("Microsoft.Outlook.Explorer");
             if (!string.IsNullOrEmpty(xml))
@@ -68,6 +71,7 @@ namespace Microsoft.Office.Tools.Outlook
         public void Disconnect()
         {
             Application.Inspectors.NewInspector -= ShowFormRegions;
+            ((ExplorerEvents_10_Event)Application.ActiveExplorer()).SelectionChange -= ShowReadingPane;
             foreach (var region in regions.ToList())
                 region.Value.Close();
             Shutdown?.Invoke(this, EventArgs.Empty);
@@ -89,16 +93,38 @@ namespace Microsoft.Office.Tools.Outlook
         private void ShowFormRegions(Inspector inspector)
         {
             object item = inspector.CurrentItem;
-            var messageClass = (string)item.GetType().GetProperty("MessageClass").GetValue(item);
             var entryId = (string)item.GetType().GetProperty("EntryID").GetValue(item);
             bool compose = string.IsNullOrEmpty(entryId) || !(item is MailItem);
-            var mode = compose ? OlFormRegionMode.olFormRegionCompose : OlFormRegionMode.olFormRegionRead;
+            Show(inspector, item, compose ? OlFormRegionMode.olFormRegionCompose : OlFormRegionMode.olFormRegionRead);
+            ((InspectorEvents_10_Event)inspector).Close += () =>
+            {
+                foreach (var region in regions.Where(r => r.Key == inspector).ToList())
+                    region.Value.Close();
+            };
+        }
+
+        /// <summary>The reading pane shows the first selected item in its preview mode, in place of the one shown before.</summary>
+        private void ShowReadingPane()
+        {
+            foreach (var region in regions.Where(r => r.Key == null).ToList())
+                region.Value.Close();
+            var selection = Application.ActiveExplorer().Selection;
+            if (selection.Count != 0)
+                Show(null, selection[1], OlFormRegionMode.olFormRegionPreview);
+        }
+
+        /// <summary>Shows the item in each region of its message class that the manifest shows in this mode and the factory displays.</summary>
+        private void Show(Inspector inspector, object item, OlFormRegionMode mode)
+        {
+            var messageClass = (string)item.GetType().GetProperty("MessageClass").GetValue(item);
             foreach (var factory in factories)
             {
                 var classes = factory.GetType().GetCustomAttributes(typeof(FormRegionMessageClassAttribute), false).Cast<FormRegionMessageClassAttribute>();
                 if (!classes.Any(c => string.Equals(c.MessageClass, messageClass, StringComparison.OrdinalIgnoreCase)))
                     continue;
-                if (!(compose ? factory.Manifest.ShowInspectorCompose : factory.Manifest.ShowInspectorRead))
+                var manifest = factory.Manifest;
+                if (!(mode == OlFormRegionMode.olFormRegionPreview ? manifest.ShowReadingPane
+                    : mode == OlFormRegionMode.olFormRegionCompose ? manifest.ShowInspectorCompose : manifest.ShowInspectorRead))
                     continue;
                 if (!factory.IsDisplayedForItem(item, mode, OlFormRegionSize.olFormRegionTypeSeparate))
                     continue;
@@ -109,11 +135,6 @@ namespace Microsoft.Office.Tools.Outlook
                 region.FormRegionClosed += (s, e) => regions.Remove(entry);
                 region.Show();
             }
-            ((InspectorEvents_10_Event)inspector).Close += () =>
-            {
-                foreach (var region in regions.Where(r => r.Key == inspector).ToList())
-                    region.Value.Close();
-            };
         }
     }
 

@@ -7,7 +7,8 @@ namespace Calbetro.Outlook.AddIn.Tests
 {
     /// <summary>
     /// A task written in Outlook becomes the add-in's, and opening it shows the add-in's task and
-    /// comments regions with their COM controls; a server account's contact opens in the account region. Windows Forms: run under xvfb-run.
+    /// comments regions with their COM controls, selecting it shows it in the browse region of the
+    /// reading pane; a server account's contact opens in the account region. Windows Forms: run under xvfb-run.
     /// </summary>
     public class FormRegionTests
     {
@@ -34,6 +35,30 @@ namespace Calbetro.Outlook.AddIn.Tests
                 Assert.Contains(controls, c => c is RtfViewComControl.RtfViewComControl);
                 Assert.Contains(controls, c => c is SeparatorComControl.SeparatorComControl);
                 item.Close(OlInspectorClose.olDiscard);
+            }
+        }
+
+        [Fact]
+        public void ATaskSelectedInTheExplorerShowsInTheBrowseRegionOfTheReadingPane()
+        {
+            using (var host = new AddInHost("browse@example.com"))
+            {
+                var item = (TaskItem)host.Outlook.CreateItem(OlItemType.olTaskItem);
+                item.Display();
+                item.Subject = "Quarterly report";
+                item.PercentComplete = 40;
+                item.Save();
+                item.Close(OlInspectorClose.olSave);
+
+                var explorer = host.Outlook.ActiveExplorer();
+                explorer.AddToSelection(item);
+                var browse = host.AddIn.GetTaskBrowseForm();
+                var controls = browse.Controls.Cast<Control>().ToList();
+                Assert.Equal("Quarterly report", controls.Single(c => c.Name == "labelSubject_Value").Text);
+                Assert.Equal("40", controls.Single(c => c.Name == "labelComplete_Value").Text);
+
+                explorer.ClearSelection();
+                Assert.Null(host.AddIn.GetTaskBrowseForm());
             }
         }
 
