@@ -5,6 +5,7 @@ namespace Calbetro.Platform.DomainModel
     /// <summary>
     /// Базовая активность
     /// </summary>
+    [Newtonsoft.Json.JsonConverter(typeof(ActivityJsonConverter))]
     public class BaseActivity
     {
         /// <summary>

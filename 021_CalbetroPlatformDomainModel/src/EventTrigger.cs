@@ -36,6 +36,12 @@ namespace Calbetro.Platform.DomainModel
         /// A handler of this type is expected to carry EmailSettings.
         /// </summary>
         OnEmailMessage,
+        /// <summary>
+        /// A comment of a task marked as spam, and a comment of a task deleted (numbered explicitly,
+        /// after OnEmailMessage, since the names below are aliases).
+        /// </summary>
+        OnCommentMarkedSpamInTask = 17,
+        OnCommentDeletedInTask = 18,
         OnDelete = OnAfterDelete,
         OnEnterState = OnStepEnter,
         OnLeaveState = OnStepLeave,

@@ -2,6 +2,7 @@ using System;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Serial.License;
+using Calbetro.Tracker.Core.Activities;
 using Calbetro.Tracker.Core.Models.TrackerData;
 
 namespace Calbetro.Tracker.Core
@@ -76,6 +77,25 @@ namespace Calbetro.Tracker.Core
 			EventTriggerManager = new EventTriggerManager(WorkflowManager);
 			TrackerFormActionsManager = new TrackerFormActionsManager(app.UserObjectManager, app.UserTaskManager, TrackerObjectManager, app.TrashManager, app.FormDataManager);
 			WorkflowViewManager = new WorkflowViewManager(WorkflowManager);
+
+			// The event-trigger runner: it listens to the managers' OnEventTrigger (and to incoming mail) and runs
+			// the activities of the triggers defined on the object's prototype.
+			var referenceActivityManager = new ReferenceActivityManager();
+			var attachmentActivityManager = new AttachmentActivityManager(app.AttachmentManager, app.ExportTemplateManager, referenceActivityManager);
+			InterprocessCommunicationManager = new InterprocessCommunicationManager(
+				app.ActivityManager,
+				TrackerObjectManager,
+				TrackerFormActionsManager,
+				new EmailActivityManager(app.MessageEndpointManager, app.MessageProcessor, app.RuleCollectionManager, attachmentActivityManager),
+				new RestrictionActivityManager(),
+				app.UserObjectManager,
+				app.CommentManager,
+				referenceActivityManager,
+				attachmentActivityManager,
+				new WebServiceCallActivityManager(WebServiceCallManager, app.RuleCollectionManager),
+				app.TrashManager,
+				app.MessageProcessor,
+				app.UserTaskManager);
 		}
 
 		/// <summary>
@@ -102,6 +122,11 @@ namespace Calbetro.Tracker.Core
 		public TrackerObjectManager TrackerObjectManager { get; private set; }
 
 		public EventTriggerManager EventTriggerManager { get; private set; }
+
+		/// <summary>
+		/// Runs the event triggers of prototypes when their events happen.
+		/// </summary>
+		public InterprocessCommunicationManager InterprocessCommunicationManager { get; private set; }
 
 		public TrackerManager TrackerManager { get; private set; }
 

@@ -75,7 +75,7 @@ namespace Calbetro.Tracker.Core
 				prototypeQName = context.Model.GetFact(objectId, TrashManager.Names.TrashUserType);
 			}
 			if (prototypeQName == null) return;
-			var eventTriggers = _activityManager.GetEventTriggers(context, prototypeQName, eventTriggerType);
+			var eventTriggers = _activityManager.GetEventTriggers(context, prototypeQName, eventTriggerType, null);
 			if (eventTriggers == null) return;
 			var triggerContext = new ActivityContext(context, objectId, objectId, args.Origin);
 			foreach (var eventTrigger in eventTriggers)
@@ -102,8 +102,8 @@ namespace Calbetro.Tracker.Core
 				var containerPrototype = context.Model.GetFact(args.Container, Platform.Core.Names.Container.PrototypeId) ?? prototypeQName;
 				switch (eventTriggerType)
 				{
-					case EventTriggerType.OnCommentAddedToTask:
-					case EventTriggerType.OnCommentEditedInTask:
+					case EventTriggerType.OnCommentAdd:
+					case EventTriggerType.OnCommentEdit:
 					case EventTriggerType.OnCommentMarkedSpamInTask:
 					case EventTriggerType.OnCommentDeletedInTask:
 						break;
@@ -195,7 +195,7 @@ namespace Calbetro.Tracker.Core
 			IncomingMailMessage mailMessage,
 			EventTrigger emailTrigger)
 		{
-			if (emailTrigger.EventTriggerType != EventTriggerType.OnIncomingEmail)
+			if (emailTrigger.EventTriggerType != EventTriggerType.OnEmailReceived)
 			{
 				return;
 			}
@@ -328,7 +328,7 @@ namespace Calbetro.Tracker.Core
 				case ActivityType.ReferenceObject:
 					PerformReferenceObjectActivity(actx, activity as ReferenceObjectActivity);
 					break;
-				case ActivityType.ContainerProperty:
+				case ActivityType.ObjectProperty:
 					PerformObjectPropertyActivity(actx, activity as ObjectPropertyActivity);
 					break;
 				case ActivityType.Transition:
@@ -340,7 +340,7 @@ namespace Calbetro.Tracker.Core
 				case ActivityType.Restriction:
 					PerformRestrictionActivity(actx, activity as RestrictionActivity);
 					break;
-				case ActivityType.Comment:
+				case ActivityType.CommentActivity:
 					PerformCommentActivity(actx, activity as CommentActivity);
 					break;
 				case ActivityType.UploadAttachment:
@@ -380,7 +380,7 @@ namespace Calbetro.Tracker.Core
 			try
 			{
 				var subject = activityContext.CurrentItem;
-				if (activity.ActionType == ActionType.References)
+				if (activity.ActionType == ActionType.Change)
 				{
 					var referenceObjects = _referenceActivityManager.GetReferenceObjects(activityContext, activity);
 					foreach (var referenceObject in referenceObjects)
@@ -391,7 +391,7 @@ namespace Calbetro.Tracker.Core
 					return;
 				}
 
-				if (activity.ActionType == ActionType.Insert || activity.ActionType == ActionType.Clear)
+				if (activity.ActionType == ActionType.CreateReplace || activity.ActionType == ActionType.Clear)
 				{
 					activityContext.RequestContext.Model.RemoveStatements(subject, activity.TargetProperty);
 				}
@@ -399,9 +399,9 @@ namespace Calbetro.Tracker.Core
 				QName targetContainer = null;
 				QName targetPrototype = null;
 				QName objectQName = null;
-				if (activity.ActionType == ActionType.Update ||
-					activity.ActionType == ActionType.Insert ||
-					activity.ActionType == ActionType.InternalReferenceObject)
+				if (activity.ActionType == ActionType.CreateAdd ||
+					activity.ActionType == ActionType.CreateReplace ||
+					activity.ActionType == ActionType.Create)
 				{
 					if (activity.TargetProperty != null)
 					{
@@ -473,18 +473,18 @@ namespace Calbetro.Tracker.Core
 					case ActionType.Add:
 						if (isMultiValue)
 						{
-							activityContext.RequestContext.SetPropertyValues(activityContext.CurrentItem, activity.TargetProperty, values);
+							activityContext.RequestContext.Model.AddFacts(activityContext.CurrentItem, activity.TargetProperty, values);
 						}
 						break;
 					case ActionType.Replace:
-					case ActionType.References:
+					case ActionType.Change:
 						activityContext.RequestContext.Model.RemoveStatements(activityContext.CurrentItem, activity.TargetProperty);
-						activityContext.RequestContext.SetPropertyValues(activityContext.CurrentItem, activity.TargetProperty, values);
+						activityContext.RequestContext.Model.AddFacts(activityContext.CurrentItem, activity.TargetProperty, values);
 						break;
 					case ActionType.Clear:
 						activityContext.RequestContext.Model.RemoveStatements(activityContext.CurrentItem, activity.TargetProperty);
 						break;
-					case ActionType.Delete:
+					case ActionType.Remove:
 						foreach (var value in values)
 						{
 							activityContext.RequestContext.Model.RemoveFact(activityContext.CurrentItem, activity.TargetProperty, value);
@@ -599,7 +599,7 @@ namespace Calbetro.Tracker.Core
 		{
 			var objPropertyActivities =
 				referenceObjectActivity.Activities.Where(
-					x => x.ActivityType == ActivityType.ContainerProperty).Select(x => x as ObjectPropertyActivity);
+					x => x.ActivityType == ActivityType.ObjectProperty).Select(x => x as ObjectPropertyActivity);
 			Action<RequestContext, QName> action = (ctx, qObject) =>
 			{
 				var activityContext = new ActivityContext(ctx, qObject);
@@ -627,7 +627,7 @@ namespace Calbetro.Tracker.Core
 
 		private void RemoveObjectPropertyAcitivitiesForReferenceActivity(ReferenceObjectActivity referenceObjectActivity)
 		{
-			referenceObjectActivity.Activities = referenceObjectActivity.Activities.Where(x => x.ActivityType != ActivityType.ContainerProperty).ToList();
+			referenceObjectActivity.Activities = referenceObjectActivity.Activities.Where(x => x.ActivityType != ActivityType.ObjectProperty).ToList();
 		}
 
 	}

@@ -75,6 +75,23 @@ namespace Calbetro.Tracker.Core
             }
             return id.ToQName();
         }
+
+        /// <summary>
+        ///     Creates an object of the prototype in the container (as the form's create does), then lets the setter
+        ///     fill its properties in the same context.
+        /// </summary>
+        public QName Create(RequestContext context, QName container, QName prototype, IDictionary<string, object> data, ActivityObjectPropertySettter propertySetter)
+        {
+            var id = Create(context, new Dictionary<string, object>
+            {
+                { "container", container.ToClientString() },
+                { "prototype", prototype.ToClientString() },
+                { "data", data != null ? new Dictionary<string, object>(data) : new Dictionary<string, object>() }
+            });
+            if (propertySetter != null)
+                propertySetter(context, id);
+            return id;
+        }
         /// <summary>
         ///     Edits the specified instance.
         /// </summary>

@@ -72,6 +72,19 @@ namespace Calbetro.Tracker.Core
 		#endregion
 		#region Public methods
 		/// <summary>
+		/// Raised as a tracked object takes a transition (its origin) and enters or leaves a workflow
+		/// event (its origin).
+		/// </summary>
+		public event EventHandler<EventTriggerArgs> OnEventTrigger;
+
+		private void RaiseEventTrigger(RequestContext context, QName objectId, EventTriggerType eventTriggerType, QName origin)
+		{
+			var onEventTrigger = OnEventTrigger;
+			if (onEventTrigger != null)
+				onEventTrigger(this, new EventTriggerArgs(context, objectId, eventTriggerType, origin, context.Model.GetFact(objectId, Platform.Core.Names.Container.ContainerObject)));
+		}
+
+		/// <summary>
 		/// Создаёт новую задачу на основе переданного прототипа.
 		/// </summary>
 		/// <param name="context"> Контекст запроса. </param>
@@ -382,6 +395,7 @@ namespace Calbetro.Tracker.Core
 			}
 
 			userObjectManager.UpdateLastWriteTime(context, objectId);
+			RaiseEventTrigger(context, objectId, EventTriggerType.OnTransition, transitionId);
 			QName forkGatewayId = null;
 			// Only a single route can make a join or a stop. With several routes, neither the join
 			// check nor the resolution date applies.
@@ -584,6 +598,7 @@ namespace Calbetro.Tracker.Core
 				if (!hasOtherEventsInState)
 					context.Model.RemoveFact(objectId, Names.Workflow.WorkflowState, stateId);
 				context.Model.RemoveFact(objectId, Names.Workflow.WorkflowEvent, eventId);
+				RaiseEventTrigger(context, objectId, EventTriggerType.OnStepLeave, eventId);
 			}
 		}
 
@@ -615,6 +630,7 @@ namespace Calbetro.Tracker.Core
 			// Event auto-fill runs before the restriction check, so restrictions see the filled
 			// values.
 			restrictionManager.ThrowIfEventRestrictionsFailed(context, objectId, newEventId);
+			RaiseEventTrigger(context, objectId, EventTriggerType.OnStepEnter, newEventId);
 
 			// Any pending timed transition from the token's previous event is dropped before a new
 			// one may be scheduled.

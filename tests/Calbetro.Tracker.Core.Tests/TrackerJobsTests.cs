@@ -153,18 +153,32 @@ namespace Calbetro.Tracker.Core.Tests
             Assert.Equal(t.done.ToQName(), Fact(item, Names.Workflow.WorkflowState));
         }
 
-        [Fact]
-        public void AFiledItemsStartEventCallsItsEndpointOnALocalListener()
+        /// <summary>An HTTP listener on a free local port, and an endpoint configuration of the tracker for its address.</summary>
+        System.Net.HttpListener Listen(string uid, out string endpoint)
         {
             var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             port.Start();
             var address = "http://127.0.0.1:" + ((System.Net.IPEndPoint)port.LocalEndpoint).Port + "/";
             port.Stop();
-            using (var listener = new System.Net.HttpListener())
+            var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add(address);
+            listener.Start();
+            endpoint = (string)core.SystemCall("Tracker", "SetEndpointConfiguration", JsonConvert.SerializeObject(new { uid, name = uid, address, requestTimeout = 10000, repeatCount = 1 }));
+            return listener;
+        }
+
+        static string ReadBody(System.Net.HttpListenerContext received)
+        {
+            using (var reader = new StreamReader(received.Request.InputStream))
+                return reader.ReadToEnd();
+        }
+
+        [Fact]
+        public void AFiledItemsStartEventCallsItsEndpointOnALocalListener()
+        {
+            string endpoint;
+            using (var listener = Listen("hook", out endpoint))
             {
-                listener.Prefixes.Add(address);
-                listener.Start();
-                var endpoint = (string)core.SystemCall("Tracker", "SetEndpointConfiguration", JsonConvert.SerializeObject(new { uid = "hook", name = "Hook", address, requestTimeout = 10000, repeatCount = 1 }));
                 var call = new { name = "Notify", endpoint, request = new { method = "POST", query = "issues", body = "{\"title\":\"{$title}\"}" }, response = new { parseRules = new object[0], expectedStatusCode = 200 } };
                 var t = NewTracker("Hooked", webServiceCalls: new object[] { call });
 
@@ -172,12 +186,64 @@ namespace Calbetro.Tracker.Core.Tests
                 FileItem(t.tracker, t.prototype, "Broken build");
 
                 Assert.True(received.Wait(20000));
-                string body;
-                using (var reader = new StreamReader(received.Result.Request.InputStream))
-                    body = reader.ReadToEnd();
+                var body = ReadBody(received.Result);
                 received.Result.Response.Close();
                 Assert.Equal("POST", received.Result.Request.HttpMethod);
                 Assert.Equal("{\"title\":\"Broken build\"}", body);
+            }
+        }
+
+        /// <summary>An event trigger (Activity.CreateEventTrigger) on a prototype with a web-service-call activity.</summary>
+        string CreateTrigger(string prototype, string type, string origin, string endpoint, string query)
+        {
+            var call = new { activityType = "ServiceCallActivity", name = "Call " + query, endpoint, request = new { method = "POST", query, body = query }, response = new { parseRules = new object[0], expectedStatusCode = 200 } };
+            return (string)core.SystemCall("Activity", "CreateEventTrigger", JsonConvert.SerializeObject(new { name = query, eventTriggerType = type, origin, sourcePrototype = prototype, activities = new[] { call } }));
+        }
+
+        [Fact]
+        public void AnEventTriggerOfThePrototypeCallsItsEndpointWhenAnItemIsCreated()
+        {
+            string endpoint;
+            using (var listener = Listen("triggerHook", out endpoint))
+            {
+                var t = NewTracker("Triggered");
+                CreateTrigger(t.prototype, "OnCreate", null, endpoint, "created");
+
+                var received = listener.GetContextAsync();
+                FileItem(t.tracker, t.prototype, "New request");
+
+                Assert.True(received.Wait(20000));
+                var body = ReadBody(received.Result);
+                received.Result.Response.Close();
+                Assert.Equal("/created", received.Result.Request.Url.AbsolutePath);
+                Assert.Equal("created", body);
+            }
+        }
+
+        [Fact]
+        public void AStateEventsTriggerRunsOnlyWhenItsOwnEventIsEntered()
+        {
+            string endpoint;
+            using (var listener = Listen("stateHook", out endpoint))
+            {
+                var t = NewTracker("Staged");
+                var events = JObject.Parse((string)core.SystemCall("Workflow", "GetWorkflowConfiguration", t.prototype))["events"];
+                foreach (var e in events)
+                    CreateTrigger(t.prototype, "OnStepEnter", (string)e["id"], endpoint, "entered" + e["name"]);
+
+                var received = listener.GetContextAsync();
+                var item = FileItem(t.tracker, t.prototype, "Staged item");
+                Assert.True(received.Wait(20000));
+                received.Result.Response.Close();
+                Assert.Equal("/enteredOpen", received.Result.Request.Url.AbsolutePath);
+
+                // Done's trigger waits for the move into Done.
+                received = listener.GetContextAsync();
+                Assert.False(received.Wait(1000));
+                Move(item, t.finish);
+                Assert.True(received.Wait(20000));
+                received.Result.Response.Close();
+                Assert.Equal("/enteredDone", received.Result.Request.Url.AbsolutePath);
             }
         }
     }

@@ -16,6 +16,8 @@ namespace Calbetro.Platform.Core
 
     public class CommentManager
     {
+        public event EventHandler<EventTriggerArgs> OnEventTrigger;
+
         #region context.Data.Comments
 
         public CommentComment GetComment(RequestContext context, string commentId)
@@ -66,7 +68,21 @@ namespace Calbetro.Platform.Core
             comment.value = Calbetro.Platform.Infrastructure.HtmlScrubber.Clean(comment.value);
             context.Data.CommentComment.Add(comment);
             context.Data.SaveChanges();
+            RaiseEventTrigger(context, comment.parent, comment.id, Calbetro.Platform.DomainModel.EventTriggerType.OnCommentAdd);
             return comment.id;
+        }
+
+        /// <summary>
+        /// The event of a comment on its object (the comment's parent); the comment is the origin.
+        /// </summary>
+        private void RaiseEventTrigger(RequestContext context, string parent, string commentId, Calbetro.Platform.DomainModel.EventTriggerType eventTriggerType)
+        {
+            var onEventTrigger = OnEventTrigger;
+            if (onEventTrigger != null)
+            {
+                var objectId = parent.ToQName();
+                onEventTrigger(this, new EventTriggerArgs(context, objectId, eventTriggerType, commentId.ToQName(), context.Model.GetFact(objectId, Core.Names.Container.ContainerObject)));
+            }
         }
 
         public void EditComment(RequestContext context, CommentComment comment)
@@ -85,6 +101,7 @@ namespace Calbetro.Platform.Core
             storedComment.rating = comment.rating;
             storedComment.lastWriteDate = context.RequestTime;
             context.Data.SaveChanges();
+            RaiseEventTrigger(context, storedComment.parent, storedComment.id, Calbetro.Platform.DomainModel.EventTriggerType.OnCommentEdit);
         }
 
         public void RemoveComment(RequestContext context, string id)

@@ -104,6 +104,14 @@ namespace Calbetro.Platform.Core
     const int daysBeforeDelete = 90;
     
     public event EventHandler<ObjectDeleteEventArgs> BeforeDelete;
+    public event EventHandler<EventTriggerArgs> OnEventTrigger;
+
+    private void RaiseEventTrigger(RequestContext context, QName objectId, Calbetro.Platform.DomainModel.EventTriggerType eventTriggerType, QName container)
+    {
+      var onEventTrigger = OnEventTrigger;
+      if (onEventTrigger != null)
+        onEventTrigger(this, new EventTriggerArgs(context, objectId, eventTriggerType, null, container));
+    }
 
     public class ObjectDeleteEventArgs : EventArgs
     {
@@ -147,6 +155,7 @@ namespace Calbetro.Platform.Core
         var containerQName = model.GetFact(id, Core.Names.Container.ContainerObject);
         var systemType = model.GetFacts(id, Core.Names.Prototype.SystemType).ToArray();
         var titleQName = model.GetFact(id, Core.Names.Prototype.Title);
+        RaiseEventTrigger(context, id, Calbetro.Platform.DomainModel.EventTriggerType.OnBeforeDelete, containerQName);
 
         // Either the full object is copied into the trash model, or the object is deleted leaving
         // only a stub carrying trash metadata.
@@ -198,6 +207,7 @@ namespace Calbetro.Platform.Core
         {
           model.ReplaceFactObject(id, TrashManager.Names.TrashTitle, titleQName);
         }
+        RaiseEventTrigger(context, id, Calbetro.Platform.DomainModel.EventTriggerType.OnAfterDelete, containerQName);
       }
     }
 

@@ -31,6 +31,7 @@ namespace Calbetro.Platform.Core
     {
         private const string titleNotSpecified = "http://calbetro.com/text/dalnono/platform/task#titleNotSpecified";
         public event EventHandler<ObjectEditEventArgs> AfterEdit;
+        public event EventHandler<EventTriggerArgs> OnEventTrigger;
 
         public AccountManager AccountManager { get; set; }
         public UserTaskManager UserTaskManager { get; set; }
@@ -150,7 +151,15 @@ namespace Calbetro.Platform.Core
             triggerManager.ApplyTriggers(context, objId, prototypeId, changedStatements);
             ProcessAttachments(context, objId, attachData);
             context.AddHistoryEvent(objId, HistoryManager.Names.EventCreate);
+            RaiseEventTrigger(context, objId, Calbetro.Platform.DomainModel.EventTriggerType.OnCreate);
             return objId;
+        }
+
+        private void RaiseEventTrigger(RequestContext context, QName objectId, Calbetro.Platform.DomainModel.EventTriggerType eventTriggerType)
+        {
+            var onEventTrigger = OnEventTrigger;
+            if (onEventTrigger != null)
+                onEventTrigger(this, new EventTriggerArgs(context, objectId, eventTriggerType, null, context.Model.GetFact(objectId, Names.Container.ContainerObject)));
         }
 
         public string Edit(RequestContext context, string id, IDictionary<string, object> data)
@@ -279,6 +288,7 @@ namespace Calbetro.Platform.Core
 
             ProcessAttachments(context, userObjectId, attachData);
             context.AddHistoryEvent(userObjectId, HistoryManager.Names.EventEdit);
+            RaiseEventTrigger(context, userObjectId, Calbetro.Platform.DomainModel.EventTriggerType.OnChange);
             return id;
         }
 
