@@ -17,7 +17,8 @@ namespace Calbetro.Data.Entity
     /// subjects of its class, with the key column holding the subject and each other column the
     /// value of its property (null when the subject has none), the class column the subject's
     /// class other than the set's own; a link table's rows are its property's statements. Filters,
-    /// projections, joins, applies, unions, sorts and limits run over those rows. Logic has three values as in SQL:
+    /// projections, joins, applies, unions, sorts, limits, counts and scalar subqueries run over those rows.
+    /// Logic has three values as in SQL:
     /// a comparison with null is unknown (null), and a filter keeps only the rows that are true.
     /// Other expressions are not supported.
     /// </summary>
@@ -153,6 +154,37 @@ namespace Calbetro.Data.Entity
                     };
                     return (s, b) => left(s, b).Concat(right(s, b).Select(rename));
                 }
+                case DbExpressionKind.GroupBy:
+                {
+                    // Without keys the input rows are one group, which gives one row even when they
+                    // are none (a Count() of a query or of a navigation collection); a count is of the
+                    // rows whose argument is not null.
+                    var group = (DbGroupByExpression)e;
+                    if (group.Keys.Count > 0)
+                        break;
+                    var input = RowsOf(group.Input.Expression);
+                    var name = group.Input.GroupVariableName;
+                    var names = ColumnsOf(e);
+                    var counts = group.Aggregates.Select(a =>
+                    {
+                        var function = a as DbFunctionAggregate;
+                        if (function == null || function.Function.NamespaceName != "Edm" || (function.Function.Name != "Count" && function.Function.Name != "BigCount"))
+                            throw new NotSupportedException("The N3 provider does not support the aggregate " + (function == null ? a.GetType().Name : function.Function.FullName));
+                        return System.Tuple.Create(ValueOf(a.Arguments[0]), function.Distinct, N3Types.EdmToClrType(a.ResultType.EdmType));
+                    }).ToArray();
+                    return (s, b) =>
+                    {
+                        var rows = input(s, b).ToList();
+                        var row = new Dictionary<string, object>();
+                        for (var i = 0; i < counts.Length; i++)
+                        {
+                            var count = counts[i];
+                            var values = rows.Select(r => count.Item1(s, new Binding(name, r, b))).Where(v => v != null);
+                            row[names[i]] = Convert((count.Item2 ? values.Distinct() : values).Count(), count.Item3);
+                        }
+                        return new[] { (Row)row };
+                    };
+                }
                 case DbExpressionKind.NewInstance:
                 {
                     // A collection written out in the query (EF's single-row table under Any()):
@@ -230,6 +262,19 @@ namespace Calbetro.Data.Entity
                             if (true.Equals(whens[i](s, b)))
                                 return thens[i](s, b);
                         return otherwise(s, b);
+                    };
+                }
+                case DbExpressionKind.Element:
+                {
+                    // A scalar subquery (First or an aggregate inside a projection): the one column of
+                    // its first row, null when it has none.
+                    var argument = ((DbElementExpression)e).Argument;
+                    var input = RowsOf(argument);
+                    var column = ColumnsOf(argument).Single();
+                    return (s, b) =>
+                    {
+                        var row = input(s, b).FirstOrDefault();
+                        return row == null ? null : row[column];
                     };
                 }
                 case DbExpressionKind.IsEmpty:

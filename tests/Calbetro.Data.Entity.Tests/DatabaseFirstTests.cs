@@ -12,7 +12,7 @@ namespace Calbetro.Data.Entity.Tests
     {
         static DatabaseFirstTests() { Init(); }
 
-        private static string Metadata(string database)
+        internal static string Metadata(string database)
         {
             return new EntityConnectionStringBuilder
             {

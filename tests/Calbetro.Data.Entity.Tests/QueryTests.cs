@@ -89,14 +89,31 @@ namespace Calbetro.Data.Entity.Tests
         }
 
         [Fact]
+        public void AProjectionReadsTheFirstOfANavigationCollectionAndCountsIt()
+        {
+            string database;
+            using (ModelOf("@prefix t: <http://calbetro.example/ontology/team#>.\n@prefix ex: <http://example.org/ns#>.\n" +
+                "ex:ann a t:Person. ex:bob a t:Person. ex:ops a t:Team.\n" +
+                "ex:all a t:Team; t:member ex:ann, ex:bob. ex:core a t:Team; t:member ex:ann.\n", out database))
+            using (var context = new TeamEntities(DatabaseFirstTests.Metadata(database)))
+            {
+                // As the settings' skill list reads a skill's parent and counts its accounts.
+                var teams = context.TeamTeam.OrderBy(t => t.id)
+                    .Select(t => new { t.id, First = t.memberRef.Select(p => p.id).FirstOrDefault(), Count = t.memberRef.Count() }).ToArray();
+                Assert.Equal(new[] { 2, 1, 0 }, teams.Select(t => t.Count));
+                Assert.Equal(new[] { Ex + "ann", null }, teams.Skip(1).Select(t => t.First));
+            }
+        }
+
+        [Fact]
         public void WhatTheProviderCannotRunIsRefused()
         {
             string database;
             using (ModelOf(People, out database))
             using (var context = new PeopleContext(Connection(database)))
             {
-                var count = Assert.Throws<EntityCommandCompilationException>(() => context.People.Count());
-                Assert.IsType<NotSupportedException>(count.InnerException);
+                var sum = Assert.Throws<EntityCommandCompilationException>(() => context.People.Sum(p => p.Age));
+                Assert.IsType<NotSupportedException>(sum.InnerException);
             }
         }
     }
