@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using Calbetro.Logics;
 using Calbetro.Platform.Core;
+using Calbetro.Platform.EmailHandler.Tests;
 using Xunit;
 using static Calbetro.Platform.Core.Tests.CoreHost;
 
@@ -16,7 +17,8 @@ namespace Calbetro.Platform.Core.Tests
     /// <summary>
     /// Jobs: a recurring task's schedule and its next occurrence, reminders, a notification channel sending through
     /// SMTP, the timed event queues as the server's start switches them on, and the letters that they send on the
-    /// default channel (overdue tasks, an occurrence refused without a licence, reminders).
+    /// default channel (overdue tasks, an occurrence refused without a licence, reminders), and the e-mail service
+    /// that turns the messages of its IMAP mailbox into tasks, and replies to the letters into comments.
     /// </summary>
     public class AutomationTests : IDisposable
     {
@@ -275,6 +277,86 @@ namespace Calbetro.Platform.Core.Tests
                 var message = smtp.Messages.Single();
                 Assert.Contains("To: carol@example.com", message);
                 Assert.Contains(ReminderManager.MyTimesheetsOverduedKey + ": 1", message);
+            }
+        }
+
+        private static MimeKit.MimeMessage Mail(string from, string subject, string text)
+        {
+            var mail = new MimeKit.MimeMessage { Subject = subject, Body = new MimeKit.TextPart("plain") { Text = text } };
+            mail.From.Add(new MimeKit.MailboxAddress("", from));
+            mail.To.Add(new MimeKit.MailboxAddress("", "tasks@example.com"));
+            return mail;
+        }
+
+        [Fact]
+        public void MailTurnsIntoATaskAndAReplyIntoACommentAndAnUnknownSenderIsAnswered()
+        {
+            using (var smtp = new SmtpListener())
+            using (var imap = new FakeImapServer())
+            {
+                var dora = AccountAndDefaultChannel("dora", smtp);
+                SystemCall("Core", "Container", "SetSecurityConfiguration", list, new object[] { new Dictionary<string, object> { { "id", "dalnono.container.member" }, { "roleMember", new object[] { dora } } } });
+                imap.Add(Mail("dora@example.com", "Printer is jammed", "On the third floor."));
+                imap.Add(Mail("eve@example.com", "Free lunch", "Click here."));
+                // The service's mailbox on the IMAP server, polled every second; an error is answered to its sender.
+                SystemCall("Core", "EmailService", "Create", new Models.Data.EmailServiceService
+                {
+                    name = "Requests", enabled = true, container = list,
+                    serverRef = new Models.Data.EmailServiceServer
+                    {
+                        address = "127.0.0.1", port = imap.Port, login = FakeImapServer.Login, password = FakeImapServer.Password,
+                        incomingAddress = "tasks@example.com", pollingInterval = 1
+                    },
+                    creationParamsRef = new Models.Data.EmailServiceCreationParams
+                    {
+                        errorResponseSubject = "Not accepted: {{subject}}", errorResponseBody = "Only members may write here.",
+                        attributesRef = new List<Models.Data.EmailServiceServiceAttributes>
+                        {
+                            new Models.Data.EmailServiceServiceAttributes { id = EmailServiceManager.Names.CreationParamsAttributeSendErrorResponse.ToClientString() }
+                        }
+                    }
+                });
+
+                // As TrackerInit does at start: the service polls its mailbox at once.
+                Api.EmailServiceSwitch(true);
+                Assert.True(imap.LoggedOut.Wait(10000), string.Join(" | ", imap.Commands));
+                Assert.True(smtp.Received.WaitOne(10000));
+                Api.EmailServiceSwitch(false);
+                Assert.True(imap.IsSeen(1) && imap.IsSeen(2));
+                string task;
+                using (var context = Application.Instance.CreateSystemQueryContext())
+                {
+                    // Dora's message is a task of hers in the list; eve, whom no account has, made none.
+                    var item = context.Model.GetSubjects(Names.Container.ContainerObject, list.ToQName()).Single(t => context.Model.GetFact<string>(t, Names.Prototype.Title) == "Printer is jammed");
+                    Assert.Equal(dora.ToQName(), context.Model.GetFact(item, Names.Prototype.Creator));
+                    Assert.Contains("On the third floor.", context.Model.GetFact<string>(item, Names.UI.Description));
+                    task = item.ToClientString();
+                    Assert.DoesNotContain(context.Model.GetSubjects(Names.Container.ContainerObject, list.ToQName()), t => context.Model.GetFact<string>(t, Names.Prototype.Title) == "Free lunch");
+                }
+                var answer = smtp.Messages.Single();
+                Assert.Contains("To: eve@example.com", answer);
+                Assert.Contains("Subject: Not accepted: Free lunch", answer);
+                Assert.Contains("Only members may write here.", answer);
+
+                // A channel whose replies come to a mailbox: dora's reply to a letter about her task is her comment on it.
+                using (var replies = new FakeImapServer())
+                {
+                    replies.Add(Mail("dora@example.com", "RE: Printer is jammed", "Fixed it myself.\n\nOn Mon, 14 Dec " + DateTime.UtcNow.Year + " at 9:00, Calbetro wrote:\n" +
+                        "> Calbetro: Printer is jammed\n> http://127.0.0.1:8081/#obj=" + task + "\n"));
+                    SystemCall("Core", "NotificationChannel", "Create", new Models.Data.NotificationChannel
+                    {
+                        channelName = "replies", server = "127.0.0.1", port = smtp.Port, from = "platform@example.com",
+                        channelTypeRef = new Models.Data.NotificationNotificationChannelType { id = NotificationChannelManager.Names.SmtpChannelTemplate.ToClientString() },
+                        replyServerRef = new Models.Data.EmailServiceServer
+                        {
+                            address = "127.0.0.1", port = replies.Port, login = FakeImapServer.Login, password = FakeImapServer.Password, pollingInterval = 1
+                        }
+                    });
+                    Assert.True(replies.LoggedOut.Wait(10000), string.Join(" | ", replies.Commands));
+                    var comment = ((IEnumerable<object>)SystemCall("Core", "Comment", "List", task)).Cast<IDictionary<string, object>>().Single();
+                    Assert.Equal("Fixed it myself.", comment["value"]);
+                    Assert.Equal(dora, comment["author"]);
+                }
             }
         }
 

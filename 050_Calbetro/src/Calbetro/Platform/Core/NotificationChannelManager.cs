@@ -1110,7 +1110,7 @@ namespace Calbetro.Platform.Core
 		{
 			private readonly EmailServiceServer server;
 			private EmailListener listener;
-			private static readonly Regex objectIdRegex = new Regex(@"#obj=(\w*)", RegexOptions.IgnoreCase);
+			private static readonly Regex objectIdRegex = new Regex(@"#obj=(\w+(?:\.\w+)*)", RegexOptions.IgnoreCase);
 
 			public NotificationReplyService(EmailServiceServer server)
 			{
