@@ -211,6 +211,77 @@ namespace Calbetro.Platform.Web.Tests
                 var page = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
                 Assert.True(page.Contains("name: 'adScheduledImport'"), page);
             }
+
+            // The skill list reads each skill's first parent and counts the accounts that hold it.
+            var category = (string)Post(session, "Settings/CreateSkillCategoryLight", "{\"name\":\"Trades\"}")["result"];
+            var skill = (string)Post(session, "Settings/EditSkill", "{\"skill\":{\"Name\":\"Welding\",\"Parent\":\"" + category + "\"}}")["result"];
+            var skills = Post(session, "Settings/GetSkillList");
+            Assert.True((bool)skills["success"], skills.ToString());
+            var welding = skills["result"].Single(k => (string)k["id"] == skill);
+            Assert.Equal(category, (string)welding["parent"]);
+            Assert.Equal(0, (int)welding["userCount"]);
+        }
+
+        [Fact]
+        public void TheDirectoryServerPageWithNoServerSavedFallsBackToTheMachinesDomain()
+        {
+            // No directory serves this machine's domain here: the domain context fails and the domain's name stands.
+            var domain = System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().DomainName;
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, "Settings/GetAdServerSettings") { Content = new StringContent("{}", Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + Login());
+                var page = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.True(page.Contains("name: 'adServerSettings'") && page.Contains(domain), page);
+            }
+        }
+
+        [Fact]
+        public void TheTutorialsLastStepGrantsTheTutorialAwardOnce()
+        {
+            var session = Login();
+            // The admin manages the default resource pool, so its tutorial has four steps.
+            for (var step = 1; step <= 4; step++)
+                Assert.True((bool)Post(session, "Settings/SetTutorialStatus", "{\"step\":" + step + ",\"value\":true}")["success"]);
+            Assert.True((bool)Post(session, "Settings/GrantTutorialAward", "{\"accountId\":\"dalnono.account.admin\"}")["success"]);
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, "router.asmx") { Content = new StringContent("[{\"action\":\"AccountAchievement\",\"method\":\"ListAchievementByAccount\",\"data\":[\"dalnono.account.admin\"],\"type\":\"rpc\",\"tid\":1}]", Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                var answer = JArray.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+                var achievements = answer[0]["result"]["data"];
+                Assert.True(achievements is JArray, answer.ToString());
+                Assert.Equal(new[] { "dalnono.account.tutorialAward" }, achievements.Select(a => (string)a["achievementAward"]["id"]));
+            }
+        }
+
+        [Fact]
+        public void ATimesheetReportSumsTheRecordsHoursByDayInPoolAccountContainerAndTaskGroups()
+        {
+            var session = Login();
+            var task = (string)Post(session, "Task/Create", "{\"obj\":{\"title\":\"Reported\",\"assignee\":\"dalnono.account.admin\",\"priority\":\"dalnono.taskPriority.medium\"}}")["result"];
+            var record = Post(session, "Timesheet/CreateRecord", "{\"record\":{\"account\":\"dalnono.account.admin\",\"target\":\"" + task + "\",\"date\":\"2026-05-06T00:00:00Z\",\"duration\":\"02:00:00\"}}");
+            Assert.True((bool)record["success"], record.ToString());
+
+            var report = "{\"report\":{\"name\":\"May\",\"type\":\"dalnono.timesheet.report.allReportType\",\"periodType\":\"dalnono.timesheet.report.customPeriodType\",\"periodBegin\":\"2026-05-04T00:00:00Z\",\"periodEnd\":\"2026-05-10T00:00:00Z\",\"columnsType\":\"dalnono.timesheet.report.totalColumnsType\"}}";
+            var saved = Post(session, "TimesheetReport/Create", report);
+            Assert.True((bool)saved["success"], saved.ToString());
+            var id = (string)saved["result"]["id"];
+            Assert.Contains(Post(session, "TimesheetReport/ListAndSettings")["result"]["reports"], r => (string)r["id"] == id && (string)r["columnsType"] == "dalnono.timesheet.report.totalColumnsType");
+
+            // The grid groups by pool, account, container and task, a column per day of a period under two weeks.
+            var data = Post(session, "TimesheetReport/ExecuteReport", report);
+            Assert.True((bool)data["success"], data.ToString());
+            var account = data["result"]["groups"].SelectMany(p => p["groups"]).Single(a => (string)a["id"] == "dalnono.account.admin");
+            var reported = account["groups"].SelectMany(c => c["groups"]).Single(t => (string)t["id"] == task);
+            Assert.Equal(new[] { 0, 0, 2.0, 0, 0, 0, 0 }, reported["values"].Select(v => (double)v));
+            Assert.Equal("Reported", (string)reported["title"]);
+            Assert.True((bool)Post(session, "TimesheetReport/ExportReport", report)["success"]);
+
+            Assert.True((bool)Post(session, "TimesheetReport/Delete", "{\"id\":\"" + id + "\"}")["success"]);
+            var deleted = Post(session, "TimesheetReport/ExecuteSavedReport", "{\"reportId\":\"" + id + "\"}");
+            Assert.False((bool)deleted["success"]);
+            Assert.Equal("Calbetro.Platform.Core.ObjectNotFoundException", (string)deleted["type"]);
         }
 
         [Fact]

@@ -243,6 +243,14 @@ namespace Calbetro.Platform.Core
             return context.Model.GetFact(accountId, Names.Account.TaskContainer);
         }
 
+        /// <summary>
+        /// One account's data, as ListAllAccountData gives it (empty when there is no such account).
+        /// </summary>
+        public AccountData GetAccountData(RequestContext context, string accountId)
+        {
+            return ListAllAccountData(context).FirstOrDefault(a => a.Id == accountId);
+        }
+
         public IEnumerable<AccountData> ListAllAccountData(RequestContext context)
         {
             var serialManager = Application.Instance.SerialManager;

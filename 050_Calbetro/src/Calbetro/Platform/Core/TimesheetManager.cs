@@ -347,6 +347,278 @@ namespace Calbetro.Platform.Core
         }
 
 
+        /// <summary>
+        /// Every saved timesheet report settings object, with its types, groupings and filters.
+        /// </summary>
+        public IEnumerable<TimesheetReportSettings> ListReportSettings(RequestContext context)
+        {
+            return TimesheetReportSettings.ExpandSet(context);
+        }
+
+        public TimesheetReportSettings GetReportSettings(RequestContext context, string id)
+        {
+            var result = TimesheetReportSettings.ExpandedFind(context, id);
+            if (result == null)
+                throw new ObjectNotFoundException(id.ToQName());
+            return result;
+        }
+
+        public string CreateReportSettings(RequestContext context, TimesheetReportSettings settings)
+        {
+            FixReportSettings(settings);
+            var result = TimesheetReportSettings.Create(context, settings);
+            context.Data.SaveChanges();
+            return result.id;
+        }
+
+        public void EditReportSettings(RequestContext context, string id, TimesheetReportSettings settings)
+        {
+            FixReportSettings(settings);
+            TimesheetReportSettings.Edit(context, id, settings);
+            context.Data.SaveChanges();
+        }
+
+        /// <summary>
+        /// The period's days are kept as the records' dates are (the store takes UTC dates only).
+        /// </summary>
+        private static void FixReportSettings(TimesheetReportSettings settings)
+        {
+            if (settings.periodBegin.HasValue)
+                settings.periodBegin = ToTimesheetDateTime(settings.periodBegin.Value);
+            if (settings.periodEnd.HasValue)
+                settings.periodEnd = ToTimesheetDateTime(settings.periodEnd.Value);
+        }
+
+        /// <summary>
+        /// Deletes report settings with the groupings that they own.
+        /// </summary>
+        public void DeleteReportSettings(RequestContext context, string id)
+        {
+            var settings = context.Data.TimesheetReportSettings.Include(s => s.groupingRef).FirstOrDefault(s => s.id == id);
+            if (settings == null)
+                return;
+            foreach (var grouping in settings.groupingRef.ToArray())
+                context.Data.TimesheetReportGrouping.Remove(grouping);
+            context.Data.TimesheetReportSettings.Remove(settings);
+            context.Data.SaveChanges();
+        }
+
+        /// <summary>
+        /// The report of the settings over the timesheet records of its period (the custom period's days, else last
+        /// week from Monday), only the published ones when it asks so, of the accounts in its pools and of its accounts,
+        /// containers and targets (any, where a filter is empty). The records are grouped by the settings' groupings
+        /// (pool, account, container, target), the grouping of the highest ordinal outermost; each group has its title,
+        /// its hours per column (a column per day of the period by day, none in totals) and its total hours.
+        /// </summary>
+        public object GetReportData(RequestContext context, TimesheetReportSettings settings)
+        {
+            DateTime[] days;
+            var report = BuildReport(context, settings, out days);
+            return new Dictionary<string, object>
+            {
+                { "columns", days },
+                { "groups", report.Groups.Select(ReportGroupData).ToArray() },
+                { "values", report.Values },
+                { "total", report.Total }
+            };
+        }
+
+        /// <summary>
+        /// The report of the settings (as GetReportData gives it) as a workbook: a row per group, in the groups' order,
+        /// with its level and title, its hours per day (by day) and its total, and a last row of the totals.
+        /// </summary>
+        public Calbetro.Platform.Export.ExcelDocument ExportReportToExcel(TimesheetReportSettings settings, IDictionary<string, object> excelProperties)
+        {
+            object author = null;
+            if (excelProperties != null)
+                excelProperties.TryGetValue("author", out author);
+            using (var context = Application.Instance.CreateQueryContext())
+            {
+                DateTime[] days;
+                var report = BuildReport(context, settings, out days);
+                var document = new Calbetro.Platform.Export.ExcelDocument
+                {
+                    Properties = new Calbetro.Platform.Export.ExcelProperties { Author = author as string }
+                };
+                var sheet = new Calbetro.Platform.Export.ExcelSheet(Text.Dalnono.PlatformResources.TimesheetReport ?? "Sheet 1");
+                document.Sheets.Add(sheet);
+                var titles = new object[] { Text.Dalnono.Platform.TimesheetReportResources.GroupLevel, Text.Dalnono.Platform.TimesheetReportResources.GroupTitle }
+                    .Concat(days.Cast<object>()).Concat(new object[] { Text.Dalnono.Platform.TimesheetReportResources.Total });
+                sheet.Rows.Add(ReportExcelRow(titles, true));
+                var stack = new Stack<ReportGroup>(report.Groups.AsEnumerable().Reverse());
+                while (stack.Count > 0)
+                {
+                    var group = stack.Pop();
+                    sheet.Rows.Add(ReportExcelRow(new object[] { ReportGroupingTitle(group.GroupingType), group.Title ?? "" }.Concat(group.Values.Cast<object>()).Concat(new object[] { group.Total }), false));
+                    foreach (var child in group.Groups.AsEnumerable().Reverse())
+                        stack.Push(child);
+                }
+                sheet.Rows.Add(ReportExcelRow(new object[] { Text.Dalnono.Platform.TimesheetReportResources.Total, "" }.Concat(report.Values.Cast<object>()).Concat(new object[] { report.Total }), false));
+                return document;
+            }
+        }
+
+        private static Calbetro.Platform.Export.ExcelRow ReportExcelRow(IEnumerable<object> values, bool head)
+        {
+            var row = new Calbetro.Platform.Export.ExcelRow();
+            foreach (var value in values)
+                row.Columns.Add(new Calbetro.Platform.Export.ExcelColumn(value) { IsHead = head });
+            return row;
+        }
+
+        private static string ReportGroupingTitle(string groupingType)
+        {
+            if (groupingType == Names.ReportGroupByPool)
+                return Text.Dalnono.Platform.TimesheetReportResources.Pool;
+            if (groupingType == Names.ReportGroupByAccount)
+                return Text.Dalnono.Platform.TimesheetReportResources.Account;
+            if (groupingType == Names.ReportGroupByContainer)
+                return Text.Dalnono.Platform.TimesheetReportResources.Container;
+            return Text.Dalnono.Platform.TimesheetReportResources.Target;
+        }
+
+        private class ReportGroup
+        {
+            public string GroupingType;
+            public string Id;
+            public string Title;
+            public double[] Values;
+            public double Total;
+            public List<ReportGroup> Groups = new List<ReportGroup>();
+        }
+
+        private static IDictionary<string, object> ReportGroupData(ReportGroup group)
+        {
+            return new Dictionary<string, object>
+            {
+                { "groupingType", group.GroupingType },
+                { "id", group.Id },
+                { "title", group.Title },
+                { "values", group.Values },
+                { "total", group.Total },
+                { "groups", group.Groups.Select(ReportGroupData).ToArray() }
+            };
+        }
+
+        private ReportGroup BuildReport(RequestContext context, TimesheetReportSettings settings, out DateTime[] days)
+        {
+            var periodType = settings.periodType ?? (settings.periodTypeRef != null ? settings.periodTypeRef.id : null);
+            var columnsType = settings.columnsType ?? (settings.columnsTypeRef != null ? settings.columnsTypeRef.id : null);
+            DateTime? begin, end;
+            if (periodType == Names.ReportCustomPeriodType)
+            {
+                begin = settings.periodBegin.HasValue ? ToTimesheetDateTime(settings.periodBegin.Value) : (DateTime?)null;
+                end = settings.periodEnd.HasValue ? ToTimesheetDateTime(settings.periodEnd.Value) : (DateTime?)null;
+            }
+            else
+            {
+                var today = ToTimesheetDateTimeFromLocalDateTime(context.RequestTime);
+                begin = today.AddDays(-(((int)today.DayOfWeek + 6) % 7) - 7);
+                end = begin.Value.AddDays(6);
+            }
+
+            var query = context.Data.TimesheetRecord.AsQueryable();
+            if (begin.HasValue)
+            {
+                var min = begin.Value;
+                query = query.Where(r => r.date >= min);
+            }
+            if (end.HasValue)
+            {
+                var max = end.Value;
+                query = query.Where(r => r.date <= max);
+            }
+            var records = query.ToArray().AsEnumerable();
+            if (settings.publishedRecords == true)
+                records = records.Where(r => r.isRecordPublished == true);
+            if (settings.filterAccountRefIds != null && settings.filterAccountRefIds.Any())
+                records = records.Where(r => settings.filterAccountRefIds.Contains(r.account));
+            if (settings.filterTargetRefIds != null && settings.filterTargetRefIds.Any())
+                records = records.Where(r => settings.filterTargetRefIds.Contains(r.target));
+
+            var pools = ResourcePoolResourcePool.ExpandSet(context);
+            if (settings.filterPoolRefIds != null && settings.filterPoolRefIds.Any())
+            {
+                pools = pools.Where(p => settings.filterPoolRefIds.Contains(p.id)).ToArray();
+                records = records.Where(r => pools.Any(p => p.memberRefIds != null && p.memberRefIds.Contains(r.account)));
+            }
+            var containers = new Dictionary<string, string>();
+            Func<string, string> containerOf = target =>
+            {
+                string container;
+                if (!containers.TryGetValue(target, out container))
+                {
+                    var fact = context.Model.GetFact(target.ToQName(), Calbetro.Platform.Core.Names.Container.ContainerObject);
+                    containers[target] = container = (object)fact == null ? null : fact.ToClientString();
+                }
+                return container;
+            };
+            if (settings.filterContainerRefIds != null && settings.filterContainerRefIds.Any())
+                records = records.Where(r => settings.filterContainerRefIds.Contains(containerOf(r.target)));
+            var list = records.ToArray();
+
+            if (columnsType == Names.ReportByDayColumnsType)
+            {
+                var first = begin ?? (list.Any() ? list.Min(r => r.date) : (DateTime?)null);
+                var last = end ?? (list.Any() ? list.Max(r => r.date) : (DateTime?)null);
+                days = first.HasValue && last.HasValue
+                           ? Enumerable.Range(0, Math.Max(0, (int)(last.Value.Date - first.Value.Date).TotalDays + 1)).Select(i => first.Value.AddDays(i)).ToArray()
+                           : new DateTime[0];
+            }
+            else
+            {
+                days = new DateTime[0];
+            }
+
+            var groupings = (settings.groupingRef ?? new List<TimesheetReportGrouping>())
+                .OrderByDescending(g => g.groupingOrdinal)
+                .Select(g => g.groupingTypeRef != null ? g.groupingTypeRef.id : g.groupingType)
+                .ToArray();
+            Func<TimesheetRecord, string, string> keyOf = (record, grouping) =>
+            {
+                if (grouping == Names.ReportGroupByPool)
+                {
+                    var pool = pools.FirstOrDefault(p => p.memberRefIds != null && p.memberRefIds.Contains(record.account));
+                    return pool == null ? null : pool.id;
+                }
+                if (grouping == Names.ReportGroupByAccount)
+                    return record.account;
+                if (grouping == Names.ReportGroupByContainer)
+                    return containerOf(record.target);
+                return record.target;
+            };
+            Func<string, string, string> titleOf = (id, grouping) =>
+            {
+                if (id == null)
+                    return null;
+                if (grouping == Names.ReportGroupByPool)
+                    return pools.First(p => p.id == id).name;
+                if (grouping == Names.ReportGroupByAccount)
+                    return context.Data.AccountAccount.Where(a => a.id == id).Select(a => a.fullName).FirstOrDefault() ?? id;
+                var title = context.Model.GetFact(id.ToQName(), grouping == Names.ReportGroupByContainer ? TaskContainerManager.Names.Name : Calbetro.Platform.Core.Names.Prototype.Title);
+                return title.GetValueOrDefault<string>() ?? id;
+            };
+            var root = new ReportGroup();
+            FillReportGroup(root, list, groupings, 0, days, keyOf, titleOf);
+            return root;
+        }
+
+        private static void FillReportGroup(ReportGroup group, TimesheetRecord[] records, string[] groupings, int level, DateTime[] days,
+                                            Func<TimesheetRecord, string, string> keyOf, Func<string, string, string> titleOf)
+        {
+            group.Values = days.Select(day => records.Where(r => r.date.Date == day.Date).Sum(r => r.duration.TotalHours)).ToArray();
+            group.Total = records.Sum(r => r.duration.TotalHours);
+            if (level == groupings.Length)
+                return;
+            foreach (var part in records.GroupBy(r => keyOf(r, groupings[level])))
+            {
+                var child = new ReportGroup { GroupingType = groupings[level], Id = part.Key, Title = titleOf(part.Key, groupings[level]) };
+                FillReportGroup(child, part.ToArray(), groupings, level + 1, days, keyOf, titleOf);
+                group.Groups.Add(child);
+            }
+            group.Groups.Sort((a, b) => string.Compare(a.Title, b.Title, StringComparison.CurrentCultureIgnoreCase));
+        }
+
         [QNameConstants]
         public static class Names
         {
@@ -367,6 +639,11 @@ namespace Calbetro.Platform.Core
             public static string TimesheetPublishStatus_WaitingForApproval = "dalnono.timesheet.waitingForApproval";
             public static readonly QName StartDate = Prefix.CreateName("startDate");
             public static readonly QName EndDate = Prefix.CreateName("endDate");
+            public static string ReportCustomPeriodType = "dalnono.timesheet.report.customPeriodType";
+            public static string ReportByDayColumnsType = "dalnono.timesheet.report.byDayColumnsType";
+            public static string ReportGroupByPool = "dalnono.timesheet.report.groupByPool";
+            public static string ReportGroupByAccount = "dalnono.timesheet.report.groupByAccount";
+            public static string ReportGroupByContainer = "dalnono.timesheet.report.groupByContainer";
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Calbetro.Platform.Web.Services.TimesheetSettings
 {
 	public static class TimesheetReportSettingsService
 	{
-		private static readonly QDomain ProjectDomain = Names.Root.CreateDomain("project");
+		private static readonly QDomain ProjectDomain = Calbetro.Logics.Names.Root.CreateDomain("project");
 
 		private static readonly QName ProjectClass = ProjectDomain.CreateName("Project");
 		private static readonly QName ProjectName = ProjectDomain.CreateName("name");
@@ -17,7 +17,7 @@ namespace Calbetro.Platform.Web.Services.TimesheetSettings
 
 		public static object ListReportsAndSettings(RequestContext context)
 		{
-			var adminRights = new Account(context.AccountId).IsAdmin(context);
+			var adminRights = Account.IsAdmin(context, context.AccountId);
 			var account = context.AccountId.ToClientString();
 			// Administrators see every resource pool; anyone else sees only pools whose manager is
 			// their account. The same set feeds both the pool list and the pool members below.
@@ -25,7 +25,7 @@ namespace Calbetro.Platform.Web.Services.TimesheetSettings
 			var projects = new List<object>();
 			// Administrators get every subject typed as a project; anyone else gets only projects
 			// naming them as manager.
-			var projectRoots = adminRights ? Matchers.GetSubjects(context.Axioms, Names.N3.A, ProjectClass) : Matchers.GetSubjects(context.Axioms, ProjectManager, context.AccountId);
+			var projectRoots = adminRights ? Matchers.GetSubjects(context.Axioms, Calbetro.Logics.Names.N3.A, ProjectClass) : Matchers.GetSubjects(context.Axioms, ProjectManager, context.AccountId);
 			foreach (var projectRoot in projectRoots)
 				projects.Add(new {id = projectRoot.ToClientString(), name = context.Model.GetFact(projectRoot, ProjectName).GetValueOrDefault<string>()});
 			var reports = ListReports(context);
