@@ -12,6 +12,8 @@ using Calbetro.OutlookAddin.Core.Text;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
 using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
 using Calbetro.OutlookAddin.UI.Forms.Settings;
+using Calbetro.OutlookAddin.UI.Framework;
+using Calbetro.OutlookAddin.UI.Messages;
 using Microsoft.Office.Interop.Outlook;
 using Xunit;
 using Application = System.Windows.Forms.Application;
@@ -124,6 +126,80 @@ namespace Calbetro.OutlookAddin.Tests
             finally
             {
                 new UserSettingsManager().RemoveAccount("admin");
+            }
+        }
+
+        [Fact]
+        public void Commands_on_the_selected_task_reach_the_server_which_refuses_them_unlicensed_and_the_addin_shows_its_error()
+        {
+            new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", PlatformServer.Password, false));
+            var errors = new System.Collections.Generic.List<string>();
+            var timer = AnswerMessageBoxes(errors);
+            try
+            {
+                using (var host = new AddinTests.AddinHost("14.0.0.4760"))
+                {
+                    // The explorer shows a list of the server's (the item list with the item pane), whose selection is task.1.
+                    var root = host.Outlook.Session.DefaultStore.GetRootFolder().Folders[TextResources.Dalnono];
+                    Func<MAPIFolder, System.Collections.Generic.IEnumerable<MAPIFolder>> all = null;
+                    all = f => new[] { f }.Concat(f.Folders.Cast<MAPIFolder>().SelectMany(c => all(c)));
+                    Pump(() => all(root).Any(f => f.Name == "Sample tasks"));
+                    var listed = new Listed();
+                    Calbetro.OutlookAddin.Core.Util.IoC.Get<IEventAggregator>().Subscribe(listed);
+                    host.Outlook.ActiveExplorer().CurrentFolder = all(root).First(f => f.Name.EndsWith(ExplorerPredefinedResources.FolderMyListsName));
+                    Assert.NotNull(host.Module.MainViewForm);
+                    Pump(() => listed.Done);
+                    timer.Start();
+                    Calbetro.OutlookAddin.Core.Util.IoC.Get<IEventAggregator>().Publish(new NavigateMessage(host.Module.MainViewForm, "task.1"));
+                    var delete = host.Button(ExplorerMenu.GroupDeleteCaptionResources.ButtonDeleteCaption);
+                    var complete = host.Button(ExplorerMenu.GroupManageTaskCaptionResources.ButtonMarkCompleteCaption);
+                    Pump(() => host.Module.GetRibbonEnabled(delete) && host.Module.GetRibbonEnabled(complete));
+
+                    // Each command runs on the pane's controller off the UI thread, as the add-in does (a WCF call made on
+                    // this UI thread would wait out its timeout under Mono, whose HttpWebRequest posts to the WinForms context).
+                    foreach (var command in new[] { complete, delete, host.Button(ExplorerMenu.GroupTagCaptionResources.ButtonHighImportanceCaption), host.Button(ExplorerMenu.GroupFollowUpCaptionResources.ButtonTodayCaption) })
+                    {
+                        errors.Clear();
+                        host.Module.OnRibbonAction(command);
+                        Pump(() => errors.Count > 0);
+                        Assert.Contains("OperationRequiresLicenseException", errors[0]);
+                    }
+                }
+            }
+            finally
+            {
+                timer.Dispose();
+                new UserSettingsManager().RemoveAccount("admin");
+            }
+        }
+
+        /// <summary>
+        /// Answers the add-in's message boxes once started: Yes to its questions (delete?), and each error box's texts
+        /// go into errors.
+        /// </summary>
+        private static System.Windows.Forms.Timer AnswerMessageBoxes(System.Collections.Generic.List<string> errors)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        if (box.Text == ErrorsResources.ErrorCaption)
+                            errors.Add(string.Join("|", box.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Select(f => f.GetValue(box)).OfType<string>()));
+                        box.DialogResult = box.Text == ErrorsResources.ErrorCaption ? DialogResult.OK : DialogResult.Yes;
+                    }
+                };
+            return timer;
+        }
+
+        /// <summary>Hears when the item list has loaded (and cleared its selection).</summary>
+        private sealed class Listed : IHandle<ChangeActiveDataSetMessage>
+        {
+            public bool Done { get; private set; }
+
+            public void Handle(ChangeActiveDataSetMessage message)
+            {
+                Done = true;
             }
         }
 

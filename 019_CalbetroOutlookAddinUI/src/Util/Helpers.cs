@@ -89,7 +89,21 @@ namespace Calbetro.OutlookAddin.UI.Util
 
 		public static Control GetFocusedControl()
 		{
+			// Mono has no user32: there the focused control is looked for among the open forms' controls.
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				return FindFocused(Application.OpenForms);
 			return Control.FromHandle(GetFocus());
+		}
+
+		private static Control FindFocused(System.Collections.IEnumerable controls)
+		{
+			foreach (Control control in controls)
+			{
+				var focused = control.Focused ? control : FindFocused(control.Controls);
+				if (focused != null)
+					return focused;
+			}
+			return null;
 		}
 	}
 }

@@ -10,7 +10,8 @@ namespace Calbetro.Platform.DomainModel {
  public enum AccessType {
  Hidden = 0,
  Readonly = 1,
- Editable = 2
+ Editable = 2,
+ ReadOnly = Readonly 
 }
  [JsonConverter(typeof (StringEnumConverter))]
  public enum Alignment {
@@ -39,7 +40,10 @@ namespace Calbetro.Platform.DomainModel {
  CondensedDateTime = 11,
  ShortTime = 12,
  LongTime = 13,
- DateTimeISO = 14
+ DateTimeISO = 14,
+ None = Undefined,
+ Default = Undefined,
+ SystemDate = DateISO 
 }
  [JsonConverter(typeof (StringEnumConverter))]
  public enum DatasourceAccessType {
@@ -47,7 +51,10 @@ namespace Calbetro.Platform.DomainModel {
  Static = 1, 
  Hidden = 2, 
  Readonly = 3, 
- Editable = 4 
+ Editable = 4,
+ None = Undefined,
+ Read = Readonly,
+ Full = Editable 
 }
  [JsonConverter(typeof (StringEnumConverter))]
  public enum FormActionType {
@@ -70,7 +77,16 @@ namespace Calbetro.Platform.DomainModel {
  ChangeRecurrence = 16, 
  Follow = 17, 
  Unfollow = 18, 
- ChangeFollow = 19 
+ ChangeFollow = 19,
+ None = Undefined,
+ Update = Edit,
+ CreateRelatedItem = CreateRelated,
+ ExportWordAction = Export,
+ Start = StartTask,
+ Defer = DeferTask,
+ Complete = CompleteTask,
+ StopFollowing = Unfollow,
+ ManageFollowers = ChangeFollow 
 }
  [JsonConverter(typeof (StringEnumConverter))]
  public enum FormComponentType {
@@ -98,7 +114,19 @@ namespace Calbetro.Platform.DomainModel {
  Comments = 21, 
  Subtasks = 22, 
  Timespent = 23, 
- ProcessView = 24 
+ ProcessView = 24,
+ Unknown = Undefined,
+ Textbox = SingleLineText,
+ Textarea = MultiLineText,
+ Wysiwyg = HtmlText,
+ Datetime = DateTime,
+ Integer = Number,
+ Enum = Selector,
+ Attachments = Attachment,
+ TabPanel = TabContainer,
+ DalnonoHistory = History,
+ TimeSpent = Timespent,
+ WorkflowViewer = ProcessView 
 }
  /// <summary>
  /// Without StringEnumConverter this serializes as its number, so the numeric values must stay
@@ -121,7 +149,12 @@ namespace Calbetro.Platform.DomainModel {
  Attachment = 8, 
  Instance = 9, 
  Enum = 10, 
- Comments = 11 
+ Comments = 11, 
+ Unknown = Undefined, 
+ Default = Undefined,
+ Numeric = Decimal,
+ Record = Instance,
+ CommentRecord = Comments 
 }
  /// <summary>
  /// Serialized by number, so reordering members changes the meaning of stored values.

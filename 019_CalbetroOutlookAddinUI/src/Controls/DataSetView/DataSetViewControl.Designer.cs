@@ -55,6 +55,15 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// The image streams are not in the first commit: the lists get blank pictures of the designer's count.
+        /// </summary>
+        private static void AddBlankImages(ImageList.ImageCollection images, System.Drawing.Size size, int count)
+        {
+            while (images.Count < count)
+                images.Add(new System.Drawing.Bitmap(size.Width, size.Height));
+        }
+
         #region Component Designer generated code
 
         /// <summary> 
@@ -157,6 +166,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             // ilColumnsCaption
             // 
             this.ilColumnsCaption.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ilColumnsCaption.ImageStream")));
+            AddBlankImages(this.ilColumnsCaption.Images, this.ilColumnsCaption.ImageSize, 3);
             this.ilColumnsCaption.TransparentColor = System.Drawing.Color.Transparent;
             this.ilColumnsCaption.Images.SetKeyName(0, "attachment_header.png");
             this.ilColumnsCaption.Images.SetKeyName(1, "List_header.png");
@@ -176,6 +186,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             // icAttachment
             // 
             this.icAttachment.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("icAttachment.ImageStream")));
+            AddBlankImages(this.icAttachment.Images, this.icAttachment.ImageSize, 1);
             this.icAttachment.Images.SetKeyName(0, "attachment16.png");
             // 
             // imageComboBoxForPriority
@@ -194,6 +205,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             // 
             this.icPriority.ImageSize = new System.Drawing.Size(12, 12);
             this.icPriority.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("icPriority.ImageStream")));
+            AddBlankImages(this.icPriority.Images, this.icPriority.ImageSize, 2);
             this.icPriority.Images.SetKeyName(0, "high.png");
             this.icPriority.Images.SetKeyName(1, "low.png");
             // 
@@ -212,6 +224,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             // 
             this.icRecurrent.ImageSize = new System.Drawing.Size(10, 9);
             this.icRecurrent.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("icRecurrent.ImageStream")));
+            AddBlankImages(this.icRecurrent.Images, this.icRecurrent.ImageSize, 1);
             this.icRecurrent.Images.SetKeyName(0, "recurrence.png");
             // 
             // btnDatasetSettings

@@ -1106,8 +1106,8 @@ namespace Calbetro.OutlookAddin.Core.Data
             {
                 layoutStr = sr.ReadToEnd();
 
-                // cut out js stub
-                layoutStr = layoutStr.Substring(23, layoutStr.Length - 24);
+                // The site answers {"success":true,"result":<layout>}.
+                layoutStr = Newtonsoft.Json.Linq.JObject.Parse(layoutStr)["result"].ToString(Newtonsoft.Json.Formatting.None);
             }
 
             // Only $$...$$ fragments inside double-quoted literals are localized here, so JSON
