@@ -146,6 +146,8 @@ namespace Calbetro.Logics.Storage.Core
 
 		public static long ResolveVariable(QName name)
 		{
+			// A null name is an unnamed variable (QNameExtensions.IsVariable): each one gets its own.
+			if(name == null) return StorageConnection.CreateVariableRaw();
 			long id = 0;
 			// Two threads may race to add the same name. The loser's TryAdd fails and the loop
 			// re-reads the winner's id, so each name maps to one id. The raw variable the loser

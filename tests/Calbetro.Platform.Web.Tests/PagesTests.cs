@@ -59,6 +59,34 @@ namespace Calbetro.Platform.Web.Tests
             var ajax = Send(HttpMethod.Get, "SinglePage/GetAvailableAjax").Content.ReadAsStringAsync().Result;
             Assert.StartsWith("window.AvailableAjax = ", ajax);
             Assert.Contains("/Room/ListRooms", ajax);
+
+            var shell = Send(HttpMethod.Get, "SinglePage/Index").Content.ReadAsStringAsync().Result;
+            Assert.Contains("src=\"/SinglePage/GetAvailableAjax\"", shell);
+            Assert.Contains("src=\"/SinglePage/GetSystemContext\"", shell);
+
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, "SinglePage/Index");
+                request.Headers.Add("Cookie", "SessionId=" + Login());
+                request.Headers.TryAddWithoutValidation("User-Agent", "Mozilla/4.0 (compatible; MSIE 8.0; Windows NT 6.1)");
+                var old = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.Contains("not supported", old);
+            }
+        }
+
+        [Fact]
+        public void TheSystemContextCarriesTheUserAndTheNavigationOfHisRole()
+        {
+            var room = (string)Post("Room/CreateNewRoomFromMenu")["result"];
+            var answer = Post("SinglePage/GetSystemContextData");
+            Assert.True((bool)answer["success"], answer.ToString());
+            var model = answer["result"]["configurationModel"];
+            Assert.Equal("admin", (string)model["user"]["userLogin"]);
+            Assert.True((bool)model["user"]["isAdmin"]);
+            // The platform's sections in the order of the administrator's privileges, with the Project extension's at index 2.
+            Assert.Equal(new[] { "GettingStarted", "Profile", "Project", "MyWork", "Rooms", "People", "Reports", "Settings" },
+                System.Linq.Enumerable.Select(model["navigation"], n => (string)n["id"]));
+            Assert.Contains(model.SelectTokens("navigation[?(@.id == 'Rooms')].subElements[*].subElements[*].id"), id => (string)id == room);
         }
 
         [Fact]
@@ -103,8 +131,13 @@ namespace Calbetro.Platform.Web.Tests
         [Fact]
         public void TheLeftNavigationStateIsKeptAsUserData()
         {
-            // Written in the user's own user-data model (read back by UserData.Get: see the README).
+            // Written in the user's own user-data model, read back by the page and by the core's UserData.Get.
             Assert.True((bool)Post("UserData/SetLeftNavigationState", "{\"isOpen\":true}")["result"]);
+            Assert.True((bool)Post("UserData/GetLeftNavigationState")["result"]);
+            // A new value replaces the stored one.
+            Assert.True((bool)Post("UserData/SetLeftNavigationState", "{\"isOpen\":false}")["result"]);
+            var routed = JArray.Parse(Send(HttpMethod.Post, "router.asmx", "[{\"action\":\"UserData\",\"method\":\"Get\",\"data\":[[\"leftNavigationState\"]],\"type\":\"rpc\",\"tid\":1}]").Content.ReadAsStringAsync().Result);
+            Assert.Equal(new[] { false }, routed[0]["result"]["data"]["leftNavigationState"].ToObject<bool[]>());
         }
 
         [Fact]
