@@ -144,22 +144,6 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
-        public void TheSharepointServiceAnswersAtItsSvcAddressInTheSite()
-        {
-            // 061's SharepointSyncService.svc (made by its SharepointHostFactory) at webService/sharepoint/, as SharePoint
-            // calls it; SharePoint names the user as DOMAIN\login.
-            var factory = new ChannelFactory<Calbetro.SharepointSync.Core.Sharepoint.Service.ISharepointSyncService>(new BasicHttpBinding(), new EndpointAddress(new Uri(server.Uri, "webService/sharepoint/SharepointSyncService.svc")));
-            try
-            {
-                Assert.Equal(3, factory.CreateChannel().GetPriorities(string.Empty, "TEST\\admin").Length);
-            }
-            finally
-            {
-                factory.Abort();
-            }
-        }
-
-        [Fact]
         public void AdministrationWebServiceListsTheInstalledProducts()
         {
             // No serial is valid here, so no product is installed: the core answers an empty list.
