@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Calbetro.Logics;
 using Calbetro.Platform;
 using Calbetro.Platform.Core;
+using Calbetro.Platform.EmailHandler.Tests;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -244,6 +246,87 @@ namespace Calbetro.Tracker.Core.Tests
                 Assert.True(received.Wait(20000));
                 received.Result.Response.Close();
                 Assert.Equal("/enteredDone", received.Result.Request.Url.AbsolutePath);
+            }
+        }
+
+        [Fact]
+        public void AMessageToATrackersMailboxIsFiledAsAnItemInTheSendersName()
+        {
+            var t = NewTracker("Helpdesk");
+            var tom = (string)core.SystemCall("Account", "Create", null, new Dictionary<string, object>
+            {
+                { "username", "tom" }, { "password", Platform.Core.Application.Instance.CryptManagerAsym.Encrypt("Pass-word1") }, { "mbox", "tom@example.com" }
+            });
+            core.SystemCall("Container", "SetSecurityConfiguration", t.tracker, new object[] { new Dictionary<string, object> { { "id", "dalnono.container.member" }, { "roleMember", new object[] { tom } } } });
+            using (var imap = new FakeImapServer())
+            {
+                var mail = new MimeKit.MimeMessage { Subject = "VPN is down", Body = new MimeKit.TextPart("plain") { Text = "Since this morning." } };
+                mail.From.Add(new MimeKit.MailboxAddress("", "tom@example.com"));
+                mail.To.Add(new MimeKit.MailboxAddress("", "helpdesk@example.com"));
+                imap.Add(mail);
+                // The tracker's mailbox, polled every second, as the server's start switches the service on.
+                core.SystemCall("EmailService", "Create", new Platform.Core.Models.Data.EmailServiceService
+                {
+                    name = "Helpdesk", enabled = true, container = t.tracker, creationParamsRef = new Platform.Core.Models.Data.EmailServiceCreationParams(),
+                    serverRef = new Platform.Core.Models.Data.EmailServiceServer
+                    {
+                        address = "127.0.0.1", port = imap.Port, login = FakeImapServer.Login,
+                        password = FakeImapServer.Password, incomingAddress = "helpdesk@example.com", pollingInterval = 1
+                    }
+                });
+                Api.EmailServiceSwitch(true);
+                Assert.True(imap.LoggedOut.Wait(10000), string.Join(" | ", imap.Commands));
+                Api.EmailServiceSwitch(false);
+            }
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+            {
+                // The tracker's item, of its prototype, at its start state, filed by tom.
+                var item = context.Model.GetSubjects(Platform.Core.Names.Container.ContainerObject, t.tracker.ToQName())
+                    .Single(i => context.Model.GetFact<string>(i, Platform.Core.Names.Prototype.Title) == "VPN is down");
+                Assert.Equal(t.prototype.ToQName(), context.Model.GetFact(item, Platform.Core.Names.Prototype.PrototypeObject));
+                Assert.Equal(t.open.ToQName(), context.Model.GetFact(item, Names.Workflow.WorkflowState));
+                Assert.Equal(tom.ToQName(), context.Model.GetFact(item, Platform.Core.Names.Prototype.Creator));
+            }
+        }
+
+        [Fact]
+        public void AReplyToAnIncomingEndpointRunsItsEmailTriggerAndIsLinkedToTheItemItAnswers()
+        {
+            string hook;
+            using (var listener = Listen("mailHook", out hook))
+            using (var imap = new FakeImapServer())
+            {
+                var t = NewTracker("Mailed");
+                var item = FileItem(t.tracker, t.prototype, "Printer");
+                var mail = new MimeKit.MimeMessage { Subject = "RE: Printer", Body = new MimeKit.TextPart("plain") { Text = "Fixed.\n\nOn Mon, 14 Dec " + DateTime.UtcNow.Year + " at 9:00, Calbetro wrote:\n> Printer\n> http://127.0.0.1:8081/#obj=" + item + "\n" } };
+                mail.From.Add(new MimeKit.MailboxAddress("", "tom@example.com"));
+                imap.Add(mail);
+                // An incoming IMAP endpoint, and a trigger on the mail it receives that calls the listener.
+                var endpoint = (string)core.SystemCall("MessageEndpoint", "Edit", JsonConvert.SerializeObject(new
+                {
+                    Name = "replies", MessageDirection = "Receive", ChannelType = "Imap",
+                    ImapConfiguration = new { Host = "127.0.0.1", Port = imap.Port, Login = FakeImapServer.Login, Password = FakeImapServer.Password, PollPeriod = 1 }
+                }));
+                var call = new { activityType = "ServiceCallActivity", name = "Call", endpoint = hook, request = new { method = "POST", query = "mailed", body = "mailed" }, response = new { parseRules = new object[0], expectedStatusCode = 200 } };
+                core.SystemCall("Activity", "CreateEventTrigger", JsonConvert.SerializeObject(new
+                {
+                    name = "mailed", eventTriggerType = "OnEmailReceived", sourcePrototype = t.prototype, activities = new[] { call },
+                    emailSettings = new { serverEndpoint = endpoint, impersonateAs = "dalnono.account.systemAccount" }
+                }));
+
+                // As the incoming message queue does when it wakes (every five minutes on the timed queues).
+                var received = listener.GetContextAsync();
+                var queue = typeof(MessageProcessor).GetField("incomingMessageQueue", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                ((IncomingMessageQueue)queue.GetValue(Platform.Core.Application.Instance.MessageProcessor)).Awake();
+                Assert.True(received.Wait(20000), string.Join(" | ", imap.Commands));
+                received.Result.Response.Close();
+                Assert.Equal("/mailed", received.Result.Request.Url.AbsolutePath);
+                using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+                {
+                    // The stored message names the item that its quoted link points at.
+                    var message = context.Model.GetSubjects(Logics.Names.Common.A, Platform.Core.Names.Message.IncomingMessageClass).Single();
+                    Assert.Equal(item.ToQName(), context.Model.GetFact(message, Platform.Core.Names.Message.IncomingCurrentObject));
+                }
             }
         }
     }

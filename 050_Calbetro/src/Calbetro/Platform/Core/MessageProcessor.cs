@@ -31,7 +31,7 @@ namespace Calbetro.Platform.Core
         #region Implementation
 
         private static readonly Regex SubjectIdRegex = new Regex(@"\[#([a-z0-9\.]+)\]", RegexOptions.IgnoreCase | RegexOptions.Compiled);
-        private static readonly Regex PlainBodyIdRegex = new Regex(@"#obj=(\w*)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
+        private static readonly Regex PlainBodyIdRegex = new Regex(@"#obj=(\w+(?:\.\w+)*)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
         public event OnIncomingMailMessageDelegate OnIncomingMailMessage;
         private readonly MessageEndpointManager endpointManager;
         private readonly ConfigManager configManager;
@@ -221,8 +221,7 @@ namespace Calbetro.Platform.Core
             replyText = null;
             
             var idMatch = PlainBodyIdRegex.Match(plainMessageBody);
-            // The body ID is matched on the plain text form. \w* also allows an empty match, which
-            // gives an empty objectId instead of null.
+            // The body ID (a dotted object id) is matched on the plain text form.
             if (idMatch.Success)
             {
                 objectId = idMatch.Groups[1].Value;
