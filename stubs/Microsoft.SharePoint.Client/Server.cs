@@ -1,7 +1,8 @@
 // Stand-in for the SharePoint server that the client object model talks to (no SharePoint server is rebuilt
 // here): each site, named by its address, lives in this process's memory with its lists and document
-// libraries, their folders and files, the web parts on a file, custom actions and the quick launch. A site
-// comes into being, empty, when a client first connects to its address, and lasts as long as the process.
+// libraries (an external list with its data source), their folders and files, the web parts on a file, custom
+// actions and the quick launch. A site comes into being, empty, when a client first connects to its address, and
+// lasts as long as the process.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -51,7 +52,7 @@ namespace Microsoft.SharePoint.Client
             return Lists.FirstOrDefault(l => string.Equals(l.Title, title, StringComparison.OrdinalIgnoreCase));
         }
 
-        public ListData AddList(string title, string description, int templateType)
+        public ListData AddList(string title, string description, int templateType, Dictionary<string, string> dataSource)
         {
             if (FindList(title) != null)
             {
@@ -64,6 +65,7 @@ namespace Microsoft.SharePoint.Client
                 Title = title,
                 Description = description,
                 TemplateType = templateType,
+                DataSource = dataSource,
                 RootFolder = new FolderData { Name = title.Replace(" ", string.Empty), ServerRelativeUrl = rootUrl },
                 DefaultViewUrl = rootUrl + (documentLibrary ? "/Forms/AllItems.aspx" : "/AllItems.aspx"),
             };
@@ -99,6 +101,8 @@ namespace Microsoft.SharePoint.Client
         public string Title;
         public string Description;
         public int TemplateType;
+        /// <summary>The data source of an external list.</summary>
+        public Dictionary<string, string> DataSource;
         public bool Hidden;
         public bool EnableFolderCreation;
         public string DefaultViewUrl;

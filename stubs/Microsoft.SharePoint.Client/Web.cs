@@ -47,6 +47,8 @@ namespace Microsoft.SharePoint.Client
     public enum ListTemplateType
     {
         DocumentLibrary = 101,
+
+        ExternalList = 600,
     }
 
     /// <summary>The form pages of a list (no member is named by the callers).</summary>
@@ -61,6 +63,10 @@ namespace Microsoft.SharePoint.Client
         public string Description { get; set; }
 
         public int TemplateType { get; set; }
+
+        /// <summary>An external list's data source: its external type (Entity, EntityNamespace), the lob system's
+        /// instance and the specific finder.</summary>
+        public IDictionary<string, string> DataSourceProperties { get; set; }
     }
 
     public class ListCollection : ClientObject, IEnumerable<List>
@@ -82,7 +88,8 @@ namespace Microsoft.SharePoint.Client
             var title = parameters.Title;
             var description = parameters.Description;
             var templateType = parameters.TemplateType;
-            Context.Enqueue(() => created = Context.Server.AddList(title, description, templateType));
+            var dataSource = parameters.DataSourceProperties == null ? null : new Dictionary<string, string>(parameters.DataSourceProperties);
+            Context.Enqueue(() => created = Context.Server.AddList(title, description, templateType, dataSource));
             return new List(Context, () => created, "List '" + title + "'");
         }
 

@@ -8,7 +8,12 @@ using Calbetro.Logics;
 using Calbetro.Platform;
 using Calbetro.Platform.Core;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
+using Calbetro.SharepointSync.Core.Sharepoint;
+using Calbetro.SharepointSync.Core.Sharepoint.BDC;
+using Calbetro.SharepointSync.Core.Sharepoint.BDC.Schema;
 using Calbetro.SharepointSync.Core.Sharepoint.Service;
+using Microsoft.BusinessData.SharePoint;
+using Microsoft.SharePoint.BusinessData.SharedService;
 using Microsoft.SharePoint.Client;
 using Xunit;
 using static Calbetro.Platform.Core.NameExtensions;
@@ -52,13 +57,66 @@ namespace Calbetro.SharepointSync.Core.Tests
         }
     }
 
-    public class SyncJobsTests : IClassFixture<SharepointCore>
+    /// <summary>
+    /// SharePoint's BDC shared service (its stand-in) on this machine, and the integration's connections with the BDC
+    /// client at its address: in the site, the client's endpoint comes from the site's web.config, but a core started
+    /// unhosted in this process reads no client endpoint (Mono's System.Web then gives it only machine.config).
+    /// </summary>
+    public sealed class BdcCatalog : IDisposable, ISharepointGatewayFactory
+    {
+        readonly ServiceHost host;
+        readonly EndpointAddress address;
+
+        public BdcCatalog()
+        {
+            address = new EndpointAddress("http://127.0.0.1:" + SyncJobsTests.FreePort() + "/BdcService.svc");
+            host = new ServiceHost(new BdcServiceApplication(), address.Uri);
+            host.AddServiceEndpoint(typeof(IBdcServiceApplication), new BasicHttpBinding(), "");
+            host.Open();
+        }
+
+        public System.ServiceModel.Channels.BusinessDataCatalogSharedServiceClient Client()
+        {
+            return new System.ServiceModel.Channels.BusinessDataCatalogSharedServiceClient(new BasicHttpBinding(), address);
+        }
+
+        public ISharepointFacade CreateNew(SharepointSettings settings)
+        {
+            var site = new SharepointConnectionFactory(settings);
+            var facade = new SharepointFacade(settings.Url, new Connections { Site = site, Catalog = this });
+            facade.Open();
+            return facade;
+        }
+
+        public void Dispose()
+        {
+            host.Close();
+        }
+
+        sealed class Connections : ISharepointConnectionFactory
+        {
+            public SharepointConnectionFactory Site;
+            public BdcCatalog Catalog;
+
+            public System.Net.CookieCollection GetConnectionCookies() { return Site.GetConnectionCookies(); }
+
+            public ClientBase<IBusinessDataCatalogSharedService> CreateBdcConnection() { return Catalog.Client(); }
+
+            public ClientBase<Calbetro.SharePoint.WebServices.WebPartPagesWebServiceSoap> CreateWebPartServiceConnection() { return Site.CreateWebPartServiceConnection(); }
+
+            public ClientContext CreateSiteConnection() { return Site.CreateSiteConnection(); }
+        }
+    }
+
+    public class SyncJobsTests : IClassFixture<SharepointCore>, IClassFixture<BdcCatalog>
     {
         readonly SharepointCore core;
+        readonly BdcCatalog catalog;
 
-        public SyncJobsTests(SharepointCore core)
+        public SyncJobsTests(SharepointCore core, BdcCatalog catalog)
         {
             this.core = core;
+            this.catalog = catalog;
         }
 
         static Dictionary<string, object> Data(params object[] pairs)
@@ -97,14 +155,14 @@ namespace Calbetro.SharepointSync.Core.Tests
         }
 
         /// <summary>The status the background run ends with, as the setup page reads it.</summary>
-        static string WaitForStatus(string integration)
+        static string WaitForStatus(string integration, QName ended = null)
         {
             for (var i = 0; i < 300; i++)
             {
                 using (var context = SharepointManager.CreateQueryContext(true))
                 {
                     var status = SharepointManager.GetSite(context, integration).status;
-                    if (status == SharepointManager.Names.StatusUpToDate.ToClientString() || status == SharepointManager.Names.StatusFailed.ToClientString())
+                    if (status == (ended ?? SharepointManager.Names.StatusUpToDate).ToClientString() || status == SharepointManager.Names.StatusFailed.ToClientString())
                         return status;
                 }
                 Thread.Sleep(100);
@@ -140,6 +198,80 @@ namespace Calbetro.SharepointSync.Core.Tests
             using (var context = SharepointManager.CreateQueryContext(true))
             {
                 Assert.False(string.IsNullOrEmpty(SharepointManager.GetSite(context, integration).errorMessage));
+            }
+        }
+
+        ISharepointFacade Facade(string url)
+        {
+            return catalog.CreateNew(new SharepointSettings { Url = url, Login = "sync", Password = "secret", Domain = "TEST" });
+        }
+
+        /// <summary>
+        /// The BDC model and the external list of a synced group deployed to the site (a lob system named after the
+        /// integration, as the sync's delete names it, with the group's external type), then removed with the sync.
+        /// </summary>
+        [Fact]
+        public void TheBdcModelAndExternalListDeployToTheSiteAndGoWithTheSync()
+        {
+            var container = (string)core.SystemCall("TaskContainer", "Create", null, Data("name", "Deployed"));
+            var url = "http://sharepoint.test/sites/deploy" + Guid.NewGuid().ToString("N");
+            var integration = Connect(url, container);
+            Assert.Equal(SharepointManager.Names.StatusUpToDate.ToClientString(), WaitForStatus(integration));
+            SharepointIntegrationSharepointIntegration site;
+            using (var context = SharepointManager.CreateQueryContext(true))
+            {
+                site = SharepointManager.GetSite(context, integration, i => i.groupRef.Select(g => g.dataSetRef));
+            }
+            var lobSystemName = String.Format("Calbetro Tracker ({0})", site.guid);
+            var listName = BDCModelHelper.GetUniqueListName(site.groupRef.Single().dataSetRef);
+            var entity = new Entity
+            {
+                Name = BDCModelHelper.TaskEntityName, Namespace = "Calbetro", Version = BDCModelHelper.EntityVersion.ToString(),
+                Methods = new List<Method> { BDCModelHelper.BuildSpecificFinderForEntity("ReadItem", BDCModelHelper.TaskEntityName, lobSystemName) },
+            };
+
+            using (var sharePoint = Facade(url))
+            {
+                var lobSystemId = sharePoint.CreateLobSystem(lobSystemName, "http://127.0.0.1:8081/webService/sharepoint/SharepointSyncService.svc");
+                sharePoint.CreateExternalType(lobSystemId, Sharepoint.BDC.Serializer.Serialize(entity));
+                sharePoint.CreateExternalList(listName, lobSystemName, entity);
+            }
+
+            using (var bdc = catalog.Client())
+            {
+                var lobSystem = bdc.GetLobSystemByName(lobSystemName, Guid.Empty);
+                Assert.Equal(BDCModelHelper.TaskEntityName, bdc.GetEntitiesForSystem(lobSystem.id, false, Guid.Empty).Single().name);
+            }
+            using (var context = new ClientContext(url))
+            {
+                Assert.Single(context.Web.Lists, l => l.Title == listName);
+            }
+
+            using (var context = SharepointManager.CreateSystemTransactionContext())
+            {
+                new SharepointManager(catalog, new ServiceHostSchemaUpdater(), new Utils.ThreadCommandExecutor(), new AccountManager()).DeleteSyncronization(context, integration);
+                context.Commit();
+            }
+
+            Assert.Equal(SharepointManager.Names.StatusNotStarted.ToClientString(), WaitForStatus(integration, SharepointManager.Names.StatusNotStarted));
+            using (var bdc = catalog.Client())
+            {
+                Assert.Throws<FaultException<MetadataException>>(() => bdc.GetLobSystemByName(lobSystemName, Guid.Empty));
+            }
+            using (var context = new ClientContext(url))
+            {
+                Assert.DoesNotContain(context.Web.Lists, l => l.Title == listName);
+            }
+        }
+
+        /// <summary>An external type for a lob system that the catalog does not hold is refused with the catalog's fault, whose message the sync reports.</summary>
+        [Fact]
+        public void AnExternalTypeOfAnUnknownLobSystemIsRefused()
+        {
+            using (var sharePoint = Facade("http://sharepoint.test/sites/refused" + Guid.NewGuid().ToString("N")))
+            {
+                var fault = Assert.Throws<FaultException<MetadataException>>(() => sharePoint.CreateExternalType(uint.MaxValue, "<Entity/>"));
+                Assert.Contains(uint.MaxValue.ToString(), fault.Detail.message);
             }
         }
 
@@ -195,7 +327,7 @@ namespace Calbetro.SharepointSync.Core.Tests
             Assert.Equal(comment, comments.Single().id);
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();

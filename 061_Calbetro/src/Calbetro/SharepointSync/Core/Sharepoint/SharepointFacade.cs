@@ -10,6 +10,9 @@ using Calbetro.SharepointSync.Core.Sharepoint.BDC.Schema;
 using List = Microsoft.SharePoint.Client.List;
 using Calbetro.SharepointSync.Core.Exceptions;
 using System.IO;
+using Microsoft.BusinessData.MetadataModel;
+using Microsoft.SharePoint.BusinessData;
+using Microsoft.SharePoint.BusinessData.SharedService;
 
 namespace Calbetro.SharepointSync.Core.Sharepoint
 {
@@ -269,7 +272,29 @@ namespace Calbetro.SharepointSync.Core.Sharepoint
 
         public List CreateExternalList(string name, string lobSystemName, Entity entity)
         {
-            return null;
+            // The list reads its items through the external type's specific finder, in the lob
+            // system's instance of the same name.
+            var specificFinder = entity.Methods
+                .Select(m => m.MethodInstances)
+                .First(mi => mi != null && mi.Is(MethodType.SpecificFinder))
+                .MethodInstance.Name;
+
+            var list = clientContext.Web.Lists.Add(new ListCreationInformation
+            {
+                Title = name,
+                TemplateType = (int)ListTemplateType.ExternalList,
+                DataSourceProperties = new Dictionary<string, string>
+                {
+                    { "Entity", entity.Name },
+                    { "EntityNamespace", entity.Namespace },
+                    { "LobSystemInstance", lobSystemName },
+                    { "SpecificFinder", specificFinder },
+                },
+            });
+
+            clientContext.Load(list);
+            clientContext.ExecuteQuery();
+            return list;
         }
 
         public void DeleteList(string name)
@@ -282,21 +307,53 @@ namespace Calbetro.SharepointSync.Core.Sharepoint
             clientContext.ExecuteQuery();
         }
 
+        /// <summary>
+        /// A WCF lob system whose service metadata is read from the url.
+        /// </summary>
         public uint CreateLobSystem(string name, string url)
         {
-            return 0;
+            using (var connection = sharepointConnectionFactory.CreateBdcConnection())
+            {
+                var bdc = (IBusinessDataCatalogSharedService)connection;
+                var lobSystem = bdc.MetadataObjectCreate(new LobSystemStruct { name = name, systemType = SystemType.Wcf }, null);
+                bdc.SaveProperty(lobSystem, new PropertyStruct { metadataObjectId = lobSystem.id, name = "WcfMetadataExchangeUrl", typeName = "System.String", wcfMarshallableValue = url });
+                return lobSystem.id;
+            }
         }
 
         public void DeleteLobSystem(string name)
         {
+            using (var connection = sharepointConnectionFactory.CreateBdcConnection())
+            {
+                var bdc = (IBusinessDataCatalogSharedService)connection;
+                bdc.Delete(bdc.GetLobSystemByName(name, Guid.Empty));
+            }
         }
 
+        /// <summary>
+        /// Reads the external type's model XML (an Entity element) into the lob system.
+        /// </summary>
         public void CreateExternalType(uint lobSystemId, string data)
         {
+            using (var connection = sharepointConnectionFactory.CreateBdcConnection())
+            {
+                var bdc = (IBusinessDataCatalogSharedService)connection;
+                var lobSystem = bdc.GetLobSystemById(lobSystemId, true, Guid.Empty);
+                bdc.MetadataObjectReadXml(new MetadataObjectReadXmlRequest(data, PackageContents.Model, lobSystem, null, CultureLcid));
+            }
         }
 
         public void DeleteAllExternalTypesForLobSystem(string lobSystemName)
         {
+            using (var connection = sharepointConnectionFactory.CreateBdcConnection())
+            {
+                var bdc = (IBusinessDataCatalogSharedService)connection;
+                var lobSystem = bdc.GetLobSystemByName(lobSystemName, Guid.Empty);
+                foreach (var entity in bdc.GetEntitiesForSystem(lobSystem.id, false, Guid.Empty))
+                {
+                    bdc.Delete(entity);
+                }
+            }
         }
         public NavigationNode CreateQuickLaunch(string name)
         {

@@ -1,6 +1,8 @@
 // The service contract of the Business Data Catalog shared service that BusinessDataCatalogSharedServiceClient
 // (System/ServiceModel/Channels) calls through its channel: one operation per channel call of the client, with the
 // signature the client gives it. Its request and response messages are the ones beside this file.
+// The operations of the deploy (lob systems and their external types) declare the catalog's metadata fault, which
+// SharepointManager reads the message of.
 namespace Microsoft.SharePoint.BusinessData.SharedService {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -193,10 +195,10 @@ namespace Microsoft.SharePoint.BusinessData.SharedService {
         [System.ServiceModel.OperationContractAttribute()]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.EntityStruct> GetEntityWithNameAndNamespaceAndVersionAsync(string @namespace, string name, System.Version version, System.Guid partitionId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         Microsoft.SharePoint.BusinessData.EntityStruct[] GetEntitiesForSystem(uint lobSystemId, bool activeOnly, System.Guid partitionId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.EntityStruct[]> GetEntitiesForSystemAsync(uint lobSystemId, bool activeOnly, System.Guid partitionId);
         
         [System.ServiceModel.OperationContractAttribute()]
@@ -439,10 +441,10 @@ namespace Microsoft.SharePoint.BusinessData.SharedService {
         [System.ServiceModel.OperationContractAttribute()]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.LobSystemStruct[]> GetLobSystemsReferencedByEntitiesAssociatedWithModelAsync(uint modelId, Microsoft.SharePoint.BusinessData.Administration.Client.Constants.LobSystemConstantsLobSystemsInModelQuery queryMode, System.Guid partitionId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         Microsoft.SharePoint.BusinessData.LobSystemStruct GetLobSystemByName(string name, System.Guid partitionId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.LobSystemStruct> GetLobSystemByNameAsync(string name, System.Guid partitionId);
         
         [System.ServiceModel.OperationContractAttribute()]
@@ -451,10 +453,10 @@ namespace Microsoft.SharePoint.BusinessData.SharedService {
         [System.ServiceModel.OperationContractAttribute()]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.LobSystemStruct[]> GetLobSystemsLikeNameAsync(string searchLikeName, int callerCultureLcid, System.Guid partitionId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         Microsoft.SharePoint.BusinessData.LobSystemStruct GetLobSystemById(uint lobSystemId, bool performErrorCheck, System.Guid partitionId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.LobSystemStruct> GetLobSystemByIdAsync(uint lobSystemId, bool performErrorCheck, System.Guid partitionId);
         
         [System.ServiceModel.OperationContractAttribute()]
@@ -583,10 +585,10 @@ namespace Microsoft.SharePoint.BusinessData.SharedService {
         [System.ServiceModel.OperationContractAttribute()]
         System.Threading.Tasks.Task RemoveLocalizedNameAsync(Microsoft.SharePoint.BusinessData.MetadataObjectStruct metadataObjectStruct, uint lcid, string settingId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         void SaveProperty(Microsoft.SharePoint.BusinessData.MetadataObjectStruct metadataObjectStruct, Microsoft.SharePoint.BusinessData.PropertyStruct propertyStruct);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         System.Threading.Tasks.Task SavePropertyAsync(Microsoft.SharePoint.BusinessData.MetadataObjectStruct metadataObjectStruct, Microsoft.SharePoint.BusinessData.PropertyStruct propertyStruct);
         
         [System.ServiceModel.OperationContractAttribute()]
@@ -613,10 +615,10 @@ namespace Microsoft.SharePoint.BusinessData.SharedService {
         [System.ServiceModel.OperationContractAttribute()]
         System.Threading.Tasks.Task SetAccessControlEntriesAsync(Microsoft.SharePoint.BusinessData.MetadataObjectStruct metadataObjectStruct, Microsoft.SharePoint.BusinessData.AccessControlEntryStruct[] accessControlEntries, string settingId);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         Microsoft.SharePoint.BusinessData.MetadataObjectStruct MetadataObjectCreate(Microsoft.SharePoint.BusinessData.MetadataObjectStruct rawValues, Microsoft.SharePoint.BusinessData.MetadataObjectStruct parentStruct);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.MetadataObjectStruct> MetadataObjectCreateAsync(Microsoft.SharePoint.BusinessData.MetadataObjectStruct rawValues, Microsoft.SharePoint.BusinessData.MetadataObjectStruct parentStruct);
         
         [System.ServiceModel.OperationContractAttribute()]
@@ -625,10 +627,10 @@ namespace Microsoft.SharePoint.BusinessData.SharedService {
         [System.ServiceModel.OperationContractAttribute()]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.MetadataObjectStruct> UpdateAsync(Microsoft.SharePoint.BusinessData.MetadataObjectStruct metadataObjectStruct);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         void Delete(Microsoft.SharePoint.BusinessData.MetadataObjectStruct metadataObjectStruct);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         System.Threading.Tasks.Task DeleteAsync(Microsoft.SharePoint.BusinessData.MetadataObjectStruct metadataObjectStruct);
         
         [System.ServiceModel.OperationContractAttribute()]
@@ -637,10 +639,10 @@ namespace Microsoft.SharePoint.BusinessData.SharedService {
         [System.ServiceModel.OperationContractAttribute()]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlResponse> MetadataObjectMergeXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectMergeXmlRequest request);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlResponse MetadataObjectReadXml(Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlRequest request);
         
-        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.OperationContractAttribute(), System.ServiceModel.FaultContractAttribute(typeof(Microsoft.BusinessData.SharePoint.MetadataException))]
         System.Threading.Tasks.Task<Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlResponse> MetadataObjectReadXmlAsync(Microsoft.SharePoint.BusinessData.SharedService.MetadataObjectReadXmlRequest request);
         
         [System.ServiceModel.OperationContractAttribute()]
