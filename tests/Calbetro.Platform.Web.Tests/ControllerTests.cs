@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net.Http;
 using System.Text;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -284,12 +285,118 @@ namespace Calbetro.Platform.Web.Tests
             Assert.Equal("Calbetro.Platform.Core.ObjectNotFoundException", (string)deleted["type"]);
         }
 
+        private string Get(string session, string path)
+        {
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, path);
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                return client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+            }
+        }
+
+        [Fact]
+        public void AnExternalPagesSetupKeepsWhichFieldsItsGroupShowsAndLetsEdit()
+        {
+            var session = Login();
+            var created = Post(session, "ExternalPageSetup/CreatePage", "{\"pageModel\":{\"title\":\"Service desk\",\"urlPath\":\"setup-desk\",\"groupRef\":[{\"container\":\"taskContainer.1\",\"title\":\"Repairs\"," +
+                "\"formFieldSourceRefIds\":[\"title\",\"description\",\"priority\"],\"visibleFieldRefIds\":[\"priority\"],\"editableFieldRefIds\":[\"title\"]}]}}");
+            Assert.True((bool)created["success"], created.ToString());
+            var id = (string)created["result"];
+
+            var group = JObject.Parse(Get(session, "ExternalPageSetup/GetPage?id=" + id))["result"]["groupRef"].Single();
+            Assert.Equal(new[] { "priority", "title" }, group["visibleFieldRefIds"].Select(f => (string)f).OrderBy(f => f));
+            Assert.Equal(new[] { "title" }, group["editableFieldRefIds"].Select(f => (string)f));
+            Assert.Equal(new[] { "title", "description", "priority" }, group["formFieldSourceRefIds"].Select(f => (string)f));
+            Assert.Contains(JObject.Parse(Get(session, "ExternalPageSetup/ListPages"))["result"], p => (string)p["id"] == id && (string)p["urlPath"] == "setup-desk");
+        }
+
+        [Fact]
+        public void AVisitorsRequestOnAnExternalPageIsListedInItsGroupsGrid()
+        {
+            var session = Login();
+            Assert.True((bool)Post(session, "ExternalPageSetup/CreatePage", "{\"pageModel\":{\"title\":\"Help desk\",\"urlPath\":\"help-desk\",\"groupRef\":[{\"container\":\"taskContainer.1\"," +
+                "\"formFieldSourceRefIds\":[\"title\",\"description\"],\"editableFieldRefIds\":[\"title\",\"description\"]}]}}")["success"]);
+            var group = Regex.Match(Get(session, "ExternalPage/Page?url=help-desk"), "<table id=\"([^\"]+)\">").Groups[1].Value;
+
+            var created = Post(session, "ExternalPage/CreateObject", "{\"groupId\":\"" + group + "\",\"userObjectModel\":{\"title\":\"The printer jams\",\"___dynamicField___description\":\"Second floor\"}}");
+            Assert.True((bool)created["success"], created.ToString());
+            // The group's grid lists the records that the visitor made (its data set's "$creator == $$currentUser").
+            Assert.Contains("<td>The printer jams</td>", Get(session, "ExternalPage/Page?url=help-desk"));
+        }
+
+        [Fact]
+        public void ARequestForAnUnknownPageGroupAnswersNotFound()
+        {
+            var result = Post(Login(), "ExternalPage/CreateObject", "{\"groupId\":\"nosuch\",\"userObjectModel\":{\"title\":\"Lost\"}}");
+            Assert.False((bool)result["success"]);
+            Assert.Equal("Calbetro.Platform.Core.ObjectNotFoundException", (string)result["type"]);
+        }
+
         [Fact]
         public void ATaskActionWithoutATaskAnswersWithItsError()
         {
             var result = Post(Login(), "Task/Start", "{\"taskId\":\"\"}");
             Assert.False((bool)result["success"]);
             Assert.NotNull((string)result["type"]);
+        }
+
+        private string PostText(string session, string path, string json)
+        {
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, path) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                return client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+            }
+        }
+
+        [Fact]
+        public void TheTaskFormRendersASampleTask()
+        {
+            var session = Login();
+            var query = JArray.Parse(PostText(session, "router.asmx", "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority > 1\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]"));
+            var task = (string)query[0]["result"]["data"]["items"].Single(i => (string)i["title"] == "Plan the launch")["id"];
+
+            var form = PostText(session, "Task/GetForm", "{\"taskId\":\"" + task + "\"}");
+            Assert.StartsWith("<div class='dalnono-form'", form.Trim());
+            Assert.Contains("Plan the launch", form);
+            // The other sample task of its list may become its parent; completing it is in its action menu.
+            Assert.Contains("\"Text\": \"Write the announcement\"", form);
+            Assert.Contains("id: \"dalnono.task.completeAction\"", form);
+        }
+
+        [Fact]
+        public void TheTaskFormOfAnUnknownTaskAnswersNotFound()
+        {
+            var result = Post(Login(), "Task/GetForm", "{\"taskId\":\"nosuch\"}");
+            Assert.False((bool)result["success"]);
+            Assert.Equal("Calbetro.Platform.Core.ObjectNotFoundException", (string)result["type"]);
+        }
+
+        [Fact]
+        public void ATasksShortInfoShowsItsTitleAndStatus()
+        {
+            var session = Login();
+            var query = JArray.Parse(PostText(session, "router.asmx", "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority > 1\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]"));
+            var task = (string)query[0]["result"]["data"]["items"].Single(i => (string)i["title"] == "Plan the launch")["id"];
+
+            var info = PostText(session, "Task/GetShortInfo", "{\"taskId\":\"" + task + "\"}");
+            Assert.Contains("<h3>Plan the launch</h3>", info);
+            Assert.Contains("NOTSURE", info);
+        }
+
+        [Fact]
+        public void ARecordsFormOnAnExternalPageDrawsTheFieldsItsGroupShows()
+        {
+            var session = Login();
+            Assert.True((bool)Post(session, "ExternalPageSetup/CreatePage", "{\"pageModel\":{\"title\":\"Record desk\",\"urlPath\":\"record-desk\",\"groupRef\":[{\"container\":\"taskContainer.1\"," +
+                "\"formFieldSourceRefIds\":[\"title\",\"description\",\"priority\"],\"editableFieldRefIds\":[\"title\",\"description\"]}]}}")["success"]);
+            var group = Regex.Match(Get(session, "ExternalPage/Page?url=record-desk"), "<table id=\"([^\"]+)\">").Groups[1].Value;
+
+            var form = PostText(session, "ExternalPage/UserObjectView", "{\"groupId\":\"" + group + "\"}");
+            Assert.StartsWith("<div class='dalnono-form'", form.Trim());
+            Assert.Contains("NOTSURE", form);
         }
     }
 }

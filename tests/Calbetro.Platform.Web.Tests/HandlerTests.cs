@@ -90,6 +90,34 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void AnItemsPicturesGiveItsThumbnails()
+        {
+            var session = Login();
+            var item = (string)JObject.Parse(Send(HttpMethod.Post, "Api/Item/taskContainer.1", session,
+                new StringContent("{\"title\":[\"With thumbnails\"]}", Encoding.UTF8, "application/json")).Content.ReadAsStringAsync().Result)["Response"];
+            Send(HttpMethod.Post, "Api/Attachment/" + item, session, File(Png(), "red.png"));
+            Send(HttpMethod.Post, "Api/Attachment/" + item, session, File(Encoding.UTF8.GetBytes("no picture"), "note.txt"));
+
+            // A 64-pixel square for the one picture (width and height in the PNG header).
+            var strip = Bytes("GetAttachmentsThumbnail.ashx?id=" + item, session);
+            Assert.Equal(PngSignature, strip.Take(4));
+            Assert.Equal(new byte[] { 0, 0, 0, 64, 0, 0, 0, 64 }, strip.Skip(16).Take(8));
+        }
+
+        [Fact]
+        public void AnUploadedUserpicIsMadeInTwoSizesAndSettingItNeedsALicence()
+        {
+            var session = Login();
+            var avatar = JObject.Parse(Send(HttpMethod.Post, "Api/UploadAvatar?json", session, File(Png(), "me.png")).Content.ReadAsStringAsync().Result);
+            Assert.True((bool)avatar["success"]);
+            Assert.Equal(new byte[] { 0, 0, 0, 48, 0, 0, 0, 48 }, Bytes("GetTempAttachment.ashx?id=" + (string)avatar["smallImage"], session).Skip(16).Take(8));
+
+            var set = Send(HttpMethod.Post, "router.asmx", session, new StringContent("[{\"action\":\"Account\",\"method\":\"EditSettings\",\"data\":[{\"userpicUri\":\"" +
+                (string)avatar["smallImage"] + "\"}],\"type\":\"rpc\",\"tid\":1}]", Encoding.UTF8, "application/json"));
+            Assert.Equal("Calbetro.Platform.Core.OperationRequiresLicenseException", (string)JArray.Parse(set.Content.ReadAsStringAsync().Result)[0]["result"]["exceptionCode"]);
+        }
+
+        [Fact]
         public void AnUploadWithoutAFileAnswersItsLimitError()
         {
             var answer = JObject.Parse(Send(HttpMethod.Post, "UploadAttachment.ashx?json", Login(), new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("title", "no file") })).Content.ReadAsStringAsync().Result);

@@ -144,6 +144,41 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void TheSharepointServiceAnswersAtItsSvcAddressAndTheSiteServicesStillDo()
+        {
+            // A task of the sample list (taskContainer.1) with a comment, made over REST.
+            var session = Login();
+            Func<string, string, string> post = (path, json) =>
+            {
+                using (var client = server.Client())
+                {
+                    var request = new HttpRequestMessage(HttpMethod.Post, path) { Content = new StringContent(json, System.Text.Encoding.UTF8, "application/json") };
+                    request.Headers.Add("Cookie", "SessionId=" + session);
+                    return (string)Newtonsoft.Json.Linq.JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["Response"];
+                }
+            };
+            var task = post("Api/Item/taskContainer.1", "{\"title\":[\"Shared with SharePoint\"]}");
+            var comment = post("Api/Comment/" + task, "\"Looks good\"");
+
+            // 061's BDC service at webService/sharepoint/, its host made by SharepointHostFactory, read as SharePoint's
+            // external list reads it (the user as DOMAIN\login).
+            var factory = new ChannelFactory<Calbetro.SharepointSync.Core.Sharepoint.Service.ISharepointSyncService>(new BasicHttpBinding(), new EndpointAddress(new Uri(server.Uri, "webService/sharepoint/SharepointSyncService.svc")));
+            try
+            {
+                var sharepoint = factory.CreateChannel();
+                Assert.Equal("Shared with SharePoint", sharepoint.GetTaskById(task, "TEST\\admin").title);
+                Assert.Equal(comment, sharepoint.GetComments(task, "TEST\\admin").Single().id);
+            }
+            finally
+            {
+                factory.Abort();
+            }
+
+            // A service activated after it is still made by its own host.
+            Assert.NotEmpty(Call<ICoreWebServiceBasic, object[]>("CoreWebService", session, core => core.AccountList()));
+        }
+
+        [Fact]
         public void AdministrationWebServiceListsTheInstalledProducts()
         {
             // No serial is valid here, so no product is installed: the core answers an empty list.

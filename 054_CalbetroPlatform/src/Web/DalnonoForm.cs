@@ -400,6 +400,8 @@ namespace Calbetro.Platform.Web
                                        string templateName,
                                        RouteValueDictionary config)
         {
+            // A view passes null for no settings (the task form's activity stream).
+            config = config ?? new RouteValueDictionary();
             string propertyId = propertyIdentifier;
             string domId;
             if (!idCache.TryGetValue(propertyId, out domId)) 

@@ -6,6 +6,7 @@ namespace Calbetro.Platform.Web.Hubs
 
     using Calbetro.Platform.Core;
     using Calbetro.Platform.Core.Models.Data;
+    using Calbetro.Platform.Web.Services.ActivityStream;
 
     using System.Collections.Generic;
 

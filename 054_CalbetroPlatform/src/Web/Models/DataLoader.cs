@@ -2,6 +2,7 @@ namespace Calbetro.Platform.Web.Models
 {
     using System;
     using System.Collections.Generic;
+    using System.Data.Entity;
     using System.Linq;
 
     using Calbetro.Logics;
@@ -188,6 +189,26 @@ namespace Calbetro.Platform.Web.Models
         public IDictionary<string, object>[] LoadMyWorkContainers()
         {
             return LoadContainers().Where(c => IsTask(Calbetro.Common.DictionaryExtension.GetValueOrDefault<string>(c, "id"))).ToArray();
+        }
+
+        /// <summary>
+        /// The properties that a page group shows, with their user properties; none for an unknown
+        /// group.
+        /// </summary>
+        public ExternalPageDisplayProperty[] LoadExternalPageDisplayProperties(string groupId)
+        {
+            var group = Context.Data.ExternalPageGroup
+                .Include(g => g.displayPropertiesRef.Select(p => p.userPropertyRef.variantsRef))
+                .SingleOrDefault(g => g.id == groupId);
+            return group == null ? new ExternalPageDisplayProperty[0] : group.displayPropertiesRef.ToArray();
+        }
+
+        /// <summary>
+        /// Returns null when there is no page group with this id.
+        /// </summary>
+        public ExternalPageGroup LoadExternalPageGroup(string groupId)
+        {
+            return ExternalPageGroup.Find(Context, groupId);
         }
 
         public string[] LoadFollowers(string userObjectId)

@@ -8,7 +8,10 @@ using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models;
 using Calbetro.Platform.Web.Models.ExternalPages;
 using Calbetro.Texts.Text.Dalnono.Platform.Ui.Forms;
+using ActionsMenuResources = Calbetro.Platform.Web.Text.Dalnono.Project.MyWork.TasksTab.TaskForm.ActionsMenuResources;
+using FieldsResources = Calbetro.Platform.Web.Text.Dalnono.Project.MyWork.TasksTab.TaskForm.FieldsResources;
 using Serializer = Calbetro.Platform.Core.Serializer;
+using UserTask = Calbetro.Platform.Core.Models.Data.UserTask;
 
 namespace Calbetro.Platform.Web.Models
 {
@@ -52,6 +55,9 @@ namespace Calbetro.Platform.Web.Models
             DefaultActions = new string[0];
             AllActions = new string[0];
             PossibleResolutions = new IDictionary<string, object>[0];
+            ParentOptions = new SelectListItem[0];
+            PredecessorsOptions = new SelectListItem[0];
+            MenuActions = new TaskActionModel[0];
             ReadOptions();
         }
 
@@ -192,6 +198,7 @@ namespace Calbetro.Platform.Web.Models
             // LoadActions reads id, so Properties must already be set.
             LoadActions(loader);
             ReadOptions();
+            LoadTaskFormData(loader);
         }
 
         public IDictionary<string, object>[] PossibleResolutions { get; private set; }
@@ -260,13 +267,16 @@ namespace Calbetro.Platform.Web.Models
         private void LoadActions(DataLoader loader)
         {
             string[] allActions = new string[0];
+            string[] enabledActions = new string[0];
             List<string> defaultActions = new List<string>();
             if (!IsNew)
             {
                 var allActionsJson = Application.Instance.UserObjectManager.GetPossibleActions(loader.Context, id);
-                allActions = allActionsJson
+                enabledActions = allActionsJson
                     .Where(a => a.GetValueOrDefault<bool>("actionEnabled"))
                     .Select(a => a.GetValueOrDefault<string>("id"))
+                    .ToArray();
+                allActions = enabledActions
                     .Where(actionId => !IgnoreActions.Any(actionId.EndsWith))
                     .ToArray();
                 if (allActions.Contains("dalnono.task.acceptRejectAction"))
@@ -280,6 +290,10 @@ namespace Calbetro.Platform.Web.Models
             }
             AllActions = allActions;
             DefaultActions = defaultActions.ToArray();
+            // The edit and delete actions are not in the menu: they enable the form's fields and the deletion of
+            // subtasks.
+            CanEdit = IsNew || enabledActions.Any(a => a.EndsWith(".editAction"));
+            CanDelete = enabledActions.Any(a => a.EndsWith(".deleteAction"));
         }
 
         /// <summary>
@@ -295,6 +309,278 @@ namespace Calbetro.Platform.Web.Models
 
         public string[] AllActions { get; private set; }
         public string[] DefaultActions { get; private set; }
+
+        /// <summary>
+        /// The task form posts the actions back under this name.
+        /// </summary>
+        public string[] allPossibleActions
+        {
+            get { return AllActions; }
+        }
+
+        #region The task form (Views/Shared/TaskForm)
+
+        [Display(Name = "ParentTask", ResourceType = typeof(FieldsResources))]
+        public string parent
+        {
+            get { return Properties.GetValueOrDefault<string>(PropertyName.Parent); }
+            set { Properties[PropertyName.Parent] = value; }
+        }
+
+        [Display(Name = "Subtasks", ResourceType = typeof(FieldsResources))]
+        public string[] subtask
+        {
+            get { return ReadIds(PropertyName.Subtask); }
+            set { Properties[PropertyName.Subtask] = value; }
+        }
+
+        [Display(Name = "Predecessors", ResourceType = typeof(FieldsResources))]
+        public string[] taskPredecessors
+        {
+            get { return ReadIds(PropertyName.TaskPredecessors); }
+            set { Properties[PropertyName.TaskPredecessors] = value; }
+        }
+
+        /// <summary>
+        /// The core's due date.
+        /// </summary>
+        [Display(Name = "Deadline", ResourceType = typeof(FieldsResources))]
+        public DateTime? deadline
+        {
+            get { return Read<DateTime>(PropertyName.DueDate); }
+            set { Properties[PropertyName.DueDate] = value; }
+        }
+
+        [Display(Name = "ExpectedStart", ResourceType = typeof(FieldsResources))]
+        public DateTime? startDate
+        {
+            get { return Read<DateTime>(PropertyName.StartDate); }
+            set { Properties[PropertyName.StartDate] = value; }
+        }
+
+        /// <summary>
+        /// When the task was completed, else when it is scheduled to end.
+        /// </summary>
+        public DateTime? endDate
+        {
+            get { return Read<DateTime>(PropertyName.CompletionDate) ?? Read<DateTime>(PropertyName.ScheduledEndDate); }
+        }
+
+        /// <summary>
+        /// The core's not-earlier date.
+        /// </summary>
+        [Display(Name = "NotEarlierThan", ResourceType = typeof(FieldsResources))]
+        public DateTime? notEarlierThan
+        {
+            get { return Read<DateTime>(PropertyName.NotEarlierDate); }
+            set { Properties[PropertyName.NotEarlierDate] = value; }
+        }
+
+        [Display(Name = "RemainingWork", ResourceType = typeof(FieldsResources))]
+        public TimeSpan? remainingWork
+        {
+            get { return Read<TimeSpan>(PropertyName.RemainingWork); }
+            set { Properties[PropertyName.RemainingWork] = value; }
+        }
+
+        /// <summary>
+        /// The status of the project that holds the task (none outside projects).
+        /// </summary>
+        public string ProjectStatus
+        {
+            get { return Container != null ? Container.GetValueOrDefault<string>("status") : null; }
+        }
+
+        public bool CanEdit { get; private set; }
+        public bool CanDelete { get; private set; }
+        public bool CanEditProject { get { return CanEdit; } }
+        public bool CanEditRemainingWork { get { return CanEdit; } }
+        public bool CanEditTimeSpent { get { return CanEdit; } }
+        public bool CanChangeParentTask { get { return CanEdit; } }
+        public bool CanDeleteSubtasks { get { return CanDelete; } }
+
+        /// <summary>
+        /// The parent task is one of the tasks of the container that the user reads.
+        /// </summary>
+        public bool CanReadParentTask
+        {
+            get { return parent == null || ParentOptions.Any(o => o.Value == parent); }
+        }
+
+        /// <summary>
+        /// The task is in the user's personal task container.
+        /// </summary>
+        public bool IsPersonal
+        {
+            get { return Container != null && Container.GetValueOrDefault<bool>("isPersonal"); }
+        }
+
+        /// <summary>
+        /// The task's container is one of those available to the user.
+        /// </summary>
+        public bool CurrentUserIsContainerMember
+        {
+            get { return Container != null; }
+        }
+
+        /// <summary>
+        /// The assignee is no longer one of the accounts.
+        /// </summary>
+        public bool InvalidAssignee
+        {
+            get { return !string.IsNullOrEmpty(assignee) && Accounts.All(a => a.Id != assignee); }
+        }
+
+        public string CreatorName
+        {
+            get
+            {
+                var account = Accounts.FirstOrDefault(a => a.Id == creator);
+                return account != null ? account.FullName ?? account.Name : creator;
+            }
+        }
+
+        public SelectListItem[] AssigneeOptions
+        {
+            get { return AccountOptions; }
+        }
+
+        /// <summary>
+        /// The tasks of the same container, which may become the parent.
+        /// </summary>
+        public SelectListItem[] ParentOptions { get; private set; }
+
+        /// <summary>
+        /// The tasks of the same container, which may become predecessors.
+        /// </summary>
+        public SelectListItem[] PredecessorsOptions { get; private set; }
+
+        /// <summary>
+        /// The task's attachments, listed in the form's attachment card.
+        /// </summary>
+        public AttachmentItem[] Documents
+        {
+            get { return Attachments; }
+        }
+
+        public TaskActionModel[] MenuActions { get; private set; }
+        public MainTaskAction MainTaskAction { get; private set; }
+
+        /// <summary>
+        /// The subtasks that are neither completed nor deferred.
+        /// </summary>
+        public int ActiveSubtasksNumber
+        {
+            get { return subtasks.Count(t => t.taskStatus != CompletedStatus && t.taskStatus != DeferredStatus); }
+        }
+
+        /// <summary>
+        /// The subtasks as the form's subtask list shows them.
+        /// </summary>
+        public object[] GetSubtaskModels()
+        {
+            return subtasks.Select(t => (object)new { id = t.id, title = t.title, taskStatus = t.taskStatus, assignee = t.assignee }).ToArray();
+        }
+
+        private const string CompletedStatus = "dalnono.taskStatus.completed";
+        private const string DeferredStatus = "dalnono.taskStatus.deferred";
+
+        private UserTask[] subtasks = new UserTask[0];
+
+        /// <summary>
+        /// The task's container among the loaded ones.
+        /// </summary>
+        private IDictionary<string, object> Container
+        {
+            get { return Containers.FirstOrDefault(c => c.GetValueOrDefault<string>("id") == (itemGroup ?? ContainerOptions.Where(o => o.Selected).Select(o => o.Value).FirstOrDefault())); }
+        }
+
+        /// <summary>
+        /// The core gives a task's container under "container" (the object or its id); the form reads it as the
+        /// item group. Subtasks are the tasks whose parent is this one, as the core's subtask query reads them.
+        /// </summary>
+        private void LoadTaskFormData(DataLoader loader)
+        {
+            if (itemGroup == null)
+            {
+                object container;
+                Properties.TryGetValue(PropertyName.Group, out container);
+                var containerObject = container as IDictionary<string, object>;
+                var containerId = containerObject != null ? containerObject.GetValueOrDefault<string>("id") : container as string;
+                if (containerId != null)
+                {
+                    itemGroup = containerId;
+                    ReadOptions();
+                }
+            }
+
+            var taskId = id;
+            var group = itemGroup;
+            var sameContainer = group == null
+                ? new UserTask[0]
+                : loader.Context.Data.UserTask.Where(t => t.container == group && t.id != taskId).ToArray();
+            var predecessors = taskPredecessors ?? new string[0];
+            ParentOptions = sameContainer.Select(t => new SelectListItem { Text = t.title, Value = t.id, Selected = t.id == parent }).ToArray();
+            PredecessorsOptions = sameContainer.Select(t => new SelectListItem { Text = t.title, Value = t.id, Selected = predecessors.Contains(t.id) }).ToArray();
+            if (!IsNew)
+                subtasks = loader.Context.Data.UserTask.Where(t => t.parent == taskId).ToArray();
+
+            MenuActions = AllActions.Select(a => new TaskActionModel(ActionName(a, "MenuItem"), a)).ToArray();
+            var main = DefaultActions.FirstOrDefault();
+            if (main != null)
+                MainTaskAction = new MainTaskAction(ActionName(main, ""), main, "button-icon_" + ActionKey(main).ToLowerInvariant());
+        }
+
+        /// <summary>
+        /// "dalnono.task.completeAction" gives "Complete".
+        /// </summary>
+        private static string ActionKey(string actionId)
+        {
+            var name = actionId.Substring(actionId.LastIndexOf('.') + 1);
+            if (name.EndsWith("Action"))
+                name = name.Substring(0, name.Length - "Action".Length);
+            return name.Length > 0 ? char.ToUpperInvariant(name[0]) + name.Substring(1) : name;
+        }
+
+        /// <summary>
+        /// The action's text of the form's action menu (its menu item's text where it has one); an action
+        /// without a text shows its id.
+        /// </summary>
+        private static string ActionName(string actionId, string suffix)
+        {
+            var key = ActionKey(actionId);
+            var property = typeof(ActionsMenuResources).GetProperty(key + suffix) ?? typeof(ActionsMenuResources).GetProperty(key);
+            return property != null ? (string)property.GetValue(null, null) : actionId;
+        }
+
+        private T? Read<T>(string key) where T : struct
+        {
+            object value;
+            Properties.TryGetValue(key, out value);
+            return value is T ? (T)value : (T?)null;
+        }
+
+        /// <summary>
+        /// A list of objects or of their ids.
+        /// </summary>
+        private string[] ReadIds(string key)
+        {
+            object value;
+            Properties.TryGetValue(key, out value);
+            if (value == null)
+                return null;
+            if (value is string)
+                return new[] { (string)value };
+            var items = value as System.Collections.IEnumerable;
+            if (items == null)
+                return null;
+            return items.Cast<object>()
+                .Select(i => i is IDictionary<string, object> ? ((IDictionary<string, object>)i).GetValueOrDefault<string>("id") : i as string)
+                .Where(i => i != null)
+                .ToArray();
+        }
+
+        #endregion
 
         /// <summary>
         /// Dictionary keys shared by the property accessors; changing a value changes the key used
@@ -315,6 +601,14 @@ namespace Calbetro.Platform.Web.Models
             public const string Group = "container";
             public const string Priority = "priority";
             public const string Title = "title";
+            public const string Parent = "parent";
+            public const string Subtask = "subtask";
+            public const string TaskPredecessors = "taskPredecessors";
+            public const string StartDate = "startDate";
+            public const string CompletionDate = "completionDate";
+            public const string ScheduledEndDate = "scheduledEndDate";
+            public const string NotEarlierDate = "notEarlierDate";
+            public const string RemainingWork = "remainingWork";
             /// <summary>
             /// Unlike the others this key is capitalized.
             /// </summary>

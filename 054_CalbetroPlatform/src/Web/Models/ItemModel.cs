@@ -29,13 +29,13 @@ namespace Calbetro.Platform.Web.Models
             // Fields keep the group's display order by index; a field is read-only only when its
             // flag is true, so a null flag means edit mode.
             Properties = group.displayPropertiesRef.OrderBy(p => p.index)
-                .Select(g => new FieldModel2(g.userPropertyRef, g.@readonly == true ? FieldModel2.ViewMode.Readonly : FieldModel2.ViewMode.Edit)).ToList();
+                .Select(g => new FieldModel2(g.userPropertyRef, g.@readonly == true ? FieldModel2.ViewMode.Readonly : FieldModel2.ViewMode.Editable)).ToList();
             Data = new Dictionary<string, object>();
             Accounts = new Dictionary<string, string>();
             // Every account is loaded once so account fields can be resolved from the dictionary
             // rather than one query per value.
             foreach (var instance in
-                Application.Instance.QueryManager.ListInstances(context, "dalnono.account.AccountQuery")) {
+                Application.Instance.QueryManager.ListInstances(context, "dalnono.account.AccountQuery", null)) {
                 // Add throws if the query returns the same id twice.
                 Accounts.Add(instance.GetValueOrDefault<string>("id"), instance.GetValueOrDefault<string>("name"));
             }

@@ -1555,7 +1555,8 @@ namespace Calbetro.Platform.Core
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                     graphics.DrawImage(image, new System.Drawing.Rectangle(0, 0, width, height), source, System.Drawing.GraphicsUnit.Pixel);
                 }
-                copy.Save(Path.Combine(WebConfiguration.UploadDir, id), System.Drawing.Imaging.ImageFormat.Png);
+                using (var file = File.Create(Path.Combine(WebConfiguration.UploadDir, id)))
+                    copy.Save(file, System.Drawing.Imaging.ImageFormat.Png);
             }
             return id;
         }
@@ -1565,7 +1566,8 @@ namespace Calbetro.Platform.Core
         /// </summary>
         public static void CreateImagePair(string uploadedImageId, out string thumbnailId, out string imageId)
         {
-            using (var image = new System.Drawing.Bitmap(AttachmentManager.GetUploadPath(uploadedImageId)))
+            using (var file = File.OpenRead(AttachmentManager.GetUploadPath(uploadedImageId)))
+            using (var image = new System.Drawing.Bitmap(file))
             {
                 thumbnailId = ConvertPic(image, ThumbnailSize, true);
                 imageId = ConvertPic(image, ImageSize, false);

@@ -194,6 +194,7 @@ namespace Calbetro.Platform.Core
             if (!String.IsNullOrEmpty(streamGuid))
             {
                 AttachStreamSimple(context, (QName)revisionId, Names.RevisionValue, streamGuid);
+                SetImageSize(context, attachment.ToQName(), streamGuid);
             }
 
             context.Model.ReplaceFactObject(qAttachment, Names.ActualRevision, revisionId);
@@ -210,6 +211,33 @@ namespace Calbetro.Platform.Core
             //UPDATE LastWriteTime
             Application.Instance.UserObjectManager.UpdateLastWriteTime(context, qSubject);
             return newAttachmentId ?? revisionId.ToClientString();
+        }
+
+        /// <summary>
+        /// The picture size of an attachment whose uploaded revision is an image (read by its thumbnails
+        /// and the form's attachment list); another file leaves it none.
+        /// </summary>
+        private static void SetImageSize(RequestContext context, QName attachment, string streamGuid)
+        {
+            context.Model.RemoveFactObjects(attachment, Names.ImageWidth);
+            context.Model.RemoveFactObjects(attachment, Names.ImageHeight);
+            using (var file = File.OpenRead(GetUploadPath(streamGuid)))
+            {
+                System.Drawing.Image image;
+                try
+                {
+                    image = System.Drawing.Image.FromStream(file);
+                }
+                catch (ArgumentException)
+                {
+                    return;
+                }
+                using (image)
+                {
+                    context.Model.ReplaceFactObject<int>(attachment, Names.ImageWidth, image.Width);
+                    context.Model.ReplaceFactObject<int>(attachment, Names.ImageHeight, image.Height);
+                }
+            }
         }
 
         public void EditAttachmentRevision(RequestContext context, string revisionId, IDictionary<string, object> revisionData)

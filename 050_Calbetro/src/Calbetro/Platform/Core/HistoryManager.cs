@@ -324,6 +324,7 @@ namespace Calbetro.Platform.Core
                     if (string.IsNullOrEmpty(historyRecord.recordContainer))
                         historyRecord.recordContainer = coreTransactionContext.After.GetSubjects(Names.ActivityStreamDiscussion, fact.Subject).SingleOrDefault().ToClientString();
 
+                    historyRecord.recordReceiverRefIds = ReadReceivers(coreTransactionContext.After, fact.Subject);
                     historyRecords.Add(new HistoryRecordAndChange(historyRecord, change));
 
                     if (!changedAssignees.ContainsKey(historyRecord.recordSubject))
@@ -358,6 +359,20 @@ namespace Calbetro.Platform.Core
                     var oldAssignees = null == assigneesChange ? null : assigneesChange.Item1;
                     var newAssignees = null == assigneesChange ? null : assigneesChange.Item2;
                     historySaver.AddTask(new SaveRecordTask(task, coreTransactionContext.Context.Statements, oldAssignees, newAssignees));
+                }
+            }
+
+            /// <summary>
+            /// The accounts whose activity streams a record of the subject goes to: those subscribed
+            /// to it and its assignees, as the transaction leaves them.
+            /// </summary>
+            private static string[] ReadReceivers(Logics.Model after, QName subject)
+            {
+                using (var axioms = after.CreateAxiomsContext())
+                {
+                    return Application.Instance.NotificationManager.GetSubscribers(axioms.Target, subject)
+                        .Union(axioms.Target.GetFacts(subject, Calbetro.Platform.Core.Names.UserTask.TaskAssignee))
+                        .Where(a => a != null).Select(a => a.ToClientString()).ToArray();
                 }
             }
 
@@ -636,7 +651,10 @@ namespace Calbetro.Platform.Core
 
                 using (var historyContext = Application.Instance.CreateSystemTransactionContext((ModelId)ConnectionManager.HistoryModelRawName, RequestContext.RequestOptions.NoTransactionHandler))
                 {
+                    var receivers = historyRecord.recordReceiverRefIds;
                     var historyRecordStatements = GetHistoryRecordStatements(historyContext, normEvent, ref historyRecord, ref oldAssignees, subjectChange);
+                    // A record merged into an earlier one goes to the new change's receivers.
+                    historyRecord.recordReceiverRefIds = receivers;
                     var removeRecord = historyRecordStatements == null;
                     if (removeRecord)
                     {

@@ -131,7 +131,7 @@ namespace Calbetro.Platform.Core.Operations
 
         public object ExportToDocument()
         {
-            return Application.Instance.UserObjectManager.ExportToDocument(context, id, config);
+            return Application.Instance.UserObjectManager.ExportToDocument(context, id, config).Data;
         }
 
         public object ListPrototypes()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
@@ -114,6 +115,57 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// </summary>
 		[EfRefProperty(false, false, "userProperty", "userProperty")]
 		public virtual UserProperty userPropertyRef { get; set; }
+
+		/// <summary>
+		/// Whether the page hides the property: its display mode is neither read-only nor editable
+		/// (as the SharePoint sync reads the same options). Setting it true clears the display
+		/// mode; setting it false on a hidden property shows it read-only.
+		/// </summary>
+		[NotMapped]
+		[JsonIgnore]
+		[ScriptIgnore]
+		public bool? invisible
+		{
+			get { return !IsDisplayMode(ExternalPageManager.Names.DisplayOptionReadOnly) && !IsDisplayMode(ExternalPageManager.Names.DisplayOptionEditable); }
+			set
+			{
+				if (value == true)
+					SetDisplayMode(null);
+				else if (invisible == true)
+					SetDisplayMode(ExternalPageManager.Names.DisplayOptionReadOnly);
+			}
+		}
+
+		/// <summary>
+		/// Whether the page shows the property without letting it be edited: any display mode but
+		/// editable. Setting it keeps a hidden property hidden unless it is made editable.
+		/// </summary>
+		[NotMapped]
+		[JsonIgnore]
+		[ScriptIgnore]
+		public bool? @readonly
+		{
+			get { return !IsDisplayMode(ExternalPageManager.Names.DisplayOptionEditable); }
+			set
+			{
+				if (value != true)
+					SetDisplayMode(ExternalPageManager.Names.DisplayOptionEditable);
+				else if (invisible != true)
+					SetDisplayMode(ExternalPageManager.Names.DisplayOptionReadOnly);
+			}
+		}
+
+		private bool IsDisplayMode(Calbetro.Logics.QName option)
+		{
+			var id = option.ToClientString();
+			return displayMode == id || (displayModeRef != null && displayModeRef.id == id);
+		}
+
+		private void SetDisplayMode(Calbetro.Logics.QName option)
+		{
+			displayMode = option == null ? null : option.ToClientString();
+			displayModeRef = option == null ? null : new ExternalPageDisplayOption { id = displayMode };
+		}
 
 		/// <summary>
 		/// [ExternalPageDisplayProperty] Represents back-reference collection 'externalPageGroupDisplayPropertiesBackRef' via 'display-properties' single value property

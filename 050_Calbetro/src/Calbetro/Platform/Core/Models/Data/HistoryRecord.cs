@@ -176,6 +176,13 @@ namespace Calbetro.Platform.Core.Models.Data
         
         [EfIdProperty(false, false, "ignoredByRef", "ignoredBy")]
         public virtual string[] ignoredByRefIds { get; set; }
+
+        /// <summary>
+        /// The accounts whose activity streams the record goes to (the subject's subscribers and
+        /// assignees), set by the history manager as it makes the record; not stored.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string[] recordReceiverRefIds { get; set; }
         
         public static HistoryRecord Create(RequestContext context, HistoryRecord obj)
         {

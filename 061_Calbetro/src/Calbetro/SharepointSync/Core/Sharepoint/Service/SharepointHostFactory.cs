@@ -28,6 +28,15 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
             return host;
         }
 
+        /// <summary>
+        /// The entry of the .svc activation (its Service name): Mono's ServiceHostFactory leaves it unimplemented, so the
+        /// service type is found by that name here and its host made as above.
+        /// </summary>
+        public override ServiceHostBase CreateServiceHost(string constructorString, Uri[] baseAddresses)
+        {
+            return CreateServiceHost(Type.GetType(constructorString, true), baseAddresses);
+        }
+
         private static void LogInfo(Uri[] baseAddresses)
         {
             ((LoggingService)Log.Instance).InfoFormatted("Request to create new service host, base addresses: ");
