@@ -8,6 +8,7 @@ using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data;
 using Calbetro.OutlookAddin.Core.Text;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
+using Calbetro.OutlookAddin.Core.Util;
 using Calbetro.OutlookAddin.Forms;
 using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
 using Calbetro.OutlookAddin.UI.Forms.Settings;
@@ -122,7 +123,7 @@ namespace Calbetro.OutlookAddin.Tests
             }
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
+        internal static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
         {
             foreach (Control child in parent.Controls)
             {
@@ -140,6 +141,10 @@ namespace Calbetro.OutlookAddin.Tests
         {
             public AddinHost(string version)
             {
+                // On a new registry the add-in stores a Windows-identity account when it finds none, whose user name
+                // Mono cannot read (null), and which the add-in then takes first: the tests use the accounts they store.
+                using (var accounts = WindowsRegistry.GetKey("AccountList"))
+                    WindowsRegistry.SetBoolValue(accounts, "UseSsoIfDefault", false);
                 Outlook = new ApplicationClass("anna@example.com", version);
                 Module = new AddinModule();
                 Module.OnConnection(Outlook);

@@ -110,7 +110,7 @@ namespace Calbetro.OutlookAddin.Tests
         }
 
         /// <summary>The editor a field shows.</summary>
-        private static BaseEdit Editor(IFormField field)
+        internal static BaseEdit Editor(IFormField field)
         {
             return AllControls(field.Control.Control).OfType<BaseEdit>().First();
         }

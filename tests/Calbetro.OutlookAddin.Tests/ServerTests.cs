@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,14 +11,19 @@ using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data;
 using Calbetro.OutlookAddin.Core.Text;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
+using Calbetro.OutlookAddin.Core.Text.OutlookAddin.Resources.UserObjectForm;
+using Calbetro.OutlookAddin.Forms;
+using Calbetro.OutlookAddin.UI.Controls.SelectContainer;
 using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
 using Calbetro.OutlookAddin.UI.Forms.Settings;
+using Calbetro.OutlookAddin.UI.Forms.UserObject;
 using Calbetro.OutlookAddin.UI.Framework;
 using Calbetro.OutlookAddin.UI.Messages;
 using Microsoft.Office.Interop.Outlook;
 using Xunit;
 using Application = System.Windows.Forms.Application;
 using ExplorerMenu = Calbetro.OutlookAddin.Core.Text.OutlookAddin.ExplorerMenu;
+using NewResources = Calbetro.OutlookAddin.Core.Text.Dalnono.Ui.Js.Toolbar.Common.New.NewResources;
 
 // The add-in's accounts live in the (Mono) registry that every test of this assembly reads.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -164,6 +170,99 @@ namespace Calbetro.OutlookAddin.Tests
                         Pump(() => errors.Count > 0);
                         Assert.Contains("OperationRequiresLicenseException", errors[0]);
                     }
+                }
+            }
+            finally
+            {
+                timer.Dispose();
+                new UserSettingsManager().RemoveAccount("admin");
+            }
+        }
+
+        [Fact]
+        public void New_item_opens_the_container_picker_and_the_item_dialog_whose_save_the_server_refuses_unlicensed()
+        {
+            new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", PlatformServer.Password, false));
+            var errors = new System.Collections.Generic.List<string>();
+            var timer = AnswerMessageBoxes(errors);
+            try
+            {
+                using (var host = new AddinTests.AddinHost("14.0.0.4760"))
+                {
+                    var root = host.Outlook.Session.DefaultStore.GetRootFolder().Folders[TextResources.Dalnono];
+                    Func<MAPIFolder, System.Collections.Generic.IEnumerable<MAPIFolder>> all = null;
+                    all = f => new[] { f }.Concat(f.Folders.Cast<MAPIFolder>().SelectMany(c => all(c)));
+                    Pump(() => all(root).Any(f => f.Name == "Sample tasks"));
+                    host.Outlook.ActiveExplorer().CurrentFolder = all(root).First(f => f.Name.EndsWith(ExplorerPredefinedResources.FolderMyListsName));
+                    var newItem = host.Button(NewResources.TipTitle);
+                    Pump(() => host.Module.GetRibbonEnabled(newItem));
+                    timer.Start();
+
+                    // New item opens the picker of the server's containers where the user may create items.
+                    host.Module.OnRibbonAction(newItem);
+                    SelectContainerControl picker = null;
+                    Pump(() => (picker = Calbetro.OutlookAddin.Core.Util.IoC.Get<IWindowManager>().GetPopup<SelectContainerControl>("newObjectPopup")).Parent.Visible
+                        && picker.SelectedContainer != null);
+                    picker.Filter("Sample tasks");
+                    Assert.Equal("Sample tasks", picker.SelectedContainer.Name);
+                    picker.Controller.SelectAndClose(picker.SelectedContainer);
+
+                    // The item dialog opens on a new task of that list; its Save and close goes to Task.Create.
+                    UserObjectForm dialog = null;
+                    Pump(() => (dialog = Application.OpenForms.OfType<UserObjectForm>().FirstOrDefault()) != null && dialog.UserObjectControl.Form != null && dialog.Controller.IsNew);
+                    Pump(() => dialog.Text != UserObjectResources.LoadingText);
+                    DialogTests.Editor(dialog.UserObjectControl.Form.FindField("title")).EditValue = "Write the report";
+                    errors.Clear();
+                    AddinTests.Controls(dialog).OfType<ToolStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).First(i => i.Text == SaveAndCloseBarItemResources.Caption).PerformClick();
+                    Pump(() => errors.Count > 0);
+                    Assert.Contains("OperationRequiresLicenseException", errors[0]);
+                    Assert.True(dialog.Controller.IsNew);
+                }
+            }
+            finally
+            {
+                timer.Dispose();
+                new UserSettingsManager().RemoveAccount("admin");
+            }
+        }
+
+        [Fact]
+        public void A_mail_dropped_on_the_panel_opens_the_item_dialog_on_a_new_task_titled_with_its_subject()
+        {
+            new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", PlatformServer.Password, false));
+            var errors = new System.Collections.Generic.List<string>();
+            var timer = AnswerMessageBoxes(errors);
+            try
+            {
+                using (var host = new AddinTests.AddinHost("14.0.0.4760"))
+                {
+                    // The folder tree has loaded the account's lists (Setup is off until then).
+                    Pump(() => host.Module.GetRibbonEnabled(host.Button(ExplorerMenu.GroupSetupCaptionResources.ButtonSetupCaption)));
+
+                    // The drop panel shows in Outlook's own folders while the add-in has an account.
+                    var inbox = host.Outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox);
+                    var mail = (MailItem)inbox.Items.Add();
+                    mail.Subject = "Quarterly report";
+                    mail.Body = "The figures are attached.";
+                    mail.Save();
+                    host.Outlook.ActiveExplorer().CurrentFolder = inbox;
+                    var panel = Application.OpenForms.OfType<DropToCreateForm>().Single();
+                    Assert.True(panel.Visible);
+                    host.Outlook.ActiveExplorer().AddToSelection(mail);
+                    timer.Start();
+
+                    // Dragging the selected mail over the panel and dropping it there (as Windows Forms raises them).
+                    var drag = new DragEventArgs(new DataObject(), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+                    typeof(Control).GetMethod("OnDragOver", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { drag });
+                    Assert.Equal(DragDropEffects.All, drag.Effect);
+                    typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { drag });
+
+                    // The item dialog opens on a new task of the user's personal list, titled with the mail's subject.
+                    UserObjectForm dialog = null;
+                    Pump(() => (dialog = Application.OpenForms.OfType<UserObjectForm>().FirstOrDefault()) != null && dialog.UserObjectControl.Form != null);
+                    Assert.Equal("Quarterly report", dialog.UserObjectControl.Form.Title);
+                    Assert.True(dialog.Controller.IsNew);
+                    Assert.Empty(errors);
                 }
             }
             finally

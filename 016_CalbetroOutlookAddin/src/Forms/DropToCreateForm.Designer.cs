@@ -2,7 +2,6 @@ namespace Calbetro.OutlookAddin.Forms
 {
     using System.IO;
     using System.Linq;
-    using System.Runtime.InteropServices;
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
