@@ -383,7 +383,7 @@ namespace Calbetro.Platform.Web.Tests
 
             var info = PostText(session, "Task/GetShortInfo", "{\"taskId\":\"" + task + "\"}");
             Assert.Contains("<h3>Plan the launch</h3>", info);
-            Assert.Contains("NOTSURE", info);
+            Assert.Contains("<dt>Status</dt>", info);
         }
 
         [Fact]
@@ -396,7 +396,10 @@ namespace Calbetro.Platform.Web.Tests
 
             var form = PostText(session, "ExternalPage/UserObjectView", "{\"groupId\":\"" + group + "\"}");
             Assert.StartsWith("<div class='dalnono-form'", form.Trim());
-            Assert.Contains("NOTSURE", form);
+            // A new record's form posts to CreateObject with its group; the group's field gets its editor and label.
+            Assert.Contains("url: '/ExternalPage/CreateObject?groupId=" + group + "'", form);
+            Assert.Contains("\"name\": \"___dynamicField___description\"", form);
+            Assert.Contains("<label for=\"___dynamicField___description\">", form);
         }
     }
 }

@@ -247,15 +247,14 @@ namespace Calbetro.Platform.Web.Models
 
         public EnumModel[] LoadStatuses()
         {
-            // "NotStarted" becomes "dalnono.taskStatus.notstarted". ToLower only lowers letters and
-            // inserts no separator.
+            // "NotStarted" becomes "dalnono.taskStatus.notStarted", the id that a task's taskStatus holds.
             var statuses = new[] { "NotStarted", "InProgress", "Completed" };
             return
                 statuses.Select(
                     x =>
                     new EnumModel
                         {
-                            Id = "dalnono.taskStatus." + x.ToLower(),
+                            Id = "dalnono.taskStatus." + char.ToLower(x[0]) + x.Substring(1),
                             Name = LocalizationManager.ResourceManager.GetString("Calbetro_Platform_Web_Text_Dalnono_Platform_Property_Status_" + x, LocalizationManager.Culture)
                         }).ToArray();
         }
