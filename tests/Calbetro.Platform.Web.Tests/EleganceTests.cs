@@ -7,11 +7,17 @@ using Xunit;
 
 namespace Calbetro.Platform.Web.Tests
 {
+    // A server of their own: their tasks, time records and attachments would change what the site's other tests list.
+    [Xunit.CollectionDefinition("Elegance")]
+    public class EleganceCollection : Xunit.ICollectionFixture<SiteServer>
+    {
+    }
+
     /// <summary>
     /// The site's "Elegance" controllers (the newer client's API), called as that client calls them
     /// (a JSON POST or a GET with the session cookie), sharing one server run.
     /// </summary>
-    [Collection("Site")]
+    [Collection("Elegance")]
     public class EleganceTests
     {
         private readonly SiteServer server;
