@@ -193,7 +193,7 @@ namespace Calbetro.Tracker.Core.Activities
             return new Task(
                 () =>
                     {
-                        this.ProcessRequest(activity, activity.Id)
+                        this.ProcessRequest(activity, objectId)
                             .ContinueWith(
                                 task =>
                                     {
