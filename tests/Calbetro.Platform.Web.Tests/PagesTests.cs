@@ -155,5 +155,56 @@ namespace Calbetro.Platform.Web.Tests
             var answer = Post("WorkflowView/GetPng", "{\"id\":\"taskContainer.1\",\"name\":\"wf.png\"}");
             Assert.False((bool)answer["success"]);
         }
+
+        [Fact]
+        public void TheDocsPageRenders()
+        {
+            var page = Send(HttpMethod.Get, "Docs/Index");
+            Assert.Equal(System.Net.HttpStatusCode.OK, page.StatusCode);
+            Assert.Contains("<title>Docs</title>", page.Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
+        public void TheMobileLoginPageLogsInAndAWrongPasswordIsSentBack()
+        {
+            using (var client = server.Client())
+            {
+                var page = client.GetAsync("Mobile/Login?url=%2FMobile%2FIndex").Result;
+                var html = page.Content.ReadAsStringAsync().Result;
+                Assert.Equal(System.Net.HttpStatusCode.OK, page.StatusCode);
+                Assert.Contains("action=\"/Mobile/Login\"", html);
+                Assert.Matches("<input[^>]*name=\"url\"[^>]*value=\"/Mobile/Index\"", html);
+                Assert.Contains(page.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith("KeySessionId="));
+
+                // The password field holds what the page's script encrypts; a text that is no encrypted block is taken as it is.
+                System.Func<string, HttpResponseMessage> post = password => client.PostAsync("Mobile/Login", new FormUrlEncodedContent(new[]
+                {
+                    new System.Collections.Generic.KeyValuePair<string, string>("username", "admin"),
+                    new System.Collections.Generic.KeyValuePair<string, string>("encryptedPassword", password),
+                    new System.Collections.Generic.KeyValuePair<string, string>("url", "/Mobile/Index")
+                })).Result;
+                var loggedIn = post(SiteServer.AdminPassword);
+                Assert.Equal(System.Net.HttpStatusCode.Found, loggedIn.StatusCode);
+                Assert.Equal("/Mobile/Index", loggedIn.Headers.Location.OriginalString);
+                Assert.Contains(loggedIn.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith("SessionId="));
+
+                var wrong = post("wrong");
+                Assert.Equal("/Mobile/Login?failed=true&url=%2fMobile%2fIndex", wrong.Headers.Location.OriginalString);
+                Assert.DoesNotContain(wrong.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith("SessionId="));
+            }
+        }
+
+        [Fact]
+        public void TheMobileIndexRendersInItsLayoutForALoggedInUser()
+        {
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, "Mobile/Index");
+                request.Headers.Add("Cookie", "SessionId=" + Login());
+                request.Headers.TryAddWithoutValidation("User-Agent", "Mozilla/5.0 (iPhone; CPU iPhone OS 12_0 like Mac OS X)");
+                var html = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+                Assert.Matches("(?s)<head>.*<title>.*</title>.*</head>\\s*<body>.*id=\"getiPhone\".*</body>", html);
+            }
+        }
     }
 }
