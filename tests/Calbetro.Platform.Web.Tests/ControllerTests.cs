@@ -375,15 +375,74 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
-        public void ATasksShortInfoShowsItsTitleAndStatus()
+        public void ATasksShortInfoShowsItsTitleStatusAndPriority()
         {
             var session = Login();
-            var query = JArray.Parse(PostText(session, "router.asmx", "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority > 1\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]"));
-            var task = (string)query[0]["result"]["data"]["items"].Single(i => (string)i["title"] == "Plan the launch")["id"];
+            var task = (string)Post(session, "Task/Create", "{\"obj\":{\"title\":\"Summarised\",\"assignee\":\"dalnono.account.admin\",\"priority\":\"dalnono.taskPriority.high\"}}")["result"];
 
             var info = PostText(session, "Task/GetShortInfo", "{\"taskId\":\"" + task + "\"}");
-            Assert.Contains("<h3>Plan the launch</h3>", info);
-            Assert.Contains("<dt>Status</dt>", info);
+            Assert.Contains("<h3>Summarised</h3>", info);
+            // The names come from the site's texts (055), whose values here are their keys' property names.
+            Assert.Contains("<dt>Status</dt><dd>NotStarted</dd>", info);
+            Assert.Contains("<dt>Priority</dt><dd>High</dd>", info);
+        }
+
+        [Fact]
+        public void TheEmailServerSettingsAreSavedAndReadBack()
+        {
+            var session = Login();
+            var saved = Post(session, "EmailServerSettings/EditSettings", "{\"model\":{\"enabled\":true,\"channelType\":\"dalnono.notification.SmtpChannel\"," +
+                "\"server\":\"127.0.0.1\",\"port\":2525,\"from\":\"platform@example.com\",\"replyServerEnabled\":false}}");
+            Assert.True((bool)saved["success"], saved.ToString());
+            var id = (string)saved["result"];
+            try
+            {
+                var settings = Post(session, "EmailServerSettings/GetSettings")["result"];
+                Assert.Equal(id, (string)settings["id"]);
+                Assert.Equal("127.0.0.1", (string)settings["server"]);
+                Assert.Equal("platform@example.com", (string)settings["from"]);
+            }
+            finally
+            {
+                // Disabling deletes the channel again, so the site's other tests send no letters.
+                Post(session, "EmailServerSettings/EditSettings", "{\"model\":{\"id\":\"" + id + "\",\"enabled\":false}}");
+            }
+            Assert.False((bool)Post(session, "EmailServerSettings/GetSettings")["result"]["enabled"]);
+        }
+
+        [Fact]
+        public void TheEmailServerTabSendsATestLetterWithUnsavedSettings()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var letter = System.Threading.Tasks.Task.Run(() =>
+            {
+                // A one-letter SMTP server: every command is accepted, the letter's lines are kept.
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var reader = new System.IO.StreamReader(client.GetStream(), Encoding.ASCII);
+                    var writer = new System.IO.StreamWriter(client.GetStream(), Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
+                    writer.WriteLine("220 localhost");
+                    var text = new StringBuilder();
+                    for (string line; (line = reader.ReadLine()) != null && !line.StartsWith("QUIT");)
+                        if (line == "DATA") { writer.WriteLine("354 go on"); while ((line = reader.ReadLine()) != ".") text.AppendLine(line); writer.WriteLine("250 queued"); }
+                        else writer.WriteLine("250 ok");
+                    writer.WriteLine("221 bye");
+                    return text.ToString();
+                }
+            });
+            try
+            {
+                var result = Post(Login(), "EmailServerSettings/TestOutgoingServerSettings", "{\"to\":\"tester@example.com\",\"model\":{\"enabled\":true," +
+                    "\"channelType\":\"dalnono.notification.SmtpChannel\",\"server\":\"127.0.0.1\",\"port\":" + ((System.Net.IPEndPoint)listener.LocalEndpoint).Port + ",\"from\":\"platform@example.com\"}}");
+                Assert.True((bool)result["success"], result.ToString());
+                Assert.True(letter.Wait(30000));
+                Assert.Contains("tester@example.com", letter.Result);
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         [Fact]

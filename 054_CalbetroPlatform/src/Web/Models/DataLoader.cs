@@ -9,7 +9,7 @@ namespace Calbetro.Platform.Web.Models
     using Calbetro.Platform.Core;
     using Calbetro.Platform.Core.Models.Data;
     using Calbetro.Platform.Web.Models.ExternalPages;
-    using Calbetro.Texts.Text;
+    using Calbetro.Platform.Web.Text;
 
     /// <summary>
     /// Data access bound to one RequestContext; disposing the loader disposes that context.

@@ -4,13 +4,14 @@ namespace Calbetro.Platform.Web.Views.Shared
     using System.Web.Mvc.Html;
 
     // The plainest form of a task's short info (Task/GetShortInfo), which the first commit does not hold:
-    // the task's title and its status, assignee, creator, due date and percent complete.
+    // the task's title and its status, priority, assignee, creator, due date and percent complete.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Shared/TaskShortInfo.cshtml")]
     public class TaskShortInfo : System.Web.Mvc.WebViewPage<Calbetro.Platform.Web.Models.DefaultUserObjectModel>
     {
         public override void Execute()
         {
             var status = Model.StatusOptions.FirstOrDefault(s => s.Value == Model.taskStatus);
+            var priority = Model.PriorityOptions.FirstOrDefault(p => p.Value == Model.priority);
             var assignee = Model.Accounts.FirstOrDefault(a => a.Id == Model.assignee);
             WriteLiteral("<div class=\"task-short-info\" id=\"");
             Write(Model.id);
@@ -20,6 +21,10 @@ namespace Calbetro.Platform.Web.Views.Shared
             Write(Html.DisplayNameFor(model => model.taskStatus));
             WriteLiteral("</dt><dd>");
             Write(status != null ? status.Text : Model.taskStatus);
+            WriteLiteral("</dd>\r\n        <dt>");
+            Write(Html.DisplayNameFor(model => model.priority));
+            WriteLiteral("</dt><dd>");
+            Write(priority != null ? priority.Text : Model.priority);
             WriteLiteral("</dd>\r\n        <dt>");
             Write(Html.DisplayNameFor(model => model.assignee));
             WriteLiteral("</dt><dd>");
