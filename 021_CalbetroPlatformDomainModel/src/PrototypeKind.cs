@@ -17,7 +17,8 @@ namespace Calbetro.Platform.DomainModel
         // Abstract object tracker with tasks.
         TrackerObject,
         LibraryTemplate,
-        Entity = Object,
+        // The core's name for the kind of a tracker's item prototype (FormLayoutManager: neither a task's nor a library's).
+        Entity = TrackerObject,
         UserTask = Task,
         // The kinds of a container as the Web API names them (028's ItemHelper.GetContainerKind).
         None = Undefind,

@@ -342,7 +342,8 @@ namespace Calbetro.Platform.WebService
     }
 
     /// <summary>
-    /// One entry of the current account's favourites (Account.GetFavorites): the item's id and name.
+    /// One entry of the current account's favourites (Account.GetFavorites): the item's id, name and type, and
+    /// its container with the container's name.
     /// </summary>
     [DataContract(Namespace = "http://calbetro.com/webService")]
     public class AccountFavoriteItemOut
@@ -354,6 +355,18 @@ namespace Calbetro.Platform.WebService
         [DataMember(Name = "id")]
         [WsdlDataMemberDocumentation("")]
         public string id;
+
+        [DataMember(Name = "type")]
+        [WsdlDataMemberDocumentation("")]
+        public string type;
+
+        [DataMember(Name = "container")]
+        [WsdlDataMemberDocumentation("")]
+        public string container;
+
+        [DataMember(Name = "containerName")]
+        [WsdlDataMemberDocumentation("")]
+        public string containerName;
     }
 
     /// <summary>

@@ -227,7 +227,7 @@ namespace Calbetro.OutlookAddin.Tests
         }
 
         [Fact]
-        public void A_mail_dropped_on_the_panel_opens_the_item_dialog_on_a_new_task_titled_with_its_subject()
+        public void A_mail_dropped_on_the_panel_opens_the_item_dialog_on_a_new_task_with_its_subject_and_attachments_whose_save_the_server_refuses_unlicensed()
         {
             new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", PlatformServer.Password, false));
             var errors = new System.Collections.Generic.List<string>();
@@ -244,6 +244,9 @@ namespace Calbetro.OutlookAddin.Tests
                     var mail = (MailItem)inbox.Items.Add();
                     mail.Subject = "Quarterly report";
                     mail.Body = "The figures are attached.";
+                    var file = Path.Combine(Path.GetTempPath(), "figures-" + Guid.NewGuid().ToString("N") + ".txt");
+                    File.WriteAllText(file, "1,2,3");
+                    mail.Attachments.Add(file);
                     mail.Save();
                     host.Outlook.ActiveExplorer().CurrentFolder = inbox;
                     var panel = Application.OpenForms.OfType<DropToCreateForm>().Single();
@@ -262,7 +265,15 @@ namespace Calbetro.OutlookAddin.Tests
                     Pump(() => (dialog = Application.OpenForms.OfType<UserObjectForm>().FirstOrDefault()) != null && dialog.UserObjectControl.Form != null);
                     Assert.Equal("Quarterly report", dialog.UserObjectControl.Form.Title);
                     Assert.True(dialog.Controller.IsNew);
+
+                    // The task form's attachments element takes the mail's attachment (uploaded to the server); Save and close goes to Task.Create.
+                    Pump(() => dialog.UserObjectControl.Form.AttachmentsField != null && dialog.UserObjectControl.Form.AttachmentsField.Controller.FileIdList.Any());
+                    // (Its name keeps the last folder under Mono: the controller splits the path at backslashes only.)
+                    Assert.EndsWith(Path.GetFileName(file), dialog.UserObjectControl.Form.AttachmentsField.Controller.FileIdList.Single().FileName);
                     Assert.Empty(errors);
+                    AddinTests.Controls(dialog).OfType<ToolStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).First(i => i.Text == SaveAndCloseBarItemResources.Caption).PerformClick();
+                    Pump(() => errors.Count > 0);
+                    Assert.Contains("OperationRequiresLicenseException", errors[0]);
                 }
             }
             finally

@@ -9,7 +9,7 @@ namespace Calbetro.Platform.Core.Tests
 {
     /// <summary>
     /// Jobs: data and reports (queries in the expression language, datasets), full-text search and import,
-    /// over the sample data's tasks ("Plan the launch", priority 2; "Write the announcement", priority 1).
+    /// over the sample data's tasks ("Plan the launch", priority high; "Write the announcement", priority medium).
     /// </summary>
     public class DataReportsTests : IClassFixture<DataReportsTests.Core>
     {
@@ -55,7 +55,7 @@ namespace Calbetro.Platform.Core.Tests
         [Fact]
         public void ADatasetOverTasksReturnsThoseItsExpressionSelects()
         {
-            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent tasks\",\"Expression\":\"$priority > 1\"}");
+            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent tasks\",\"Expression\":\"$priority == ID(\\\"dalnono.taskPriority.high\\\")\"}");
 
             var data = (IDictionary<string, object>)Call("Core", "DataSet", "GetData", new Dictionary<string, object> { { "id", id } });
             Assert.Equal(new[] { "Plan the launch" }, Titles(data["items"]));
@@ -71,7 +71,7 @@ namespace Calbetro.Platform.Core.Tests
         public void ADatasetOverASourceContainerReturnsTheTasksOfThatContainer()
         {
             // The core writes the container constraint itself ("$container == ID(...)", within AND(...) with the filter).
-            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Sample list\",\"Expression\":\"$priority > 0\",\"SourceContainers\":[\"taskContainer.1\"]}");
+            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Sample list\",\"Expression\":\"CONTAINS(LIST(ID(\\\"dalnono.taskPriority.high\\\"), ID(\\\"dalnono.taskPriority.medium\\\")), $priority)\",\"SourceContainers\":[\"taskContainer.1\"]}");
 
             var titles = Titles(((IDictionary<string, object>)Call("Core", "DataSet", "GetData", new Dictionary<string, object> { { "id", id } }))["items"]);
             Assert.Contains("Plan the launch", titles);
@@ -83,21 +83,21 @@ namespace Calbetro.Platform.Core.Tests
         [Fact]
         public void ADatasetReadAsArraysGivesItsColumnsAndOneRowOfValuesPerItem()
         {
-            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent rows\",\"Expression\":\"$priority > 1\"," +
+            var id = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent rows\",\"Expression\":\"$priority == ID(\\\"dalnono.taskPriority.high\\\")\"," +
                 "\"Columns\":[{\"DatasourceId\":\"title\"},{\"DatasourceId\":\"priority\"}]}");
 
             var data = (IDictionary<string, object>)Call("Core", "DataSet", "GetDataArray", new Dictionary<string, object> { { "id", id } });
             Assert.Equal(new[] { "title", "priority" }, ((IEnumerable<object>)data["columns"]).Cast<IDictionary<string, object>>().Select(c => (string)c["id"]));
             var row = ((IEnumerable<object>)((IEnumerable<object>)data["items"]).Single()).ToArray();
             Assert.Equal("Plan the launch", row[0]);
-            Assert.Equal(2m, System.Convert.ToDecimal(row[1]));
+            Assert.Equal("dalnono.taskPriority.high", row[1]);
             Assert.Equal("Urgent rows", ((IDictionary<string, object>)data["config"])["name"]);
         }
 
         [Fact]
         public void ADashboardWithAWidgetIsSavedAndReadAndAReportOverADatasetRuns()
         {
-            var dataset = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent\",\"Expression\":\"$priority > 1\"}");
+            var dataset = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Urgent\",\"Expression\":\"$priority == ID(\\\"dalnono.taskPriority.high\\\")\"}");
             var view = new Dictionary<string, object> { { "sourceDataset", dataset } };
             SystemCall("Core", "Dashboard", "Create", "board", new Dictionary<string, object>
             {

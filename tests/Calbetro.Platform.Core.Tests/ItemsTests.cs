@@ -96,10 +96,10 @@ namespace Calbetro.Platform.Core.Tests
             Assert.Equal("dalnono.form.taskForm", (string)form["formId"]);
             var title = form["data"].Single(field => (string)field["id"] == "title");
             Assert.Equal(new object[] { "String", "Editable", "Plan the form" }, new object[] { (string)title["type"], (string)title["accessType"], (string)title["values"][0] });
-            // Its layout: the form's root panel, with a field for the title.
+            // Its layout: the form's root panel, with a field for the title, and the attachments element.
             var layout = (string)SystemCall("Core", "Form", "GetFormLayout", (string)form["formId"]);
             var fields = Newtonsoft.Json.Linq.JObject.Parse(layout)["root"]["children"].Select(c => (string)c["type"] + " " + (string)c["field"]["datasource"]["id"]);
-            Assert.Equal(new[] { "SingleLineText title", "MultiLineText description", "DateTime dueDate", "DateTime startDate" }, fields);
+            Assert.Equal(new[] { "SingleLineText title", "MultiLineText description", "DateTime dueDate", "DateTime startDate", "Attachments dalnono.ui.AttachmentsDataSet" }, fields);
         }
 
         [Fact]

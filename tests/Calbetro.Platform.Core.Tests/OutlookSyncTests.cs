@@ -42,7 +42,7 @@ namespace Calbetro.Platform.Core.Tests
                 new Dictionary<string, object>
                 {
                     { "id", outlookId }, { "new", true }, { "dalnono.outlook.type", TaskType }, { "title", "Call Bob" },
-                    { "container", list }, { "taskStatus", "dalnono.taskStatus.notStarted" }, { "priority", 1 },
+                    { "container", list }, { "taskStatus", "dalnono.taskStatus.notStarted" }, { "priority", "dalnono.taskPriority.medium" },
                     { "dalnono.outlook.taskRoot", outlookId }, { "dalnono.outlook.taskTree", new object[] { outlookId } }
                 }
             }));

@@ -355,7 +355,7 @@ namespace Calbetro.Platform.Web.Tests
         public void TheTaskFormRendersASampleTask()
         {
             var session = Login();
-            var query = JArray.Parse(PostText(session, "router.asmx", "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority > 1\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]"));
+            var query = JArray.Parse(PostText(session, "router.asmx", "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority == ID('dalnono.taskPriority.high')\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]"));
             var task = (string)query[0]["result"]["data"]["items"].Single(i => (string)i["title"] == "Plan the launch")["id"];
 
             var form = PostText(session, "Task/GetForm", "{\"taskId\":\"" + task + "\"}");

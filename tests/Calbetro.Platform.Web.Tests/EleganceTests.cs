@@ -135,7 +135,30 @@ namespace Calbetro.Platform.Web.Tests
             var data = Get(session, "EleganceDataset/Index?dsId=" + (string)list["id"])["result"];
             Assert.Equal("Urgent sample tasks", (string)data["name"]);
             Assert.Equal(new[] { "title", "priority" }, data["columns"].Select(c => (string)c["id"]));
-            Assert.Equal(new[] { "Plan the launch", "2" }, data["rows"].Single()["values"].Select(v => (string)v));
+            Assert.Equal(new[] { "Plan the launch", "dalnono.taskPriority.high" }, data["rows"].Single()["values"].Select(v => (string)v));
+        }
+
+        [Fact]
+        public void ADataSetsConfigGivesItsColumns()
+        {
+            var config = Get(Login(), "EleganceDataset/GetConfig?id=dataset.1");
+            Assert.True((bool)config["success"], config.ToString());
+            Assert.Equal("Urgent sample tasks", (string)config["result"]["name"]);
+            Assert.Equal(new[] { "title", "priority" }, config["result"]["columns"].Select(c => (string)c["id"]));
+        }
+
+        [Fact]
+        public void AFavouriteDataSetIsAmongTheFavouritesUntilItIsUnfavourited()
+        {
+            var session = Login();
+            Assert.True((bool)Post(session, "EleganceNavigation/Favorite", "{\"id\":\"dataset.1\",\"favorite\":true}")["success"]);
+            var favorite = Get(session, "EleganceNavigation/GetFavorites")["result"]["items"].Single();
+            Assert.Equal("dataset.1", (string)favorite["id"]);
+            Assert.Equal("Urgent sample tasks", (string)favorite["title"]);
+            Assert.True((bool)Get(session, "EleganceNavigation/GetLists?id=taskContainer.1")["result"]["items"].Single(l => (string)l["id"] == "dataset.1")["favorited"]);
+
+            Assert.True((bool)Post(session, "EleganceNavigation/Favorite", "{\"id\":\"dataset.1\",\"favorite\":false}")["success"]);
+            Assert.Empty(Get(session, "EleganceNavigation/GetFavorites")["result"]["items"]);
         }
 
         [Fact]

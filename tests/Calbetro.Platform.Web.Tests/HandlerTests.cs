@@ -144,7 +144,7 @@ namespace Calbetro.Platform.Web.Tests
         public void APrototypeIsExported()
         {
             var text = Send(HttpMethod.Get, "Api/ExportPrototype?id=dalnono.defaultUserTaskPrototype", Login()).Content.ReadAsStringAsync().Result;
-            Assert.Matches(@":defaultUserTaskPrototype [^.]*\ba :Prototype\.", text);
+            Assert.Matches(@":defaultUserTaskPrototype [^.]*\ba :Prototype[;.]", text);
         }
 
         [Fact]

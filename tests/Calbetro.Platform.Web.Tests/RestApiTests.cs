@@ -121,7 +121,7 @@ namespace Calbetro.Platform.Web.Tests
             Assert.Equal(new[] { "title", "priority" }, ((JArray)data["Properties"]).Select(p => (string)p["Id"]));
             var item = ((JArray)data["Items"]).Single();
             Assert.Equal("Plan the launch", (string)item["title"][0]);
-            Assert.Equal(2m, (decimal)item["priority"][0]);
+            Assert.Equal("dalnono.taskPriority.high", (string)item["priority"][0]);
         }
 
         [Fact]
@@ -138,7 +138,7 @@ namespace Calbetro.Platform.Web.Tests
                 var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(content.ReadAsStreamAsync().Result).GetSheetAt(0);
                 Assert.Equal(1, sheet.LastRowNum);
                 Assert.Equal("Plan the launch", sheet.GetRow(1).GetCell(0).StringCellValue);
-                Assert.Equal(2.0, sheet.GetRow(1).GetCell(1).NumericCellValue);
+                Assert.Equal("dalnono.taskPriority.high", sheet.GetRow(1).GetCell(1).StringCellValue);
             }
         }
 

@@ -98,7 +98,7 @@ namespace Calbetro.Platform.Web.Tests
         [Fact]
         public void SampleDataIsReturnedByADatasetQuery()
         {
-            const string query = "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority > 1\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]";
+            const string query = "[{\"action\":\"DataSet\",\"method\":\"ExecuteQuery\",\"data\":[\"{\\\"Name\\\":\\\"Urgent\\\",\\\"Expression\\\":\\\"$priority == ID('dalnono.taskPriority.high')\\\"}\",{}],\"type\":\"rpc\",\"tid\":1}]";
             using (var client = server.Client())
             {
                 var request = new HttpRequestMessage(HttpMethod.Post, "router.asmx") { Content = new StringContent(query, Encoding.UTF8, "application/json") };

@@ -136,5 +136,41 @@ namespace Calbetro.Platform.Web.Tests
             Assert.False((bool)otherKind["success"]);
             Assert.EndsWith("WrongImportApplicationTypeException", (string)otherKind["type"]);
         }
+
+        private JToken ImportAsNewApp(string session, byte[] archive, string name)
+        {
+            var imported = Post(session, "Transfer/Import", "{\"configuration\":{\"FileId\":\"" + Upload(session, archive) + "\",\"WorkspaceId\":\"workspace.1\"," +
+                "\"Settings\":{\"ImportProperties\":true,\"ImportForm\":true,\"ImportWorkflow\":true,\"ImportSecurity\":true,\"ImportEmailNotifications\":true}," +
+                "\"AppConfig\":{\"AppName\":\"" + name + "\",\"PrototypeName\":\"" + name + "\"}}}");
+            Assert.True((bool)imported["success"], imported.ToString());
+            return imported["result"];
+        }
+
+        [Fact]
+        public void AnExportedAppIsImportedAsANewApp()
+        {
+            var session = Login();
+            foreach (var kind in new[] { "TrackerObject", "LibraryTemplate" })
+            {
+                byte[] archive;
+                using (var zip = new Ionic.Zip.ZipFile())
+                using (var stream = new System.IO.MemoryStream())
+                {
+                    zip.AddEntry("Users.json", "[]");
+                    zip.AddEntry("Properties.json", "[]");
+                    zip.AddEntry("ExportConfig.json", "{\"PrototypeType\":\"" + kind + "\"}");
+                    zip.AddEntry("Form.json", "{\"Root\":{\"type\":\"Panel\",\"layout\":{}},\"Datasources\":{}}");
+                    zip.Save(stream);
+                    archive = stream.ToArray();
+                }
+                // A new tracker's item prototype gets the default workflow; the export names the app's kind.
+                var app = ImportAsNewApp(session, archive, "Sent " + kind);
+                var exported = Send(HttpMethod.Post, "Transfer/Export", session, new StringContent("{\"id\":\"" + app["container"] + "\"}", Encoding.UTF8, "application/json"));
+                Assert.EndsWith(".ctaz", exported.Content.Headers.ContentDisposition.FileName);
+                var again = ImportAsNewApp(session, exported.Content.ReadAsByteArrayAsync().Result, "Received " + kind);
+                Assert.Equal((string)app["prototypeType"], (string)again["prototypeType"]);
+                Assert.NotEqual((string)app["container"], (string)again["container"]);
+            }
+        }
     }
 }

@@ -86,7 +86,7 @@ namespace Calbetro.Platform.Web.Tests
             Assert.Contains(accounts.Cast<IDictionary<string, object>>(), a => (string)a["username"] == "admin");
 
             var data = Call<ICoreWebServiceBasic, DatasetDataSetDataOut>("CoreWebService", session,
-                core => core.DataSetExecuteQuery(new DataSetIn { name = "Urgent tasks", expression = "$priority > 1" }, new DatasetQueryConfigIn()));
+                core => core.DataSetExecuteQuery(new DataSetIn { name = "Urgent tasks", expression = "$priority == ID(\"dalnono.taskPriority.high\")" }, new DatasetQueryConfigIn()));
             Assert.Contains(data.items.Cast<IDictionary<string, object>>(), i => Equals(i["title"], "Plan the launch"));
             Assert.DoesNotContain(data.items.Cast<IDictionary<string, object>>(), i => Equals(i["title"], "Write the announcement"));
         }
@@ -193,7 +193,7 @@ namespace Calbetro.Platform.Web.Tests
             Assert.Equal("UnauthorizedAccessException", refused.Detail.Code);
 
             var unlicensed = Assert.Throws<FaultException<WebServiceException>>(() =>
-                Call<ICoreWebServiceBasic, object>("CoreWebService", Login(), core => core.DataSetCreateConfiguration("{\"Name\":\"Urgent tasks\",\"Expression\":\"$priority > 1\"}")));
+                Call<ICoreWebServiceBasic, object>("CoreWebService", Login(), core => core.DataSetCreateConfiguration("{\"Name\":\"Urgent tasks\",\"Expression\":\"$priority == ID(\\\"dalnono.taskPriority.high\\\")\"}")));
             Assert.Equal("OperationRequiresLicenseException", unlicensed.Detail.Code);
 
             // A dictionary sent as object (the contract's known types) is read by the service and reaches the core.

@@ -283,13 +283,13 @@ namespace Calbetro.SharepointSync.Core.Tests
         public void TheBdcServiceGivesSharepointATaskOfTheGroup()
         {
             var container = (string)core.SystemCall("TaskContainer", "Create", null, Data("name", "Shared"));
-            var task = (string)core.SystemCall("Task", "Create", null, Data("title", "Draft the plan", "container", container));
+            var task = (string)core.SystemCall("Task", "Create", null, Data("title", "Draft the plan", "container", container, "priority", "dalnono.taskPriority.high"));
             var comment = (string)core.SystemCall("Comment", "Add", Data("parent", task, "value", "Looks good"));
             var integration = Connect("http://sharepoint.test/sites/bdc" + Guid.NewGuid().ToString("N"), container);
             Assert.Equal(SharepointManager.Names.StatusUpToDate.ToClientString(), WaitForStatus(integration));
 
             var address = new Uri("http://127.0.0.1:" + FreePort() + "/webService/sharepoint/SharepointSyncService.svc");
-            string title = null;
+            string title = null, priority = null;
             global::Calbetro.SharepointSync.Core.DTO.Comment[] comments = null;
             Exception error = null;
             // Made, opened and called on a thread of its own, as the site serves it: the thread that does so is left
@@ -305,7 +305,9 @@ namespace Calbetro.SharepointSync.Core.Tests
                     try
                     {
                         var service = factory.CreateChannel();
-                        title = service.GetTaskById(task, "TEST\\admin").title;
+                        var read = service.GetTaskById(task, "TEST\\admin");
+                        title = read.title;
+                        priority = read.priority;
                         comments = service.GetComments(task, "TEST\\admin");
                     }
                     finally
@@ -324,6 +326,7 @@ namespace Calbetro.SharepointSync.Core.Tests
 
             Assert.Null(error);
             Assert.Equal("Draft the plan", title);
+            Assert.Equal("dalnono.taskPriority.high", priority);
             Assert.Equal(comment, comments.Single().id);
         }
 

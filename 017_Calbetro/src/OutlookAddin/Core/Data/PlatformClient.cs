@@ -185,9 +185,22 @@ namespace Calbetro.OutlookAddin.Core.Data
                     SourceItemPrototype = config.sourceItemPrototype,
                     Columns = (config.columns ?? new DatasetColumnOut[0])
                         .Select(c => new DataSetColumn { Id = c.id, PropertyId = c.id, Name = c.name, Expression = c.expression, Type = c.type })
+                        .Concat(TechnicalColumns.Where(t => config.columns == null || config.columns.All(c => c.id != t.Id)))
                         .ToArray()
                 };
         }
+
+        /// <summary>
+        /// The columns that the item list reads on every row (its id, read and write dates) and that a
+        /// data set does not list itself: added to its columns, as the site's data set view adds them
+        /// to its query (EleganceDatasetController's technical columns).
+        /// </summary>
+        private static readonly DataSetColumn[] TechnicalColumns =
+            {
+                new DataSetColumn { Id = "id", PropertyId = "id" },
+                new DataSetColumn { Id = "lastReadDate", PropertyId = "lastReadDate", Type = "dateTime" },
+                new DataSetColumn { Id = "lastWriteDate", PropertyId = "lastWriteDate", Type = "dateTime" }
+            };
 
         public DataSetData GetDataSetData(string dataSetId)
         {

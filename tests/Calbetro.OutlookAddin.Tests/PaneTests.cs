@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Calbetro.OutlookAddin.Core;
+using Calbetro.OutlookAddin.Core.Data;
+using Calbetro.OutlookAddin.Core.Text;
+using Calbetro.OutlookAddin.UI.Controls.DataSetView;
+using Calbetro.OutlookAddin.UI.Controls.UserObject;
+using Microsoft.Office.Interop.Outlook;
+using Xunit;
+using Application = System.Windows.Forms.Application;
+using UserSettingsManager = Calbetro.OutlookAddin.Core.Data.UserSettingsManager;
+
+namespace Calbetro.OutlookAddin.Tests
+{
+    /// <summary>
+    /// The explorer's panes on a list folder of the server (the sample task list, whose list is the data set
+    /// "Urgent sample tasks" with one task, "Plan the launch"): the item list and the item pane beside it.
+    /// </summary>
+    public class PaneTests : IClassFixture<ServerTests.PlatformServer>
+    {
+        private readonly ServerTests.PlatformServer server;
+
+        public PaneTests(ServerTests.PlatformServer server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void Choosing_a_list_folder_fills_the_item_list_with_the_lists_rows()
+        {
+            OnTheSampleList((items, item) =>
+                {
+                    var table = (DataTable)items.Grid.DataSource;
+                    Assert.Equal("Urgent sample tasks", items.Controller.CurrentDataSetConfig.Name);
+                    Assert.Equal(new[] { "Plan the launch" }, table.Rows.Cast<DataRow>().Select(r => (string)r["title"]));
+                    Assert.False(string.IsNullOrEmpty(table.Rows[0]["id"] as string));
+                });
+        }
+
+        [Fact]
+        public void The_selected_row_opens_its_item_in_the_item_pane()
+        {
+            OnTheSampleList((items, item) =>
+                {
+                    var id = (string)items.ColumnView.GetRowCellValue(items.ColumnView.FocusedRowHandle, "id");
+                    Pump(() => item.Controller.UserObjectId == id && item.Form != null);
+                    Assert.Equal("Plan the launch", item.Form.Title);
+                });
+        }
+
+        /// <summary>Switches the explorer to the sample task list's folder and waits until its item list has its rows.</summary>
+        private void OnTheSampleList(Action<DataSetViewControl, UserObjectControl> check)
+        {
+            new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", ServerTests.PlatformServer.Password, false));
+            try
+            {
+                using (var host = new AddinTests.AddinHost("14.0.0.4760"))
+                {
+                    var root = host.Outlook.Session.DefaultStore.GetRootFolder().Folders[TextResources.Dalnono];
+                    Func<MAPIFolder, IEnumerable<MAPIFolder>> all = null;
+                    all = f => new[] { f }.Concat(f.Folders.Cast<MAPIFolder>().SelectMany(c => all(c)));
+                    Pump(() => all(root).Any(f => f.Name == "Sample tasks"));
+                    host.Outlook.ActiveExplorer().CurrentFolder = all(root).First(f => f.Name == "Sample tasks");
+
+                    var pane = host.Module.MainViewForm;
+                    var items = Controls(pane).OfType<DataSetViewControl>().Single();
+                    var item = Controls(pane).OfType<UserObjectControl>().Single();
+                    Pump(() => items.Grid.DataSource is DataTable && ((DataTable)items.Grid.DataSource).Rows.Count > 0);
+                    check(items, item);
+                }
+            }
+            finally
+            {
+                new UserSettingsManager().RemoveAccount("admin");
+            }
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        /// <summary>Runs the add-in's window messages until the condition holds (at most two minutes).</summary>
+        private static void Pump(Func<bool> condition)
+        {
+            var deadline = DateTime.UtcNow.AddMinutes(2);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < deadline, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+    }
+}
