@@ -507,7 +507,7 @@ namespace Calbetro.Logics.Formulae
                     // This is set before perform runs, so a row that perform rejects still counts
                     // as seen and blocks the final false call.
                     asserted = true;
-                    if (perform(context, true))
+                    if (current = perform(context, true))
                     {
                         return true;
                     }

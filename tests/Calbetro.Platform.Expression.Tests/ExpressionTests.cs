@@ -35,6 +35,13 @@ namespace Calbetro.Platform.Expression.Tests
         }
 
         [Fact]
+        public void AnAlternativeWithinAndKeepsItsRows()
+        {
+            // As a data set over source containers joins its filter.
+            Assert.Equal(new[] { "a=True", "c=True" }, Run("AND(($creator == ID(\"joe\")), ($n == 2 || $n == 7))"));
+        }
+
+        [Fact]
         public void ASignBeforeANumberIsPartOfIt()
         {
             Assert.Equal(new[] { "b=True" }, Run("$n - -3 == 8"));
