@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data;
@@ -11,7 +10,6 @@ using Calbetro.OutlookAddin.Core.Text;
 using Calbetro.OutlookAddin.Core.Text.OutlookAddin;
 using Microsoft.Office.Interop.Outlook;
 using Xunit;
-using Application = System.Windows.Forms.Application;
 
 namespace Calbetro.OutlookAddin.Tests
 {
@@ -49,25 +47,13 @@ namespace Calbetro.OutlookAddin.Tests
                     var root = host.Outlook.Session.DefaultStore.GetRootFolder().Folders[TextResources.Dalnono];
                     Func<string[]> favorites = () => root.Folders.Cast<MAPIFolder>().Single(f => f.Name.EndsWith(ExplorerPredefinedResources.FolderFavoritesName))
                         .Folders.Cast<MAPIFolder>().Select(f => f.Name).ToArray();
-                    Pump(() => favorites().Any());
+                    ServerTests.Pump(() => favorites().Any());
                     Assert.Equal(new[] { "Urgent sample tasks" }, favorites());
                 }
             }
             finally
             {
                 new UserSettingsManager().RemoveAccount("admin");
-            }
-        }
-
-        /// <summary>Runs the add-in's window messages until the condition holds (at most two minutes).</summary>
-        private static void Pump(Func<bool> condition)
-        {
-            var deadline = DateTime.UtcNow.AddMinutes(2);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < deadline, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(50);
             }
         }
     }

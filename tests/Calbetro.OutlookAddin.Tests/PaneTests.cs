@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data;
@@ -11,7 +10,6 @@ using Calbetro.OutlookAddin.UI.Controls.DataSetView;
 using Calbetro.OutlookAddin.UI.Controls.UserObject;
 using Microsoft.Office.Interop.Outlook;
 using Xunit;
-using Application = System.Windows.Forms.Application;
 using UserSettingsManager = Calbetro.OutlookAddin.Core.Data.UserSettingsManager;
 
 namespace Calbetro.OutlookAddin.Tests
@@ -47,7 +45,7 @@ namespace Calbetro.OutlookAddin.Tests
             OnTheSampleList((items, item) =>
                 {
                     var id = (string)items.ColumnView.GetRowCellValue(items.ColumnView.FocusedRowHandle, "id");
-                    Pump(() => item.Controller.UserObjectId == id && item.Form != null);
+                    ServerTests.Pump(() => item.Controller.UserObjectId == id && item.Form != null);
                     Assert.Equal("Plan the launch", item.Form.Title);
                 });
         }
@@ -63,13 +61,13 @@ namespace Calbetro.OutlookAddin.Tests
                     var root = host.Outlook.Session.DefaultStore.GetRootFolder().Folders[TextResources.Dalnono];
                     Func<MAPIFolder, IEnumerable<MAPIFolder>> all = null;
                     all = f => new[] { f }.Concat(f.Folders.Cast<MAPIFolder>().SelectMany(c => all(c)));
-                    Pump(() => all(root).Any(f => f.Name == "Sample tasks"));
+                    ServerTests.Pump(() => all(root).Any(f => f.Name == "Sample tasks"));
                     host.Outlook.ActiveExplorer().CurrentFolder = all(root).First(f => f.Name == "Sample tasks");
 
                     var pane = host.Module.MainViewForm;
                     var items = Controls(pane).OfType<DataSetViewControl>().Single();
                     var item = Controls(pane).OfType<UserObjectControl>().Single();
-                    Pump(() => items.Grid.DataSource is DataTable && ((DataTable)items.Grid.DataSource).Rows.Count > 0);
+                    ServerTests.Pump(() => items.Grid.DataSource is DataTable && ((DataTable)items.Grid.DataSource).Rows.Count > 0);
                     check(items, item);
                 }
             }
@@ -82,18 +80,6 @@ namespace Calbetro.OutlookAddin.Tests
         private static IEnumerable<Control> Controls(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
-        }
-
-        /// <summary>Runs the add-in's window messages until the condition holds (at most two minutes).</summary>
-        private static void Pump(Func<bool> condition)
-        {
-            var deadline = DateTime.UtcNow.AddMinutes(2);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < deadline, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
         }
     }
 }

@@ -314,7 +314,7 @@ namespace Calbetro.OutlookAddin.Tests
         }
 
         /// <summary>Runs the add-in's window messages until the condition holds (at most two minutes).</summary>
-        private static void Pump(Func<bool> condition)
+        internal static void Pump(Func<bool> condition)
         {
             var deadline = DateTime.UtcNow.AddMinutes(2);
             while (!condition())
