@@ -8,6 +8,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Data
 		Collaborator = 0,
 		User = 1,
 		Administrator = 2,
-		RestrictedUser = 3
+		RestrictedUser = 3,
+		// An account that holds no licence: the role the server's LoginEx gives it.
+		None = 4
 	}
 }
