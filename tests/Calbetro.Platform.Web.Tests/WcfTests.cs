@@ -143,22 +143,23 @@ namespace Calbetro.Platform.Web.Tests
             Assert.NotEmpty(Call<ICoreWebServiceBasic, object[]>("CoreWebService", session, core => core.AccountList()));
         }
 
+        private string Post(string session, string path, string json)
+        {
+            using (var client = server.Client())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, path) { Content = new StringContent(json, System.Text.Encoding.UTF8, "application/json") };
+                request.Headers.Add("Cookie", "SessionId=" + session);
+                return (string)Newtonsoft.Json.Linq.JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["Response"];
+            }
+        }
+
         [Fact]
         public void TheSharepointServiceAnswersAtItsSvcAddressAndTheSiteServicesStillDo()
         {
             // A task of the sample list (taskContainer.1) with a comment, made over REST.
             var session = Login();
-            Func<string, string, string> post = (path, json) =>
-            {
-                using (var client = server.Client())
-                {
-                    var request = new HttpRequestMessage(HttpMethod.Post, path) { Content = new StringContent(json, System.Text.Encoding.UTF8, "application/json") };
-                    request.Headers.Add("Cookie", "SessionId=" + session);
-                    return (string)Newtonsoft.Json.Linq.JObject.Parse(client.SendAsync(request).Result.Content.ReadAsStringAsync().Result)["Response"];
-                }
-            };
-            var task = post("Api/Item/taskContainer.1", "{\"title\":[\"Shared with SharePoint\"]}");
-            var comment = post("Api/Comment/" + task, "\"Looks good\"");
+            var task = Post(session, "Api/Item/taskContainer.1", "{\"title\":[\"Shared with SharePoint\"]}");
+            var comment = Post(session, "Api/Comment/" + task, "\"Looks good\"");
 
             // 061's BDC service at webService/sharepoint/, its host made by SharepointHostFactory, read as SharePoint's
             // external list reads it (the user as DOMAIN\login).
@@ -176,6 +177,28 @@ namespace Calbetro.Platform.Web.Tests
 
             // A service activated after it is still made by its own host.
             Assert.NotEmpty(Call<ICoreWebServiceBasic, object[]>("CoreWebService", session, core => core.AccountList()));
+        }
+
+        [Fact]
+        public void TheSharepointServiceRefusesAnUnknownUserEveryTimeWhicheverCallItsThreadRanBefore()
+        {
+            // The service's worker threads take turns; a user that the platform does not know is refused
+            // even on a thread whose last call was the admin's.
+            var task = Post(Login(), "Api/Item/taskContainer.1", "{\"title\":[\"Kept from strangers\"]}");
+            var factory = new ChannelFactory<Calbetro.SharepointSync.Core.Sharepoint.Service.ISharepointSyncService>(new BasicHttpBinding(), new EndpointAddress(new Uri(server.Uri, "webService/sharepoint/SharepointSyncService.svc")));
+            try
+            {
+                var sharepoint = factory.CreateChannel();
+                for (var i = 0; i < 20; i++)
+                {
+                    Assert.Equal("Kept from strangers", sharepoint.GetTaskById(task, "TEST\\admin").title);
+                    Assert.ThrowsAny<FaultException>(() => sharepoint.GetTaskById(task, "TEST\\nobody"));
+                }
+            }
+            finally
+            {
+                factory.Abort();
+            }
         }
 
         [Fact]

@@ -19,6 +19,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
             LogInfo(baseAddresses);
 
             ServiceHost host = new ServiceHost(serviceType, baseAddresses);
+            host.Description.Behaviors.Add(new LoggedOutCallBehavior());
 
             if (InjectMethod != null)
             {
@@ -57,6 +58,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
             ServiceHost host = new ServiceHost(typeof(SharepointSyncService), baseAddresses);
             host.AddServiceEndpoint(typeof(ISharepointSyncService), new BasicHttpBinding(), string.Empty);
             host.Description.Behaviors.Add(smb);
+            host.Description.Behaviors.Add(new LoggedOutCallBehavior());
 
             InjectMethod(host);
             Current = host;
