@@ -148,6 +148,15 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void TheIconLogoIsTheSitesFavicon()
+        {
+            // No icon is customized: the handler sends the site's favicon.ico (an icon file's header).
+            var icon = Send(HttpMethod.Get, "GetUserLogo.ashx?type=icon", null);
+            Assert.Equal("image/x-icon", icon.Content.Headers.ContentType.MediaType);
+            Assert.Equal(new byte[] { 0, 0, 1, 0 }, icon.Content.ReadAsByteArrayAsync().Result.Take(4));
+        }
+
+        [Fact]
         public void AnExportOfAnUnknownDatasetGivesNoWorkbook()
         {
             var answer = Send(HttpMethod.Get, "ExportToExcel.ashx?id=dataset.404", Login());

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Reflection;
 using System.Web;
 
 namespace Calbetro.Platform.Web.Controllers
@@ -28,8 +29,13 @@ namespace Calbetro.Platform.Web.Controllers
         internal static HttpResponseMessage Execute(IHttpHandler handler, HttpContextBase live)
         {
             var workerRequest = new CapturingWorkerRequest(live.Request);
-            // An application of its own: a handler's Response.End completes it, not the live request.
-            var context = new HttpContext(workerRequest) { User = live.User, ApplicationInstance = new HttpApplication() };
+            // An application of its own: a handler's Response.End completes it, not the live request
+            // (completed while Web API still writes, the live one would send its response unwritten).
+            // Its Server maps the handler's paths (GetUserLogo's favicon.ico) through the context that
+            // the runtime gives an application (Mono's internal SetContext).
+            var application = new HttpApplication();
+            var context = new HttpContext(workerRequest) { User = live.User, ApplicationInstance = application };
+            typeof(HttpApplication).GetMethod("SetContext", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(application, new object[] { context });
             var previous = HttpContext.Current;
             HttpContext.Current = context;
             try
