@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
 using Newtonsoft.Json.Linq;
@@ -154,6 +155,28 @@ namespace Calbetro.Platform.Web.Tests
             var icon = Send(HttpMethod.Get, "GetUserLogo.ashx?type=icon", null);
             Assert.Equal("image/x-icon", icon.Content.Headers.ContentType.MediaType);
             Assert.Equal(new byte[] { 0, 0, 1, 0 }, icon.Content.ReadAsByteArrayAsync().Result.Take(4));
+        }
+
+        [Fact]
+        public void ClientDataIsNotStoredUnlicensedAndIsThenNotFound()
+        {
+            var session = Login();
+            var set = Send(HttpMethod.Post, "router.asmx", session, new StringContent(
+                "[{\"action\":\"ClientData\",\"method\":\"Set\",\"data\":[\"h6.clientData\",\"{\\\"h6\\\":42}\"],\"type\":\"rpc\",\"tid\":1}]", Encoding.UTF8, "application/json"));
+            Assert.Equal("Calbetro.Platform.Core.OperationRequiresLicenseException", (string)JArray.Parse(set.Content.ReadAsStringAsync().Result)[0]["result"]["exceptionCode"]);
+            Assert.Equal(HttpStatusCode.NotFound, Send(HttpMethod.Get, "GetClientData.ashx?id=h6.clientData", session).StatusCode);
+        }
+
+        [Fact]
+        public void WhatTheOlderHandlersDoNotFindAnswers404()
+        {
+            var session = Login();
+            var task = (string)JObject.Parse(Send(HttpMethod.Post, "Api/Item/taskContainer.1", session,
+                new StringContent("{\"title\":[\"No stream named\"]}", Encoding.UTF8, "application/json")).Content.ReadAsStringAsync().Result)["Response"];
+            // A task's stream with no property, client data with no id, an id that is no prototype
+            // (BaseApiController's controllers), a logo of no type (a handler run by BaseHttpProcessController).
+            foreach (var path in new[] { "Api/GetStream?id=" + task, "GetClientData.ashx", "Api/ExportPrototype?id=dalnono.nothing", "GetUserLogo.ashx" })
+                Assert.Equal(HttpStatusCode.NotFound, Send(HttpMethod.Get, path, session).StatusCode);
         }
 
         [Fact]

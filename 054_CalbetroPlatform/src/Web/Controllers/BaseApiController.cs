@@ -72,7 +72,12 @@ namespace Calbetro.Platform.Web.Controllers
                     Api.Impersonate(identity);
                 }
 
-                return ProcessRequestBody();
+                var response = ProcessRequestBody();
+                // An empty body goes as none: Mono's response stream refuses a write of no bytes, and
+                // Web API then aborts the request, which the listener ends as an empty 200 (a 404 lost).
+                if (response.Content != null && response.Content.Headers.ContentLength == 0)
+                    response.Content = null;
+                return response;
             }
             catch (Exception ex)
             {
