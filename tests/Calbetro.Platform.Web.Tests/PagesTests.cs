@@ -206,5 +206,29 @@ namespace Calbetro.Platform.Web.Tests
                 Assert.Matches("(?s)<head>.*<title>.*</title>.*</head>\\s*<body>.*id=\"getiPhone\".*</body>", html);
             }
         }
+
+        [Fact]
+        public void TheBrowserPagesRenderAndListTheAccountsAndDocuments()
+        {
+            Assert.Contains("<title>Browser</title>", Send(HttpMethod.Get, "Browser/Index").Content.ReadAsStringAsync().Result);
+            foreach (var path in new[] { "Browser/Accounts", "Browser/Partial?contentType=Accounts" })
+            {
+                var accounts = Send(HttpMethod.Get, path);
+                Assert.Equal(System.Net.HttpStatusCode.OK, accounts.StatusCode);
+                Assert.Contains("<li data-id=\"dalnono.account.admin\">Administrator</li>", accounts.Content.ReadAsStringAsync().Result);
+            }
+            var documents = Send(HttpMethod.Get, "Browser/Documents");
+            Assert.Equal(System.Net.HttpStatusCode.OK, documents.StatusCode);
+            Assert.StartsWith("<ul>", documents.Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
+        public void TheAdministrationPageRendersWithTheKeyCookie()
+        {
+            var page = Send(HttpMethod.Get, "Administration/Index");
+            Assert.Equal(System.Net.HttpStatusCode.OK, page.StatusCode);
+            Assert.Contains("<title>Administration</title>", page.Content.ReadAsStringAsync().Result);
+            Assert.Contains(page.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith("KeySessionId="));
+        }
     }
 }
