@@ -199,6 +199,9 @@ namespace Calbetro.Common
                 systemTimeZones[systemTimeZone.Id] = systemTimeZone;
             }
 
+            // Mono lists the machine's zones under their Olson ids and leaves UTC out, which it finds by id.
+            systemTimeZones[TimeZoneInfo.Utc.Id] = TimeZoneInfo.Utc;
+
             var reader = new StringReader(Resources.TimeZoneData);
 
             var doc = XDocument.Load(reader);

@@ -230,5 +230,15 @@ namespace Calbetro.Platform.Web.Tests
             Assert.Contains("<title>Administration</title>", page.Content.ReadAsStringAsync().Result);
             Assert.Contains(page.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith("KeySessionId="));
         }
+
+        [Fact]
+        public void TheTimeZonesAreListedWithTheServersZone()
+        {
+            var zones = JToken.Parse(Send(HttpMethod.Get, "TimeZones/Index").Content.ReadAsStringAsync().Result);
+            Assert.Contains(zones, zone => (string)zone["olsonId"] == "Etc/GMT" && (string)zone["windowsId"] == "UTC");
+            // Mono names the machine's zone by its Olson id, which no Windows id of the data maps: the server's zone is UTC's.
+            var serverZone = JToken.Parse(Send(HttpMethod.Get, "TimeZones/ServerTimeZone").Content.ReadAsStringAsync().Result);
+            Assert.Equal("Etc/GMT", (string)serverZone["olsonId"]);
+        }
     }
 }
