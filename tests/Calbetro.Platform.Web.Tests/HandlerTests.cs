@@ -106,6 +106,20 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void TheExternalAttachmentListGivesAnItemsAttachments()
+        {
+            var session = Login();
+            var item = (string)JObject.Parse(Send(HttpMethod.Post, "Api/Item/taskContainer.1", session,
+                new StringContent("{\"title\":[\"Listed outside\"]}", Encoding.UTF8, "application/json")).Content.ReadAsStringAsync().Result)["Response"];
+            Send(HttpMethod.Post, "Api/Attachment/" + item, session, File(Png(), "red.png"));
+
+            // A JSONP call, with the session in the address.
+            var list = Send(HttpMethod.Get, "ExternalAttachment/GetList?callback=cb&sessionId=" + session + "&itemId=" + item, null).Content.ReadAsStringAsync().Result;
+            Assert.StartsWith("cb([{", list);
+            Assert.Contains("red.png", list);
+        }
+
+        [Fact]
         public void AnUploadedUserpicIsMadeInTwoSizesAndSettingItNeedsALicence()
         {
             var session = Login();
