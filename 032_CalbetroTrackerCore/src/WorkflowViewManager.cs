@@ -196,7 +196,8 @@ namespace Calbetro.Tracker.Core
                     float x = p2.X + WfSvgConfig.MagicNumber - a * 12;
                     float y = p2.Y - c * 12;
                     var matrix = new List<float>() { a, c, b, d, x, y };
-                    arrowPath.Transforms.Add(new SvgMatrix(matrix));
+                    // A new path has no transform collection (Svg 3 makes it with the first transform).
+                    arrowPath.Transforms = new SvgTransformCollection { new SvgMatrix(matrix) };
                     svgDoc.Children.Add(arrowPath);
                 }
             }

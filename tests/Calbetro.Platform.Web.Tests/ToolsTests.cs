@@ -172,5 +172,29 @@ namespace Calbetro.Platform.Web.Tests
                 Assert.NotEqual((string)app["container"], (string)again["container"]);
             }
         }
+
+        [Fact]
+        public void AnImportedTrackersWorkflowIsDrawn()
+        {
+            var session = Login();
+            byte[] archive;
+            using (var zip = new Ionic.Zip.ZipFile())
+            using (var stream = new System.IO.MemoryStream())
+            {
+                zip.AddEntry("Users.json", "[]");
+                zip.AddEntry("Properties.json", "[]");
+                zip.AddEntry("ExportConfig.json", "{\"PrototypeType\":\"TrackerObject\"}");
+                zip.AddEntry("Form.json", "{\"Root\":{\"type\":\"Panel\",\"layout\":{}},\"Datasources\":{}}");
+                zip.Save(stream);
+                archive = stream.ToArray();
+            }
+            // The item prototype's workflow is the default one, Open -(Close)-> Closed.
+            var prototype = (string)ImportAsNewApp(session, archive, "Drawn")["prototypeId"];
+            var svg = Send(HttpMethod.Get, "WorkflowView/Index?id=" + prototype, session).Content;
+            Assert.Equal("image/svg+xml", svg.Headers.ContentType.MediaType);
+            Assert.Contains("Closed", svg.ReadAsStringAsync().Result);
+            var png = PostForm(session, "WorkflowView/GetPng", "id", prototype, "name", "flow.png");
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, png.Content.ReadAsByteArrayAsync().Result.Take(4));
+        }
     }
 }
