@@ -64,7 +64,10 @@ namespace Calbetro.Platform.Web.Tests
             Assert.True((bool)created["success"], created.ToString());
             var id = (string)created["result"];
             Assert.True((bool)Post(session, "Task/Start", "{\"taskId\":\"" + id + "\"}")["success"]);
+            // The started task is the account's current activity, which the short info's accounts read by its id.
+            Assert.Contains("<dt>Status</dt><dd>InProgress</dd>", PostText(session, "Task/GetShortInfo", "{\"taskId\":\"" + id + "\"}"));
             Assert.True((bool)Post(session, "Task/Complete", "{\"taskId\":\"" + id + "\"}")["success"]);
+            Assert.Contains("<dt>Status</dt><dd>Completed</dd>", PostText(session, "Task/GetShortInfo", "{\"taskId\":\"" + id + "\"}"));
 
             var completed = Post(session, "MyWork/ListCompletedTasks", "{\"from\":0,\"to\":10}")["result"];
             var task = completed.Single(t => (string)t["id"] == id);
