@@ -104,7 +104,7 @@ namespace Calbetro.Platform.Web.Tests
             Assert.True((bool)answer["result"]["success"], answer.ToString());
             // The session it sets is the admin's.
             var workspaces = Get(Cookie(login, "SessionId"), "EleganceNavigation/GetWorkspaces")["result"]["items"];
-            Assert.Equal(new[] { "dalnono.account.admin_workspace" }, workspaces.Select(w => (string)w["id"]));
+            Assert.Equal(new[] { "dalnono.account.admin_workspace", "workspace.1" }, workspaces.Select(w => (string)w["id"]).OrderBy(w => w));
 
             // A wrong password logs nobody in.
             var wrong = JObject.Parse(Send(HttpMethod.Post, "EleganceAuthentication/Login", "KeySessionId=" + keySession, "{\"username\":\"admin\",\"encryptedPassword\":\"wrong\"}").Content.ReadAsStringAsync().Result);
@@ -136,6 +136,20 @@ namespace Calbetro.Platform.Web.Tests
             Assert.Equal("Urgent sample tasks", (string)data["name"]);
             Assert.Equal(new[] { "title", "priority" }, data["columns"].Select(c => (string)c["id"]));
             Assert.Equal(new[] { "Plan the launch", "dalnono.taskPriority.high" }, data["rows"].Single()["values"].Select(v => (string)v));
+        }
+
+        [Fact]
+        public void TheSampleWorkspaceIsListedWithItsTaskListAndItsDataSet()
+        {
+            // -createSampleData stores the workspace with Everyone as its viewer.
+            var session = Login();
+            var workspace = Get(session, "EleganceNavigation/GetWorkspaces")["result"]["items"].Single(w => (string)w["id"] == "workspace.1");
+            Assert.Equal("Sample workspace", (string)workspace["title"]);
+            var app = Get(session, "EleganceNavigation/GetApps?id=workspace.1")["result"]["items"].Single(a => (string)a["id"] == "taskContainer.1");
+            Assert.Equal("Sample tasks", (string)app["title"]);
+            var lists = Get(session, "EleganceNavigation/GetLists?id=taskContainer.1")["result"];
+            Assert.Equal("Sample tasks", (string)lists["name"]);
+            Assert.Contains(lists["items"], l => (string)l["id"] == "dataset.1");
         }
 
         [Fact]

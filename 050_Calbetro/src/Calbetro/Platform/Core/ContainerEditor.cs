@@ -81,12 +81,17 @@ namespace Calbetro.Platform.Core
 
         private void EditOrCreate(RequestContext context, QName id, IDictionary<string, object> settings, bool create)
         {
-            // The security entry is removed from settings, so callers cannot set security through
-            // Create or Edit; on create a fresh security configuration is made instead.
+            // The security entry is removed from settings, so callers cannot change security through
+            // Edit; on create a fresh security configuration is made, given the members of each role
+            // that the entry names (e.g. { viewer: [group ids] }).
+            var security = settings.GetValueOrDefault<IDictionary<string, object>>(Platform.Core.Names.Container.Security.LocalName);
             settings.Remove(Platform.Core.Names.Container.Security.LocalName);
             if (create)
             {
                 Application.Instance.ContainerSecurityManager.CreateSecurityConfiguration(context, id);
+                if (security != null)
+                    Application.Instance.ContainerSecurityManager.SetSecurityConfiguration(context, id, security.Select(role => new Dictionary<string, object>
+                        { { Platform.Core.Names.Common.Id.LocalName, Platform.Core.Names.Container.Root.CreateName(role.Key).ToClientString() }, { Platform.Core.Names.Container.RoleMember.LocalName, role.Value } }));
             }
 
             var notificationSettings = settings.GetObjects(Platform.Core.Names.Container.NotificationSettings.LocalName);
