@@ -84,6 +84,18 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void AnAccountsPasswordIsSentToNoClientAndAChangedOneLogsIn()
+        {
+            var erin = CreateAccount("erin", "Erin-pass1");
+            Assert.DoesNotContain("password", ((IDictionary<string, object>)Call("Core", "Account", "Get", erin)).Keys);
+            Assert.All(((IEnumerable<object>)Call("Core", "Account", "List")).Cast<IDictionary<string, object>>(), account => Assert.DoesNotContain("password", account.Keys));
+
+            SystemCall("Core", "Account", "Edit", erin, new Dictionary<string, object> { { "password", Application.Instance.CryptManagerAsym.Encrypt("Erin-pass2") } });
+            Assert.False(Api.Login("erin", "Erin-pass1").IsAuthenticated);
+            Assert.True(Api.Login("erin", "Erin-pass2").IsAuthenticated);
+        }
+
+        [Fact]
         public void EditingAGroupsUsersAddsAndRemovesMembers()
         {
             var group = CreateGroup("Testers");
