@@ -109,7 +109,9 @@ namespace Calbetro.OutlookAddin.Example
                 parameters.Controller.Display(new Core.ConnectionParameters(server));
                 parameters.Controller.Apply();
             }
-            else if (settings != null && step == "right" && !Application.OpenForms.OfType<ConnectionParametersForm>().Any())
+            // The settings take the account once the parameters dialog has returned it (Modified),
+            // which can come a tick after that dialog is gone.
+            else if (settings != null && step == "right" && !Application.OpenForms.OfType<ConnectionParametersForm>().Any() && settings.Controller.Modified)
             {
                 step = "saved";
                 Console.WriteLine("  logged on as {0} at {1}; saved", server.UserName, server.Uri);
