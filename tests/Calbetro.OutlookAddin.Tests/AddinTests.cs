@@ -99,6 +99,25 @@ namespace Calbetro.OutlookAddin.Tests
         }
 
         [Fact]
+        public void Setup_replacing_the_Windows_login_account_keeps_the_new_account_readable()
+        {
+            // The Windows-login account that the add-in stores on a new registry, whose user name Mono cannot read.
+            new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(null, null, null, true));
+            var accounts = new DataManager(new UserSettingsManager());
+            try
+            {
+                // Setup's new account replaces every stored one.
+                accounts.UpdateConnectionParameters(new ConnectionParameters("http://127.0.0.1:1", "anna", "pw", false));
+
+                Assert.Contains(new UserSettingsManager().ListAccounts(), a => a.UserName == "anna" && a.Password == "pw");
+            }
+            finally
+            {
+                new UserSettingsManager().RemoveAccount("anna");
+            }
+        }
+
+        [Fact]
         public void The_options_page_saves_its_settings()
         {
             using (var host = new AddinHost("14.0.0.4760"))

@@ -139,7 +139,10 @@ namespace Calbetro.OutlookAddin.Core.Data
 			}
 			try
 			{
-				registryKey.DeleteSubKeyTree(userName);
+				// An account without a user name (the Windows-login one, whose name Mono cannot read) has
+				// no bare form: "" is the account list itself, with every account and their passwords' key.
+				if (!string.IsNullOrEmpty(userName))
+					registryKey.DeleteSubKeyTree(userName);
 			}
 			catch (System.Exception e)
 			{
