@@ -4,7 +4,7 @@
 // if it names item types, else none) the item's form for that explorer is shown: a csMultiInstance
 // form is made once and hidden elsewhere, any other is made for the folder (after ADXFolderSwitch) and
 // closed when the explorer leaves it. The forms are windows of their own here, since the stand-in host
-// has no explorer window to dock into.
+// has no explorer window to dock into; one that sizes itself gets the explorer's size.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -223,6 +223,13 @@ namespace AddinExpress.OL
                 var assembly = module != null ? module.GetType().Assembly : GetType().Assembly;
                 form = (ADXOlForm)Activator.CreateInstance(assembly.GetType(FormClassName, true));
                 form.ExplorerObj = explorer;
+                // A form that sizes itself to its content (its content being docked to fill it) takes
+                // the size of the explorer, whose region it fills: on its own it shrinks to its border.
+                if (form.AutoSize)
+                {
+                    form.AutoSize = false;
+                    form.Size = new System.Drawing.Size(explorer.Width, explorer.Height);
+                }
                 forms[explorer] = form;
                 formFolders[explorer] = folderPath;
             }

@@ -204,6 +204,8 @@ namespace Microsoft.Office.Interop.Outlook
         void SelectFolder(MAPIFolder Folder);
         void AddToSelection(object Item);
         void ClearSelection();
+        int Width { get; set; }
+        int Height { get; set; }
     }
 
     public delegate void ExplorerEvents_10_BeforeFolderSwitchEventHandler(object NewFolder, ref bool Cancel);

@@ -30,7 +30,7 @@ namespace Calbetro.OutlookAddin.Tests
         [Fact]
         public void Choosing_a_list_folder_fills_the_item_list_with_the_lists_rows()
         {
-            OnTheSampleList((items, item) =>
+            OnTheSampleList((host, items, item) =>
                 {
                     var table = (DataTable)items.Grid.DataSource;
                     Assert.Equal("Urgent sample tasks", items.Controller.CurrentDataSetConfig.Name);
@@ -42,7 +42,7 @@ namespace Calbetro.OutlookAddin.Tests
         [Fact]
         public void The_selected_row_opens_its_item_in_the_item_pane()
         {
-            OnTheSampleList((items, item) =>
+            OnTheSampleList((host, items, item) =>
                 {
                     var id = (string)items.ColumnView.GetRowCellValue(items.ColumnView.FocusedRowHandle, "id");
                     ServerTests.Pump(() => item.Controller.UserObjectId == id && item.Form != null);
@@ -50,8 +50,19 @@ namespace Calbetro.OutlookAddin.Tests
                 });
         }
 
+        [Fact]
+        public void The_item_lists_form_is_shown_large_enough_to_show_the_list_and_the_item_pane()
+        {
+            OnTheSampleList((host, items, item) =>
+                {
+                    var pane = host.Module.MainViewForm;
+                    var shown = pane.RectangleToScreen(pane.ClientRectangle);
+                    Assert.True(shown.Contains(items.RectangleToScreen(items.ClientRectangle)) && shown.Contains(item.RectangleToScreen(item.ClientRectangle)), pane.Size.ToString());
+                });
+        }
+
         /// <summary>Switches the explorer to the sample task list's folder and waits until its item list has its rows.</summary>
-        private void OnTheSampleList(Action<DataSetViewControl, UserObjectControl> check)
+        private void OnTheSampleList(Action<AddinTests.AddinHost, DataSetViewControl, UserObjectControl> check)
         {
             new UserSettingsManager().CreateOrEditAccount(new ConnectionParameters(server.Address, "admin", ServerTests.PlatformServer.Password, false));
             try
@@ -68,7 +79,7 @@ namespace Calbetro.OutlookAddin.Tests
                     var items = Controls(pane).OfType<DataSetViewControl>().Single();
                     var item = Controls(pane).OfType<UserObjectControl>().Single();
                     ServerTests.Pump(() => items.Grid.DataSource is DataTable && ((DataTable)items.Grid.DataSource).Rows.Count > 0);
-                    check(items, item);
+                    check(host, items, item);
                 }
             }
             finally
