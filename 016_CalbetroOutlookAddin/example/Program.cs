@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Calbetro.OutlookAddin.Core.Util;
+using Calbetro.OutlookAddin.UI.Controls.SelectContainer;
 using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
 using Calbetro.OutlookAddin.UI.Forms.Settings;
+using Calbetro.OutlookAddin.UI.Framework;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Outlook;
 using Application = System.Windows.Forms.Application;
@@ -73,6 +76,10 @@ namespace Calbetro.OutlookAddin.Example
                     closer.Stop();
                     if (server != null)
                         PrintFolders(outlook.Session.DefaultStore.GetRootFolder(), "");
+                    // New item's container picker is the add-in's popup, not a dialog, and dismissing it
+                    // only hides it: it is closed as choosing a container closes it, since under Mono a
+                    // window left undisposed ends the process from its finalizer once the display is gone.
+                    IoC.Get<IWindowManager>().GetPopup<SelectContainerControl>("newObjectPopup").Close();
                     module.OnBeginShutdown();
                     module.OnDisconnection();
                     Application.Exit();

@@ -4,11 +4,13 @@
 // if it names item types, else none) the item's form for that explorer is shown: a csMultiInstance
 // form is made once and hidden elsewhere, any other is made for the folder (after ADXFolderSwitch) and
 // closed when the explorer leaves it. The forms are windows of their own here, since the stand-in host
-// has no explorer window to dock into; one that sizes itself gets the explorer's size.
+// has no explorer window to dock into; one that sizes itself gets the explorer's size. All are closed
+// and disposed when the host disconnects the module.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using AddinExpress.MSO;
 using Outlook = Microsoft.Office.Interop.Outlook;
@@ -118,11 +120,19 @@ namespace AddinExpress.OL
         /// <summary>Raised after the forms follow the explorer into another folder.</summary>
         public event FolderSwitch_EventHandler ADXFolderSwitch;
 
-        /// <summary>The module whose host the forms show in; they start with the host.</summary>
+        /// <summary>
+        /// The module whose host the forms show in; they start with the host, and are closed and
+        /// disposed when the host disconnects the module (which disposes it).
+        /// </summary>
         public void SetOwner(ADXAddinModule module)
         {
             owner = module;
             module.AddinStartupComplete += OnStartupComplete;
+            module.Disposed += (s, e) =>
+                {
+                    foreach (var item in Items)
+                        item.CloseForms();
+                };
         }
 
         private void OnStartupComplete(object sender, EventArgs e)
@@ -195,6 +205,16 @@ namespace AddinExpress.OL
         {
             ADXOlForm form;
             return explorer != null && forms.TryGetValue(explorer, out form) && !form.IsDisposed ? form : null;
+        }
+
+        internal void CloseForms()
+        {
+            foreach (var form in forms.Values.Where(f => !f.IsDisposed))
+            {
+                form.Close();
+                form.Dispose();
+            }
+            forms.Clear();
         }
 
         internal void Follow(Outlook.Explorer explorer, string folderPath, bool create)

@@ -6,10 +6,12 @@ using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data;
 using Calbetro.OutlookAddin.Core.Text;
+using Calbetro.OutlookAddin.Forms;
 using Calbetro.OutlookAddin.UI.Controls.DataSetView;
 using Calbetro.OutlookAddin.UI.Controls.UserObject;
 using Microsoft.Office.Interop.Outlook;
 using Xunit;
+using Application = System.Windows.Forms.Application;
 using UserSettingsManager = Calbetro.OutlookAddin.Core.Data.UserSettingsManager;
 
 namespace Calbetro.OutlookAddin.Tests
@@ -58,6 +60,18 @@ namespace Calbetro.OutlookAddin.Tests
                     var pane = host.Module.MainViewForm;
                     var shown = pane.RectangleToScreen(pane.ClientRectangle);
                     Assert.True(shown.Contains(items.RectangleToScreen(items.ClientRectangle)) && shown.Contains(item.RectangleToScreen(item.ClientRectangle)), pane.Size.ToString());
+                });
+        }
+
+        [Fact]
+        public void Disconnecting_the_addin_closes_and_disposes_the_forms_shown_in_the_explorer()
+        {
+            OnTheSampleList((host, items, item) =>
+                {
+                    var forms = new Form[] { host.Module.MainViewForm, Application.OpenForms.OfType<DropToCreateForm>().Single() };
+                    host.Module.OnBeginShutdown();
+                    host.Module.OnDisconnection();
+                    Assert.All(forms, f => Assert.True(f.IsDisposed));
                 });
         }
 
