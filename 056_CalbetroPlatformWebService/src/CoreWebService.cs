@@ -392,6 +392,35 @@ namespace Calbetro.Platform.WebService
 
         #endregion(DataSet);
 
+        #region Form
+
+        public string FormGetModernData(string id, bool includeOptions)
+        {
+            try
+            {
+                AuthenticationHelper.Login();
+                try
+                {
+                    return ArgumentConvertHelper.FromMethodReturn<string>(
+                        CallCore("Form", "GetModernData", new[] { "id", "includeOptions" }, new object[] { id, includeOptions }));
+                }
+                catch (TargetInvocationException ex)
+                {
+                    throw UnwrapInvocationException(ex);
+                }
+                finally
+                {
+                    AuthenticationHelper.Logout();
+                }
+            }
+            catch (Exception ex)
+            {
+                throw new FaultException<WebServiceException>(new WebServiceException(ex), new FaultReason(ex.Message));
+            }
+        }
+
+        #endregion(Form);
+
         #region ClientData
 
         public void ClientDataSet(string id, string data)

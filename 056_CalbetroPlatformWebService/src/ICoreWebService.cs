@@ -195,6 +195,20 @@ namespace Calbetro.Platform.WebService
 
 		#endregion Datasets
 
+		#region Forms
+
+		[OperationContract]
+		[WsdlOperationDocumentation("")]
+		[return: WsdlParamDocumentation("Form data as JSON: actions, info, fields")]
+		[FaultContract(typeof(WebServiceException))]
+		System.String FormGetModernData(
+				[WsdlParamDocumentation("Object or prototype id")]
+				System.String id		,
+				[WsdlParamDocumentation("Include the fields' options")]
+				System.Boolean includeOptions		);
+
+		#endregion Forms
+
 		#region Clients Data
 
 		[OperationContract]

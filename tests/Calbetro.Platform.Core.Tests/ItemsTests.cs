@@ -108,10 +108,25 @@ namespace Calbetro.Platform.Core.Tests
             // The add-in reads the actions' names as its own FormActionType names; Mark complete only while the task is open.
             var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Ship it", "container", TaskContainer("Tasks")));
             Func<string[]> actions = () => Newtonsoft.Json.Linq.JObject.Parse((string)Call("Core", "Object", "GetFormData", task))["actions"]
+                .Where(a => new[] { "Edit", "Delete", "CompleteTask" }.Contains((string)a["action"]))
                 .Select(a => (string)a["action"] + " " + (bool)a["enabled"] + " " + (bool)a["hidden"]).ToArray();
             Assert.Equal(new[] { "Edit True False", "Delete True False", "CompleteTask True False" }, actions());
             SystemCall("Core", "Task", "Complete", task, false, Data());
             Assert.Equal(new[] { "Edit True False", "Delete True False", "CompleteTask False False" }, actions());
+        }
+
+        [Fact]
+        public void ATasksModernFormDataNamesItsActionsAsTheProjectAddinAndItsReferencesByName()
+        {
+            // What the Project add-in's task panel reads: Complete while the task is open, Unfollow instead of Follow
+            // once the user follows it; its task list by name.
+            var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Ship it", "container", TaskContainer("Tasks")));
+            Func<Newtonsoft.Json.Linq.JObject> form = () => Newtonsoft.Json.Linq.JObject.Parse((string)Call("Core", "Form", "GetModernData", task, false));
+            Assert.Equal(new[] { "completetask", "delete", "follow" }, form()["actions"].Select(a => (string)a).OrderBy(a => a));
+            Assert.Equal("Tasks", (string)form()["fields"].Single(f => (string)f["propertyId"] == "container")["displayValue"]);
+            SystemCall("Core", "Object", "SetFollowers", task, new object[] { "dalnono.account.admin" });
+            SystemCall("Core", "Task", "Complete", task, false, Data());
+            Assert.Equal(new[] { "delete", "unfollow" }, form()["actions"].Select(a => (string)a).OrderBy(a => a));
         }
 
         [Fact]

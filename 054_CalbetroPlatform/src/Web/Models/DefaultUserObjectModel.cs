@@ -33,7 +33,7 @@ namespace Calbetro.Platform.Web.Models
         /// </summary>
         private static readonly string[] IgnoreActions =
         {
-            "dalnono.ui.manageFollowAction", "dalnono.ui.followAction", "dalnono.ui.unfollowAction", ".editAction", ".createAction", ".deferAction",
+            "dalnono.ui.manageFollowAction", "dalnono.ui.followAction", "dalnono.ui.stopFollowingAction", ".editAction", ".createAction", ".deferAction",
             ".reassignAction"
         };
 

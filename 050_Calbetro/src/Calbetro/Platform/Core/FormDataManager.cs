@@ -171,6 +171,63 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
+        /// The names under which the Project add-in knows the form actions (its TaskActionId and
+        /// TaskAction ids).
+        /// </summary>
+        private static readonly Dictionary<FormActionType, string> ModernActionNames = new Dictionary<FormActionType, string>
+        {
+            { FormActionType.AddSubtask, "addsubtask" },
+            { FormActionType.Clone, "clone" },
+            { FormActionType.CompleteTask, "completetask" },
+            { FormActionType.DeferTask, "defertask" },
+            { FormActionType.Delete, "delete" },
+            { FormActionType.Export, "exportWord" },
+            { FormActionType.Follow, "follow" },
+            { FormActionType.ChangeFollow, "managefollow" },
+            { FormActionType.Reassign, "reassign" },
+            { FormActionType.SetRecurrence, "recurrence" },
+            { FormActionType.ChangeRecurrence, "recurrence" },
+            { FormActionType.StartTask, "starttask" },
+            { FormActionType.Unfollow, "unfollow" },
+        };
+
+        /// <summary>
+        /// The form data of an object, or of a prototype for a new object, as the Project add-in's
+        /// task panel reads it (Form.GetModernData): GetData's fields, the id first, with a
+        /// reference's value as a Reference to its name; the names of the enabled, shown actions; the
+        /// account's last read of the object before this one (GetData marks it read).
+        /// </summary>
+        public Form.FormData GetModernData(RequestContext context, QName itemId, bool includeOptions)
+        {
+            DateTime lastReadDate = Application.Instance.UserDataManager.GetLastReadTime(context, itemId);
+            FormData data = GetData(context, itemId);
+
+            string[] actions = data.Actions.Where(a => a.Enabled && !a.Hidden && ModernActionNames.ContainsKey(a.ActionType))
+                .Select(a => ModernActionNames[a.ActionType]).Distinct().ToArray();
+            var fields = new List<Form.FormFieldData> { new Form.FormFieldData("id", "id", itemId.ToClientString(), false) };
+            foreach (FieldData field in data.Data)
+            {
+                var attributes = field.Attributes ?? new List<UserPropertyAttribute>();
+                object value = null;
+                if (field.Values != null)
+                {
+                    bool reference = field.DataType == PropertyDataType.Instance || field.DataType == PropertyDataType.Account ||
+                                     field.DataType == PropertyDataType.Enum || field.DataType == PropertyDataType.MultyEnumerable;
+                    object[] values = field.Values.Select(v => reference ? new Form.Reference(System.Convert.ToString(v), context.GetInstanceName(System.Convert.ToString(v))) : v).ToArray();
+                    value = attributes.Contains(UserPropertyAttribute.MultiValue) ? values : values.First();
+                }
+
+                fields.Add(new Form.FormFieldData(field.Id, field.Id, value, attributes.Contains(UserPropertyAttribute.Mandatory)));
+            }
+
+            Form.FormFieldOptions[] options = includeOptions
+                ? data.Data.Select(f => new Form.FormFieldOptions(f.Id, (f.Instances ?? new List<InstanceData>()).Select(i => new Form.Reference(i.Id, i.Name)).ToArray(), f.ValueQuery)).ToArray()
+                : null;
+            Form.Reference[] workflowSteps = (data.Resolutions ?? new List<InstanceData>()).Select(r => new Form.Reference(r.Id, r.Name)).ToArray();
+            return new Form.FormData(new Form.FormDataInfo(lastReadDate, data.ObjectPrototype, data.FormId), actions, workflowSteps, fields.ToArray(), options);
+        }
+
+        /// <summary>
         /// Lists the actions offered for an object. A null id yields an empty list instead of
         /// querying the model.
         /// </summary>
