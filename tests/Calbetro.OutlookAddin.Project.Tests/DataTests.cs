@@ -19,7 +19,7 @@ namespace Calbetro.OutlookAddin.Project.Tests
             using (var server = new FakeServer())
             {
                 server.JsonReplies["/Documents/ListDocumentsAll"] =
-                    "{\"success\":true,\"data\":[{\"id\":\"doc1\",\"Title\":\"Plan: Q1\",\"Extension\":\"docx\",\"RevisionId\":\"rev7\"," +
+                    "{\"success\":true,\"result\":[{\"id\":\"doc1\",\"Title\":\"Plan: Q1\",\"Extension\":\"docx\",\"RevisionId\":\"rev7\"," +
                     "\"CreatorId\":\"acc2\",\"CreationDate\":\"2020-03-04T10:00:00Z\",\"LastReadDate\":null,\"LastWriteDate\":\"2020-03-05T08:30:00Z\",\"PreviewUri\":\"/p/doc1\"}]}";
                 var provider = new DataProvider();
                 await provider.ConnectAsync(new ConnectionParameters(server.Url, "jdoe", "secret", false));

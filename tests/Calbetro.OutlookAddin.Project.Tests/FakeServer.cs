@@ -88,7 +88,7 @@ namespace Calbetro.OutlookAddin.Project.Tests
                 }
                 else if (!JsonReplies.TryGetValue(request.Path, out reply))
                 {
-                    reply = "{\"success\":true,\"data\":[]}";
+                    reply = "{\"success\":true,\"result\":[]}";
                 }
 
                 var bytes = Encoding.UTF8.GetBytes(reply);

@@ -516,7 +516,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Data
             {
                 throw new DataException(ExceptionsResources.OperationFailed);
             }
-            var data = response.GetValueOrDefault<object, string>("data", null);
+            // The site's actions answer {success, result} (BaseWebController.JsonSuccess).
+            var data = response.GetValueOrDefault<object, string>("result", null);
             return data;
         }
 
