@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
+using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.Web.Models;
 using System.IO;
@@ -304,6 +305,147 @@ namespace Calbetro.Platform.Web.Controllers
             }
             return JsonSuccess(true);
         }
+
+        [HttpPost, JsApi]
+        public ActionResult ListSubtasks(string taskId)
+        {
+            using (var ctx = Application.Instance.CreateQueryContext())
+                return JsonSuccess(ctx.Data.UserTask.Where(t => t.parent == taskId).ToArray().Select(ToToolTask).ToArray());
+        }
+
+        [HttpPost, JsApi]
+        public ActionResult ListPredecessorTasks(string taskId)
+        {
+            using (var ctx = Application.Instance.CreateQueryContext())
+            {
+                var predecessors = ctx.Model.GetFacts(taskId.ToQName(), UserTaskManager.Names.TaskPredecessors).ToArray();
+                return JsonSuccess(predecessors.Select(p => ctx.Data.UserTask.Find(p.ToClientString())).Where(t => t != null).Select(ToToolTask).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// The container's tasks that the task (none for a new one) may take as its parent.
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult ListPossibleParentTasks(string containerId, string taskId)
+        {
+            var application = Application.Instance;
+            using (var ctx = application.CreateQueryContext())
+            {
+                var tasks = ctx.Data.UserTask.Where(t => t.container == containerId).ToArray()
+                    .Where(t => application.UserTaskManager.CanBeParent(ctx, taskId.ToQName(), t.id.ToQName()));
+                return JsonSuccess(tasks.Select(t => new { t.id, displayName = t.title }).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// The container's tasks that the task (none for a new one) may take as a predecessor.
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult ListPossiblePredecessorTasks(string containerId, string taskId)
+        {
+            var application = Application.Instance;
+            using (var ctx = application.CreateQueryContext())
+            {
+                var tasks = ctx.Data.UserTask.Where(t => t.container == containerId).ToArray()
+                    .Where(t => application.UserTaskManager.CanBePredecessor(ctx, taskId.ToQName(), t.id.ToQName()));
+                return JsonSuccess(tasks.Select(ToToolTask).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// The task picker's page of tasks (from index from up to, not including, index to) whose
+        /// title holds the filter, by title, as the drop-down's values and texts.
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult DropDownSearch(string userPropertyId, int from, int to, string filter)
+        {
+            using (var ctx = Application.Instance.CreateQueryContext())
+            {
+                var search = (filter ?? string.Empty).ToLower();
+                var tasks = ctx.Data.UserTask.ToArray().Where(t => t.title != null && t.title.ToLower().Contains(search))
+                    .OrderBy(t => t.title).Skip(Math.Max(from, 0)).Take(Math.Max(to - from, 0));
+                return JsonSuccess(tasks.Select(t => new Dictionary<string, object> { { "Value", t.id }, { "Text", t.title } }).ToArray());
+            }
+        }
+
+        [HttpPost, JsApi]
+        public ActionResult DeleteTasks(string[] taskIds)
+        {
+            foreach (var taskId in taskIds)
+                CoreApi.Call("Task", "Delete", taskId);
+            return JsonSuccess(true);
+        }
+
+        /// <summary>
+        /// Makes a document of each uploaded file in the task (Document.Create, then its first
+        /// revision from the upload), and answers them in the order given.
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult AddDocuments(string taskId, TaskDocumentUpload[] attachs)
+        {
+            var added = new List<object>();
+            foreach (var attach in attachs)
+            {
+                var extension = attach.Extension ?? string.Empty;
+                var title = attach.Title.EndsWith(extension) ? attach.Title.Substring(0, attach.Title.Length - extension.Length) : attach.Title;
+                var document = new Core.Models.Data.DocumentDocument { title = title, fileName = title + extension, container = taskId };
+                var id = (string)CoreApi.Call("Document", "Create", document);
+                CoreApi.Call("Document", "CreateRevisionFromStream", id, attach.RevisionId, true, false);
+                using (var ctx = Application.Instance.CreateQueryContext())
+                {
+                    var revision = Application.Instance.DocumentManager.GetDocument(ctx, id).currentRevision;
+                    added.Add(new Dictionary<string, object> { { "id", id }, { "RevisionId", revision }, { "Title", title }, { "FileName", document.fileName } });
+                }
+            }
+            return JsonSuccess(added);
+        }
+
+        /// <summary>
+        /// Deletes a document of the task (Document.Remove); a document that the task does not hold
+        /// answers ObjectNotFoundException.
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult RemoveDocument(string taskId, string documentId)
+        {
+            using (var ctx = Application.Instance.CreateQueryContext())
+            {
+                if (!Application.Instance.DocumentManager.ListDocumentsForTask(ctx, taskId).Any(d => d.id == documentId))
+                    throw new ObjectNotFoundException(ctx, documentId.ToQName());
+            }
+            CoreApi.Call("Document", "Remove", documentId);
+            return JsonSuccess(true);
+        }
         #endregion
+
+        /// <summary>
+        /// An uploaded file that AddDocuments makes a document of: its file name, the upload's id
+        /// and the extension.
+        /// </summary>
+        public class TaskDocumentUpload
+        {
+            public string Title { get; set; }
+            public string RevisionId { get; set; }
+            public string Extension { get; set; }
+        }
+
+        /// <summary>
+        /// A task as the task tools' lists show it (no dates: the add-in reads these lists' values
+        /// as they come).
+        /// </summary>
+        private static object ToToolTask(Core.Models.Data.UserTask task)
+        {
+            return new
+            {
+                task.id,
+                task.title,
+                task.taskStatus,
+                task.assignee,
+                task.container,
+                task.parent,
+                task.percentComplete,
+                task.remainingWork
+            };
+        }
     }
 }

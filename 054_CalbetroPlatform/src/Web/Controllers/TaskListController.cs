@@ -107,6 +107,45 @@ namespace Calbetro.Platform.Web.Controllers
             return JsonSuccess(page);
         }
 
+        /// <summary>
+        /// Stores the user's own order of the tasks in work (the core's Task.SaveInWorkTasksInfo).
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult SaveInWorkTasksInfo(UserSpecifiedTaskInfo[] taskInfoList)
+        {
+            CoreApi.Call("Task", "SaveInWorkTasksInfo", (object)taskInfoList);
+            return JsonSuccess(true);
+        }
+
+        /// <summary>
+        /// The documents that the task holds, with their file's extension and current revision.
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult GetTaskDocuments(string taskId)
+        {
+            using (var context = Application.Instance.CreateQueryContext())
+            {
+                var documents = Application.Instance.DocumentManager.ListDocumentsForTask(context, taskId).ToArray();
+                return JsonSuccess(documents.Select(d => new
+                {
+                    d.id,
+                    d.title,
+                    extension = System.IO.Path.GetExtension(d.fileName ?? string.Empty).TrimStart('.'),
+                    revision = d.currentRevision
+                }).ToArray());
+            }
+        }
+
+        /// <summary>
+        /// Moves the task into another container (the core's Object.Move).
+        /// </summary>
+        [HttpPost, JsApi]
+        public ActionResult ChangeContainer(string taskId, string containerId)
+        {
+            CoreApi.Call("Object", "Move", taskId, new Dictionary<string, object> { { "container", containerId } });
+            return JsonSuccess(true);
+        }
+
         private static TrimmedTaskModel ToTrimmedModel(UserTask task)
         {
             return new TrimmedTaskModel

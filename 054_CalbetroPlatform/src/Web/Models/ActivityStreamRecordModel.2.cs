@@ -12,7 +12,7 @@ namespace Calbetro.Platform.Web.Models
 	/// Feed entry built from a history record, a comment or an attachment; only the history-record
 	/// constructor fills PropertiesChanged, and GetChange needs that constructor's source.
 	/// </summary>
-	public class ActivityStreamRecordModel
+	public class ActivityStreamHubRecordModel
 	{
 		private readonly HistoryRecord source;
 		public IDictionary<string, object> SubjectValues;
@@ -48,12 +48,12 @@ namespace Calbetro.Platform.Web.Models
 		public string SubjectCreatorImage { get; set; }
 		
 
-		private ActivityStreamRecordModel(RequestContext context)
+		private ActivityStreamHubRecordModel(RequestContext context)
 		{
 			this.context = context;
 		}
 
-		public ActivityStreamRecordModel(RequestContext context, HistoryRecord source) : this(context)
+		public ActivityStreamHubRecordModel(RequestContext context, HistoryRecord source) : this(context)
 		{
 			this.source = source;
 
@@ -75,13 +75,13 @@ namespace Calbetro.Platform.Web.Models
 
 		private static readonly Dictionary<string, string> eventTypeMatch = new Dictionary<string, string>()
 		{
-			{"dalnono.history.event.attached", ActivityStreamRecordModel.Names.AttachmentType},
-			{"dalnono.history.event.commented", ActivityStreamRecordModel.Names.CommentType}
+			{"dalnono.history.event.attached", ActivityStreamHubRecordModel.Names.AttachmentType},
+			{"dalnono.history.event.commented", ActivityStreamHubRecordModel.Names.CommentType}
 		};
 
 		private static readonly Dictionary<string, string> subjectTypeMatch = new Dictionary<string, string>()
 		{
-			{"dalnono.history.Record", ActivityStreamRecordModel.Names.ContainerType},
+			{"dalnono.history.Record", ActivityStreamHubRecordModel.Names.ContainerType},
 		};
 
 		private void setType()
@@ -90,7 +90,7 @@ namespace Calbetro.Platform.Web.Models
 			// the workflow branch is reached only for event ids found in eventTypeMatch.
 			if (EventType == null || !eventTypeMatch.TryGetValue(EventType, out var type))
 			{
-				type = ActivityStreamRecordModel.Names.CommonType;
+				type = ActivityStreamHubRecordModel.Names.CommonType;
 
 				// fallback
 				if (!string.IsNullOrEmpty(SubjectType) && subjectTypeMatch.ContainsKey(SubjectType))
@@ -108,7 +108,7 @@ namespace Calbetro.Platform.Web.Models
 		}
 
 
-		public ActivityStreamRecordModel(RequestContext context, CommentComment source) : this(context)
+		public ActivityStreamHubRecordModel(RequestContext context, CommentComment source) : this(context)
 		{
 			Id = source.id;
 			Type = Names.CommentType;
@@ -119,7 +119,7 @@ namespace Calbetro.Platform.Web.Models
 			addAuthorValues();
 		}
 
-		public ActivityStreamRecordModel(RequestContext context, AttachmentItem source) : this(context)
+		public ActivityStreamHubRecordModel(RequestContext context, AttachmentItem source) : this(context)
 		{
 			Id = source.id;
 			Type = Names.AttachmentType;

@@ -6,6 +6,50 @@ using Calbetro.Platform.Core.Models.Data;
 using System.Web.Mvc;
 
 namespace Calbetro.Platform.Web.Models {
+    /// <summary>
+    /// One record of a subject's activity stream as the clients read it: its id, kind, author and
+    /// date; the kinds below add a comment's text, an update's changes or a document's change.
+    /// </summary>
+    public class ActivityStreamRecordModel
+    {
+        /// <summary>
+        /// Wire names of the record kinds; an update is sent as a change, a document record as an
+        /// attachment.
+        /// </summary>
+        [StaticContext]
+        public class Names
+        {
+            public static readonly string Comment = "Comment";
+            public static readonly string Create = "Create";
+            public static readonly string Update = "Change";
+            public static readonly string Document = "Attachment";
+        }
+
+        public enum Type
+        {
+            Comment,
+            Create,
+            Update,
+            Document
+        };
+
+        protected ActivityStreamRecordModel(Type type)
+        {
+            switch (type)
+            {
+                case Type.Comment: this.type = Names.Comment; break;
+                case Type.Create: this.type = Names.Create; break;
+                case Type.Update: this.type = Names.Update; break;
+                case Type.Document: this.type = Names.Document; break;
+            }
+        }
+
+        public string id { get; set; }
+        public string type { get; private set; }
+        public string author { get; set; }
+        public DateTime date { get; set; }
+    }
+
     public class ActivityStreamCommentRecordModel : ActivityStreamRecordModel
     {
         /// <summary>

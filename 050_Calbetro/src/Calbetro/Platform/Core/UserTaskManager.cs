@@ -554,6 +554,71 @@ namespace Calbetro.Platform.Core
             }
         }
 
+        /// <summary>
+        /// Whether the task (null for a new one) may take the given task as its parent, by the rules
+        /// of CheckParent: the parent is not completed and does not lie below the task.
+        /// </summary>
+        public bool CanBeParent(RequestContext context, QName taskId, QName parent)
+        {
+            try
+            {
+                CheckParent(context, taskId, parent);
+                return true;
+            }
+            catch (InvalidParentTaskStatusException)
+            {
+                return false;
+            }
+            catch (TaskParentCycleException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Whether the task (null for a new one) may take the given task as a predecessor: it is
+        /// another task, and the task is none of its predecessors, near or far (CheckPredecessors'
+        /// cycle).
+        /// </summary>
+        public bool CanBePredecessor(RequestContext context, QName taskId, QName predecessor)
+        {
+            if (taskId == null)
+                return true;
+            var visited = new HashSet<QName>();
+            var pending = new Stack<QName>(new[] { predecessor });
+            while (pending.Count != 0)
+            {
+                var next = pending.Pop();
+                if (next.Equals(taskId))
+                    return false;
+                if (visited.Add(next))
+                {
+                    foreach (var further in context.Model.GetFacts(next, Names.TaskPredecessors))
+                        pending.Push(further);
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Stores the current account's own order of its tasks in work (UserSpecifiedTaskInfo, which
+        /// the task lists read back): each task's priority replaces the one the account set before.
+        /// </summary>
+        public void SaveUserSpecifiedTaskInfo(RequestContext context, IEnumerable<Models.Data.UserSpecifiedTaskInfo> infos)
+        {
+            var owner = context.AccountId.ToClientString();
+            foreach (var info in infos)
+            {
+                var taskId = info.userTaskId;
+                var stored = context.Data.UserSpecifiedTaskInfo.FirstOrDefault(i => i.owner == owner && i.userTaskId == taskId);
+                if (stored != null)
+                    stored.priority = info.priority;
+                else
+                    Models.Data.UserSpecifiedTaskInfo.Create(context, new Models.Data.UserSpecifiedTaskInfo { owner = owner, userTaskId = taskId, priority = info.priority });
+            }
+            context.Data.SaveChanges();
+        }
+
         private static void CheckPendingForCurrentAccount(RequestContext context, QName taskId)
         {
             if (!context.Model.HasFact(taskId, Names.TaskStatus, Names.TaskStatusPendingAccept))

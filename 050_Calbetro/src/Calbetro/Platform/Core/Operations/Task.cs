@@ -18,6 +18,7 @@ namespace Calbetro.Platform.Core.Operations
         public bool withRecurrence { get; set; }
         public IDictionary<string, object> data { get; set; }
         public IDictionary<string, object> config { get; set; }
+        public IEnumerable<Models.Data.UserSpecifiedTaskInfo> taskInfoList { get; set; }
 
         #endregion
 
@@ -76,6 +77,11 @@ namespace Calbetro.Platform.Core.Operations
         public object GetPossibleAssignees()
         {
             return Application.Instance.UserTaskManager.GetPossibleAssignees(context, id);
+        }
+
+        public void SaveInWorkTasksInfo()
+        {
+            Application.Instance.UserTaskManager.SaveUserSpecifiedTaskInfo(context, taskInfoList);
         }
 
         #endregion
