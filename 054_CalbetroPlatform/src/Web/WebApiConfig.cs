@@ -30,6 +30,7 @@ namespace Calbetro.Platform.Web
             config.Routes.MapHttpRoute("GetUserLogoApi", "GetUserLogo.ashx", new { controller = "GetUserLogo" });
             config.Routes.MapHttpRoute("GetTempAttachmentApi", "GetTempAttachment.ashx", new { controller = "GetTempAttachment" });
             config.Routes.MapHttpRoute("GetAttachmentApi", "GetAttachment.ashx", new { controller = "GetAttachment" });
+            config.Routes.MapHttpRoute("GetDocumentApi", "GetDocument.ashx", new { controller = "GetDocument" });
             config.Routes.MapHttpRoute("GetAttachmentsThumbnailApi", "GetAttachmentsThumbnail.ashx", new { controller = "GetAttachmentsThumbnail" });
             config.Routes.MapHttpRoute("GetAttachmentPreviewApi", "GetAttachmentPreview.ashx", new { controller = "GetAttachmentPreview" });
             config.Routes.MapHttpRoute("UploadAttachmentApi", "UploadAttachment.ashx", new { controller = "UploadAttachment" });

@@ -25,6 +25,8 @@ namespace Calbetro.Platform.Core
             public static readonly QName TSDictionary = Logics.Names.CreateName("tripleStoreDictionary");
             public static readonly QName TSIndex = Logics.Names.CreateName("tripleStoreIndex");
             public static readonly QName RevisionStream = Logics.Names.CreateName("revisionStream");
+            public static readonly QName Title = Logics.Names.CreateName("document").CreateName("title");
+            public static readonly QName FileName = Logics.Names.CreateName("document").CreateName("fileName");
         }
 
         private AttachmentManager attachmentManager;
@@ -40,11 +42,12 @@ namespace Calbetro.Platform.Core
         }
 
         /// <summary>
-        /// The documents shared with a task: those whose container is the task.
+        /// The documents shared with a task: those whose container is the task, with their current
+        /// revisions.
         /// </summary>
-        public IQueryable<DocumentDocument> ListDocumentsForTask(RequestContext context, string taskId)
+        public IEnumerable<DocumentDocument> ListDocumentsForTask(RequestContext context, string taskId)
         {
-            return context.Data.DocumentDocument.Where(d => d.container == taskId);
+            return context.Data.DocumentDocument.Where(d => d.container == taskId).Include(d => d.currentRevisionRef).ToArray();
         }
 
         /// <summary>
@@ -53,6 +56,17 @@ namespace Calbetro.Platform.Core
         public IQueryable<DocumentDocument> ListDocumentsForContainer(RequestContext context, string containerId)
         {
             return context.Data.DocumentDocument.Where(d => d.container == containerId);
+        }
+
+        /// <summary>
+        /// The documents sent to the account: those that others put in the conversations it is a
+        /// member of (a conversation holds them as their container, as ShareWithConversation does).
+        /// </summary>
+        public IQueryable<DocumentDocument> ListDocumentsForAccount(RequestContext context, string accountId)
+        {
+            var conversations = context.Model.GetSubjects(ConversationManager.Names.Member, accountId.ToQName())
+                .Select(c => c.ToClientString()).ToArray();
+            return context.Data.DocumentDocument.Where(d => d.creator != accountId && conversations.Contains(d.container));
         }
 
         /// <summary>
@@ -81,8 +95,27 @@ namespace Calbetro.Platform.Core
         {
             document.fileName = fileName;
             var doc = this.CreateDocument(context, document);
-            CreateRevision(context, doc.id, streamId, true, false);
+            CreateRevision(context, doc.id, streamId, true, false, fileName);
             return doc;
+        }
+
+        /// <summary>
+        /// Makes a workspace template's document (its title, file name and content) in the
+        /// workspace, with its content as the first revision.
+        /// </summary>
+        public string CreateFromTemplate(RequestContext sourceContext, RequestContext targetContext, QName templateDocumentId, QName workspaceId)
+        {
+            var document = new DocumentDocument
+            {
+                title = sourceContext.Model.GetFact<string>(templateDocumentId, Names.Title),
+                container = workspaceId.ToClientString()
+            };
+            using (var content = AttachmentManager.GetStreamSimple(sourceContext.Model, templateDocumentId, Names.RevisionStream))
+            {
+                var streamId = AttachmentManager.SaveTempStream(content).ToString("N");
+                var fileName = sourceContext.Model.GetFact<string>(templateDocumentId, Names.FileName);
+                return CreateDocumentWithStream(targetContext, document, streamId, fileName).id;
+            }
         }
 
         /// <summary>
@@ -93,7 +126,9 @@ namespace Calbetro.Platform.Core
         public DocumentDocument CreateDocument(RequestContext context, DocumentDocument document)
         {
             document.creator = context.AccountId.ToClientString();
+            document.creationDate = context.RequestTime;
             document.lastWriteDate = context.RequestTime;
+            document.isDeleted = false;
 
             var result = DocumentDocument.Create(context, document);
             context.Data.SaveChanges();
@@ -179,14 +214,18 @@ namespace Calbetro.Platform.Core
             return revision;
         }
 
-        public DocumentRevision CreateRevision(RequestContext context, String documentId, String streamId, bool makePublic, bool keepLock)
+        /// <summary>
+        /// A revision holding the uploaded stream; the extension of fileName (without the dot), when
+        /// given, is the revision's extension.
+        /// </summary>
+        public DocumentRevision CreateRevision(RequestContext context, String documentId, String streamId, bool makePublic, bool keepLock, string fileName = null)
         {
-            var revision = CreateRevisionInternal(context, documentId, makePublic, keepLock);
+            var revision = CreateRevisionInternal(context, documentId, makePublic, keepLock, fileName == null ? null : Path.GetExtension(fileName).TrimStart('.'));
             AttachmentManager.AttachStreamSimple(context, revision.id.ToQName(), Names.RevisionStream, streamId);
             return revision;
         }
 
-        private DocumentRevision CreateRevisionInternal(RequestContext context, String documentId, bool makePublic, bool keepLock)
+        private DocumentRevision CreateRevisionInternal(RequestContext context, String documentId, bool makePublic, bool keepLock, string extension = null)
         {
 
             var doc = this.GetDocument(context, documentId);
@@ -209,7 +248,6 @@ namespace Calbetro.Platform.Core
                     revision.revisionIndex = doc.publicRevisionsRef.Last().revisionIndex + 1;
                 }
                 doc.publicRevisionsRef.Add(revision);
-                doc.currentRevisionRef = revision;
             }
             else
             {
@@ -217,6 +255,7 @@ namespace Calbetro.Platform.Core
             }
             revision.creator = context.AccountId.ToClientString();
             revision.creationDate = context.RequestTime;
+            revision.revisionExtension = extension;
 
             if (!keepLock)
             {
@@ -227,6 +266,12 @@ namespace Calbetro.Platform.Core
             }
             doc.lastWriteDate = context.RequestTime;
             context.Data.SaveChanges();
+            if (makePublic)
+            {
+                // The new revision has its id once saved, and only then can the document point at it.
+                doc.currentRevision = revision.id;
+                context.Data.SaveChanges();
+            }
             return revision;
 
         }

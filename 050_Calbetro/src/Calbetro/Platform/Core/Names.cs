@@ -607,6 +607,11 @@ namespace Calbetro.Platform.Core
             public static readonly QName WorkspaceTemplateLibraryTemplate = WorkspaceTemplatePrefix.CreateName("Library");
             public static readonly QName WorkspaceTemplateLibrary = WorkspaceTemplatePrefix.CreateName("library");
 
+            /// <summary>
+            /// A document of the template: its title, file name and content, made in the workspace.
+            /// </summary>
+            public static readonly QName WorkspaceTemplateDocument = WorkspaceTemplatePrefix.CreateName("document");
+
             public static readonly QName WorkspaceTemplateTrackerTemplate = WorkspaceTemplatePrefix.CreateName("Tracker");
             public static readonly QName WorkspaceTemplateTracker = WorkspaceTemplatePrefix.CreateName("tracker");
 

@@ -292,6 +292,10 @@ namespace Calbetro.Platform.Core
                 }
                 ImportLibrary(sourceContext, targetContext, cloneContext, workspaceId, libraryId);
             }
+            foreach (var documentId in sourceContext.Model.GetFacts(workspaceTemplateId, Names.Workspace.WorkspaceTemplateDocument).ToArray())
+            {
+                Application.Instance.DocumentManager.CreateFromTemplate(sourceContext, targetContext, documentId, workspaceId);
+            }
 
             var tmp = OnFillWorkspaceFromTemplate;
             // Handlers run before the rewiring steps, so any containers or ids they add to

@@ -100,33 +100,5 @@ namespace Calbetro.Platform.Web.Models.Documents
             }
             context.Commit();
         }
-
-        /// <summary>
-        /// Case-insensitive match on the extension without a dot; null or unknown extensions give
-        /// Other.
-        /// </summary>
-        public static DocumentType GetTypeByExtension(string extension)
-        {
-            switch ((extension ?? string.Empty).ToLowerInvariant())
-            {
-                case "jpg":
-                case "jpeg":
-                case "png":
-                    return DocumentType.Image;
-                case "doc":
-                case "xls":
-                case "pdf":
-                case "txt":
-                case "docx":
-                case "xlsx":
-                    return DocumentType.Office;
-                case "mp4":
-                case "mp3":
-                case "mov":
-                    return DocumentType.Multimedia;
-                default:
-                    return DocumentType.Other;
-            }
-        }
     }
 }

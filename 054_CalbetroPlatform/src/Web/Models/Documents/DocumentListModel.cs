@@ -96,8 +96,11 @@ namespace Calbetro.Platform.Web.Models.Documents
         public void FillDocumentsIFollow(RequestContext context)
         {
             var accountId = context.AccountId.ToClientString();
+            // A follower is held as a subscription of the account to the document.
+            var followed = context.Data.NotificationSubscription.Where(s => s.subscriptionSubscriber == accountId)
+                .Select(s => s.subscriptionTarget).ToArray();
             Documents =
-                context.Data.AccountAccount.Where(a => a.id == accountId).SelectMany(a => a.documentDocumentSubscriberBackRef)
+                context.Data.DocumentDocument.Where(d => followed.Contains(d.id))
                     .Include(d => d.creatorRef)
                     .Include(d => d.currentRevisionRef)
                     .Where(d => d.isDeleted == false)

@@ -56,7 +56,7 @@ namespace Calbetro.Platform.Web.Models.Documents
             }
             // Type is derived from the extension, never from the stored document, so a missing
             // revision yields Other.
-            TypeE = DocumentDetailsModel.GetTypeByExtension(Extension);
+            TypeE = GetTypeByExtension(Extension);
             Type = TypeE.ToString();
         }
 
@@ -65,6 +65,34 @@ namespace Calbetro.Platform.Web.Models.Documents
             // Falls back to an account lookup by creator id when the creator reference is not
             // loaded.
             CreatorName = document.creatorRef == null ? Core.Application.Instance.AccountManager.GetAccountFullName(context, document.creator) : document.creatorRef.fullName;
+        }
+
+        /// <summary>
+        /// Case-insensitive match on the extension without a dot; null or unknown extensions give
+        /// Other.
+        /// </summary>
+        public static DocumentType GetTypeByExtension(string extension)
+        {
+            switch ((extension ?? string.Empty).ToLowerInvariant())
+            {
+                case "jpg":
+                case "jpeg":
+                case "png":
+                    return DocumentType.Image;
+                case "doc":
+                case "xls":
+                case "pdf":
+                case "txt":
+                case "docx":
+                case "xlsx":
+                    return DocumentType.Office;
+                case "mp4":
+                case "mp3":
+                case "mov":
+                    return DocumentType.Multimedia;
+                default:
+                    return DocumentType.Other;
+            }
         }
     }
 }

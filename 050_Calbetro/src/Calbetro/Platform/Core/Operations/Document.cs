@@ -23,6 +23,8 @@ namespace Calbetro.Platform.Core.Operations
 
         public bool keepLock { get; set; }
 
+        public string fileName { get; set; }
+
         #endregion
 
         #region API methods
@@ -36,6 +38,15 @@ namespace Calbetro.Platform.Core.Operations
         public string CreateWithTriples()
         {
             return Application.Instance.DocumentManager.CreateDocumentWithTriples(context, data, tripleContent);
+        }
+
+        /// <summary>
+        /// Creates the document with a first public revision holding the uploaded stream (streamId)
+        /// under fileName, and returns its id.
+        /// </summary>
+        public string CreateWithStream()
+        {
+            return Application.Instance.DocumentManager.CreateDocumentWithStream(context, data, streamId, fileName).id;
         }
 
         public void Edit()
@@ -73,7 +84,7 @@ namespace Calbetro.Platform.Core.Operations
         /// </summary>
         public void CreateRevisionFromStream()
         {
-            Application.Instance.DocumentManager.CreateRevision(context, id, streamId, makePublic, keepLock);
+            Application.Instance.DocumentManager.CreateRevision(context, id, streamId, makePublic, keepLock, fileName);
         }
 
         public DocumentManager.TripleStore GetRevisionTriples()
@@ -82,11 +93,15 @@ namespace Calbetro.Platform.Core.Operations
         }
 
         /// <summary>
-        /// The caller receives the stream and is responsible for disposing it.
+        /// The revision's stream (value) with the file name of its document (fileName), as
+        /// GetDocument.ashx reads them. The caller receives the stream and is responsible for
+        /// disposing it.
         /// </summary>
-        public System.IO.Stream GetRevisionStream()
+        public IDictionary<string, object> GetRevisionStream()
         {
-            return Application.Instance.DocumentManager.GetStreamContent(context, id);
+            string name;
+            var value = Application.Instance.DocumentManager.GetStreamContent(context, id, out name);
+            return new Dictionary<string, object> { { "value", value }, { "fileName", name } };
         }
 
         public void Lock()

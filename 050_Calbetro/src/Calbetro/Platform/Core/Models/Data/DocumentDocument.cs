@@ -112,6 +112,18 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// </summary>
 		[EfIdProperty(false, false, "currentRevisionRef", "currentRevision")]
 		public string currentRevision { get; set; }
+		/// <summary>
+		/// [RType=DateTime] When the document was last read
+		/// </summary>
+		public DateTime? lastReadDate { get; set; }
+		/// <summary>
+		/// [RType=String] The address of the document's preview, when one is made
+		/// </summary>
+		public string previewUri { get; set; }
+		/// <summary>
+		/// [RType=Boolean] Whether the document is deleted; the lists leave deleted documents out
+		/// </summary>
+		public bool? isDeleted { get; set; }
 #pragma warning restore 1591
 
 		[EfRefProperty(false, false, "currentRevision", "currentRevision")]

@@ -40,6 +40,15 @@ public class DocumentRevision
 	/// Индекс ревизии
     public int revisionIndex {get;set;}
 
+	// The extension of the revision's file, without the dot
+    public string revisionExtension {get;set;}
+
+	// The address of an external (link) revision
+    public string externalUri {get;set;}
+
+	// The address the revision is served at
+    public string httpUri {get;set;}
+
 	[EfRefProperty(false, false, "creator", "creator")]
     public virtual AccountAccount creatorRef {get;set;}
 
