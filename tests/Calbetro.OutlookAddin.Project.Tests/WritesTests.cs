@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Net;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -51,17 +50,7 @@ namespace Calbetro.OutlookAddin.Project.Tests
         /// <summary>The type that the site's answer to a JSON post names, in a session of the admin's own.</summary>
         private string RefusalType(string action, string json)
         {
-            using (var client = new WebClient())
-            {
-                client.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                var login = client.UploadString(server.Address + "/Login.asmx/LoginEx", "username=admin&password=" + PlatformServer.Password + "&encrypt=false");
-                var session = Regex.Match(login, "<SessionId>([^<]*)</SessionId>").Groups[1].Value;
-                client.Headers[HttpRequestHeader.ContentType] = "application/json";
-                client.Headers[HttpRequestHeader.Cookie] = "SessionId=" + session;
-                client.Headers["X-ProtectorId"] = session;
-                var answer = client.UploadString(server.Address + "/" + action, json);
-                return Regex.Match(answer, "\"type\":\"([^\"]*)\"").Groups[1].Value;
-            }
+            return Regex.Match(SiteData.Post(server, SiteData.Login(server), action, json), "\"type\":\"([^\"]*)\"").Groups[1].Value;
         }
     }
 }

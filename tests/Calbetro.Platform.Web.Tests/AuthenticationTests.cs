@@ -64,21 +64,7 @@ namespace Calbetro.Platform.Web.Tests
         /// </summary>
         private bool Reset(System.Net.Sockets.TcpListener listener, string password)
         {
-            var letter = System.Threading.Tasks.Task.Run(() =>
-            {
-                using (var client = listener.AcceptTcpClient())
-                {
-                    var reader = new StreamReader(client.GetStream(), Encoding.ASCII);
-                    var writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
-                    writer.WriteLine("220 localhost");
-                    var text = new StringBuilder();
-                    for (string line; (line = reader.ReadLine()) != null && !line.StartsWith("QUIT");)
-                        if (line == "DATA") { writer.WriteLine("354 go on"); while ((line = reader.ReadLine()) != ".") text.AppendLine(line); writer.WriteLine("250 queued"); }
-                        else writer.WriteLine("250 ok");
-                    writer.WriteLine("221 bye");
-                    return text.ToString();
-                }
-            });
+            var letter = ControllerTests.ReceiveLetter(listener);
             var asked = JObject.Parse(AskForReset("admin@example.com"));
             Assert.True((bool)asked["result"]["success"], asked.ToString());
             Assert.True(letter.Wait(30000));

@@ -413,14 +413,13 @@ namespace Calbetro.Platform.Web.Tests
             Assert.False((bool)Post(session, "EmailServerSettings/GetSettings")["result"]["enabled"]);
         }
 
-        [Fact]
-        public void TheEmailServerTabSendsATestLetterWithUnsavedSettings()
+        /// <summary>
+        /// A one-letter SMTP server on the listener: every command is accepted, the letter's lines are kept.
+        /// </summary>
+        internal static System.Threading.Tasks.Task<string> ReceiveLetter(System.Net.Sockets.TcpListener listener)
         {
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            var letter = System.Threading.Tasks.Task.Run(() =>
+            return System.Threading.Tasks.Task.Run(() =>
             {
-                // A one-letter SMTP server: every command is accepted, the letter's lines are kept.
                 using (var client = listener.AcceptTcpClient())
                 {
                     var reader = new System.IO.StreamReader(client.GetStream(), Encoding.ASCII);
@@ -434,6 +433,14 @@ namespace Calbetro.Platform.Web.Tests
                     return text.ToString();
                 }
             });
+        }
+
+        [Fact]
+        public void TheEmailServerTabSendsATestLetterWithUnsavedSettings()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var letter = ReceiveLetter(listener);
             try
             {
                 var result = Post(Login(), "EmailServerSettings/TestOutgoingServerSettings", "{\"to\":\"tester@example.com\",\"model\":{\"enabled\":true," +

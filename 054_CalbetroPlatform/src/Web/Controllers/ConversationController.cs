@@ -1,6 +1,5 @@
 using System.IO;
 using System.Web.Mvc;
-using Calbetro.Platform.Core;
 using Calbetro.Platform.Core.Models.Data;
 using Calbetro.Platform.Web.Models;
 
@@ -19,11 +18,11 @@ namespace Calbetro.Platform.Web.Controllers
         public JsonResult Create(ConversationModel conversation, ConversationDocumentModel[] documents)
         {
             var data = new ConversationConversation { memberRefIds = conversation.participants };
-            var id = (string)Call("Conversation", "StartComment", data, conversation.description);
+            var id = (string)CoreApi.Call("Conversation", "StartComment", data, conversation.description);
             foreach (var file in documents ?? new ConversationDocumentModel[0])
             {
                 var document = new DocumentDocument { title = Path.GetFileNameWithoutExtension(file.Name), container = id };
-                Call("Document", "CreateWithStream", document, file.TempFileName, file.Name);
+                CoreApi.Call("Document", "CreateWithStream", document, file.TempFileName, file.Name);
             }
             return JsonSuccess(id);
         }
@@ -31,15 +30,8 @@ namespace Calbetro.Platform.Web.Controllers
         [HttpPost, JsApi]
         public JsonResult SetMembers(string conversationId, string[] membersIds)
         {
-            Call("Conversation", "SetMembers", conversationId, membersIds);
+            CoreApi.Call("Conversation", "SetMembers", conversationId, membersIds);
             return JsonSuccess();
-        }
-
-        private static object Call(string className, string methodName, params object[] parameters)
-        {
-            object result;
-            Api.Call(new Api.CallContext(), "Core", className, methodName, parameters, out result);
-            return result;
         }
     }
 }

@@ -96,14 +96,14 @@ namespace Calbetro.Platform.Web.Controllers
         public JsonResult CreateDocument(string fileName, string streamId)
         {
             var document = new DocumentDocument { title = Path.GetFileNameWithoutExtension(fileName) };
-            var id = Call("CreateWithStream", document, streamId, fileName);
+            var id = CoreApi.Call("Document", "CreateWithStream", document, streamId, fileName);
             return JsonSuccess(new { id });
         }
 
         [HttpPost, JsApi]
         public JsonResult CreateDocumentRevision(string documentId, string streamId, string fileName)
         {
-            Call("CreateRevisionFromStream", documentId, streamId, true, false, fileName);
+            CoreApi.Call("Document", "CreateRevisionFromStream", documentId, streamId, true, false, fileName);
             return JsonSuccess();
         }
 
@@ -120,9 +120,8 @@ namespace Calbetro.Platform.Web.Controllers
             }
             stored.title = document.title;
             // Sent as its client form, as the router's callers send it.
-            Call("Edit", EntitySerializer.Serialize(stored));
-            object result;
-            Api.Call(new Api.CallContext(), "Core", "Object", "SetFollowers", new object[] { document.id, document.follow ?? new string[0] }, out result);
+            CoreApi.Call("Document", "Edit", EntitySerializer.Serialize(stored));
+            CoreApi.Call("Object", "SetFollowers", document.id, document.follow ?? new string[0]);
             return JsonSuccess();
         }
 
@@ -131,7 +130,7 @@ namespace Calbetro.Platform.Web.Controllers
         {
             foreach (var id in documentsId)
             {
-                Call("Remove", id);
+                CoreApi.Call("Document", "Remove", id);
             }
             return JsonSuccess();
         }
@@ -144,13 +143,6 @@ namespace Calbetro.Platform.Web.Controllers
                 fill(model, context);
                 return JsonSuccess(model.Documents, true);
             }
-        }
-
-        private static object Call(string methodName, params object[] parameters)
-        {
-            object result;
-            Api.Call(new Api.CallContext(), "Core", "Document", methodName, parameters, out result);
-            return result;
         }
     }
 }

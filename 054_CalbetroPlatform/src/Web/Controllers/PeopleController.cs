@@ -57,9 +57,7 @@ namespace Calbetro.Platform.Web.Controllers
 				achievementDescription = achievementDescription,
 				achievementSharedWithRefIds = announce
 			};
-			object id;
-			Api.Call(new Api.CallContext(), "Core", "AccountAchievement", "CreateAccountAchievement", new object[] { achievement }, out id);
-			return JsonSuccess(id);
+			return JsonSuccess(CoreApi.Call("AccountAchievement", "CreateAccountAchievement", achievement));
 		}
 	}
 }

@@ -539,19 +539,29 @@ namespace Calbetro.Platform.Core
 
         private static void CheckPredecessors(RequestContext context, QName taskId)
         {
+            if (LeadsTo(context, context.Model.GetFacts(taskId, Names.TaskPredecessors), taskId))
+                throw new TaskPredecessorCycleException();
+        }
+
+        /// <summary>
+        /// Whether target is among the tasks or their predecessors, near or far.
+        /// </summary>
+        private static bool LeadsTo(RequestContext context, IEnumerable<QName> tasks, QName target)
+        {
             var visited = new HashSet<QName>();
-            var pending = new Stack<QName>(context.Model.GetFacts(taskId, Names.TaskPredecessors));
+            var pending = new Stack<QName>(tasks);
             while (pending.Count != 0)
             {
                 var predecessor = pending.Pop();
-                if (predecessor.Equals(taskId))
-                    throw new TaskPredecessorCycleException();
+                if (predecessor.Equals(target))
+                    return true;
                 if (visited.Add(predecessor))
                 {
                     foreach (var next in context.Model.GetFacts(predecessor, Names.TaskPredecessors))
                         pending.Push(next);
                 }
             }
+            return false;
         }
 
         /// <summary>
@@ -582,22 +592,7 @@ namespace Calbetro.Platform.Core
         /// </summary>
         public bool CanBePredecessor(RequestContext context, QName taskId, QName predecessor)
         {
-            if (taskId == null)
-                return true;
-            var visited = new HashSet<QName>();
-            var pending = new Stack<QName>(new[] { predecessor });
-            while (pending.Count != 0)
-            {
-                var next = pending.Pop();
-                if (next.Equals(taskId))
-                    return false;
-                if (visited.Add(next))
-                {
-                    foreach (var further in context.Model.GetFacts(next, Names.TaskPredecessors))
-                        pending.Push(further);
-                }
-            }
-            return true;
+            return taskId == null || !LeadsTo(context, new[] { predecessor }, taskId);
         }
 
         /// <summary>
