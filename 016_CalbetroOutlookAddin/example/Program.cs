@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Calbetro.OutlookAddin.Core.Text.OutlookAddin.ExplorerMenu;
 using Calbetro.OutlookAddin.Core.Util;
 using Calbetro.OutlookAddin.UI.Controls.SelectContainer;
 using Calbetro.OutlookAddin.UI.Forms.ConnectionParameters;
@@ -21,8 +22,8 @@ namespace Calbetro.OutlookAddin.Example
     /// dialog that a command opens is closed after a moment, as a user would close it. Arguments:
     /// [mailbox] [Outlook version] [server address, user name, password]. With a server, Setup
     /// first takes the user with a wrong password (the dialog shows the logon error), then the
-    /// right one and saves it; the add-in then builds its folder tree from the server's lists,
-    /// which is printed again at the end (after Refresh).
+    /// right one and saves it. The folder tree is printed again at the end, once the add-in has
+    /// loaded it (after Refresh): with an account stored, with the server's lists.
     /// </summary>
     public static class Program
     {
@@ -43,6 +44,7 @@ namespace Calbetro.OutlookAddin.Example
             if (commands.Count == 0)
                 commands = RibbonCommands(module, ribbon).ToList();
             Console.WriteLine("{0} commands", commands.Count);
+            var setupEnabled = SetupEnabled(module, ribbon, outlook.ActiveExplorer().CommandBars.ActiveMenuBar);
 
             // A dialog that a command opened is closed a moment later, as a user would close it.
             var closer = new Timer { Interval = 1500 };
@@ -73,9 +75,14 @@ namespace Calbetro.OutlookAddin.Example
                         clicker.Start();
                         return;
                     }
+                    // The add-in turns Setup off while it loads its folder tree from the server.
+                    if (!setupEnabled())
+                    {
+                        clicker.Start();
+                        return;
+                    }
                     closer.Stop();
-                    if (server != null)
-                        PrintFolders(outlook.Session.DefaultStore.GetRootFolder(), "");
+                    PrintFolders(outlook.Session.DefaultStore.GetRootFolder(), "");
                     // New item's container picker is the add-in's popup, not a dialog, and dismissing it
                     // only hides it: it is closed as choosing a container closes it, since under Mono a
                     // window left undisposed ends the process from its finalizer once the display is gone.
@@ -154,6 +161,18 @@ namespace Calbetro.OutlookAddin.Example
                             module.OnRibbonAction(control);
                     };
             }
+        }
+
+        /// <summary>Whether the add-in's Setup command, in its menu or its ribbon tab, is enabled.</summary>
+        private static Func<bool> SetupEnabled(AddinModule module, XDocument ribbon, CommandBar menuBar)
+        {
+            var caption = GroupSetupCaptionResources.ButtonSetupCaption;
+            var button = Buttons(menuBar.Controls).FirstOrDefault(b => b.Caption == caption);
+            if (button != null)
+                return () => button.Enabled;
+            var control = ribbon.Descendants().Where(e => e.Name.LocalName == "button")
+                .Select(e => new RibbonControl(e.Attribute("id").Value)).First(c => module.GetRibbonLabel(c) == caption);
+            return () => module.GetRibbonEnabled(control);
         }
 
         /// <summary>The buttons the add-in put into the menu bar, each clicked as a user clicks it.</summary>

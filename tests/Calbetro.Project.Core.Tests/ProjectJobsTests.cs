@@ -82,6 +82,20 @@ namespace Calbetro.Project.Core.Tests
         }
 
         [Fact]
+        public void TheExtensionInstallsItsDataFileWithoutAWarning()
+        {
+            // Install logs a file that it cannot read or parse as a warning and goes on.
+            var warnings = new NLog.Targets.MemoryTarget { Layout = "${message}" };
+            var config = NLog.LogManager.Configuration ?? new NLog.Config.LoggingConfiguration();
+            config.AddRule(NLog.LogLevel.Warn, NLog.LogLevel.Fatal, warnings);
+            NLog.LogManager.Configuration = config;
+            var app = Platform.Core.Application.Instance;
+            var plugin = app.ExtensionManager.Plugins.Single(p => p.Product == Serial.License.ProductCode.Project);
+            ((PlatformExtension)plugin.Reference).Install(app);
+            Assert.DoesNotContain(warnings.Logs, l => l.Contains("Project data"));
+        }
+
+        [Fact]
         public void AProjectWithTasksAndAResourceHasASummary()
         {
             var project = (string)Write("Project", "CreateProject", new Dictionary<string, object> { { "name", "Apollo" }, { "description", "To the moon" } });
