@@ -69,6 +69,30 @@ namespace Calbetro.Outlook.Controls.Tests
             });
         }
 
+        [Fact]
+        public void AttachmentListAsksNothingOfTheHostAfterItResetsTheSelectedAttachments()
+        {
+            var control = new AttachComControl.AttachComControl();
+            AttachComControl.IAttachmentControl list = control;
+            var host = new AttachmentHost();
+            OnForm(control, () =>
+            {
+                list.Init(host, 0, ColorTranslator.ToOle(Color.White));
+                list.AddAttachment("a.txt", "1");
+                list.AddAttachment("bb.doc", "2");
+                list.UpdateAttachments();
+                var menu = ((RichTextBox)control.Controls[0]).ContextMenuStrip.Items;
+                menu["toolStripMenuSelectAll"].PerformClick();
+
+                list.ResetAttachments();
+                list.AddAttachment("bb.doc", "2");
+                list.UpdateAttachments();
+                menu["toolStripMenuRemove"].PerformClick();
+                Assert.Empty(host.Removed);
+                list.Delete();
+            });
+        }
+
         private sealed class Follower : RtfLabelComControl.IRtfLabelComControlTrackPosition
         {
             public int Moves;

@@ -576,6 +576,7 @@ namespace AttachComControl
         public void ResetAttachments()
         {
             attachments.Clear();
+            numAttachmentSelected = 0;
         }
         #endregion
 
@@ -666,7 +667,7 @@ namespace AttachComControl
             // The '.' key removes the selected attachments through the host callback.
             if (e.KeyChar == '.')
             {
-                if (numAttachmentSelected == 0 || callback == null)
+                if (numAttachmentSelected == 0 || callback == null || isReadOnly)
                     return;
                 String[] ids = GetSelectedAttachments();
                 if (ids != null)
@@ -820,7 +821,7 @@ namespace AttachComControl
                         // the button is released.
                         String[] ids = GetSelectedAttachments();
 
-                        if (ids != null)
+                        if (ids != null && callback != null)
                         {
                             String[] paths;
                             callback.OnBeforeAccessFiles(ids, out paths);
