@@ -392,9 +392,10 @@ namespace Calbetro.Common
                     {
                         position.Value.Block = deque.frontBlocks[0];
                     }
-                // This uses Count - 1 as the slot. That equals End - 1 only for a back-layout
-                // block with Begin = 0.
-                position.Value.InBlockIndex = position.Value.Block.Block.Count - 1;
+                // The slot is End - 1, the last item in either layout. An empty deque keeps the
+                // reset position.
+                if (position.Value.Block != null)
+                    position.Value.InBlockIndex = position.Value.Block.Block.End - 1;
             }
 
             #endregion
@@ -434,10 +435,10 @@ namespace Calbetro.Common
                         deque.ParseIndex(position.Value.RangeBegin, out position.Value.BlockIndex, out position.Value.InBlockIndex);
 
                         // This steps one slot before RangeBegin, so the base MoveNext's +1 lands
-                        // on RangeBegin. When the step reaches slot 0 it moves to the last slot of
+                        // on RangeBegin. When the step passes slot 0 it moves to the last slot of
                         // the previous block. Before block 0 it leaves Block null, which makes the
                         // base MoveNext fetch block BlockIndex + 1.
-                        if (--position.Value.InBlockIndex == 0)
+                        if (--position.Value.InBlockIndex < 0)
                         {
                             if (position.Value.BlockIndex > 0)
                             {
@@ -454,6 +455,7 @@ namespace Calbetro.Common
                             else
                             {
                                 position.Value.Block = null;
+                                position.Value.BlockIndex = -1;
                             }
                         }
                         else
@@ -603,6 +605,11 @@ namespace Calbetro.Common
             backBlockCount = 0;
             totalBlockCount = 0;
             itemsInFrontBlocks = 0;
+            UnsafeCount = 0;
+            frontBlock = frontBlocks[0];
+            frontBlock.Block.ResetAsFront();
+            backBlock = backBlocks[0];
+            backBlock.Block.ResetAsBack();
             // Every registered enumerator goes back to "before the first item".
             for (DoubleLinkedListNode<IteratorPosition> node = iterators.First; node != null; node = node.Next)
             {
@@ -677,9 +684,8 @@ namespace Calbetro.Common
                 block = frontBlocks[frontBlockCount - pushIndex - 1];
                 for (int popIndex = block.Block.Begin; popIndex != block.Block.End; popIndex++)
                 {
-                    // Equals is called on the stored item, so a null stored reference would throw
-                    // here.
-                    if (block.Block.Data[popIndex].Equals(value))
+                    // A null stored item matches only a null value.
+                    if (object.Equals(block.Block.Data[popIndex], value))
                         return resultValue;
                     resultValue++;
                 }
@@ -690,7 +696,7 @@ namespace Calbetro.Common
                 block = backBlocks[pushIndex];
                 for (int popIndex = block.Block.Begin; popIndex != block.Block.End; popIndex++)
                 {
-                    if (block.Block.Data[popIndex].Equals(value))
+                    if (object.Equals(block.Block.Data[popIndex], value))
                         return resultValue;
                     resultValue++;
                 }
@@ -1098,6 +1104,7 @@ namespace Calbetro.Common
                 frontBlock.Block.Begin += count;
                 frontBlock.Block.Count -= count;
                 frontBlock.Block.Free += count;
+                itemsInFrontBlocks -= count;
                 return result;
             }
 
@@ -1114,6 +1121,9 @@ namespace Calbetro.Common
                 {
                     if (isFrontBlock)
                     {
+                        // The outermost block keeps front layout, so its survivors move up to End.
+                        if (lastBlockIndex == 0)
+                            Array.Copy(block.Block.Data, block.Block.Begin, block.Block.Data, block.Block.Begin + count, block.Block.Count - count);
                         block.Block.Begin += count;
                     }
                     else
@@ -1446,7 +1456,7 @@ namespace Calbetro.Common
                     for (DoubleLinkedListNode<IteratorPosition> node = iterators.First; node != null; node = node.Next)
                     {
                         // Slots in this block moved down by Free, so cursors on it follow.
-                        node.Value.OnUpdateInBlockIndex(totalBlockCount - 1, -block.Block.Free);
+                        node.Value.OnUpdateInBlockIndex(frontBlockCount - readIndex - 1, -block.Block.Free);
                     }
                 }
                 readIndex++;
@@ -1471,6 +1481,7 @@ namespace Calbetro.Common
             if (frontBlock == null)
             {
                 frontBlocks[0] = frontBlock = new DequeBlockWrapper();
+                frontBlock.Block.ResetAsFront();
             }
         }
 
@@ -1533,7 +1544,7 @@ namespace Calbetro.Common
                     for (DoubleLinkedListNode<IteratorPosition> node = iterators.First; node != null; node = node.Next)
                     {
                         // Slots in this block moved up by Free.
-                        node.Value.OnUpdateInBlockIndex(totalBlockCount - 1, block.Block.Free);
+                        node.Value.OnUpdateInBlockIndex(oldFrontBlockCount + readIndex, block.Block.Free);
                     }
                 }
                 readIndex++;

@@ -52,6 +52,33 @@ namespace Calbetro.Common.Tests
         }
 
         [Fact]
+        public void DequeAddsAtTheFrontAgainAfterRemovingFromTheBackEmptiedIt()
+        {
+            var deque = new Deque<int> { 1 };
+            deque.Insert(0, 2);
+            deque.Insert(0, 3);
+            deque.RemoveAt(2);
+            deque.RemoveAt(1);
+            deque.Insert(0, 4);
+
+            Assert.Equal(new[] { 4, 3 }, deque.ToArray());
+        }
+
+        [Fact]
+        public void DequeStartsEmptyAfterClear()
+        {
+            var deque = new Deque<int>();
+            for (var i = 0; i < 100; i++)
+                deque.Add(i);
+            deque.Clear();
+
+            deque.Add(7);
+            deque.Add(8);
+            Assert.Equal(2, deque.Count);
+            Assert.Equal(8, deque[1]);
+        }
+
+        [Fact]
         public void Utf8RoundTripsAndHashesByContent()
         {
             var text = "Grüße, " + new string('x', 5000);
