@@ -154,7 +154,9 @@ namespace Calbetro.Common
 			// The state is set before the call, so a second Dispose does nothing even if the
 			// target's Dispose throws.
 			state = State.Disposed;
-			((IDisposable)Target).Dispose();
+			var disposable = Target as IDisposable;
+			if (disposable != null)
+				disposable.Dispose();
 		}
 
 		public static bool operator ==(AutoDispose<Type> left, AutoDispose<Type> right)
