@@ -405,7 +405,7 @@ namespace Calbetro.Common
                 // Class
 
                 var builder = DynamicAssemblyAccessor.module.DefineType(
-                    parentType.Name + "Dynamic",
+                    parentType.Name + "Dynamic" + Guid.NewGuid().ToString("N"),
                     TypeAttributes.Public | TypeAttributes.Sealed,
                     parentType,
                     classImplementationTypes.ToArray ()
