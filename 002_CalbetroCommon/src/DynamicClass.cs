@@ -174,7 +174,7 @@ namespace Calbetro.Common
 							// The extension method is looked up as a static on the extension class
 							// taking the instance first, then the interface method's parameters;
 							// default values serve only to pick the overload.
-							var parameters = (new[] { baseType }).Union(method.GetParameters().Select(a => a.ParameterType));
+							var parameters = (new[] { baseType }).Concat(method.GetParameters().Select(a => a.ParameterType));
 							var call = Expression.Call(pair.Key, method.Name, null, parameters.Select(p => Expression.Default(p)).ToArray()).Method;
 
 							var methodBuilder = typeBuilder.DefineMethod(method.Name, MethodAttributes.FamANDAssem | MethodAttributes.Family | MethodAttributes.Virtual,
