@@ -120,6 +120,7 @@ namespace Calbetro.Common
 		private static bool NextSolution<Element>(List<KeyValuePair<IEnumerable<Element>, IEnumerator<Element>>> slots)
 		{
 			var flow = slots.Count - 1;
+			if(flow < 0) return false;
 			while(true)
 			{
 				var slot = slots[flow];
@@ -173,13 +174,14 @@ namespace Calbetro.Common
 					// empty.
 					if(cursor.MoveNext()) slots.Add(new KeyValuePair<IEnumerable<Element>, IEnumerator<Element>>(seq, cursor));
 				}
-				// Combine is lazy, so the finally below disposes the slot enumerators before the
-				// caller reads any combination.
+				// Combine is lazy, so the slot enumerators stay open for the caller; they are
+				// disposed below only if gathering them fails.
 				return Combine(slots, seedInit, resultSelector);
 			}
-			finally
+			catch
 			{
 				for(var bad = 0; bad < slots.Count; bad++) slots[bad].Value.Dispose();
+				throw;
 			}
 		}
 
@@ -210,6 +212,7 @@ namespace Calbetro.Common
 						yield return new KeyValuePair<Element1, Element2>(iter1.Current, iter2.Current);
 						if(iter1.MoveNext()) continue;
 
+						if(iter2.MoveNext()) throw new InvalidOperationException();
 						yield break;
 					}
 
