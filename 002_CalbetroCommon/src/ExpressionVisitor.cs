@@ -161,6 +161,16 @@ namespace Calbetro.Common
                 return VisitChilds((BinaryExpression)expression, visitor);
             }
 
+            if (typeof(TypeBinaryExpression).IsAssignableFrom(expressionType))
+            {
+                return VisitChilds((TypeBinaryExpression)expression, visitor);
+            }
+
+            if (typeof(InvocationExpression).IsAssignableFrom(expressionType))
+            {
+                return VisitChilds((InvocationExpression)expression, visitor);
+            }
+
             if ((expression as LambdaExpression) != null)
             {
                 return VisitChilds((LambdaExpression)expression, visitor);
