@@ -152,11 +152,20 @@ namespace Calbetro.Common
 
 		public void Insert(int index, Value item)
 		{
+			for(int j = 0; j < this.index.Count; j++)
+				if(this.index[j] >= index)
+					this.index[j]++;
 			container.Insert(index, item);
+			int i = this.index.BinarySearch(index, new IndexComparer(this));
+			this.index.Insert(i < 0 ? ~i : i, index);
 		}
 
 		public void RemoveAt(int index)
 		{
+			this.index.Remove(index);
+			for(int j = 0; j < this.index.Count; j++)
+				if(this.index[j] > index)
+					this.index[j]--;
 			container.RemoveAt(index);
 		}
 
@@ -169,12 +178,11 @@ namespace Calbetro.Common
 				return container[index];
 			}
 			set {
+				this.index.Remove(index);
+				container[index] = value;
 				int i = this.index.BinarySearch(index, new IndexComparer(this));
 				
-				if(i < 0) {
-					this.index.Insert(~i, index);
-					container[index] = value;
-				}
+				this.index.Insert(i < 0 ? ~i : i, index);
 			}
 		}
 		
@@ -191,7 +199,7 @@ namespace Calbetro.Common
 			{
 				Value first = holder.container[x];
 				Value second = holder.container[y];
-				return holder.comparer.Compare(holder.predicate(ref first), holder.predicate(ref second));
+				return holder.comparer.Compare(holder.predicate(ref second), holder.predicate(ref first));
 			}
 		}
 	}
