@@ -69,7 +69,7 @@ namespace Calbetro.Common
 		protected virtual CompareResult Compare(Target left, Target right)
 		{
 			// The order delegate must return exactly -1, 0 or 1; any other value casts to no named
-			// member and is treated as More, so that source is left untouched.
+			// member and matches no case, so that source is left untouched.
 			return (CompareResult)order(left, right);
 		}
 
@@ -103,13 +103,13 @@ namespace Calbetro.Common
 					}
 
 					var next = iter.enumerator.Current;
-					// Compares the best candidate so far with this source's head; Less here means
-					// the candidate is smaller, yet the code then takes this source as winner.
+					// Compares the best candidate so far with this source's head; More here means
+					// the candidate is larger, so this source's head becomes the winner.
 					var result = Compare(current, next);
 
 					switch(result)
 					{
-					case CompareResult.Less:
+					case CompareResult.More:
 						winner = iter;
 						current = next;
 						break;
