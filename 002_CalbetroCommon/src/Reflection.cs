@@ -70,7 +70,7 @@ namespace Calbetro.Common
 			return MethodOf((Delegate) prototype);
 		}
 
-		public static MethodInfo MethodOf<P1, P2, P3, P4, P5, R>(Func<P1, P2, P3, P4, R> prototype)
+		public static MethodInfo MethodOf<P1, P2, P3, P4, P5, R>(Func<P1, P2, P3, P4, P5, R> prototype)
 		{
 			return MethodOf((Delegate) prototype);
 		}
@@ -100,7 +100,7 @@ namespace Calbetro.Common
 			return prototype.Method;
 		}
 
-		public static MethodInfo MethodOf<P1, P2, P3, P4, P5>(Action<P1, P2, P3, P4> prototype)
+		public static MethodInfo MethodOf<P1, P2, P3, P4, P5>(Action<P1, P2, P3, P4, P5> prototype)
 		{
 			return prototype.Method;
 		}
