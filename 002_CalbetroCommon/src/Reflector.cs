@@ -46,7 +46,7 @@ namespace Calbetro.Common
             return MethodOf((Delegate)prototype);
         }
 
-        public static MethodInfo MethodOf<P1, P2, P3, P4, P5, R>(Func<P1, P2, P3, P4, R> prototype)
+        public static MethodInfo MethodOf<P1, P2, P3, P4, P5, R>(Func<P1, P2, P3, P4, P5, R> prototype)
         {
             return MethodOf((Delegate)prototype);
         }
@@ -76,7 +76,7 @@ namespace Calbetro.Common
             return prototype.Method;
         }
 
-        public static MethodInfo MethodOf<P1, P2, P3, P4, P5>(Action<P1, P2, P3, P4> prototype)
+        public static MethodInfo MethodOf<P1, P2, P3, P4, P5>(Action<P1, P2, P3, P4, P5> prototype)
         {
             return prototype.Method;
         }
@@ -280,7 +280,7 @@ namespace Calbetro.Common
             }
             // The matcher closes only a local copy of the method, so the chosen definition is
             // closed again here before returning.
-            if (genericTypes != null)
+            if (genericTypes != null && genericTypes.Length > 0)
             {
                 return method.MakeGenericMethod(genericTypes);
             }
@@ -388,7 +388,7 @@ namespace Calbetro.Common
             }
             if (!isArray)
             {
-                return type;
+                return elementType;
             }
             var rank = type.GetArrayRank();
             // MakeArrayType() gives a one-dimensional zero-based array, while MakeArrayType(1)
