@@ -238,11 +238,13 @@ namespace Calbetro.Common
                 // entries that fail either check are dropped silently.
                 if (systemTimeZones.TryGetValue(id, out tzInfo) && localizationsDictionary.TryGetValue(id, out tzLocalization))
                 {
+                    foreach (var olsonId in mapZone.Attribute("type").Value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
                     var data = new TimeZoneInformation
                     {
                         WindowsId = id
                         ,
-                        OlsonId = mapZone.Attribute("type").Value
+                        OlsonId = olsonId
                         ,
                         Offset = tzInfo.BaseUtcOffset
                         ,
@@ -256,6 +258,7 @@ namespace Calbetro.Common
                     };
 
                     result.Add(data);
+                    }
                 }
             }
 
