@@ -138,9 +138,9 @@ namespace Calbetro.Common
 			int index = 0;
 			foreach (var item in deque)
 			{
-				// Matching uses Comparer<InterfaceT>.Default rather than Equals, so InterfaceT
-				// must be comparable or this throws when items are compared.
-				if (System.Collections.Generic.Comparer<InterfaceT>.Default.Compare(transform(item), value) == 0)
+				// Matching uses EqualityComparer<InterfaceT>.Default, so InterfaceT need not be
+				// comparable.
+				if (System.Collections.Generic.EqualityComparer<InterfaceT>.Default.Equals(transform(item), value))
 					return index;
 				index += 1;
 			}
