@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Threading;
 
 namespace Calbetro.Common
 {
@@ -53,9 +54,9 @@ namespace Calbetro.Common
         	
         	public Item()
 			{
-        		// The increment is not atomic, so concurrent construction can give duplicate ids,
+        		// The increment is atomic, so concurrent construction gives unique ids,
         		// which are the dictionary keys.
-        		id = ++_id;
+        		id = Interlocked.Increment(ref _id);
         		// The handle is allocated once per item and kept while the item is pooled, so
         		// pooled items retain their handles.
         		target = GCHandle.Alloc(null, GCHandleType.WeakTrackResurrection);
