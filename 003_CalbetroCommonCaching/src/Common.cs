@@ -88,6 +88,10 @@ namespace Calbetro.Common.Caching
 
         private static Expression ArrayCtor(Expression source)
         {
+            if (source.Type != source.Type.GetElementType().MakeArrayType())
+            {
+                return Expression.Convert(Expression.Call(source, typeof(Array).GetMethod("Clone")), source.Type);
+            }
             var method = ArrayCtorDefinition.MakeGenericMethod(source.Type.GetElementType());
             return Expression.Call(method, source);
         }

@@ -8,6 +8,11 @@ namespace Calbetro.Common.Caching.Tests
         public List<int> Items;
     }
 
+    public struct Grid
+    {
+        public int[,] Cells;
+    }
+
     /// <summary>Job: hand out and store copies, so callers cannot change a cached value.</summary>
     public class ValueCopyTests
     {
@@ -27,6 +32,25 @@ namespace Calbetro.Common.Caching.Tests
                 {
                     q.Target.ReadValue<string, Bag>("k", null).Items.Add(3);
                     Assert.Equal(new[] { 1 }, q.Target.ReadValue<string, Bag>("k", null).Items);
+                }
+            }
+        }
+
+        [Fact]
+        public void ValuesWithAGridAreCopiedToo()
+        {
+            using (var cache = TestStorage.NewCache())
+            {
+                var grid = new Grid { Cells = new int[1, 1] };
+                using (var m = cache.CreateModifyContext())
+                {
+                    m.Target.WriteValue("k", grid);
+                    m.Target.Commit();
+                }
+                grid.Cells[0, 0] = 2;
+                using (var q = cache.CreateQueryContext())
+                {
+                    Assert.Equal(0, q.Target.ReadValue<string, Grid>("k", null).Cells[0, 0]);
                 }
             }
         }
