@@ -203,7 +203,7 @@ namespace Calbetro.Localization.Lib
             else
             {
                 var dirName = Path.GetDirectoryName(specified);
-                dirName = dirName != null ? (dirName + Path.DirectorySeparatorChar) : string.Empty;
+                dirName = !string.IsNullOrEmpty(dirName) ? (dirName + Path.DirectorySeparatorChar) : string.Empty;
                 var origName = Path.GetFileNameWithoutExtension(specified);
                 var extName = Path.GetExtension(specified);
                 fileName = dirName + origName + "." + langCode + extName;
@@ -311,7 +311,8 @@ namespace Calbetro.Localization.Lib
                         resource.Parent = Resource.Load(qName.Parent, null, true);
                         return resource;
                     })
-                    .Where(r => !r.IsDeleted);
+                    .Where(r => !r.IsDeleted)
+                    .ToList();
             }
 
             return result;
