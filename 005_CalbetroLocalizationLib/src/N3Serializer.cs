@@ -348,7 +348,7 @@ namespace Calbetro.Localization.Lib
                             // Strips the enclosing '<' and '>' from the parameter name. For
                             // example, "<a/b#p>" becomes "a/b#p".
                             string paramString = axiom.Object.Substring(1, axiom.Object.Length - 2);
-                            Resource param = new Resource(paramString, triplet.Subject.Substring(triplet.Subject.LastIndexOf(CommentBegin) + 1));
+                            Resource param = new Resource(paramString, paramString.Substring(paramString.LastIndexOf(CommentBegin) + 1));
                             resource.Parameters.Add(param);
                             break;
                         case ClassPredicate:
@@ -571,6 +571,9 @@ namespace Calbetro.Localization.Lib
                     if (m.Success)
                     {
                         string includeName = m.Groups["includeName"].Value;
+                        string directory = Path.GetDirectoryName(fileName);
+                        if (directory != null)
+                            includeName = Path.Combine(directory, includeName);
                         includes.Enqueue(includeName);
                     }
 
@@ -650,13 +653,10 @@ namespace Calbetro.Localization.Lib
 
             // Includes are parsed after the current file is finished, one per recursion. Includes
             // found in included files join the same queue. A relative include path is resolved
-            // against the directory of the file currently being parsed.
+            // against the directory of the file that declares it.
             if (includes.Count > 0)
             {
                 string includeName = includes.Dequeue();
-                string directory = Path.GetDirectoryName(fileName);
-                if (directory != null)
-                    includeName = Path.Combine(directory, includeName);
                 ParseN3File(includeName);
             }
         }
