@@ -427,7 +427,7 @@ namespace Calbetro.Localization.Lib
 
         public override int GetHashCode()
         {
-            return FullName != null ? FullName.GetHashCode() : 0;
+            return FullName != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(FullName) : 0;
         }
 
         public static bool operator ==(Resource r1, Resource r2)
