@@ -52,5 +52,30 @@ namespace Calbetro.Localization.Lib.Tests
                 CultureInfo.CurrentCulture = saved;
             }
         }
+
+        [Fact]
+        public void FluentAssemblyBuildsAParentWithoutTextAndFindsNamesWithDashes()
+        {
+            var dir = Fixture.NewDir();
+            using (var model = Fixture.Open(dir, @"@prefix l10n: <http://calbetro.example/ontology/l10n#>.
+<http://calbetro.com/text#Main> a l10n:Resource; l10n:isLocalizable false.
+<http://calbetro.com/text/Main#Save-As> a l10n:Resource;
+    l10n:text [ a l10n:Text; l10n:lang l10n:en; l10n:data ""Save as"" ].
+"))
+                model.ExportDotNetAssembly<FluentDotNetAssemblyBuilder>(Path.Combine(dir, "Calbetro.Plain.Text.dll"), new[] { "en" });
+
+            var asm = Assembly.LoadFrom(Path.Combine(dir, "Calbetro.Plain.Text.dll"));
+            var localizer = asm.GetType("Calbetro.Plain.Text.Localizer").GetProperty("Instance").GetValue(null);
+            var saved = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("en");
+                Assert.Equal("Save as", localizer.GetType().GetProperty("Item").GetValue(localizer, new object[] { "main.Save-As" }));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = saved;
+            }
+        }
     }
 }

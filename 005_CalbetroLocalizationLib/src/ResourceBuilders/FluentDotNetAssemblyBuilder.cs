@@ -277,6 +277,7 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
                                 }}
 
                                 var propertyNames = fullName.Split('.', '/', '#')
+                                                            .Select(s => System.Text.RegularExpressions.Regex.Replace(s, ""[^a-zA-Z0-9_]+"", ""_""))
                                                             .Select(s => char.ToUpper(s[0]) + s.Substring(1))
                                                             .Select(
                                                                 s => reservedPropertyNames.Contains(s)
@@ -341,8 +342,8 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
 
             // Builds a C# dictionary initializer from verbatim strings, which is why EscapeText
             // only doubles quotes. For example {en: say "hi"} gives { @"en", @"say ""hi""" }. A
-            // map with no languages yields an invalid { { @"" } } entry.
-            var text = @"new Dictionary<string,string>() { { @""" + string.Join("\" }, { @\"", textMap.Select(l => string.Format("{0}\", @\"{1}", l.Key, l.Value))) + "\" } }";
+            // map with no languages yields an empty initializer.
+            var text = "new Dictionary<string,string>() { " + string.Join(", ", textMap.Select(l => string.Format("{{ @\"{0}\", @\"{1}\" }}", l.Key, l.Value))) + " }";
             return text;
         }
 
