@@ -90,13 +90,17 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
                     }
                 }
 
-                // Throws a KeyNotFoundException when only language variants exist for a node and
-                // its default .resx file is missing.
+                // Nodes that have only language variants and no default .resx file are skipped,
+                // since missing variants are created beside the default file.
                 foreach (var kvp in languageFiles.Where(p => p.Value.Count < LanguagesToExport.Length))
                 {
                     // This resource has files for only some language versions. Create the missing satellite assemblies.
                     var identifier = kvp.Key;
-                    var baseResource = nodeFiles[identifier];
+                    string baseResource;
+                    if (!nodeFiles.TryGetValue(identifier, out baseResource))
+                    {
+                        continue;
+                    }
                     // Except compares exact strings, so language codes must match the option
                     // values in case.
                     var missingLanguages = LanguagesToExport.Except(kvp.Value);
