@@ -103,7 +103,7 @@ namespace Calbetro.Localization.Lib.Utils
         {
             get
             {
-                var title = Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().CodeBase);
+                var title = Path.GetFileNameWithoutExtension(this.Assembly.CodeBase);
                 var attr = GetAssemblyAttribute<AssemblyTitleAttribute>();
                 return attr != null && !string.IsNullOrEmpty(attr.Title) ? attr.Title : title;
             }
