@@ -98,9 +98,8 @@ namespace Calbetro.Logics
                 case 7:
                     return CreateLiteral(value[start], value[++start], value[++start], value[++start], value[++start], value[++start], value[++start]);
                 default:
-                    // Above seven items the whole array is passed and start and count are not
-                    // used.
-                    return DymanicClass<Impl.TupleX>.CreateInstance(value);
+                    // Above seven items the requested slice is copied and passed.
+                    return DymanicClass<Impl.TupleX>.CreateInstance(value.Skip(start).Take(count).ToArray());
             }
         }
 
@@ -131,8 +130,8 @@ namespace Calbetro.Logics
                 case 7:
                     return CreateLiteral(value[start], value[++start], value[++start], value[++start], value[++start], value[++start], value[++start]);
                 default:
-                    // Above seven items the whole list is passed and start and count are not used.
-                    return DymanicClass<Impl.TupleX>.CreateInstance(value);
+                    // Above seven items the requested range is copied and passed.
+                    return DymanicClass<Impl.TupleX>.CreateInstance(value.Skip(start).Take(count).ToArray());
             }
         }
 
