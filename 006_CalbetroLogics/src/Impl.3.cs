@@ -2095,11 +2095,9 @@ namespace Calbetro.Logics
 
 			public static Transaction Begin(QName name, Logics.Model target, TransactionHandler transactionHandler)
 			{
-				using (var query = target.CreateQueryContext())
-				{
-					var builder = query.Target as Raw.ModelBuilder ?? target as Raw.ModelBuilder;
-					return new Transaction(name, null, query, ((Raw.ModelPacketBilder)builder).DoNotDispose(), transactionHandler, true);
-				}
+				var query = target.CreateQueryContext();
+				var builder = query.Target as Raw.ModelBuilder ?? target as Raw.ModelBuilder;
+				return new Transaction(name, null, query, ((Raw.ModelPacketBilder)builder).DoNotDispose(), transactionHandler, true);
 			}
 
 			public static Transaction Begin(QName name, Calbetro.Common.AutoDispose<Raw.Matcher> reader, Common.AutoDispose<Raw.ModelBuilder> writer, TransactionHandler transactionHandler)
@@ -3653,7 +3651,7 @@ namespace Calbetro.Logics
 
 			/// <summary>
 			/// Generated ids start at ReservedForScopes, so 0 to 999 stay free for
-			/// CreateScopedBlank. The increment is not atomic.
+			/// CreateScopedBlank. The increment is done under a lock.
 			/// </summary>
 			public static uint blankCounter = ReservedForScopes;
 
@@ -3678,7 +3676,9 @@ namespace Calbetro.Logics
 
 			public Calbetro.Logics.Blank CreateBlank()
 			{
-				uint id = blankCounter++;
+				uint id;
+				lock (instance)
+					id = blankCounter++;
 				return Blank.CreateInstance(id, SessionGUID);
 			}
 
