@@ -96,7 +96,7 @@ namespace Calbetro.Logics
             if (name.Parent.IsRoot)
             {
                 result = Names.Uri.CalbetroLogics + System.Uri.EscapeDataString(name.LocalName);
-                return System.Uri.EscapeUriString(result);
+                return result;
             }
 
             // This checks the grandparent first. A name in a namespace domain such as Rdf "type"
@@ -121,8 +121,8 @@ namespace Calbetro.Logics
             for (QName current = name.Parent; !current.IsRoot; current = current.Parent)
                 result = string.Concat('/', current.LocalName, result);
 
-            result = Names.Uri.CalbetroOntology + result + System.Uri.EscapeDataString(name.LocalName);
-            return System.Uri.EscapeUriString(result);
+            result = Names.Uri.CalbetroOntology + System.Uri.EscapeUriString(result) + System.Uri.EscapeDataString(name.LocalName);
+            return result;
         }
 
         #endregion

@@ -36,6 +36,17 @@ namespace Calbetro.Logics.Tests
         }
 
         [Fact]
+        public void UriFormOfANameWithASpaceReadsBackAsThatName()
+        {
+            var uri = new UriNameFormatter();
+            var top = Names.CreateName("new york");
+            Assert.Equal(Names.Uri.CalbetroLogics + "new%20york", uri.Format(top));
+            Assert.Same(top, uri.Parse(Names.Root, uri.Format(top)));
+            var deep = Names.CreateName("geo").CreateName("city").CreateName("new york");
+            Assert.Same(deep, uri.Parse(Names.Root, uri.Format(deep)));
+        }
+
+        [Fact]
         public void PrefixFormatterUsesRegisteredPrefixesAndBracketsTheRest()
         {
             var ns = NamespaceManagerExtensions.CreateNamespaceManager(false);
