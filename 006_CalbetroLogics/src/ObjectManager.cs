@@ -63,9 +63,9 @@ namespace Calbetro.Logics
 				}
 				return (T)target;
 			}
-			// Disposing the Registration removes the name from the process-wide registry only,
-			// even when the object was registered per thread.
+			// Disposing the Registration removes the name from the registry it was added to.
 			var reg = new Registration(name);
+			reg.registrants = registrants;
 			var res = objectCtor(name, reg);
 			registrants.Add(name, res);
 			return res;
@@ -154,13 +154,14 @@ namespace Calbetro.Logics
 		public sealed class Registration : IDisposable
 		{
 			QName name;
+			internal IDictionary<QName, object> registrants = Registrants;
 			public void Dispose()
 			{
-				lock (Registrants)
+				lock (registrants)
 				{
 					if (name != null)
 					{
-						Registrants.Remove(name);
+						registrants.Remove(name);
 						name = null;
 					}
 				}
