@@ -117,10 +117,9 @@ namespace Calbetro.Logics
 			return anon2 != null && anon2.SessionId == System.Guid.Empty;
 		}
 		/// <summary>
-		/// Recurses up through parents; it relies on some ancestor being blank or on the walk
-		/// ending before Parent becomes null.
+		/// Recurses up through parents until some ancestor is blank or Parent becomes null.
 		/// </summary>
-		public static bool IsBlankParent(this QName name) { return name.IsBlank() || name.Parent.IsBlankParent(); }
+		public static bool IsBlankParent(this QName name) { return name.IsBlank() || (name.Parent != null && name.Parent.IsBlankParent()); }
 		public static bool IsFormula(this QName name) { return name != null && name.Parent == Names.Internal.FormulaNode; }
 		public static bool IsList(this QName name) { return name is Tuple; }
 		public static Tuple AsList(this QName name)
