@@ -115,9 +115,8 @@ namespace Calbetro.Logics.Query
 			if (typeof(Target) == typeof(Source))
 				throw new InvalidOperationException();
 
-			// A direct cast, so a source that is not an IndexerProvider throws
-			// InvalidCastException rather than returning null.
-			var ip = (IndexerProvider<Source>)source(context);
+			// A source that is not an IndexerProvider yields null rather than throwing.
+			var ip = source(context) as IndexerProvider<Source>;
 			if (ip != null)
 			{
 				Indexer<Source> id = ip.GetIndexer(expression);
