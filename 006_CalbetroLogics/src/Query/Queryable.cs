@@ -450,8 +450,24 @@ namespace Calbetro.Logics.Query
 
         case "Where":
           var filter = ParseExpression<Filter>(expression.Arguments[1]);
-          fullFilter = filter.fullFilter;
-          branches = filter.branches;
+          var innerFilter = fullFilter;
+          var outerFilter = filter.fullFilter;
+          if (innerFilter.Filter != null)
+          {
+            fullFilter = new QulifiedFilter<Context, TBase>() {Filter = (c, e) => innerFilter.Filter(c, e) && outerFilter.Filter(c, e)};
+            // The branches of one Where are kept and each also gets the other Where's filter, so
+            // an indexed lookup through them still checks both conditions.
+            var otherFilter = filter.branches != null ? innerFilter : outerFilter;
+            branches = filter.branches ?? branches;
+            if (branches != null)
+              foreach (var descriptor in branches)
+                descriptor.Add(new IndexByCreteria<Context, TBase>() {Filter = otherFilter});
+          }
+          else
+          {
+            fullFilter = outerFilter;
+            branches = filter.branches;
+          }
           execute = null;
           return;
 
@@ -461,26 +477,32 @@ namespace Calbetro.Logics.Query
 
 
         case "First":
+          if (expression.Arguments.Count > 1) break;
           execute = FirstStub;
           return;
 
         case "FirstOrDefault":
+          if (expression.Arguments.Count > 1) break;
           execute = FirstOrDefaultStub;
           return;
 
         case "Single":
+          if (expression.Arguments.Count > 1) break;
           execute = SingleStub;
           return;
 
         case "SingleOrDefault":
+          if (expression.Arguments.Count > 1) break;
           execute = SingleOrDefaultStub;
           return;
 
         case "Count":
+          if (expression.Arguments.Count > 1) break;
           execute = CountStub;
           return;
 
         case "Any":
+          if (expression.Arguments.Count > 1) break;
           execute = AnyStub;
           return;
 
@@ -768,7 +790,7 @@ namespace Calbetro.Logics.Query
         {
           return enumerator.Current;
         }
-        return null;
+        return default(T);
       }
     }
 
@@ -805,7 +827,7 @@ namespace Calbetro.Logics.Query
           }
           return local1;
         }
-        return null;
+        return default(T);
       }
     }
 
