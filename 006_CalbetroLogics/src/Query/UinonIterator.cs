@@ -111,13 +111,13 @@ namespace Calbetro.Logics.Query
 				{
 					if (secondValid)
 					{
-						// The merge assumes both sources are already sorted by order. Only exactly
-						// -1 and 1 pick one side; any other result, including 0 or a magnitude
-						// such as 2, is treated as equal.
+						// The merge assumes both sources are already sorted by order. A negative
+						// result picks first, a positive result picks second, and 0 is treated
+						// as equal.
 						int comparison = order(first.Current, second.Current);
-						if (comparison == -1)
+						if (comparison < 0)
 							state = UnionState.First;
-						else if (comparison == 1)
+						else if (comparison > 0)
 							state = UnionState.Second;
 						else
 							state = UnionState.Both;
