@@ -135,7 +135,7 @@ namespace Calbetro.Logics.Raw
             static Constant()
             {
                 InitVptr();
-                Root = new Name(Root.atom, -1, vptr, null);
+                Root = new Name(HashUtils.ValueHashExtendedConstMask | 1u, -1, vptr, null);
                 // Hash 1 is the root, entry 0 in constants, with an empty name and parent 0.
                 index.TryAdd(1, 0);
                 var essence = new Essence { parent = 0, name = new byte[0] };
@@ -148,6 +148,8 @@ namespace Calbetro.Logics.Raw
                 // The hash covers the parent's hash plus the UTF-8 local name, so equal names
                 // under different parents get different hashes.
                 var hashValue = Impl.Name.GetHashCode(parent.GetHashCode(), localBytes);
+                lock (constants)
+                {
                 if (index.TryGetValue(hashValue, out var id))
                 {
                     var amb = new Name(HashUtils.ValueHashExtendedConstMask | unchecked((uint)hashValue), ~id, vptr, null);
@@ -171,6 +173,7 @@ namespace Calbetro.Logics.Raw
                     // the essence is about to take.
                     index.TryAdd(hashValue, constants.Count);
                     constants.Add(ref essence);
+                }
                 }
             }
 
