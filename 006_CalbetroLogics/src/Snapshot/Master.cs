@@ -95,6 +95,9 @@ namespace Calbetro.Logics.Snapshot
 				}
 				snapshots = null;
 			}
+			matcher.Dispose();
+			source.Dispose();
+			registration.Dispose();
 		}
 
 		public void AddStatement(QName subject, QName predicate, QName value)
