@@ -272,6 +272,7 @@ namespace Calbetro.Logics
 					FlushNode(node);
 				}
 				inProcess.Clear();
+				expected.Clear();
 				return true;
 			}
 

@@ -65,5 +65,16 @@ namespace Calbetro.Logics.N3.Tests
             var text = named.Format(WriterExtensions.Options.BlankAsUri);
             Assert.Equal(named[0].Object, NTriples.N3.ParseString(text).Single().Object);
         }
+
+        [Fact]
+        public void ABlankDescribedAfterAnUnrelatedStatementIsStillWritten()
+        {
+            var statements = Parse("ex:a ex:p _:x. ex:c ex:q ex:d. _:x ex:r ex:e.");
+            var writer = new StringWriter();
+            statements.WriteN3(writer);
+
+            var back = NTriples.N3.ParseString(writer.ToString()).Where(s => !s.Predicate.Equals(Names.Internal.XmlNs)).ToList();
+            Assert.Equal(3, back.Count);
+        }
     }
 }
