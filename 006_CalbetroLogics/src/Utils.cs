@@ -302,8 +302,12 @@ namespace Calbetro.Logics
             /// </summary>
             public static bool ToBoolean(object value)
             {
-                // Only null counts as false here. Any non-null value, including a literal that
-                // holds false, gives true.
+                // A boolean literal or a boxed boolean gives its own value. Otherwise only null
+                // counts as false, and any other non-null value gives true.
+                if (value is Literal<bool>)
+                    return ((Literal<bool>)value).Value;
+                if (value is bool)
+                    return (bool)value;
                 return value != null;
             }
 
