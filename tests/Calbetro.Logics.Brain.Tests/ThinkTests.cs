@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Calbetro.Common;
 using Calbetro.Logics.Think;
 using Xunit;
@@ -41,6 +43,17 @@ namespace Calbetro.Logics.Brain.Tests
             {
                 Assert.Equal(new[] { "b", "c", "d" }, model.GetFacts(Ex("a"), Ex("ancestor")).Select(n => n.LocalName).OrderBy(n => n).ToArray());
                 Assert.Equal(new[] { "a", "b", "c" }, model.GetSubjects(NTriples.N3.A, Ex("Elder")).Select(n => n.LocalName).OrderBy(n => n).ToArray());
+            }
+        }
+
+        [Fact]
+        public void RulesConcludingListsOfTwoLengthsAreBothQueried()
+        {
+            using (var model = ThinkOver("ex:a ex:q ex:b. ex:c ex:r ex:d. { ?x ex:q ?y } => { ?x ex:p (?y ?y) }. { ?x ex:r ?y } => { ?x ex:p (?y ?y ?y) }."))
+            {
+                var query = Task.Run(() => model.GetStatementsForPredicate(Ex("p")).Select(s => s.Subject.LocalName).OrderBy(n => n).ToArray());
+                Assert.True(query.Wait(TimeSpan.FromSeconds(30)), "the query did not end");
+                Assert.Equal(new[] { "a", "c" }, query.Result);
             }
         }
 

@@ -734,7 +734,7 @@ namespace Calbetro.Logics.Think
 					{
 						return true;
 					}
-					if (state != Brain.Routine.State.Incomplete)
+					if (self.state != Brain.Routine.State.Incomplete)
 					{
 						self.Done();
 					}
@@ -911,7 +911,7 @@ namespace Calbetro.Logics.Think
 										// so there is nothing left to run.
 										if (num < 0)
 										{
-											return false;
+											return true;
 										}
 									}
 									bool incomplete;
@@ -3368,6 +3368,10 @@ namespace Calbetro.Logics.Think
 									cursor.stage = ~cursor.stage;
 									cursor.stage = cursor.stage + 1;
 								}
+								else
+								{
+									cursor.stage = 3;
+								}
 								continue;
 							}
 						case 7:
@@ -4198,7 +4202,7 @@ namespace Calbetro.Logics.Think
 							int num;
 							fixed (int* ptr = this.rest)
 							{
-								num = Storage.Indexer.Record.SearchInRest(ptr, val, 0, this.count - 1);
+								num = Storage.Indexer.Record.SearchInRest(ptr, val, 1, this.count - 1);
 							}
 							if (num > 0)
 							{
