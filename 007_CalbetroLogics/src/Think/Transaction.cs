@@ -80,6 +80,8 @@ namespace Calbetro.Logics.Think
                     break;
                 }
             }
+            Reset( false );
+
             transaction.ApplyChangeset(changeset, handler);
         }
 
