@@ -311,13 +311,14 @@ namespace Calbetro.Logics.Formulae
             /// <summary>
             /// Essence nodes are cached by node reference, and their Perform lambda is cached
             /// separately, so a shared Perform compiles once. The outer TryGetValue and the Add on
-            /// node run outside the lock.
+            /// node run under the same lock.
             /// </summary>
             protected sealed override Expression VisitNew(NewExpression node)
             {
                 if (node.Type == typeof(Evaluator.Conjunction.Essence))
                 {
                     Expression bound;
+                    lock (compiledCache)
                     if (!compiledCache.TryGetValue(node, out bound))
                     {
                         var perform = (Expression<Evaluator.Conjunction.Perform>)node.Arguments[0];
@@ -482,7 +483,7 @@ namespace Calbetro.Logics.Formulae
             internal void InitializeFields(Type type)
             {
                 foreach (var pair in _fields)
-                    type.GetField(pair.Value.Name).SetValue(null, pair.Key);
+                    type.GetField(pair.Value.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).SetValue(null, pair.Key);
             }
 
             /// <summary>
@@ -647,7 +648,7 @@ namespace Calbetro.Logics.Formulae
             replaced.CompileToMethod(method, pdb);
             var type = lambdaType.CreateType();
             cons.InitializeFields(type);
-            return Delegate.CreateDelegate(replaced.Type, type.GetMethod(method.Name));
+            return Delegate.CreateDelegate(replaced.Type, type.GetMethod(method.Name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic));
         }
 
         /// <summary>
