@@ -84,7 +84,7 @@ namespace Calbetro.Logics.Formulae
 				this.name = from.Name;
 				this.index = from.Index;
 				this.type = from.Type;
-				this.state = from.state;
+				this.state = from.Status;
 			}
 
 			/// <summary>
