@@ -103,9 +103,9 @@ namespace Calbetro.Logics.Formulae
             public Evaluatable TryGetFunctor(Evaluatable scope, QName name, params Evaluatable[] args)
             {
                 var name0 = scope.Context;
-                // Union drops duplicate expressions, so two arguments that share one expression
-                // instance collapse into a single pattern argument.
-                var expressions = new Expression[] { name0 }.Union(args.Select(a => a.Expression));
+                // Concat keeps every argument expression, so two arguments that share one
+                // expression instance stay separate pattern arguments.
+                var expressions = new Expression[] { name0 }.Concat(args.Select(a => a.Expression));
 
                 var expr = Calbetro.Logics.Synapse.Expression.Pattern(Expression.Constant(name), expressions).Pattern;
 
@@ -196,25 +196,26 @@ namespace Calbetro.Logics.Formulae
 
                     assembler = assembler ?? ((scope, generics, args) =>
                     {
-                        // The captured method variable is overwritten with the closed generic
-                        // method, so later calls through this assembler reuse the first generic
-                        // instantiation.
+                        // The closed generic method is built per call, so the captured method
+                        // variable stays open for later instantiations.
+                        var target = method;
                         if (generics != null && generics.Any())
-							method = method.MakeGenericMethod(generics);
+							target = method.MakeGenericMethod(generics);
 						// Skip(1) drops the synthetic env argument, because the target method has
 						// no such parameter.
-						return Expression.Call(method, args.Skip(1).ToArray<Expression>());
+						return Expression.Call(target, args.Skip(1).ToArray<Expression>());
                     });
                 }
                 else
                 {
                     assembler = assembler ?? ((scope, generics, args) =>
                     {
+                        var target = method;
                         if (generics != null && generics.Any())
-                            method = method.MakeGenericMethod(generics);
+                            target = method.MakeGenericMethod(generics);
                         // The method takes Environment itself, so the arguments are passed through
                         // unchanged.
-                        return Expression.Call(method, args);
+                        return Expression.Call(target, args);
                     });
                 }
 
