@@ -727,8 +727,8 @@ namespace Calbetro.Logics.Formulae
 
 			public override void Reset()
 			{
-				// Resets the source only once this iterator has been disposed.
-				if (IsDisposed)
+				// Resets the source only while this iterator has not been disposed.
+				if (!IsDisposed)
 					source.Reset();
 			}
 		}
@@ -899,9 +899,9 @@ namespace Calbetro.Logics.Formulae
 
 			public override void Reset()
 			{
-				// Resets only while inside a target pass; in any other state the call does
+				// Resets once iteration has started; before the first MoveNext the call does
 				// nothing.
-				if (state == State.OnTarget)
+				if (state != State.Unitialized)
 				{
 					source.Reset();
 					target.Reset();
@@ -1041,7 +1041,10 @@ namespace Calbetro.Logics.Formulae
             
             public override bool MoveNext()
             {
-                return base.MoveNext() && (apply == null || apply(parentContext, context));
+                while (base.MoveNext())
+                    if (apply == null || apply(parentContext, context))
+                        return true;
+                return false;
             }
         }
 
