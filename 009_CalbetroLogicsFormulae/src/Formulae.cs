@@ -127,8 +127,11 @@ namespace Calbetro.Logics.Formulae
             {
                 var converterType = converter.GetType();
                 var args = converterType.GetGenericArguments();
-                if (args[0].IsAssignableFrom(typeof(Source)) && args[1].IsAssignableFrom(typeof(Target)))
-                    return (ConverterDelegate<Source, Target>)converter;
+                if (args[0].IsAssignableFrom(typeof(Source)) && typeof(Target).IsAssignableFrom(args[1]))
+                {
+                    var found = converter;
+                    return (Source s, out Target t) => { var parameters = new object[] { s, null }; var ok = (bool)found.DynamicInvoke(parameters); t = ok ? (Target)parameters[1] : default(Target); return ok; };
+                }
             }
             foreach (var converter in registeredGenericDelegates)
             {
