@@ -617,7 +617,7 @@ namespace Calbetro.Logics.Formulae
             else
             {
                 // A single non-array value becomes a one-element QName array.
-                return Expression.NewArrayInit(typeof(QName), expression);
+                return Expression.NewArrayInit(typeof(QName), scope.ToQName(expression));
             }
         }
 
