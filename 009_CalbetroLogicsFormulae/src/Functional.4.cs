@@ -516,7 +516,7 @@ namespace Calbetro.Logics.Formulae
 						{
 							var list = src; // List source
 							LambdaExpression lambda = list.MakeFromListFiller(kv.Value.AsList().Select(e => source.Ground(e).Expression));
-							block.Add(lambda);
+							block.Add(Expression.Invoke(lambda, list.Context, list.ToQName().Expression));
 						}
 						else
 						{
