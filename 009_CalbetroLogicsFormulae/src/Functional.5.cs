@@ -140,7 +140,7 @@ namespace Calbetro.Logics.Formulae
                 if (scope.Type.IsAssignableFrom(target.Type))
                     return Equal(scope, target);
                 else if (typeof(QName).IsAssignableFrom(target.Type))
-                    return MakeLiteralEquals(scope, target);
+                    return MakeLiteralEquals(target, scope);
             }
 
             if (target.Type.IsValueType && typeof(QName).IsAssignableFrom(scope.Type))
@@ -154,7 +154,7 @@ namespace Calbetro.Logics.Formulae
 
                 if (argument.IsAssignableFrom(target.Type))
                 {
-                    var matchedGenericMethod = (MethodInfo)getEqualsMethod.MakeGenericMethod(target.Type).Invoke(null, null);
+                    var matchedGenericMethod = (MethodInfo)getEqualsMethod.MakeGenericMethod(argument).Invoke(null, null);
                     return Expression.Call(Convert(scope, equatableInterface), matchedGenericMethod, target);
                 }
             }
