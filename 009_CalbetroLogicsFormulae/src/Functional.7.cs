@@ -519,7 +519,7 @@ internal static partial class Functional
                                     {
                                         // The merged condition's span runs from the start of the
                                         // previous statement to the end of the current one.
-                                        cond = Functional.MakeDebug(previous, Expression.DebugInfo(Expression.SymbolDocument(debug.FileName), debug.StartLine, debug.StartColumn, currentDebugInfo.EndLine, currentDebugInfo.EndColumn));
+                                        cond = Functional.MakeDebug(cond, Expression.DebugInfo(Expression.SymbolDocument(debug.FileName), debug.StartLine, debug.StartColumn, currentDebugInfo.EndLine, currentDebugInfo.EndColumn));
                                     }
                                     
                                     temp.Add(cond);
