@@ -27,7 +27,8 @@ namespace Calbetro.Logics.NTriples
          if (!name2Type.ContainsKey(typeName))
          {
             name2Type.Add(typeName, type);
-            type2Name.Add(type, typeName);
+            if (!type2Name.ContainsKey(type))
+               type2Name.Add(type, typeName);
          }
       }
 
@@ -185,7 +186,10 @@ namespace Calbetro.Logics.NTriples
          else
          {
             result.Append("<");
-            result.Append(xsdType.Parent.LocalName);
+            if (xsdType.Parent != null)
+            {
+               result.Append(xsdType.Parent.LocalName);
+            }
             result.Append(xsdType.LocalName);
             result.Append(">");
          }
@@ -318,7 +322,7 @@ namespace Calbetro.Logics.NTriples
          dictionary.Add(N3.Xsd.Int, typeof(int));
          dictionary.Add(N3.Xsd.Short, typeof(short));
          dictionary.Add(N3.Xsd.Long, typeof(long));
-         dictionary.Add(N3.Xsd.Byte, typeof(byte));
+         dictionary.Add(N3.Xsd.Byte, typeof(sbyte));
          dictionary.Add(N3.Xsd.NonNegativeInteger, typeof(uint));
          dictionary.Add(N3.Xsd.UnsignedInt, typeof(uint));
          dictionary.Add(N3.Xsd.NonPositiveInteger, typeof(int));
@@ -347,6 +351,7 @@ namespace Calbetro.Logics.NTriples
          d1.Add(typeof(long), N3.Xsd.Long);
          d1.Add(typeof(short), N3.Xsd.Short);
          d1.Add(typeof(byte), N3.Xsd.Byte);
+         d1.Add(typeof(sbyte), N3.Xsd.Byte);
          d1.Add(typeof(uint), N3.Xsd.UnsignedInt);
          d1.Add(typeof(ushort), N3.Xsd.UnsignedShort);
          d1.Add(typeof(ulong), N3.Xsd.UnsignedLong);
