@@ -691,6 +691,7 @@ namespace Calbetro.Logics.NTriples
                     if (!this.Prepare(this.source.Current))
                     {
                         this.source.MovePrev();
+                        this.context.Pop();
                         return false;
                     }
 
