@@ -974,6 +974,11 @@ namespace Calbetro.Logics.NTriples.N3Parser
 
 					private List<Statement> facts;
 
+					public override Blank CreateBlankId()
+					{
+						return holder.CreateBlankId();
+					}
+
 					public override void AddStatement(QName subject, QName predicate, QName value)
 					{
 						facts.Add(new Statement(subject, predicate, value));
@@ -1007,7 +1012,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
 							throw new NotImplementedException();
 						}
 						QNamePosition start = QNamePositions.Pop();
-						if (tryCreateRule && fl != null)
+						if (tryCreateRule && !string.IsNullOrEmpty(fl))
 						{
 							rd = new RulesManager.RuleDescription(start.Line, start.Column, fl);
 						}
