@@ -86,8 +86,8 @@ namespace Calbetro.Logics.NTriples.N3Parser
                 if(!string.IsNullOrEmpty(filename) && FilesCache != null)
                 {
                     List<Statement> cachedStatements = null;
-                    // On a cache hit the file is not read or parsed at all, and the method returns
-                    // even when the handler kind matches neither branch, adding nothing.
+                    // On a cache hit the file is not read or parsed at all when the handler kind
+                    // matches a branch; otherwise the file is parsed as usual.
                     if(FilesCache.TryGetValue(filename, out cachedStatements))
                     {
                         if( baseh != null)
@@ -101,6 +101,7 @@ namespace Calbetro.Logics.NTriples.N3Parser
                                     // does not grow the list that is already stored in the cache.
                                     wrapped.AddStatementWOCache(stmt.Subject, stmt.Predicate, stmt.Object);
                                 }
+                                return;
                             }
                             else
                             { 
@@ -110,10 +111,10 @@ namespace Calbetro.Logics.NTriples.N3Parser
                                     {
                                         handler.AddStatement(stmt.Subject, stmt.Predicate, stmt.Object);
                                     }
+                                    return;
                                 }
                             }
                         }
-                        return;
                     }
                 }
             }
@@ -126,9 +127,9 @@ namespace Calbetro.Logics.NTriples.N3Parser
 
             if(EnableN3FilesCacheInternal && !string.IsNullOrEmpty(filename))
             {
-                // Assumes the handler is an Impl.Handler whenever caching is on and a file name
-                // was found; any other handler makes this cast yield null and the access throw.
-                var wrapped = (handler as Impl.Handler).builder as WrappedBuilder;
+                // Only an Impl.Handler wrapping a WrappedBuilder has statements to store.
+                var parsedHandler = handler as Impl.Handler;
+                var wrapped = parsedHandler != null ? parsedHandler.builder as WrappedBuilder : null;
                 if(wrapped != null)
                 {
                     if(FilesCache == null)
