@@ -85,8 +85,8 @@ namespace Calbetro.Outlook.AddIn
             // The list must exist before the handlers are attached below, because
             // OnExternalAddAttachment adds to it straight away.
             this.attachments = new List<AttachmentHolder>();
-            // Only an editable control follows external changes. A control created read-only never
-            // subscribes, and Delete unsubscribes under the same condition.
+            // Only an editable control follows external changes. A control created read-only
+            // subscribes only when ReadOnly(false) is called, and Delete unsubscribes under the same condition.
             if (!this.readOnly)
             {
                 var task = (Task)ItemEx.Open(this.form.OutlookItem);
@@ -109,8 +109,8 @@ namespace Calbetro.Outlook.AddIn
                 this.lockMutex = null;
             }
 
-            // This must match the subscription made in the constructor. Calling ReadOnly(false)
-            // later does not subscribe, so the flag then differs from what the constructor saw.
+            // This must match the subscription made in the constructor. ReadOnly subscribes or
+            // unsubscribes whenever it changes the flag, so the flag follows the subscription.
             if (!this.readOnly)
             {
                 var task = (Task)ItemEx.Open(this.form.OutlookItem);
@@ -138,6 +138,16 @@ namespace Calbetro.Outlook.AddIn
             this.attachmentControl.ReadOnly(this.readOnly);
 
             var task = (Task)ItemEx.Open(this.form.OutlookItem);
+            if (this.readOnly)
+            {
+                task.AttachmentAdded -= OnExternalAddAttachment;
+                task.AttachmentRemoved -= OnExternalRemoveAttachment;
+            }
+            else
+            {
+                task.AttachmentAdded += OnExternalAddAttachment;
+                task.AttachmentRemoved += OnExternalRemoveAttachment;
+            }
         }
 
         /// <summary>
