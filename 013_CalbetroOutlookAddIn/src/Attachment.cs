@@ -233,7 +233,7 @@ namespace Calbetro.Outlook.AddIn
                 string[] links = (string[])this[Property.AttachmentTaskTree.Instance];
 
                 Task task;
-                foreach (string link in links)
+                foreach (string link in links ?? new string[0])
                 {
                     task = ItemEx.Open<Task>(link);
                     if (task != null)
