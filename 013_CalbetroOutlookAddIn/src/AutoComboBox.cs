@@ -132,6 +132,7 @@ namespace Calbetro.Outlook.AddIn
         internal class DictionaryNode : BaseNode
         {
             private Dictionary<char, BaseNode> nodes = new Dictionary<char, BaseNode>();
+            private SortedSet<string> ends = new SortedSet<string>();
 
             internal DictionaryNode(SortedSet<string> values = null)
             {
@@ -149,7 +150,7 @@ namespace Calbetro.Outlook.AddIn
             }
             /// <summary>
             /// A value no longer than the depth, such as a prefix of another stored word, stops
-            /// here and is not stored.
+            /// here and is kept at this node.
             /// </summary>
             internal override void Add(string value, int index)
             {
@@ -165,15 +166,25 @@ namespace Calbetro.Outlook.AddIn
                         }
                         else
                         {
-                            // The full bucket is replaced by a branch built from its three values,
-                            // but the value being added is not passed on to the new branch.
-                            nodes[key] = node.ToDictionary();
+                            // The full bucket is replaced by a branch built from its three values
+                            // and the value being added.
+                            var branch = new DictionaryNode();
+                            foreach (var s in node.Find(string.Empty, index))
+                            {
+                                branch.Add(s, index);
+                            }
+                            branch.Add(value, index);
+                            nodes[key] = branch;
                         }
                     }
                     else
                     {
                         nodes[key] = new ListNode(value);
                     }
+                }
+                else
+                {
+                    ends.Add(value);
                 }
 
             }
@@ -189,6 +200,7 @@ namespace Calbetro.Outlook.AddIn
                     node.Value.Delete();
                 }
                 nodes.Clear();
+                ends.Clear();
             }
             internal override IList<string> Find(string pattern, int index)
             {
@@ -208,7 +220,7 @@ namespace Calbetro.Outlook.AddIn
                     // Past the end of the pattern every child is collected; the index only matters
                     // to deeper branches, since leaves use StartsWith on the full pattern.
                     index = index + 1;
-                    var list = new List<string>();
+                    var list = new List<string>(ends);
                     foreach (var node in nodes)
                     {
                         list.AddRange(node.Value.Find(pattern, index));
