@@ -154,7 +154,7 @@ namespace Calbetro.Outlook.AddIn
             GC.WaitForPendingFinalizers();
             bool wasRelogon = relogon;
             relogon = false;
-            if (result != 0) return wasRelogon;
+            if (result == 0) return wasRelogon;
             return false;
         }
         public void WakeUp(bool relogon)
