@@ -247,8 +247,13 @@ namespace Calbetro.Outlook.AddIn
             var rootId = (String)comment[Property.CommentRoot.Instance];
             // When the parent is the root, the item class is read from the root so the right
             // provider opens it.
+            var rootItem = commentId.Equals(rootId) ? ItemEx.Open(rootId) : null;
+            if (rootItem == null && commentId.Equals(rootId))
+            {
+                return null;
+            }
             var itemClass = commentId.Equals(rootId)
-                ? (String)ItemEx.Open(rootId)[Property.Type.Instance]
+                ? (String)rootItem[Property.Type.Instance]
                 : "dalnono.outlook.Comment";
             return OutlookItemProviders.That[itemClass].OpenItem(comment.Owner, commentId);
         }
