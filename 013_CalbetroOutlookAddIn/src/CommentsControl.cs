@@ -166,6 +166,16 @@ namespace Calbetro.Outlook.AddIn {
 				rootComment = null;
 			}
 
+			internal virtual void ResetIds()
+			{
+				containerId = 0;
+				if (childs != null) {
+					foreach (BaseComment c in childs) {
+						c.ResetIds();
+					}
+				}
+			}
+
 			/// <summary>
 			/// The new comment's markup is appended to the existing container rather than
 			/// re-rendering it, so the ids already handed out to its siblings stay valid.
@@ -781,6 +791,9 @@ namespace Calbetro.Outlook.AddIn {
 					if (eventEditId == 0) {
 						eventEditId = ctrl.AddEvent(this);
 					}
+					if (eventDeleteId == 0) {
+						eventDeleteId = ctrl.AddEvent(this);
+					}
 				}
 				if (eventContactId == 0) {
 					eventContactId = ctrl.AddEvent(this);
@@ -889,17 +902,28 @@ namespace Calbetro.Outlook.AddIn {
 
 			internal override void ViewContactInfo(CommentsControl ctrl)
 			{
-				ItemEx msg = ((object)commentObj).Open(false, null);
-				using (var addr = msg.Owner.ResolveSmtpAddress(author)) {
-					var cont = addr.Value.GetContact();
-					if (cont != null) {
-						cont.GetInspector.Activate();
-					}
-					else {
-						var user = addr.Value.GetExchangeUser();
-						if( user != null) {
-							user.Details();
+				ComObject o = this.commentObj;
+				if (o == null) {
+					o = rootComment.item.GetComment(id);
+				}
+				try {
+					ItemEx msg = ((object)o).Open(false, null);
+					using (var addr = msg.Owner.ResolveSmtpAddress(author)) {
+						var cont = addr.Value.GetContact();
+						if (cont != null) {
+							cont.GetInspector.Activate();
 						}
+						else {
+							var user = addr.Value.GetExchangeUser();
+							if( user != null) {
+								user.Details();
+							}
+						}
+					}
+				}
+				finally {
+					if (this.commentObj == null) {
+						o.Dispose();
 					}
 				}
 			}
@@ -912,6 +936,26 @@ namespace Calbetro.Outlook.AddIn {
 				if (childs != null && childs.Count > 0) {
 					base.AddComment(ctrl, comment);
 					return;
+				}
+
+				if (childs == null && hasChilds) {
+					ComObject o = this.commentObj;
+					if (o == null) {
+						o = rootComment.item.GetComment(id);
+					}
+					try {
+						Calbetro.Outlook.AddIn.Comment stored = o.Value.Open<Calbetro.Outlook.AddIn.Comment>(false);
+						ReadNode(stored.GetComments(false), false);
+					}
+					finally {
+						if (this.commentObj == null) {
+							o.Dispose();
+						}
+					}
+					Comment added = comment as Comment;
+					if (childs != null && added != null) {
+						childs.RemoveAll(c => c is Comment && ((Comment)c).id == added.id);
+					}
 				}
 
 				open = true;
@@ -1058,6 +1102,19 @@ namespace Calbetro.Outlook.AddIn {
 					commentObj = null;
 				}
 			}
+
+			internal override void ResetIds()
+			{
+				base.ResetIds();
+				commentTagId = 0;
+				headerTagId = 0;
+				nodeTagId = 0;
+				eventOpenId = 0;
+				eventReplyId = 0;
+				eventEditId = 0;
+				eventDeleteId = 0;
+				eventContactId = 0;
+			}
 		}
 
 		internal CommentsControl(SHDocVw.WebBrowser wb, Event ccEvent, Task item, bool readOnly)
@@ -1164,6 +1221,7 @@ namespace Calbetro.Outlook.AddIn {
 				// Ids restart at 1 on every full redraw, so every comment must hand out fresh ids
 				// while rendering; the map entries from the previous page are discarded.
 				ClearAllEventId();
+				root.ResetIds();
 				if (doc != null) {
 					StringBuilder sb = new StringBuilder();
 					if (sb != null) {
