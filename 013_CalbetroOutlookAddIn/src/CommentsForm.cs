@@ -191,12 +191,10 @@ namespace Calbetro.Outlook.AddIn
                 case DialogResult.Yes:
                     this.activeComment = comment;
                     this.commentOperation = CommentOperation.onDeleteComment;
-                    // Delete finishes on a thread-pool thread, while add, reply and edit finish
-                    // synchronously in ShowCommentDialog. activeComment and commentOperation are
-                    // set before queuing because CompleteOperation reads them when it runs. If
-                    // OnClick clears activeComment before the work item starts, the delete does
-                    // nothing.
-                    ThreadPool.QueueUserWorkItem(new WaitCallback(CompleteOperation));
+                    // Delete finishes synchronously on the UI thread, like add, reply and edit in
+                    // ShowCommentDialog. activeComment and commentOperation are set before the
+                    // call because CompleteOperation reads them when it runs.
+                    CompleteOperation(null);
                     break;
                 case DialogResult.No:
                     break;
