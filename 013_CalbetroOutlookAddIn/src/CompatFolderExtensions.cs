@@ -17,9 +17,11 @@ namespace Calbetro.Outlook.AddIn
 		{
 			// Filtering is lazy, so folders are read one at a time as the caller iterates, and the
 			// order is the same as in GetAllFolders.
-			foreach (IComObject<MAPIFolder> subFolderAny in 
-				GetAllFolders(root).Where(f => f.Value.DefaultItemType == defaultItemType))
-				yield return subFolderAny; 
+			foreach (ComObject<MAPIFolder> subFolderAny in GetAllFolders(root))
+				if (subFolderAny.Value.DefaultItemType == defaultItemType)
+					yield return subFolderAny;
+				else
+					subFolderAny.Dispose();
 			yield break;
 		}
 
