@@ -121,7 +121,7 @@ namespace Calbetro.Outlook.AddIn
         }
 
         /// <summary>
-        /// Caches its answer until the next Read clears rtfBodyChecked, because IsRtfEmpty builds a
+        /// Caches a changed answer until the next Read clears rtfBodyChecked, because IsRtfEmpty builds a
         /// RichTextBox on every call.
         /// </summary>
         internal override bool CheckIfChanged(Task task)
@@ -130,7 +130,7 @@ namespace Calbetro.Outlook.AddIn
 
             // Without a loaded editable body, Write stores nothing, so there is nothing unsaved.
             if (!rtfBodyLoaded) return false;
-            if (rtfBodyChecked)
+            if (rtfBodyChecked && rtfBodyChanged)
             {
                 return rtfBodyChanged;
             }

@@ -39,6 +39,29 @@ namespace Calbetro.Outlook.AddIn.Tests
         }
 
         [Fact]
+        public void ABodyEditedAfterAChangeCheckStillCountsAsAChange()
+        {
+            using (var host = new AddInHost("body@example.com"))
+            {
+                var item = (TaskItem)host.Outlook.CreateItem(OlItemType.olTaskItem);
+                item.Display();
+                item.Subject = "Quarterly report";
+                item.Save();
+                item.Close(OlInspectorClose.olSave);
+
+                item.Display();
+                var inspector = host.AddIn.GetInspector(item.GetInspector);
+                bool before = inspector.FormManager.IsChanged();
+                item.Body = "Figures for March";
+                bool after = inspector.FormManager.IsChanged();
+                inspector.Close(OlInspectorClose.olDiscard);
+
+                Assert.False(before);
+                Assert.True(after);
+            }
+        }
+
+        [Fact]
         public void ATaskSelectedInTheExplorerShowsInTheBrowseRegionOfTheReadingPane()
         {
             using (var host = new AddInHost("browse@example.com"))
