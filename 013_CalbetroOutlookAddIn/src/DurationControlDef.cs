@@ -48,18 +48,18 @@ namespace Calbetro.Outlook.AddIn
             }
             else
             {
-                return System.TimeSpan.FromDays(System.Convert.ToDouble(text));
+                return System.TimeSpan.FromDays(System.Convert.ToDouble(text.Replace(" day(s)", string.Empty)));
             }
         }
 
         /// <summary>
         /// Compares in days, so the control text is parsed and then reduced to a day count before
-        /// being matched against value.
+        /// being matched against the day count of value.
         /// </summary>
         public static bool EqualsControl(object value, object control)
         {
             var controlValue = GetControl(control);
-            return DurationProperty.GetTotalDays(controlValue).Equals(value);
+            return DurationProperty.GetTotalDays(controlValue).Equals(DurationProperty.GetTotalDays(value));
         }
 
         #endregion
