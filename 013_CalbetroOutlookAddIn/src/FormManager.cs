@@ -313,6 +313,7 @@ namespace Calbetro.Outlook.AddIn
             // Wait in OnChangedByServer()
             try
             {
+                this.deferredOperationBlockThread.Set();
                 this.onChangedLock.WaitOne();
             }
             catch
@@ -485,8 +486,8 @@ namespace Calbetro.Outlook.AddIn
             // Show MessageBox for OnChangedByServer()
             if (onChangedByServer)
             {
-                var result = MessageBox.Show(Calbetro.Outlook.AddIn.Resources.Texts.ErrorTaskEditedOnServer, Calbetro.Outlook.AddIn.Resources.Texts.OutlookAddin, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 onChangedByServer = false;
+                var result = MessageBox.Show(Calbetro.Outlook.AddIn.Resources.Texts.ErrorTaskEditedOnServer, Calbetro.Outlook.AddIn.Resources.Texts.OutlookAddin, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
 
             // Show MessageBox for OnChangedByServer() with deleted task
@@ -494,8 +495,8 @@ namespace Calbetro.Outlook.AddIn
             {
                 // After the removal warning, the server thread waiting in OnChangedByServer is
                 // released. Set fails harmlessly if the handle has been disposed.
-                var result = MessageBox.Show(Calbetro.Outlook.AddIn.Resources.Texts.ErrorTaskRemovedOnServer, Calbetro.Outlook.AddIn.Resources.Texts.OutlookAddin, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 onDeletedByServer = false;
+                var result = MessageBox.Show(Calbetro.Outlook.AddIn.Resources.Texts.ErrorTaskRemovedOnServer, Calbetro.Outlook.AddIn.Resources.Texts.OutlookAddin, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                 try
                 {
