@@ -30,6 +30,8 @@ namespace Calbetro.Outlook.AddIn
                     using (i)
                     {
                         var l = (TaskContainer)ItemEx.Open(i.Value, false);
+                        if (l == null)
+                        { continue; }
 
                         // The first personal container found wins; later personal ones are listed
                         // but not marked.
