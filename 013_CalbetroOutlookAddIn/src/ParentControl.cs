@@ -23,11 +23,11 @@ namespace Calbetro.Outlook.AddIn
 
         internal void SetLocation(string id, string name, Uri uri)
         {
-            // Picking the same id again resets modified to false, so a pending change is lost if
-            // SetLocation is called twice.
-            modified = (currentid != id);
+            // Picking the same id again leaves any pending change in place.
+            bool changed = (currentid != id);
+            modified = modified || changed;
 
-            if (modified)
+            if (changed)
             {
                 SetText(name, true);
 
