@@ -49,7 +49,7 @@ namespace Calbetro.Outlook.AddIn
                 foreach (Property.TaskPriority.Value v in Enum.GetValues(typeof(Property.TaskPriority.Value)))
                 {
                     var text = v.GetText();
-                    comboBox.AddItem(text, n);
+                    if (n >= comboBox.ListCount) { comboBox.AddItem(text, n); }
                     priorities.Add(v);
                     // Only the first Read picks the initial index; once selectedIndex is set,
                     // later reads keep the current selection.
