@@ -962,6 +962,10 @@ namespace Calbetro.Outlook.AddIn
 									File.WriteAllText(corruptedPath, string.Empty);
 									attachment.AddAttachment(corruptedPath);
 								}
+								else
+								{
+									throw;
+								}
 							}
 						}
 
