@@ -79,7 +79,11 @@ namespace Calbetro.Outlook.AddIn
             textBoxEveryDate.Text = dayOfMonth.ToString();
             // The month is stored 1-based and the combo index is 0-based, so March (3) selects
             // index 2.
-            comboBoxEveryMonth.SelectedIndex = (int)schedule.Get(Property.ScheduleMonthOfYear.Instance) - 1;
+            try
+            {
+              comboBoxEveryMonth.SelectedIndex = (int)schedule.Get(Property.ScheduleMonthOfYear.Instance) - 1;
+            }
+            catch { }
             return;
           }
 
@@ -114,7 +118,11 @@ namespace Calbetro.Outlook.AddIn
             }
             comboBoxTheDayNumber.SelectedIndex = RecurrenceForm.GetDayOfMonthNumber(schedule);
             comboBoxTheWeekDay.SelectedIndex = RecurrenceForm.GetDayOfWeek(schedule);
-            comboBoxTheMonth.SelectedIndex = (int)schedule.Get(Property.ScheduleMonthOfYear.Instance) - 1;
+            try
+            {
+              comboBoxTheMonth.SelectedIndex = (int)schedule.Get(Property.ScheduleMonthOfYear.Instance) - 1;
+            }
+            catch { }
             return;
           }
 
