@@ -96,11 +96,11 @@ namespace Calbetro.Outlook.AddIn
                 {
                     // onclick returns false so the browser does not follow the empty href; the
                     // click still reaches the document handler, which opens the address.
-                    sb.Append("      <a id=\"" + this.eventOpenId + "\" href=\"\" onclick=\"return false\">" + name + "</a>");
+                    sb.Append("      <a id=\"" + this.eventOpenId + "\" href=\"\" onclick=\"return false\">" + System.Net.WebUtility.HtmlEncode(name) + "</a>");
                 }
                 else
                 {
-                    sb.Append(name);
+                    sb.Append(System.Net.WebUtility.HtmlEncode(name));
                 }
                 sb.Append("    </div>\n");
                 sb.Append("  </div>\n");
@@ -264,17 +264,20 @@ namespace Calbetro.Outlook.AddIn
 
         private void ReloadBrowser()
         {
-            ThreadPool.QueueUserWorkItem(new WaitCallback(BrowseContent));
+            BrowseContent(null);
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread queued by ReloadBrowser.
+        /// Runs on the thread that calls ReloadBrowser, which owns the browser.
         /// </summary>
         private void BrowseContent(Object stateInfo) {
             if (wb != null)
             {
                 // Loading a blank page gives a fresh document to write into.
                 wb.Navigate("about:blank", Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                while (wb.Busy || wb.ReadyState != tagREADYSTATE.READYSTATE_COMPLETE) {
+                    Application.DoEvents();
+                }
 
                 StringBuilder sb  = new StringBuilder();
 

@@ -299,6 +299,11 @@ namespace Microsoft.Office.Tools.Outlook
 
         public int HWND => (int)Handle;
 
+        /// <summary>Navigate loads its blank page at once, so no navigation is ever running.</summary>
+        public bool Busy => false;
+
+        public SHDocVw.tagREADYSTATE ReadyState => SHDocVw.tagREADYSTATE.READYSTATE_COMPLETE;
+
         public void Navigate(string URL, ref object Flags, ref object TargetFrameName, ref object PostData, ref object Headers)
             => Navigate(URL, Flags, TargetFrameName, PostData, Headers);
 
