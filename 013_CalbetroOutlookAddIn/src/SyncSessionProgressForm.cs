@@ -235,13 +235,13 @@ namespace Calbetro.Outlook.AddIn
                             {
                                 element.InnerHtml = content;
                             }
+                        }
 
-                            // Both counts must be nonzero. A zero total would divide by zero in
-                            // UpdateMiniProgressIndicator.
-                            if (srs.processedItems != 0 && srs.totalItems != 0)
-                            {
-                                UpdateMiniProgressIndicator(srs.processedItems, srs.totalItems);
-                            }
+                        // Both counts must be nonzero. A zero total would divide by zero in
+                        // UpdateMiniProgressIndicator.
+                        if (srs.status == ISyncSessionProgressControl.SyncInfoStatus.Syncing && srs.processedItems != 0 && srs.totalItems != 0)
+                        {
+                            UpdateMiniProgressIndicator(srs.processedItems, srs.totalItems);
                         }
 
                         content = GenerateHtmlError(srs);
