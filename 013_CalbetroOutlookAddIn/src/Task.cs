@@ -52,7 +52,7 @@ namespace Calbetro.Outlook.AddIn
 				Native.EnumThreadWindows(Native.GetCurrentThreadId(), CloseInsertItemDialog, IntPtr.Zero);
 			}
 
-			this.AddExistingAttachment(attachmentItem);
+			this.AddExistingAttachment(attachmentItem, false);
 		}
 
 
@@ -717,9 +717,9 @@ namespace Calbetro.Outlook.AddIn
 				using (outlookItemValue)
 				{
 					attachment[Property.AttachmentHolder.Instance] = task.Id;
-					// Root is set to this task's Id, and that is the value the Attachments query
+					// Root is set to this task's TaskRoot, and that is the value the Attachments query
 					// matches against TaskRoot.
-					attachment[Property.AttachmentTaskRoot.Instance] = task.Id;
+					attachment[Property.AttachmentTaskRoot.Instance] = task[Property.TaskRoot.Instance];
 					attachment[Property.AttachmentTaskTree.Instance] = task[Property.TaskTree.Instance];
 
 					attachment[Property.AttachmentFileName.Instance] = attachmentFileName;
