@@ -321,7 +321,7 @@ namespace Calbetro.Outlook.AddIn
                     using (ComObject<AddressList> addressList = new ComObject<AddressList>(item, false))
                     using (ComObject<MAPIFolder> folder = new ComObject<MAPIFolder>(addressList.Value.GetContactsFolder(), false))
                     {
-                        if (session.Value.CompareEntryIDs(contacts.Value.EntryID, folder.Value.EntryID))
+                        if (folder.Value != null && session.Value.CompareEntryIDs(contacts.Value.EntryID, folder.Value.EntryID))
                         {
                             // Release hands the COM reference to the returned wrapper, so
                             // disposing the loop's wrapper does not free it.
