@@ -1459,6 +1459,7 @@ namespace Calbetro.OutlookAddin
             var currentFolder = currentExplorer.CurrentFolder;
             var pathHeader = tree.PathHeader;
             if (currentFolder == null) return;
+            var selectionScheduled = false;
             try
             {
                 // Menus are suspended or restored only when the user crosses the header boundary.
@@ -1497,7 +1498,18 @@ namespace Calbetro.OutlookAddin
                 // Outlook finish the folder switch first.
                 if (tree != null && tree.IsContainer(currentFolder) && !tree.IsParentOf(currentFolderPath, lastFolderPath))
                 {
-                    TimerHelper.StartOnce(() => tree.SelectFirstChild(currentExplorer, currentFolder), 200, this);
+                    selectionScheduled = true;
+                    TimerHelper.StartOnce(() =>
+                    {
+                        try
+                        {
+                            tree.SelectFirstChild(currentExplorer, currentFolder);
+                        }
+                        finally
+                        {
+                            Marshal.ReleaseComObject(currentFolder);
+                        }
+                    }, 200, this);
                 }
                 adxRibbonTab.Activate();
                 SetCurrentContext();
@@ -1505,8 +1517,12 @@ namespace Calbetro.OutlookAddin
             finally
             {
                 // The folder returned by CurrentFolder is released on every path after the null
-                // check, including the early return for folders outside the add-in.
-                Marshal.ReleaseComObject(currentFolder);
+                // check, including the early return for folders outside the add-in. When the
+                // delayed first-child selection is scheduled, that callback releases it instead.
+                if (!selectionScheduled)
+                {
+                    Marshal.ReleaseComObject(currentFolder);
+                }
             }
         }
 
