@@ -465,6 +465,11 @@ namespace Calbetro.OutlookAddin
             }
 
             Folder folder = this.Create(parent.ChildsRoot, icon, name, formType, rootPath, container, favorite);
+            if (folder == null)
+            {
+                return null;
+            }
+
             // The folder is attached both to the child list and to the Add-in Express collection.
             // The removal loops undo both.
             parent.Childs.Add(folder);
@@ -629,6 +634,7 @@ namespace Calbetro.OutlookAddin
                   catch (Exception e)
                   {
                     Logger.Instance.Error(e.Message, e);
+                    continue;
                   }
                     DeleteFolder(mapiFolder);
                 }
