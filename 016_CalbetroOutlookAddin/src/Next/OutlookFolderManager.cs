@@ -98,10 +98,9 @@ namespace Calbetro.OutlookAddin.Next
                         catch (System.Exception)
                         {
                             Core.Logger.Instance.TraceFormatted("dir #{0} failed to create", j);
-                            // Retries the same j after a failed Add, while index has already moved
-                            // on, so the failed number is skipped. If Add keeps failing, this loop
-                            // never ends.
-                            --j;
+                            // Stops adding after a failed Add, so a lasting failure cannot keep
+                            // this loop running.
+                            break;
                         }
 
                         if (mf != null)
@@ -179,7 +178,7 @@ namespace Calbetro.OutlookAddin.Next
             {
                 using (var child = rootFolder.Value.Folders.AsDisposable())
                 {
-                    foreach (MAPIFolder whattodo in child.Value)
+                    foreach (MAPIFolder whattodo in child.Value.Cast<MAPIFolder>().ToList())
                     {
                         using (var mapiFolder = whattodo.AsDisposable())
                         {
@@ -223,7 +222,7 @@ namespace Calbetro.OutlookAddin.Next
                         // is found here again by EntryID and deleted a second time to remove it
                         // for good. Each id is dropped once it is matched, so the same id is never
                         // handled twice.
-                        child.Value.Cast<MAPIFolder>().SafeApply(f =>
+                        child.Value.Cast<MAPIFolder>().ToList().SafeApply(f =>
                             {
                                 var id = f.EntryID;
                                 if (folderIdsToDelete.Contains(id))
