@@ -91,7 +91,7 @@ namespace Calbetro.OutlookAddin.Core
         public override bool Equals(object obj)
         {
             var parameters = obj as ConnectionParameters;
-            return parameters != null && (string.Equals(UserName, parameters.UserName) || UseWindowsIdentity == parameters.UseWindowsIdentity);
+            return parameters != null && string.Equals(UserName, parameters.UserName) && UseWindowsIdentity == parameters.UseWindowsIdentity;
         }
 
         public override int GetHashCode()
