@@ -110,7 +110,7 @@ namespace Calbetro.OutlookAddin.Core.Data
                 if (accountConnectionParameters.UseWindowsIdentity && connectionSettings.ScpAddress != accountConnectionParameters.ScpAddress)
                 {
                     accountConnectionParameters.ScpAddress = connectionSettings.ScpAddress;
-                    UpdateConnectionParameters(accountConnectionParameters);
+                    store.CreateOrEditAccount(accountConnectionParameters);
                 }
                 dataProviderCache[accountName] = dataProviderCached;
                 return dataProviderCached;
