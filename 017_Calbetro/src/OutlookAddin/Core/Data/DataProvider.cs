@@ -1615,7 +1615,7 @@ namespace Calbetro.OutlookAddin.Core.Data
         /// <param name="comment">Optional. A comment for the action.</param>
         public void MoveTrackerObjectWorkflow(string trackerTaskId, string workflowId, UserObjectData dataDiff, string comment)
         {
-            client.TrackerService.TrackerMoveObjectWorkflow(trackerTaskId, null, workflowId, dataDiff.Properties, comment, null);
+            client.TrackerService.TrackerMoveObjectWorkflow(trackerTaskId, null, workflowId, dataDiff != null ? dataDiff.Properties : null, comment, null);
         }
 
         /// <summary>
@@ -1627,7 +1627,7 @@ namespace Calbetro.OutlookAddin.Core.Data
         /// <param name="comment">Optional. A comment for the action.</param>
         public void MoveTrackerTaskWorkflow(string trackerTaskId, string workflowId, UserObjectData dataDiff, string comment)
         {
-            client.TrackerService.TrackerMoveTrackerTaskWorkflow(trackerTaskId, null, workflowId, dataDiff.Properties, comment, null);
+            client.TrackerService.TrackerMoveTrackerTaskWorkflow(trackerTaskId, null, workflowId, dataDiff != null ? dataDiff.Properties : null, comment, null);
         }
 
         /// <summary>
@@ -1667,7 +1667,7 @@ namespace Calbetro.OutlookAddin.Core.Data
                 try
                 {
                     // Copies the body in 32 KB blocks until Read returns 0. A failure partway is
-                    // only logged, which leaves a truncated file on disk.
+                    // logged and rethrown to the caller.
                     const int Dimension = 32768; // 32k chunks
                     int readCount = 1;
 
@@ -1681,6 +1681,7 @@ namespace Calbetro.OutlookAddin.Core.Data
                 catch (Exception e)
                 {
                     Logger.Instance.Error(e.Message, e);
+                    throw;
                 }
                 finally
                 {
