@@ -113,13 +113,13 @@ namespace Calbetro.OutlookAddin.Core.Data.Model
 				return false;
 			}
 
-			// Throws when this Id is null, which CreateRoot allows.
-			return Id.Equals(((CommentInfo) obj).Id);
+			// Null Ids, which CreateRoot allows, compare equal to each other.
+			return string.Equals(Id, ((CommentInfo) obj).Id);
 		}
 
 		public override int GetHashCode()
 		{
-			return Id.GetHashCode();
+			return Id == null ? 0 : Id.GetHashCode();
 		}
 	}
 }
