@@ -32,10 +32,10 @@ namespace Calbetro.OutlookAddin.Core.Util
                 .Select(a => a.a.key)
                 .ToList();
 
-            // Array items are cast to JValue, so an array holding objects or arrays throws
-            // InvalidCastException.
+            // Array items are converted by kind, so objects and arrays inside arrays become
+            // dictionaries and arrays.
             jsonArrayFields.ForEach(key => result[key] = ((JArray) result[key])
-                .Select(z => ((JValue) z).Value)
+                .Select(z => ToPlainValue(z))
                 .ToArray());
 
             // Recursion depth follows the nesting of the JSON, so deeply nested input can exhaust
@@ -43,6 +43,15 @@ namespace Calbetro.OutlookAddin.Core.Util
             jsonStringFields.ForEach(key => result[key] = ((JObject)result[key]).ToDictionary());
 
             return result;
+        }
+
+        private static object ToPlainValue(JToken token)
+        {
+            var jObject = token as JObject;
+            if (jObject != null) return jObject.ToDictionary();
+            var jArray = token as JArray;
+            if (jArray != null) return jArray.Select(t => ToPlainValue(t)).ToArray();
+            return ((JValue) token).Value;
         }
     }
 }
