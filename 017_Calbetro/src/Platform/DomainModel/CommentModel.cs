@@ -11,8 +11,8 @@ namespace Calbetro.Platform.DomainModel
             #region IComparer<CommentModel> Members
 
             /// <summary>
-            /// Orders by Date descending, so newer comments come first; a null sorts before any
-            /// comment and two nulls are equal.
+            /// Orders by Date descending, so newer comments come first, then by Id; a null sorts
+            /// before any comment and two nulls are equal.
             /// </summary>
             public int Compare(CommentModel x, CommentModel y)
             {
@@ -21,7 +21,13 @@ namespace Calbetro.Platform.DomainModel
                     return y == null ? 0 : -1;
                 }
 
-                return y == null ? 1 : -x.Date.CompareTo(y.Date);
+                if (y == null)
+                {
+                    return 1;
+                }
+
+                int result = -x.Date.CompareTo(y.Date);
+                return result != 0 ? result : string.CompareOrdinal(x.Id, y.Id);
             }
 
             #endregion
@@ -67,7 +73,7 @@ namespace Calbetro.Platform.DomainModel
 
         /// <summary>
         /// The set orders children newest first through CompareTo; two children with the same Date
-        /// compare equal and only one is kept.
+        /// are ordered by Id.
         /// </summary>
         [JsonProperty(PropertyName = "children", NullValueHandling = NullValueHandling.Ignore)]
         public SortedSet<CommentModel> Children { get; set; }
