@@ -33,9 +33,9 @@ namespace Calbetro.OutlookAddin.Core.Text
 		/// </summary>
 		public static CultureInfo Culture
 		{
-			// CurrentCulture is read on every access, so text follows the calling thread's culture
-			// until a culture is set explicitly.
-			get { return culture ?? CultureInfo.CurrentCulture; }
+			// CurrentUICulture is read on every access, so text follows the calling thread's UI
+			// culture until a culture is set explicitly.
+			get { return culture ?? CultureInfo.CurrentUICulture; }
 			set { culture = value; }
 		}
 
