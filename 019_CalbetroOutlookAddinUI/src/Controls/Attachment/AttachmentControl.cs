@@ -127,6 +127,10 @@ namespace Calbetro.OutlookAddin.UI.Controls.Attachment
 		
 		private void AttachmentLinkOnMouseClick(object sender, MouseEventArgs mouseEventArgs)
 		{
+			if (mouseEventArgs.Button != MouseButtons.Left)
+			{
+				return;
+			}
 			var attachmentLink = (LinkLabel)sender;
 			Controller.OpenAttachment((AttachmentInfo)attachmentLink.Tag);
 		}
