@@ -82,12 +82,22 @@ namespace Calbetro.OutlookAddin.UI.Controls.Attachment
         public void AddAttachment(IEnumerable<string> fileNames)
         {
             AttachmentInfo[] attachmentsInfo = null;
+            var userObjectId = this.UserObjectId;
+            var currentList = this.attachmentInfoList;
+            var newFiles = new List<NewAttachmentInfo>();
 
             // Uploads run off the UI thread; the list and view are changed only in the
             // continuation, so nothing is added if any single file fails, and the exception goes
             // to HandleException.
-            TaskHelper.StartNew(view, () => attachmentsInfo = fileNames.Select(this.UploadAttachment).ToArray(), t =>
+            TaskHelper.StartNew(view, () => attachmentsInfo = fileNames.Select(f => this.UploadAttachment(f, userObjectId, newFiles)).ToArray(), t =>
                 {
+                    if (!ReferenceEquals(currentList, this.attachmentInfoList))
+                    {
+                        return;
+                    }
+
+                    this.FileIdList.AddRange(newFiles);
+
                     foreach (var attachmentInfo in attachmentsInfo)
                     {
                         this.attachmentInfoList.Add(attachmentInfo);
@@ -229,7 +239,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.Attachment
         }
 
         [Localizable(false)]
-        private AttachmentInfo UploadAttachment(string filePath)
+        private AttachmentInfo UploadAttachment(string filePath, string userObjectId, List<NewAttachmentInfo> newFiles)
         {
             var dataProvider = this.dataManager.CurrentDataProvider;
             // Only backslash separators are recognised; the last segment is the file name, and
@@ -249,10 +259,10 @@ namespace Calbetro.OutlookAddin.UI.Controls.Attachment
             AttachmentInfo attachmentInfo = null;
 
             // With an item id the attachment is created on that item; without one the file is only
-            // uploaded and its stream id kept in FileIdList until the item exists.
-            if (!string.IsNullOrEmpty(this.UserObjectId))
+            // uploaded and its stream id kept for FileIdList until the item exists.
+            if (!string.IsNullOrEmpty(userObjectId))
             {
-                var id = dataProvider.CreateAttachment(this.UserObjectId, attachment, filePath);
+                var id = dataProvider.CreateAttachment(userObjectId, attachment, filePath);
                 attachmentInfo = dataProvider.GetAttachment(id);
             }
             else
@@ -260,7 +270,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.Attachment
                 var id = dataProvider.UploadAttachment(filePath);
                 // Id stays empty here; OpenAttachment depends on that to find the local copy.
                 attachmentInfo = new AttachmentInfo(string.Empty, fileName, string.Empty, string.Empty);
-                this.FileIdList.Add(new NewAttachmentInfo(id, fileName, filePath));
+                newFiles.Add(new NewAttachmentInfo(id, fileName, filePath));
             }
 
             return attachmentInfo;
