@@ -32,7 +32,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
         private const int widthForIcon = 30;
         private DataSetViewController controller;
         private IOutlook outlook;
-        private static Dictionary<string, GridColumn> sysColumns;
+        private Dictionary<string, GridColumn> sysColumns;
         [Localizable(false)]
         public DataSetViewControl(IOutlook outlook)
         {
@@ -49,7 +49,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             btnDatasetRefresh.Image = ResourceProvider._1373043435_refresh;
             btnDatasetSettings.Image = ResourceProvider._1373043387_settings;
 
-            // Built once per process and shared by every instance of this control.
+            // Built once per instance of this control.
             if (sysColumns == null)
                 sysColumns = InitSystemColumnSettings();
 
@@ -289,6 +289,8 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             // BeginSort and EndSort batch all sort changes into a single re-sort. Each sort entry
             // carries an "id" and a "type", and any type other than "Ascending" sorts descending.
             ColumnView.BeginSort();
+            try
+            {
             userSettings.Sort.Apply(x =>
                 {
                     var id = x["id"].ToString();
@@ -297,7 +299,11 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
                                                    ? ColumnSortOrder.Ascending
                                                    : ColumnSortOrder.Descending;
                 });
+            }
+            finally
+            {
             ColumnView.EndSort();
+            }
 
             // Grouping is applied after the sort batch. Each grouped column takes its own sort
             // direction by the same rule.
@@ -365,6 +371,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
                     Caption = priorityCol.Caption,
                     ToolTip = priorityCol.ToolTip,
                     FieldName = "priorityView",
+                    Visible = true,
                     MinWidth = widthForIcon,
                     Width = widthForIcon,
                     ColumnEdit = Grid.RepositoryItems["imageComboBoxForPriority"]
