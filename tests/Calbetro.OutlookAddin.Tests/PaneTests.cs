@@ -75,6 +75,13 @@ namespace Calbetro.OutlookAddin.Tests
                 });
         }
 
+        [Fact]
+        public void Delete_pressed_in_the_item_list_before_the_selected_item_has_loaded_does_nothing()
+        {
+            // The item's form data, which tells whether it may be deleted, comes only with its load.
+            new DataSetViewController(null, null, null, null).FireDeleteGridItem();
+        }
+
         /// <summary>Switches the explorer to the sample task list's folder and waits until its item list has its rows.</summary>
         private void OnTheSampleList(Action<AddinTests.AddinHost, DataSetViewControl, UserObjectControl> check)
         {

@@ -606,6 +606,10 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             else
             {
                 dataSetListLookUpEdit.Visible = true;
+                // The search box gives the space back, to its place 3 pixels right of the lookup.
+                var left = dataSetListLookUpEdit.Right + 3;
+                txtSearch.Width = txtSearch.Width - (left - txtSearch.Left);
+                txtSearch.Left = left;
             }
         }
 

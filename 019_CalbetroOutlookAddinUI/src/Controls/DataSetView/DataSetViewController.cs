@@ -100,6 +100,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
                                         {
                                             // With no lists, this publishes the null dataset case,
                                             // which also clears the selected item.
+                                            currentDataSetConfig = null;
                                             FireActiveDataSetChange();
                                             view.ShowEmptyGroupPanel(true);
                                         }
@@ -188,7 +189,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
         {
             // currentFormData is set only by UserObjectLoadedMessage. Until one arrives, it is
             // null.
-            if (!currentFormData.CanDelete()) return;
+            if (currentFormData == null || !currentFormData.CanDelete()) return;
             EventAggregator.Publish(new ChangeSelectedItemsMessage(ChangeSelectedItemsMessage.OperationId.Delete, CurrentSelectedItemId));
         }
 
@@ -258,10 +259,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
                 container = message.Container;
                 groupTypeId = message.GroupType;
                 favorite = message.Favorite;
-                if (message.GroupType == GroupType.Favorites)
-                {
-                    view.SingleDataSetMode(true);
-                }
+                view.SingleDataSetMode(message.GroupType == GroupType.Favorites);
                 isFirstRun = false;
             }
 
