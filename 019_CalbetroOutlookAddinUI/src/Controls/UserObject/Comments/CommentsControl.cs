@@ -251,6 +251,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Comments
             if (!this.commentControls.Contains(control))
             {
                 this.commentControls.Add(control);
+                this.UpdateSize();
             }
         }
 
