@@ -157,14 +157,21 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Comments
 
             // Cleared while loading, so no operation works on the previous object's tree.
             this.commentsRoot = null;
+            CommentInfo loadedRoot = null;
             this.task = TaskHelper.StartNew(
                 (ICheckedDisposable)this.view, 
                 () =>
                     {
-                        this.commentsRoot = this.dataManager.CurrentDataProvider.ListComments(userObjectId);
+                        loadedRoot = this.dataManager.CurrentDataProvider.ListComments(userObjectId);
                     },
                 t =>
                     {
+                        if (this.userObjectId != userObjectId)
+                        {
+                            return;
+                        }
+
+                        this.commentsRoot = loadedRoot;
                         // The busy state is cleared before Render, so the panels swap before the
                         // rows are built.
                         this.view.UpdateBusyState(false);
