@@ -55,9 +55,9 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Fields
             editor.Properties.AllowNullInput = DefaultBoolean.True;
             if (ShowPercent)
             {
-                // With the P0 mask the percent sign appears in the editor as well as in the
+                // With the p0 mask the percent sign appears in the editor as well as in the
                 // read-only text.
-                editor.Properties.EditMask = "P0";
+                editor.Properties.EditMask = "p0";
                 editor.Properties.Mask.UseMaskAsDisplayFormat = true;
             }
             // Missing layout bounds fall back to the full int range, so the spinner itself never
