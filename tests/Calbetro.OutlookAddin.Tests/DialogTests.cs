@@ -73,6 +73,38 @@ namespace Calbetro.OutlookAddin.Tests
         }
 
         [Fact]
+        public void A_value_deleted_from_a_multi_value_field_of_an_item_is_in_the_data_it_saves()
+        {
+            var form = IoC.Get<IWindowManager>().CreateForm<UserObjectForm>();
+            var labels = new FormData.DataSource("labels", new Reference[0], true, false);
+            var data = new FormData(
+                "item1",
+                new[] { new FormData.FieldInfo(labels, DatasourceAccessType.Editable, PropertyDataType.String, false, new object[] { "urgent", "review" }, new Reference[0], null) },
+                new UserProperty[0],
+                new ActionInfo[0],
+                new FormData.FormConfig("form", "dalnono.defaultUserTaskPrototype", new[] { labels }),
+                new Reference[0],
+                new Visibility[0]);
+            var layout = new FormLayoutContainer("root", null, new IFormLayoutNode[]
+                {
+                    new FormLayoutElement("l", "Labels", "labels", null, false, false, FormComponentType.SingleLineText, Orientation.Horizontal, DataFormat.Undefined)
+                }, FormContainerType.VBox, FormComponentType.Undefined);
+            UserObjectData saved = null;
+            form.Shown += (s, e) =>
+                {
+                    form.UserObjectControl.RenderUserObject(false, false, data, layout, new Reference[0]);
+                    // The delete button beside the first value, "urgent".
+                    AllControls(form.UserObjectControl.Form.FindField("labels").Control.Control).OfType<SimpleButton>().First().PerformClick();
+                    saved = form.UserObjectControl.Form.GetModifiedData();
+                    form.BeginInvoke(new Action(() => form.Close(false)));
+                };
+
+            form.ShowDialog();
+
+            Assert.Equal(new object[] { "review" }, saved.Properties["labels"]);
+        }
+
+        [Fact]
         public void Recurrence_dialog_returns_the_schedule_it_shows()
         {
             var schedule = new TaskSchedule

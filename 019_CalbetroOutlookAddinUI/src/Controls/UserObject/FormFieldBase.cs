@@ -353,7 +353,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                 // Short-circuits: once one editor fails, the later editors are not validated.
                 result = result && edit.DoValidate();
                 edit.IsModified = oldIsModified;
-                IsModified = oldIsModified;
+                IsModified = IsModified || oldIsModified;
             }
 
             if (multivalueControl != null)
