@@ -157,7 +157,7 @@ td.td {
 									}
 									else
 									{
-										AppendElement(container, -1, child as FormLayoutElement);
+										AppendElement(container, ixColumn, child as FormLayoutElement);
 									}
 								}
 							}
@@ -321,7 +321,8 @@ td.td {
 
 		static IEnumerable<string> ReadReference(FormData.FieldInfo fieldInfo, IEnumerable<Reference> refs)
 		{
-			return fieldInfo.InstanceData.Select(d => d.DisplayName);
+			// The field's own values; refs are only its choices.
+			return (fieldInfo.InstanceData ?? new Reference[0]).Select(d => d.DisplayName);
 		}
 
 
