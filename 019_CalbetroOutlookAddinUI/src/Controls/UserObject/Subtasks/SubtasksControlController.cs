@@ -25,6 +25,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
 	    private PrototypeKind containerKind;
 		private bool isTaskSubtask;
 	    private ITask task;
+	    private int loadVersion;
 	    private string userObjectId;
 	    private ISubtaskListControl view;
 		private readonly IWindowManager windowManager;
@@ -119,9 +120,16 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
             this.containerKind = containerKind;
 			this.isTaskSubtask = isTaskSubtask;
 			Subtasks = new SubtaskInfo[0];
-			task = TaskHelper.StartNew(view, () => { Subtasks = dataManager.CurrentDataProvider.ListSubtasks(userObjectId); },
+			int version = ++loadVersion;
+			SubtaskInfo[] loaded = null;
+			task = TaskHelper.StartNew(view, () => { loaded = dataManager.CurrentDataProvider.ListSubtasks(userObjectId); },
 				t => 
 				{
+					if (version != loadVersion)
+					{
+						return;
+					}
+					Subtasks = loaded;
 					// Busy is cleared before Render, so Render's choice of list or empty panel is
 					// the one left showing. On error Subtasks stays empty.
 					view.UpdateBusyState(false);
@@ -129,6 +137,10 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.Subtasks
 				},
 				ex =>
 				{
+					if (version != loadVersion)
+					{
+						return;
+					}
 					view.UpdateBusyState(false);
 					view.RenderError(ex, userObjectId);
 					HandleException(ex, null);
