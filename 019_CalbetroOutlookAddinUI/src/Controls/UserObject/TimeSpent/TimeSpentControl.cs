@@ -334,7 +334,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.TimeSpent
         {
             // Only one inline editor is open at a time. The previous one is cancelled before
             // another opens.
-            if (editor != null)
+            if (editor != null && !editor.IsDisposed)
             {
                 editor.Cancel();
             }
