@@ -1736,7 +1736,7 @@ namespace Calbetro.OutlookAddin.Core.Data
                 : records.list.Select(
                     r =>
                     new TimeSheetRecord(
-                        r.id, r.account, r.accountName, GetAccountAvatar(r.account), r.date.ToLocalTime(), r.description, r.duration, r.account == this.AccountId)).ToArray();
+                        r.id, r.account, r.accountName, GetAccountAvatar(r.account), DateTime.SpecifyKind(r.date, DateTimeKind.Local), r.description, r.duration, r.account == this.AccountId)).ToArray();
 
             // Missing totals are reported as zero.
             return new TaskTimeSpentInfo(records.id, records.timeSpent ?? TimeSpan.Zero, records.timeSpentSum ?? TimeSpan.Zero, list);

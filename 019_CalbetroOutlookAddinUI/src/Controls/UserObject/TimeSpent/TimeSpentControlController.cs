@@ -199,9 +199,9 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.TimeSpent
             }
 
             // The new entry merges into an existing one only if it belongs to the current account
-            // and its date equals the new date converted back to local time. Records are compared
-            // in local time, so the UTC date set above has to be converted back before comparing.
-            var oldRecord = timeSpentInfo.Records.FirstOrDefault(r => r.Date == record.Date.ToLocalTime() && dataManager.CurrentDataProvider.AccountId == r.AccountId);
+            // and its date equals the new date. A loaded record's date is its stored day (midnight
+            // UTC) read as a local date, so it has the same ticks as the UTC day set above.
+            var oldRecord = timeSpentInfo == null ? null : timeSpentInfo.Records.FirstOrDefault(r => r.Date == record.Date && dataManager.CurrentDataProvider.AccountId == r.AccountId);
 
             if (oldRecord != null)
             {
