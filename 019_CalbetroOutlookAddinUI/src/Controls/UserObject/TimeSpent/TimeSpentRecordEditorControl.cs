@@ -140,6 +140,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.TimeSpent
 			var height = 0;
 			{
 				height += timeSpentLabel.PreferredSize.Height + durationEdit.Height + timeSpentLabel.Margin.Vertical + durationEdit.Margin.Vertical;
+				height += commentLabel.PreferredSize.Height + commentLabel.Margin.Vertical;
 				height += buttonsLayoutPanel.Height + buttonsLayoutPanel.Margin.Vertical;
 				height += descriptionMemoEdit.PreferredSize.Height + descriptionMemoEdit.Margin.Vertical;
 				height--;
