@@ -280,7 +280,6 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject
                 {
                     if (visibility.IsVisible)
                     {
-                        layoutItem.Expanded = false;
                         layoutItem.TextVisible = true;
                         layoutItem.GroupBordersVisible = true;
                         continue;
