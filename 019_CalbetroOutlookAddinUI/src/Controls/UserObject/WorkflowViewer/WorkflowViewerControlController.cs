@@ -20,6 +20,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.WorkflowViewer
 		private string userObjectId;
 		private IWorkflowViewerControl view;
 		private WorkflowConfiguration workflowConfig;
+		private int loadVersion;
 
 		public WorkflowViewerControlController(IEventAggregator eventAggregator, IWindowManager windowManager, IDataManager dataManager, IUserMessageService messageService) : base(messageService, eventAggregator)
 		{
@@ -61,20 +62,27 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.WorkflowViewer
 			this.currentWorkflowStepsId = currentWorkflowStepsId;
 			// Clears the previous configuration, so a failed load never renders stale data.
 			workflowConfig = null;
+			int version = ++loadVersion;
+			WorkflowConfiguration loadedConfig = null;
 			TaskHelper.StartNew(view,
 				() =>
 				{
-					workflowConfig = this.dataManager.CurrentDataProvider.GetWorkflowConfiguration(userObjectId);
+					loadedConfig = this.dataManager.CurrentDataProvider.GetWorkflowConfiguration(userObjectId);
 				},
 				(t) =>
 				{
-					// currentWorkflowStepsId is read when the task completes, so a NavigateTo
-					// issued in the meantime changes which steps are shown.
-					view.Render(workflowConfig, this.currentWorkflowStepsId);
+					// The steps captured at navigation are shown; a load superseded by a
+					// later NavigateTo is discarded.
+					if (version != loadVersion)
+						return;
+					workflowConfig = loadedConfig;
+					view.Render(workflowConfig, currentWorkflowStepsId);
 					view.UpdateBusyState(false);
 				},
 				ex =>
 				{
+					if (version != loadVersion)
+						return;
 					view.UpdateBusyState(false);
 					HandleException(ex, null);
 				},
