@@ -21,6 +21,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.InstanceFieldSelector
         readonly IDataManager dataManager;
         IInstanceFieldSelectorForm view;
         UserProperty property;
+        int filterVersion;
 
         public bool NamesOnly { get; set;}
 
@@ -87,6 +88,8 @@ namespace Calbetro.OutlookAddin.UI.Forms.InstanceFieldSelector
         public void ApplyFilter(string filterText, Action<bool> callback=null)
         {
             view.UpdateBusyState(true);
+            var version = ++filterVersion;
+            Reference[] result = null;
             TaskHelper.StartNew(
                 view,
                 () =>
@@ -96,7 +99,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.InstanceFieldSelector
                         // otherwise the empty text goes to the normal search.
                         if (string.IsNullOrEmpty(filterText) && !string.IsNullOrEmpty(this.property.ValueQuery))
                         {
-                            References = dataProvider.ListInstances(this.property.ValueQuery);
+                            result = dataProvider.ListInstances(this.property.ValueQuery);
                         }
                         else if (filterText != null && filterText.Length > 1 && filterText.StartsWith("#"))
                         {
@@ -105,17 +108,21 @@ namespace Calbetro.OutlookAddin.UI.Forms.InstanceFieldSelector
                             var item = dataProvider.FindPropertyInstanceReference(this.property.Id, id);
                             // A missing id yields an empty list rather than null, so Render always
                             // receives an array.
-                            References = item == null ? new Reference[0] : new[] { item };
+                            result = item == null ? new Reference[0] : new[] { item };
                         }
                         else
                         {
-                            References = dataProvider.FindUserObjectReferences(this.property.Id, filterText, NamesOnly);
+                            result = dataProvider.FindUserObjectReferences(this.property.Id, filterText, NamesOnly);
                         }
                     },
                 t =>
                     {
-                        view.Render(References);
-                        view.UpdateBusyState(false);
+                        if (version == filterVersion)
+                        {
+                            References = result;
+                            view.Render(References);
+                            view.UpdateBusyState(false);
+                        }
                         if (callback != null)
                         {
                             callback(true);
