@@ -200,7 +200,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Reassign {
    // Null when no row has focus, for example when the filter matches no account. Nothing is loaded
    // then.
    var account = accountsGridView.GetFocusedRow() as Reference;
-   if (account == null) {
+   if (account == null || isRendering) {
     return;
    }
 
