@@ -72,6 +72,7 @@ namespace Calbetro.OutlookAddin.UI.Forms.Reassign
             var changedTaskId = TaskId != taskId;
             TaskId = taskId;
             Reference[] accounts = null;
+            AccountInfo accountInfo = null;
             // Busy state is set before the background work starts and cleared on both the success
             // and the error path.
             view.UpdateBusyState(true);
@@ -82,12 +83,14 @@ namespace Calbetro.OutlookAddin.UI.Forms.Reassign
                     accounts = dataProvider.ListPossibleTaskAssignee(taskId);
                 // On a cache miss the result is stored before being assigned, so a null from the
                 // server is cached too, and the lookup then misses again.
-                SelectedAccountInfo = accountInfoCache.GetValueOrDefault(accountId, null) ??
-                                      (accountInfoCache[accountId] = dataProvider.GetAccountInfo(accountId, true));
+                lock (accountInfoCache)
+                    accountInfo = accountInfoCache.GetValueOrDefault(accountId, null) ??
+                                  (accountInfoCache[accountId] = dataProvider.GetAccountInfo(accountId, true));
             }, t =>
             {
                 if (changedTaskId)
                     view.Render(accounts);
+                SelectedAccountInfo = accountInfo;
                 view.Render(SelectedAccountInfo);
                 view.UpdateBusyState(false);
                 // The callback receives true only on success; on failure it goes to
