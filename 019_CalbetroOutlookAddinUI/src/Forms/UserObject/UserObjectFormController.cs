@@ -308,6 +308,9 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 				if (tryClose)
 				{
 					view.Close(true);
+					if (callback != null)
+						callback(true);
+					return;
 				}
 
 				if (isNew)
@@ -316,8 +319,8 @@ namespace Calbetro.OutlookAddin.UI.Forms.UserObject
 					view.UpdateVisibility(container, IsNew, isReadonly);
 				}
 
-				// Reloads the item after every successful save, even when the form is closing, and
-				// the caller's callback runs only after that reload.
+				// Reloads the item after a successful save that keeps the form open, and the
+				// caller's callback runs only after that reload.
 				Refresh(callback);
 			});
 		}
