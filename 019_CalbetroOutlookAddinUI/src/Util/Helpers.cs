@@ -68,8 +68,8 @@ namespace Calbetro.OutlookAddin.UI.Util
 										: Core.Text.OutlookAddin.CommonResources.DateFormat;
 			// The trailing space here plus the one added before the time leaves two spaces between
 			// date and time.
-			String datePartText = dateTime.ToString(partialDateFormat) + " ";
-			String timePartText = dateTime.ToString("t");
+			String datePartText = localTime.ToString(partialDateFormat) + " ";
+			String timePartText = localTime.ToString("t");
 
 			String total = datePartText;
 			if (displayTime)
