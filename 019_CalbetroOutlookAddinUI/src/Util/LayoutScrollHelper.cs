@@ -81,7 +81,7 @@ namespace Calbetro.OutlookAddin.UI.Util
         private void OnMouseWheel(object sender, MouseEventArgs e)
         {
             // An open dropdown keeps the wheel for its own list.
-            if (this.scrollableControl.Controls.OfType<PopupBaseEdit>().Any(edit => edit.IsEditorActive && edit.IsPopupOpen))
+            if (this.scrollBar == null || this.scrollableControl.Controls.OfType<PopupBaseEdit>().Any(edit => edit.IsEditorActive && edit.IsPopupOpen))
             {
                 return;
             }
