@@ -56,6 +56,7 @@ namespace Calbetro.OutlookAddin.UI.Util
 		/// </param>
 		protected override void OnTextChanged(EventArgs e)
 		{
+			base.OnTextChanged(e);
 			// The height is recomputed on every text change.
 			this.UpdateSize();
 		}
