@@ -130,11 +130,11 @@ namespace Calbetro.Platform.Directory.ActiveDirectory
             }
             finally
             {
-                // Notify runs for every partial batch, so this removal can happen while the search
-                // is still live. After that, Dispose will no longer abort it.
+                // Notify runs for every partial batch, so the request is only removed once the
+                // search has completed. A live search stays tracked so Dispose can abort it.
                 lock (results)
                 {
-                    if (this.results.Contains(result))
+                    if (result.IsCompleted && this.results.Contains(result))
                     {
                         this.results.Remove(result);
                     }
