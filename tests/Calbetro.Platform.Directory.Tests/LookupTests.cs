@@ -60,6 +60,24 @@ namespace Calbetro.Platform.Directory.Tests
 		}
 
 		[Fact]
+		public void GroupsNestedInEachOtherShareTheirMembers()
+		{
+			var ad = new DirectoryFile();
+			var amy = ad.User("amy", "Amy", 1102);
+			var bob = ad.User("bob", "Bob", 1103);
+			var east = ad.Group("SalesEast", 1202, amy);
+			var west = ad.Group("SalesWest", 1203, bob, east);
+			east.Set("member", amy.Dn, west.Dn);
+
+			using (var manager = ad.Connect())
+			{
+				manager.UpdateDirectoryCache(false);
+
+				Assert.Equal(new[] { "amy", "bob" }, manager.Cache.Groups["SalesEast"].AllUserMembers.Select(u => u.SamAccountName).OrderBy(n => n));
+			}
+		}
+
+		[Fact]
 		public void OnlyPeopleAreUsers()
 		{
 			var ad = new DirectoryFile();

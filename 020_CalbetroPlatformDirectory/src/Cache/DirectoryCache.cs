@@ -110,31 +110,47 @@ namespace Calbetro.Platform.Directory.Cache {
         }
 
         /// <summary>
-        /// Recursive with no visited set, so a cycle of nested groups would recurse without end.
+        /// Recursive, tracking the groups on the current path so a cycle of nested groups stops.
         /// </summary>
         private void BuildAllSubgroupsSet(Group group) {
+            BuildAllSubgroupsSet(group, new HashSet<Group>());
+        }
+
+        private void BuildAllSubgroupsSet(Group group, HashSet<Group> path) {
+            if (!path.Add(group)) {
+                return;
+            }
             var directSubGroupsGuids = group.DirectSubgroups.Select(g => new { g, guid = g.ObjectGuid }).Select(e => e.guid);
             // A subgroup GUID missing from the cache yields null here and the recursive call would
             // fail.
             foreach (var subgroup in directSubGroupsGuids.Select(g => groups[g])) {
-                BuildAllSubgroupsSet(subgroup);
+                BuildAllSubgroupsSet(subgroup, path);
                 foreach (var implicitSubgroup in subgroup.AllSubgroups) {
                     group.AddSubgroupImplicitly(implicitSubgroup);
                 }
             }
+            path.Remove(group);
         }
 
         /// <summary>
         /// Recursion re-expands every nested subgroup, so cost grows with nesting depth.
         /// </summary>
         private void BuildAllUsersSet(Group group) {
+            BuildAllUsersSet(group, new HashSet<Group>());
+        }
+
+        private void BuildAllUsersSet(Group group, HashSet<Group> path) {
+            if (!path.Add(group)) {
+                return;
+            }
             var directSubGroupsGuids = group.AllSubgroups.Select(g => new { g, guid = g.ObjectGuid }).Select(e => e.guid);
             foreach (var subgroup in directSubGroupsGuids.Select(g => groups[g])) {
-                BuildAllUsersSet(subgroup);
+                BuildAllUsersSet(subgroup, path);
                 foreach (var user in subgroup.AllUserMembers) {
                     group.AddUserImplicitly(user);
                 }
             }
+            path.Remove(group);
         }
     }
 }
