@@ -41,18 +41,18 @@ namespace Calbetro.Platform.Directory.Cache {
         #region IEnumerable<T> interface implementation
 
         /// <summary>
-        /// The lock covers only creating the enumerator; iteration runs unlocked and fails if the
-        /// collection changes meanwhile.
+        /// The lock covers taking a snapshot of the values; iteration runs over that snapshot, so
+        /// later changes to the collection are not seen.
         /// </summary>
         public IEnumerator<T> GetEnumerator() {
             lock (items) {
-                return items.Values.GetEnumerator();
+                return new List<T>(items.Values).GetEnumerator();
             }
         }
 
         IEnumerator IEnumerable.GetEnumerator() {
             lock (items) {
-                return items.Values.GetEnumerator();
+                return new List<T>(items.Values).GetEnumerator();
             }
         }
 
