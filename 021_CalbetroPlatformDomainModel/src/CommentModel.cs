@@ -52,9 +52,10 @@ namespace Calbetro.Platform.DomainModel
             {
                 return 1;
             }
-            // Negated so newer comments come first. Equal dates compare as 0, and a SortedSet then
-            // keeps only one of the two.
-            return -Date.CompareTo(other.Date);
+            // Negated so newer comments come first. Equal dates are ordered by Id, so a SortedSet
+            // keeps both comments.
+            int result = -Date.CompareTo(other.Date);
+            return result != 0 ? result : string.CompareOrdinal(Id, other.Id);
         }
 
         public int CompareTo(object obj)

@@ -36,9 +36,9 @@ namespace Calbetro.Platform.DomainModel.Tests
 			Assert.True(newer.CompareTo(older) < 0);
 			Assert.Equal(1, older.CompareTo((CommentModel)null));
 			Assert.Equal(1, older.CompareTo("not a comment"));
-			// Replies with the same date compare equal, so a sorted set keeps only the first.
+			// Replies with the same date are ordered by Id, so a sorted set keeps both.
 			var set = new SortedSet<CommentModel> { older, new CommentModel { Id = "c", Date = older.Date } };
-			Assert.Equal("a", set.Single().Id);
+			Assert.Equal(new[] { "a", "c" }, set.Select(c => c.Id));
 		}
 	}
 }
