@@ -247,7 +247,8 @@ namespace Calbetro.Platform.EmailHandler
                 var text = replyLines[i];
                 if (string.IsNullOrWhiteSpace(text))
                 {
-                    replyLines.RemoveAt(i);
+                    if (i == replyLines.Count - 1)
+                        replyLines.RemoveAt(i);
                     continue;
                 }
 

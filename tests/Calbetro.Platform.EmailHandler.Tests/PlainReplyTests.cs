@@ -34,6 +34,16 @@ namespace Calbetro.Platform.EmailHandler.Tests
         }
 
         [Fact]
+        public void BlankLinesBetweenParagraphs_AreKept()
+        {
+            var body = Lines("First paragraph", "", "Second paragraph", "", $"On Mon, 14 Oct {Year} at 18:35, Admin wrote:", "> original line");
+
+            var match = Assert.Single(PlainReplyParser.TryParse(body));
+
+            Assert.Equal("First paragraph" + Environment.NewLine + Environment.NewLine + "Second paragraph", match.ReplyText);
+        }
+
+        [Fact]
         public void Signature_IsCut()
         {
             var match = Assert.Single(PlainReplyParser.TryParse(Lines("Done", "--", "John Smith", "", "> quoted")));
