@@ -145,8 +145,8 @@ namespace Calbetro.Platform.Export
 		{
             try
             {
-                // Formula cells are turned into plain text here, because the rebuilt string is
-                // written back as a value.
+                // Formula cells are read as their results; the rebuilt string is written back as a
+                // value only when it differs from the original text.
                 var cellText = cell.Value.ToString();
                 var sbText = new StringBuilder(cellText);
 
@@ -172,8 +172,10 @@ namespace Calbetro.Platform.Export
                 }
                 sbText.Replace("{{", "{");
                 sbText.Replace("}}", "}");
-                // The cell always becomes a string, even when the value was a number or a date.
-                cell.Value = sbText.ToString();
+                // The cell becomes a string only when a marker changed its text.
+                var newText = sbText.ToString();
+                if (newText != cellText)
+                    cell.Value = newText;
             }
             catch (Exception e)
             {

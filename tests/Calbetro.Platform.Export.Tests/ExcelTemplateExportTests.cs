@@ -64,6 +64,23 @@ namespace Calbetro.Platform.Export.Tests
 		}
 
 		[Fact]
+		public void ObjectExportKeepsFormulasWithoutMarkers()
+		{
+			var template = new MemoryStream();
+			using (var book = new XLWorkbook())
+			{
+				var sheet = book.Worksheets.Add("T");
+				sheet.Cell(1, 1).FormulaA1 = "1+2";
+				book.SaveAs(template);
+			}
+			template.Seek(0, SeekOrigin.Begin);
+
+			var result = Read(new ExcelExport().ExportObject(template, new Formatter(), new DocumentProperties(), Map));
+
+			Assert.Equal("1+2", result.Cell(1, 1).FormulaA1);
+		}
+
+		[Fact]
 		public void ObjectExportOfEmptyOrBrokenTemplate()
 		{
 			var export = new ExcelExport();
