@@ -62,7 +62,10 @@ namespace Calbetro.Platform.Export
                             if (match[1] != '{') //escaping character found
                             {
                                 var text = match.Substring(1, match.Length - 2).Trim();
-                                texts.Add(text);
+                                if (text.Length > 0)
+                                {
+                                    texts.Add(text);
+                                }
                             }
                         }
                     }
