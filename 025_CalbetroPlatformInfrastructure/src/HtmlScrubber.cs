@@ -61,10 +61,10 @@ namespace Calbetro.Platform.Infrastructure
         static HashSet<string> _singleTags = new HashSet<string> { "br", "img" };
         static HashSet<string> _complexAttributes = new HashSet<string> { "style" };
         int? _maxLength;
-        static readonly Regex RegexClearComments = new Regex("<!-+(?:\\s*.*?\\s*)*-+>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
-        static readonly Regex RegexClearScripts = new Regex("<script(?:\\s*.*?\\s*)*>(?:\\s*.*?\\s*)*</script>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
+        static readonly Regex RegexClearComments = new Regex("<!-+[\\s\\S]*?-+>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
+        static readonly Regex RegexClearScripts = new Regex("<script[\\s\\S]*?>[\\s\\S]*?</script>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
         static readonly Regex RegexClearInlineScripts = new Regex("(\".*javascript:[^\"]*\")|('.*javascript:[^']*')", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
-        static readonly Regex RegexClearStyles = new Regex("<style(?:\\s*.*?\\s*)*>(?:\\s*.*?\\s*)*</style>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
+        static readonly Regex RegexClearStyles = new Regex("<style[\\s\\S]*?>[\\s\\S]*?</style>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
         static readonly Regex RegexClearGarbage = new Regex("<!-+|-+>|\\r\\n|\\s\\s+", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
         static readonly Regex RegexLooksLikeTag = new Regex("<[^>]+>", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
         static readonly Regex RegexNumericEntity = new Regex("&#(x[0-9a-f]+|[0-9]+);?", RegexOptions.Compiled | RegexOptions.IgnoreCase);
@@ -265,7 +265,7 @@ namespace Calbetro.Platform.Infrastructure
             // should we tack on any more characters? to make our string longer, closer to the expected length
             if (_maxLength.HasValue && _maxLength.Value > outputLength)
             {
-                tmpValue = _input.Substring(tagIndex, _input.Length - tagIndex);
+                tmpValue = _input.Substring(tagIndex, Math.Min(_input.Length - tagIndex, _maxLength.Value - outputLength));
                 _output.Append(tmpValue);
             }
 
