@@ -52,7 +52,8 @@ namespace Calbetro.Platform.Infrastructure
                 var sourceDictionary = (IDictionary) Activator.CreateInstance(t);
                 serializer.Populate(reader, sourceDictionary);
 
-                var dictionary = (IDictionary) Activator.CreateInstance(objectType);
+                var dictionaryType = objectType.IsInterface ? typeof (Dictionary<,>).MakeGenericType(objectType.GetGenericArguments()) : objectType;
+                var dictionary = (IDictionary) Activator.CreateInstance(dictionaryType);
                 foreach (DictionaryEntry entry in sourceDictionary)
                 {
                     dictionary.Add(entry.Key.ToString().ToQName(), entry.Value);
