@@ -207,7 +207,7 @@ namespace Calbetro.Platform.Scheduling
 			var nextOccurrence = lastOccurrenceDate;
 			if (nextOccurrence.Day < dayOfMonth)
 			{
-				return new DateTime(nextOccurrence.Year, nextOccurrence.Month, dayOfMonth, nextOccurrence.Hour, nextOccurrence.Minute, nextOccurrence.Second, nextOccurrence.Millisecond, lastOccurrenceDate.Kind);
+				return nextOccurrence.AddDays(dayOfMonth - nextOccurrence.Day);
 			}
 
 			if (hasLastOccurrence)

@@ -41,6 +41,14 @@ namespace Calbetro.Platform.Scheduling.Tests
 		}
 
 		[Fact]
+		public void MonthlyDay31FromEarlyInA30DayMonthSpillsIntoTheNextMonth()
+		{
+			var monthly = new TestSchedule { RecurrenceType = RecurrenceType.Monthly, DayOfMonth = 31, Interval = 1 };
+
+			Assert.Equal(Utc(2024, 5, 1, 9), Next(monthly, Utc(2024, 4, 2, 9)));
+		}
+
+		[Fact]
 		public void DayMatchingFollowsTheScheduleTimeZone()
 		{
 			var plus10 = TimeZoneInfo.CreateCustomTimeZone("Test+10", TimeSpan.FromHours(10), "Test+10", "Test+10");
