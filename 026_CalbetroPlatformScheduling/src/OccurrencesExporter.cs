@@ -167,13 +167,14 @@ namespace Calbetro.Platform.Scheduling
 
 			occurrenceEvent.Created = new iCalDateTime(occurrence.CreationDate);
 
-			occurrenceEvent.Organizer = new Organizer(occurrence.CreatorEmail);
+			if (!string.IsNullOrEmpty(occurrence.CreatorEmail))
+				occurrenceEvent.Organizer = new Organizer("mailto:" + occurrence.CreatorEmail);
 			// Yields "PUBLIC" or "PRIVATE" from the enum name, so renaming members changes the
 			// output.
 			occurrenceEvent.Class = occurrence.AccessClass.ToString().ToUpper();
 
 			// The creator is listed first as an accepted chair, but only when an email is present;
-			// the organizer above is set regardless.
+			// the organizer above is likewise set only then.
 			if (!string.IsNullOrEmpty(occurrence.CreatorEmail))
 			{
 				IList<IAttendee> attendees = occurrenceEvent.Attendees;

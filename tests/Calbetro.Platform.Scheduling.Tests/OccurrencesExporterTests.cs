@@ -38,7 +38,7 @@ namespace Calbetro.Platform.Scheduling.Tests
 			Assert.Contains("X-PUBLISHED-TTL:P1D\r\n", text);
 			Assert.Contains("X-WR-RELCALID:cal-1\r\nX-WR-CALNAME:Team\r\n", text);
 			Assert.Contains("BEGIN:VEVENT\r\nUID:ev-1\r\nSEQUENCE:2\r\n", text);
-			Assert.Contains("DTSTART:20240105T100000Z\r\nCREATED:20240101T000000Z\r\nDURATION:PT1H30M\r\nORGANIZER:ann@example.test\r\nCLASS:PRIVATE\r\n", text);
+			Assert.Contains("DTSTART:20240105T100000Z\r\nCREATED:20240101T000000Z\r\nDURATION:PT1H30M\r\nORGANIZER:mailto:ann@example.test\r\nCLASS:PRIVATE\r\n", text);
 			Assert.Contains("ATTENDEE;CN=Ann;PARTSTAT=accepted;ROLE=CHAIR:mailto:ann@example.test\r\n", text);
 			Assert.Contains("ATTENDEE;CN=Bob;PARTSTAT=TENTATIVE;ROLE=REQ-PARTICIPANT:mailto:bob@example.test\r\n", text);
 			Assert.Contains("SUMMARY:Review\r\nEND:VEVENT\r\nEND:VCALENDAR\r\n", text);
