@@ -113,7 +113,7 @@ namespace Calbetro.Platform.Scheduling
 
         private int CalculateNumOccurrences_Daily_Regenerate_after_regenerateInterval(Schedule schedule, DateTime startDate, DateTime bound)
         {
-            return CalculateNumOccurrences_Daily_Every_interval_day(schedule.Interval, startDate, bound);
+            return CalculateNumOccurrences_Daily_Every_interval_day(schedule.RegenerateInterval, startDate, bound);
         }
 
         private int CalculateNumOccurrences_Weekly_Every_interval_week_at_the_dayOfWeek(Schedule schedule, DateTime startDate, DateTime bound)
@@ -136,7 +136,7 @@ namespace Calbetro.Platform.Scheduling
 
             DayOfWeek firstDayOfWeek = DateTimeExtensions.FirstDayOfWeek;
             // Counts the rest of the active week, stopping at the next first day of week.
-            for (; startDate <= bound && startDate.DayOfWeek != firstDayOfWeek; startDate = startDate.AddDays(1))
+            for (var isFirstDay = true; startDate <= bound && (isFirstDay || startDate.DayOfWeek != firstDayOfWeek); startDate = startDate.AddDays(1), isFirstDay = false)
                 if (startDate.IsDayMatch(daysOfWeek))
                     ++num;
 
@@ -213,7 +213,7 @@ namespace Calbetro.Platform.Scheduling
 
         private int CalculateNumOccurrences_Yearly_Regenerate_after_regenerateInterval(Schedule schedule, DateTime startDate, DateTime bound)
         {
-            return CalculateNumOccurrences_Monthly_At_dayOfMonth_of_every_interval_month(12, startDate, bound);
+            return CalculateNumOccurrences_Monthly_At_dayOfMonth_of_every_interval_month(schedule.RegenerateInterval * 12, startDate, bound);
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace Calbetro.Platform.Scheduling
             else
             {
                 // Moves forward to the start of the next active week.
-                ceilingFirstDayOfWeek = ceilingFirstDayOfWeek.AddDays(remainder * 7);
+                ceilingFirstDayOfWeek = ceilingFirstDayOfWeek.AddDays(((schedule.Interval - remainder) % schedule.Interval) * 7);
                 diffDate = ceilingFirstDayOfWeek.Date - floorFirstDayOfWeek.Date;
                 ret = lastOccurrenceDate.AddDays(diffDate.TotalDays).MoveToFirstDayOfWeek();
             }
@@ -429,7 +429,9 @@ namespace Calbetro.Platform.Scheduling
             var sign = (bound < lastOccurrenceDate ? -1 : 1);
             var monthsDifference = sign * lastOccurrenceDate.MonthsDifference(bound);
             // The remainder is added to round the months up to a multiple of the interval.
-            var remainder = Math.Abs(monthsDifference % interval);
+            var remainder = Math.Abs(monthsDifference) % interval;
+            if (remainder != 0)
+                remainder = sign * (interval - remainder);
             var nextOccurrence = lastOccurrenceDate.AddMonths(monthsDifference + remainder);
             // The same month can still be before bound because of the day or time, so one more
             // interval is added.

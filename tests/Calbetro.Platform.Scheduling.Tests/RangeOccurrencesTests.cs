@@ -30,6 +30,22 @@ namespace Calbetro.Platform.Scheduling.Tests
 		}
 
 		[Fact]
+		public void WindowAfterAnInactiveWeekStartsAtTheNextActiveWeek()
+		{
+			var s = new TestSchedule { RecurrenceType = RecurrenceType.Weekly, Interval = 3, DaysOfWeek = new[] { Day.Monday } };
+
+			Assert.Equal(new[] { Utc(2024, 1, 22, 9), Utc(2024, 2, 12, 9) }, Starts(s, Utc(2024, 1, 1, 9), Utc(2024, 1, 8), Utc(2024, 2, 29)));
+		}
+
+		[Fact]
+		public void WindowOffTheMonthlyCycleStartsAtTheNextActiveMonth()
+		{
+			var s = new TestSchedule { RecurrenceType = RecurrenceType.Monthly, DayOfMonth = 15, Interval = 3 };
+
+			Assert.Equal(new[] { Utc(2024, 4, 15, 8), Utc(2024, 7, 15, 8) }, Starts(s, Utc(2024, 1, 15, 8), Utc(2024, 3, 1), Utc(2024, 8, 31)));
+		}
+
+		[Fact]
 		public void OccurrenceLimitCountsRunsBeforeTheWindowAndEndDateCutsIt()
 		{
 			var s = new TestSchedule { RecurrenceType = RecurrenceType.Daily, Interval = 1, StartDate = Utc(2024, 1, 1, 9), Occurrences = 3 };
