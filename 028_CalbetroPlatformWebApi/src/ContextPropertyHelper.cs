@@ -42,9 +42,9 @@ namespace Calbetro.Platform.WebApi
         return (DataType)property.DataType;
       }
 
-      // A property missing from the cache is reported as a date, which makes filters try to parse
-      // its value as a date.
-      return DataType.Date;
+      // A property missing from the cache is reported as a string, so filters treat its value
+      // as plain text.
+      return DataType.String;
     }
 
     public QName GetLastReadDatePredicate()
