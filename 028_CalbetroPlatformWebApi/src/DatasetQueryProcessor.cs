@@ -80,7 +80,7 @@ namespace Calbetro.Platform.WebApi
           else
           {
             // Single-valued columns keep only the first value, or null when there are none.
-            row.Data.Add(this.cache.GetData(fact, dsId.ToQName()).FirstOrDefault());
+            row.Data.Add(this.cache.GetData(fact, dsId.ToQName())?.FirstOrDefault());
           }
         }
 
