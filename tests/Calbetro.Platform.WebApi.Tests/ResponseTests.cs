@@ -66,6 +66,7 @@ namespace Calbetro.Platform.WebApi.Tests
         {
             Func<Type, ModelBindingContext> binding = type => new ModelBindingContext { ModelMetadata = new EmptyModelMetadataProvider().GetMetadataForType(null, type) };
             var bulk = binding(typeof(string[]));
+            bulk.ModelName = "ids";
             var range = binding(typeof(RangeSelector));
             var export = binding(typeof(ExportConfig));
 

@@ -19,9 +19,9 @@ namespace Calbetro.Platform.WebApi.Tools
 			NameValueCollection queryCollection = HttpUtility.ParseQueryString(query);
 			if (queryCollection.Count == 0)
 				return false;
-        	// Only the first query parameter is read, whatever its name or the name of the bound
-        	// parameter.
-        	string itemsString = queryCollection.Get(0);
+        	// The query parameter whose name matches the name of the bound
+        	// parameter is read.
+        	string itemsString = queryCollection.Get(bindingContext.ModelName);
 			if (itemsString == null)
 				return false;
 			// All spaces are removed, including spaces inside items. Split never returns an empty
