@@ -21,9 +21,10 @@ namespace Calbetro.Platform.WebApi.Contracts
             if (other == null)
                 return 1;
 
-            // Negated so later dates come first; two comments with equal dates compare equal and a
-            // SortedSet keeps only one.
-            return -Date.CompareTo(other.Date);
+            // Negated so later dates come first; comments with equal dates are ordered by Id so a
+            // SortedSet keeps each of them.
+            int byDate = -Date.CompareTo(other.Date);
+            return byDate != 0 ? byDate : string.CompareOrdinal(Id, other.Id);
         }
 
         public int CompareTo(object obj)

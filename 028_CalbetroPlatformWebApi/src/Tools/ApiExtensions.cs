@@ -43,8 +43,8 @@ namespace Calbetro.Platform.WebApi.Tools
             if (model == null)
                 return null;
             var children = model.Children;
-            // A SortedSet needs CommentModel to be comparable, and replies that compare equal
-            // collapse into one entry.
+            // A SortedSet needs CommentModel to be comparable; replies are ordered by date, then
+            // by Id.
             var childModel = new SortedSet<CommentModel>();
             if (children != null)
             {
