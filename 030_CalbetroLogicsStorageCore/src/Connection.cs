@@ -919,6 +919,7 @@ namespace Calbetro.Logics.Storage.Core
                 void* tuple1Functor;
                 if (!FetchTuple(connection, vars, 2, tuple1, out tuple1Functor))
                 {
+                    Marshal.ExecuteH(Marshal.Api.CloseFunctor, func);
                     result = null;
                     return false;
                 }
@@ -926,6 +927,8 @@ namespace Calbetro.Logics.Storage.Core
                 if (tuple2 != null)
                     if (!FetchTuple(connection, vars, tupleLength, tuple2, out tuple2Functor))
                     {
+                        Marshal.ExecuteH(Marshal.Api.CloseFunctor, func);
+                        Marshal.ExecuteH(Marshal.Api.CloseFunctor, tuple1Functor);
                         result = null;
                         return false;
                     }
