@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using Calbetro.Common;
 
 namespace Calbetro.Logics.Storage.Core
@@ -36,11 +37,16 @@ namespace Calbetro.Logics.Storage.Core
 
         public AutoDispose<ConnectionReference> GetOrAdd(Key key, Func<Key, Connection> connectionCtor)
         {
+            List<Connection> built = new List<Connection>();
             Func<Key, ConnectionRefCount> addFactory = (Key k) =>
-                new ConnectionRefCount
                 {
-                    RefCount = 1,
-                    Connection = connectionCtor(k)
+                    Connection created = connectionCtor(k);
+                    built.Add(created);
+                    return new ConnectionRefCount
+                    {
+                        RefCount = 1,
+                        Connection = created
+                    };
                 };
 
             Func<Key, ConnectionRefCount, ConnectionRefCount> updateFactory = (Key k, ConnectionRefCount crc) =>
@@ -58,6 +64,9 @@ namespace Calbetro.Logics.Storage.Core
                 };
 
             ConnectionRefCount connRef = connectionRefCounts.AddOrUpdate(key, addFactory, updateFactory);
+            foreach (Connection unused in built)
+                if (!ReferenceEquals(unused, connRef.Connection))
+                    ((IDisposable)unused).Dispose();
             return new ConnectionReference(connRef.Connection, () => Derefence(key)).AutoDispose();
         }
 
@@ -70,8 +79,7 @@ namespace Calbetro.Logics.Storage.Core
                 if (item.Value.RefCount == 0)
                 {
                     ((IDisposable)item.Value.Connection).Dispose();
-                    ConnectionRefCount dummy = default(ConnectionRefCount);
-                    connectionRefCounts.TryRemove(item.Key, out dummy);
+                    ((ICollection<KeyValuePair<Key, ConnectionRefCount>>)connectionRefCounts).Remove(item);
                 }
             }
         }
