@@ -78,7 +78,7 @@ namespace Calbetro.Logics.Storage.Core
 		[DllImport( "Calbetro.Storage.Core.dll", EntryPoint = "LSCursorNext1", CallingConvention = CallingConvention.Cdecl )]
 		public static unsafe extern LSResult CursorNext( void* cursor, out long result );
 
-		[DllImport( "Calbetro.Storage.Core.dll", EntryPoint = "LSCursorNext1", CallingConvention = CallingConvention.Cdecl )]
+		[DllImport( "Calbetro.Storage.Core.dll", EntryPoint = "LSCursorNext2", CallingConvention = CallingConvention.Cdecl )]
 		public static unsafe extern LSResult CursorNext( void* cursor, out long subject, out long predicate );
 
 
