@@ -19,6 +19,7 @@ namespace Calbetro.Logics.Storage.Core
 		private readonly CancellationTokenSource cancellationTokenSource;
 		
 		private Task workerTask;
+		private CancellationTokenSource workerCancellation;
         private EventHandler onFireEvent;
 
 		public TimerEventGenerator(TimeSpan timeout)
@@ -39,6 +40,7 @@ namespace Calbetro.Logics.Storage.Core
             {
 				if (workerTask != null)
 					throw new InvalidOperationException("The event generator is currently running.");
+				workerCancellation = new CancellationTokenSource();
 				workerTask = new Task(() => WorkerFunc());
 				workerTask.Start();
 			}
@@ -46,14 +48,13 @@ namespace Calbetro.Logics.Storage.Core
 
 		public void Stop()
         {
-			// Cancels before taking the lock so a worker waiting on the token wakes up and Wait
-			// can return.
-			cancellationTokenSource.Cancel();
-
 			lock (cancellationTokenSource)
             {
 				if (workerTask == null)
 					return;
+				// Cancels before waiting so a worker waiting on the token wakes up and Wait
+				// can return.
+				workerCancellation.Cancel();
 				try
                 {
 					workerTask.Wait();
@@ -62,12 +63,14 @@ namespace Calbetro.Logics.Storage.Core
 				}
 				workerTask.Dispose();
 				workerTask = null;
+				workerCancellation.Dispose();
+				workerCancellation = null;
 			}
 		}
 
 		private void WorkerFunc()
         {
-			var ct = cancellationTokenSource.Token;
+			var ct = workerCancellation.Token;
 
 			while (true)
             {
