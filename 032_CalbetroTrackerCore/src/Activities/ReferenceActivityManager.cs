@@ -90,7 +90,7 @@ namespace Calbetro.Tracker.Core.Activities
             foreach (var name in names)
             {
                 var a = context.Axioms.GetFact(name, Logics.Names.Common.A);
-                if (a.Equals(AttachmentManager.Names.PlainFile))
+                if (Equals(a, AttachmentManager.Names.PlainFile))
                 {
                     referenceObjects.Add(name);
                     continue;
