@@ -122,10 +122,9 @@ namespace Calbetro.Tracker.Core
             // RequestException локализуется на клиенте, поэтому обычное сообщение вернуть не получится
             // для этого перехватываем оригинальное исключение из RequestException
             var requestException = e as RequestException;
-            if (requestException != null)
+            if (requestException != null && requestException.InnerException != null)
             {
-                // InnerException may be null, and then e.Message below throws; Awake catches and
-                // logs that.
+                // When InnerException is null, the RequestException itself is kept.
                 e = requestException.InnerException;
             }
 
