@@ -124,7 +124,6 @@ namespace Calbetro.Tracker.Core
 			var triggerContext = new ActivityContext(context, objectId, objectId);
 			foreach (var eventTrigger in eventTriggers)
 			{
-				InvokeTriggerEvent(eventTrigger);
 				PerformActivitiesForTrigger(triggerContext, eventTrigger, objectId);
 			}
 		}
