@@ -95,7 +95,12 @@ namespace Calbetro.Tracker.Core.Models
 				// than left unchanged.
 				var ids = source.listRefIds ?? new string[0];
 				target.listRef.Clear();
-				foreach (var listRefId in ids) target.listRef.Add(((TrackerEntities)context.Data).TrackerListItem.Where(o => o.id == listRefId).FirstOrDefault());
+				foreach (var listRefId in ids)
+				{
+					var item = ((TrackerEntities)context.Data).TrackerListItem.Where(o => o.id == listRefId).FirstOrDefault();
+					if (item == null) throw new ObjectNotFoundException(context, listRefId.ToQName());
+					target.listRef.Add(item);
+				}
 			}
 
 			public static TrackerTrackerList Find(RequestContext context, string id)
