@@ -178,7 +178,7 @@ target.id = source.id;
 
 public static void Set_taskRef(RequestContext context, WorkflowEventTask target, WorkflowEventTask source, bool create)
 {
-			var sourceIds = source.taskRef != null ? source.taskRef.Select(o => o.id).ToArray() : null;
+			var sourceIds = source.taskRef != null ? source.taskRef.Select(o => o.id).ToArray() : new string[0];
 
 			// The link set is replaced, not merged. The target keeps exactly the source's links,
 			// in source order.
@@ -191,7 +191,7 @@ target.taskRef.Add(((TrackerEntities)context.Data).WorkflowEventTask.Where(o => 
 
 public static void Set_taskTriggerRef(RequestContext context, WorkflowEventTask target, WorkflowEventTask source, bool create)
 {
-			var sourceIds = source.taskTriggerRef != null ? source.taskTriggerRef.Select(o => o.id).ToArray() : null;
+			var sourceIds = source.taskTriggerRef != null ? source.taskTriggerRef.Select(o => o.id).ToArray() : new string[0];
 
 			target.taskTriggerRef.Clear();
 			foreach(var taskTriggerRefId in sourceIds)
