@@ -155,13 +155,13 @@ namespace Calbetro.Tracker.Core.Operations
 
         public object PrepareTrackerObjectLetter()
         {
-            // Task letter preparation below also passes objectData, not taskData.
+            // Task letter preparation below passes taskData instead of objectData.
             return Application.Instance.TrackerObjectManager.PrepareTrackerObjectLetter(context, id.ToQName(), transition.ToQName(), data, objectData, comment);
         }
 
         public object PrepareTrackerTaskLetter()
         {
-            return Application.Instance.TrackerObjectManager.PrepareTrackerTaskLetter(context, id.ToQName(), transition.ToQName(), data, objectData, comment);
+            return Application.Instance.TrackerObjectManager.PrepareTrackerTaskLetter(context, id.ToQName(), transition.ToQName(), data, taskData, comment);
         }
 
         public object ListEndpoints()
