@@ -273,8 +273,8 @@ namespace Calbetro.Tracker.Core
                 var rawFailExpression = Serializer.GetLocalizedText(context, Matchers.GetFact(m, expressionEntityId, Platform.Core.Names.Rule.RuleText));
 
                 // Keyed by expression text, so two failed restrictions with the same expression
-                // make Add throw.
-                result.Add(rawFailExpression, cookedFailText);
+                // share one entry.
+                result[rawFailExpression] = cookedFailText;
             }
 
             return result;
@@ -285,9 +285,9 @@ namespace Calbetro.Tracker.Core
         /// </summary>
         public void CleanupRemovedProperties(RequestContext context, Dictionary<QName, PrototypeProperty> protoProperties, HashSet<QName> allProperties, QName qOwner, QName qPredicateName)
         {
-            var cfacts = Matchers.GetFacts(context.Axioms, qOwner, qPredicateName);
-            // DeleteRestriction runs while cfacts is enumerated, without the array copy used in
-            // DeleteRestrictions.
+            var cfacts = Matchers.GetFacts(context.Axioms, qOwner, qPredicateName).ToArray();
+            // Copied to an array first, as in DeleteRestrictions, because DeleteRestriction
+            // removes facts from the set being enumerated.
             foreach (var cf in cfacts)
             {
                 var rule = Matchers.GetFact(context.Axioms, cf, Platform.Core.Names.Rule.RuleText);
