@@ -296,7 +296,7 @@ namespace Calbetro.Tracker.Core
 					id = context.Model.GetFact(id, Platform.Core.Names.UserTask.TaskParent);
 				List<Dictionary<string, object>> preparedWorkflowLetters = null;
 				if (lettersConfirmed)
-					preparedWorkflowLetters = customNotificationManager.GetLetters(context, objectId, transitionId);
+					preparedWorkflowLetters = customNotificationManager.GetLetters(context, id, transitionId);
 				MoveObjectThroughWorkflowInternal(context, id, transitionId, null, preparedWorkflowLetters, true);
 			}
 		}
@@ -763,8 +763,8 @@ namespace Calbetro.Tracker.Core
 				CheckCreatedSubtask(context, taskId);
 				result.Add(taskId);
 				// Recurses depth first into nested subtask definitions. The ids created below this
-				// level are not added to result.
-				CreateEventSubtasks(context, subtaskId, taskId, containerId, defaultAssignee);
+				// level are added to result as well.
+				result.AddRange(CreateEventSubtasks(context, subtaskId, taskId, containerId, defaultAssignee));
 			}
 			return result;
 		}
