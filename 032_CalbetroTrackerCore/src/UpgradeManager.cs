@@ -150,7 +150,7 @@ namespace Calbetro.Tracker.Core
             using (var transaction = modelManager.RawWorkModel.BeginTransaction(Logics.Names.CreateConstant("UpgradeWorkflowRestrictionsTransaction")))
             {
                 var rawRestrictions = transaction.GetFacts(Names.Workflow.EventRestriction).Union(
-                    transaction.GetFacts(Names.Workflow.TransitionRestriction));
+                    transaction.GetFacts(Names.Workflow.TransitionRestriction)).ToArray();
                 foreach (var rawRestriction in rawRestrictions)
                 {
                     transaction.ReplaceFactObject(rawRestriction, Logics.Names.Common.A, Names.Workflow.WorkflowRestriction);
