@@ -236,7 +236,7 @@ namespace Calbetro.Tracker.Core
             }
 
             // Runs on both the create and the change path. It reads configuration.Headers.Values,
-            // so a null Headers throws here even though the branches above allow null Headers.
+            // and a null Headers gives an empty rule collection, as the branches above allow.
             SetRuleTemplates(context, id, configuration);
 
             return id;
@@ -389,7 +389,7 @@ namespace Calbetro.Tracker.Core
 
         private void SetRuleTemplates(RequestContext context, QName callId, WebServiceEndpointConfiguration configuration)
         {
-            var ruleCollection = string.Join(Environment.NewLine, configuration.Headers.Values);
+            var ruleCollection = configuration.Headers == null ? string.Empty : string.Join(Environment.NewLine, configuration.Headers.Values);
             ruleCollectionManager.Edit(context, callId, Calbetro.Platform.Core.Names.Rule.RuleCollection, ruleCollection);
         }
 
