@@ -525,8 +525,14 @@ namespace Calbetro.Tracker.Core
                         parallelProcess.JoinAccessibilityChecks[peeked.Item1] = false;
                     }
 
+                    var unresolved = !white[peeked.Item1];
                     white.Remove(peeked.Item1);
                     stack.Pop();
+                    if (unresolved && stack.Count != 0)
+                    {
+                        white[stack.Peek().Item1] = false;
+                    }
+
                     continue;
                 }
 
