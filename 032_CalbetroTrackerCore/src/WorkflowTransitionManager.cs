@@ -59,8 +59,8 @@ namespace Calbetro.Tracker.Core
         {
             var workflowTransitions = new List<WorkflowTransition>();
             // The cast assumes the Transitions fact is a QName sequence. If the workflow has no
-            // such fact, this cast yields null, and the foreach loop then throws.
-            var transitionIds = (IEnumerable<QName>)Matchers.GetFact(context.Axioms, wfId, Names.Workflow.Transitions);
+            // such fact, this cast yields null, and an empty sequence is used instead.
+            var transitionIds = (IEnumerable<QName>)Matchers.GetFact(context.Axioms, wfId, Names.Workflow.Transitions) ?? new QName[] {};
 
             foreach (var transitionId in transitionIds)
             {
@@ -80,7 +80,7 @@ namespace Calbetro.Tracker.Core
         public List<WorkflowTransitionConfiguration> GetConfigurations(RequestContext context, QName wfId)
         {
             var workflowTransitions = new List<WorkflowTransitionConfiguration>();
-            var transitionIds = (IEnumerable<QName>)Matchers.GetFact(context.Axioms, wfId, Names.Workflow.Transitions);
+            var transitionIds = (IEnumerable<QName>)Matchers.GetFact(context.Axioms, wfId, Names.Workflow.Transitions) ?? new QName[] {};
 
             foreach (var transitionId in transitionIds)
             {
@@ -108,7 +108,7 @@ namespace Calbetro.Tracker.Core
         public void EditTransitions(RequestContext context, WorkflowEditContext editContext, QName workflowId, IEnumerable<WorkflowTransitionConfiguration> transitions)
         {
             var oldTransitionsIds = Matchers.GetFact(context.Axioms, workflowId, Names.Workflow.Transitions) as IEnumerable<QName>;
-            // Here the missing-fact case is tolerated with an empty set, unlike in Get.
+            // Here the missing-fact case is tolerated with an empty set, as in Get.
             var oldSet = new HashSet<QName>(oldTransitionsIds ?? new QName[] {});
 
             foreach (var transition in transitions)
@@ -179,7 +179,7 @@ namespace Calbetro.Tracker.Core
             if (editContext.RequiredTransitionsIds.TryGetValue(newTransition.Source, out transitionStraitness))
             {
                 var transitionExist = transitionStraitness.ContainsKey(transitionId);
-                var toReplaceTransitionExist = !transitionExist && transitionStraitness.ContainsKey(joint);
+                var toReplaceTransitionExist = !transitionExist && joint != null && transitionStraitness.ContainsKey(joint);
                 var existedToUpdateExist = !transitionExist && !toReplaceTransitionExist && newTransition.Id != null && transitionStraitness.ContainsKey(newTransition.Id);
 
                 var existedId = transitionExist ? transitionId : 
