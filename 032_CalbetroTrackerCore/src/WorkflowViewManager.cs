@@ -248,7 +248,7 @@ namespace Calbetro.Tracker.Core
                             X = new SvgUnitCollection {
                                 new SvgUnit(layout.PosX + 18 - 2 + WfSvgConfig.MagicNumber) },
                             Y = new SvgUnitCollection {
-                                    new SvgUnit(layout.PosY + 36 + firstOffset * (j+names.Count)+ 15) },
+                                    new SvgUnit(layout.PosY + 36 + firstOffset * (j+lines.Count)+ 15) },
                             FontSize = 12,
                             FontFamily = WfSvgConfig.FontFamily,
                             Nodes = { new SvgContentNode
@@ -352,7 +352,7 @@ namespace Calbetro.Tracker.Core
                         X = new SvgUnitCollection {
                             new SvgUnit(lalyout.PosX + WfSvgConfig.MagicNumber) },
                         Y = new SvgUnitCollection {
-                                new SvgUnit(lalyout.PosY + 18 + firstOffset * (j+names.Count)+ 15) },
+                                new SvgUnit(lalyout.PosY + 18 + firstOffset * (j+lines.Count)+ 15) },
                         FontSize = 11,
                         FontFamily = WfSvgConfig.FontFamily,
                         FontStyle = SvgFontStyle.Italic,
