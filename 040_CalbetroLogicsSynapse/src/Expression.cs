@@ -75,7 +75,7 @@ namespace Calbetro.Logics.Synapse
 
         default:
           if(ifTrue.Type.IsAssignableFrom(ifFalse.Type))
-            return System.Linq.Expressions.Expression.Condition(test, ifTrue, ifFalse);
+            return System.Linq.Expressions.Expression.Condition(test, ifTrue, ifFalse, ifTrue.Type);
           return System.Linq.Expressions.Expression.IfThenElse(test, ifTrue, ifFalse);
       }
     }
@@ -147,7 +147,7 @@ namespace Calbetro.Logics.Synapse
         }
       }
 
-      // A false branch that is plain true turns the conditional into !test | ifTrue. A false
+      // A false branch that is plain true turns the conditional into !test || ifTrue. A false
       // branch that is false keeps only the true path, through IfThenResult.
       if(ifFalse.Type == typeof(bool))
       {
@@ -156,7 +156,7 @@ namespace Calbetro.Logics.Synapse
         {
           case Expressions.ReduceResult.True:
             if(Expressions.CanSkip(ifFalseConditional) && ifTrue.Type == typeof(bool))
-              return System.Linq.Expressions.Expression.Or(Not(test), ifTrue);
+              return System.Linq.Expressions.Expression.OrElse(Not(test), ifTrue);
             break;
 
           case Expressions.ReduceResult.False:
@@ -217,7 +217,7 @@ namespace Calbetro.Logics.Synapse
           return IfThenElse(left, right, System.Linq.Expressions.Expression.Constant(false));
 
         case Expressions.ReduceResult.False:
-          return System.Linq.Expressions.Expression.Constant(false);
+          return Block(left, System.Linq.Expressions.Expression.Constant(false));
 
       }
 
@@ -236,14 +236,46 @@ namespace Calbetro.Logics.Synapse
       if(type.IsAssignableFrom(expression.Type))
         return expression;
 
-      // A conversion of a conversion collapses into one step from the inner operand. For example,
-      // Convert(Convert(x, long), int) becomes Convert(x, int).
-      if(expression.NodeType == ExpressionType.Convert)
+      // A conversion of a conversion collapses into one step from the inner operand when the inner
+      // step keeps every value. For example, Convert(Convert(x, object), T) becomes Convert(x, T)
+      // when x is a T, and Convert(Convert(x, long), int) becomes Convert(x, int) when x is a short.
+      if(expression.NodeType == ExpressionType.Convert && KeepsValue(Expressions.Cast<UnaryExpression>(expression).Operand.Type, expression.Type, type))
       {
         return System.Linq.Expressions.Expression.Convert(Expressions.Cast<UnaryExpression>(expression).Operand, type);
       }
 
       return System.Linq.Expressions.Expression.Convert(expression, type);
+    }
+
+    /// <summary>
+    /// An upcast or boxing to via whose final type also takes from, or an integer widening to via
+    /// followed by a conversion to an integer, gives the same result straight from from.
+    /// </summary>
+    private static bool KeepsValue(Type from, Type via, Type type)
+    {
+      if(via.IsAssignableFrom(from))
+        return type.IsAssignableFrom(from);
+      int fromSize = IntegerSize(from), viaSize = IntegerSize(via);
+      return fromSize != 0 && IntegerSize(type) != 0 && Math.Abs(viaSize) > Math.Abs(fromSize) && (viaSize > 0 || fromSize < 0);
+    }
+
+    /// <summary>
+    /// The size in bytes of an integer type, negative when it is unsigned; 0 for any other type.
+    /// </summary>
+    private static int IntegerSize(Type type)
+    {
+      switch(Type.GetTypeCode(type))
+      {
+        case TypeCode.SByte: return 1;
+        case TypeCode.Byte: return -1;
+        case TypeCode.Int16: return 2;
+        case TypeCode.UInt16: case TypeCode.Char: return -2;
+        case TypeCode.Int32: return 4;
+        case TypeCode.UInt32: return -4;
+        case TypeCode.Int64: return 8;
+        case TypeCode.UInt64: return -8;
+        default: return 0;
+      }
     }
 
     public static System.Linq.Expressions.Expression TypeAs(System.Linq.Expressions.Expression expression, Type type)

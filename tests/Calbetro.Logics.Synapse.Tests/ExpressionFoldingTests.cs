@@ -80,6 +80,14 @@ namespace Calbetro.Logics.SynapseTests
         }
 
         [Fact]
+        public void ConvertKeepsATruncationThatTheInnerConversionMade()
+        {
+            var n = Expression.Parameter(typeof(long), "n");
+            var run = Expression.Lambda<Func<long, long>>(S.Convert(Expression.Convert(n, typeof(int)), typeof(long)), n).Compile();
+            Assert.Equal(5L, run((1L << 32) + 5));
+        }
+
+        [Fact]
         public void BlockFlattensNestedBlocksAndDropsDefaults()
         {
             Expression a = Expression.Constant(1), b = Expression.Constant(2), c = Expression.Constant(3);
