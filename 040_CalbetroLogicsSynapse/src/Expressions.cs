@@ -296,7 +296,7 @@ namespace Calbetro.Logics.Synapse
                                         var appliedClaimed = preclaimed.Intersect(finally_claimed);
                                         variables.AddRange(appliedClaimed.Except(postclaimed));
 
-                                        prolog_ = Expression.Block(preclaimed.Except(appliedClaimed), prolog_block.Expressions);
+                                        prolog_ = Expression.Block(prolog_block.Variables.Except(appliedClaimed), prolog_block.Expressions);
                                         finalize_ = Expression.Block(finally_claimed.Except(appliedClaimed), epilog_block.Expressions);
                                     }
 
@@ -403,13 +403,14 @@ namespace Calbetro.Logics.Synapse
 
                             MergeGenerics(generics, argGenerics);
                         }
-                        // Search begins at the last index found, because arguments are matched in
-                        // order; it relies on each argument being a distinct object reference.
+                        // Search begins just after the last index found, because arguments are
+                        // matched in order; a repeated object is found at its next position.
                         argumentIdx = Array.FindIndex(call.Arguments, argumentIdx, x => ReferenceEquals(x, f));
                         arguments[argumentIdx] = arg;
                         prologs[argumentIdx] = prolog;
                         epilogs[argumentIdx] = epilog;
                         finalizers[argumentIdx] = finalize;
+                        argumentIdx++;
                         generate = true;
                         return true;
                     }
