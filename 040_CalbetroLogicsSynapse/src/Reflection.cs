@@ -51,6 +51,12 @@ namespace Calbetro.Logics.Synapse
                     if (type != null)
                         result[idx] = type;
                 }
+                else if (result[idx].IsArray && result[idx].ContainsGenericParameters)
+                {
+                    var elementType = result[idx].GetElementType();
+                    var element = ApplyGenericArguments(new[] { elementType }, values)[0];
+                    result[idx] = result[idx] == elementType.MakeArrayType() ? element.MakeArrayType() : element.MakeArrayType(result[idx].GetArrayRank());
+                }
                 else if (result[idx].ContainsGenericParameters)
                 {
                     result[idx] = MakeGenericType(result[idx], values);
@@ -173,8 +179,15 @@ namespace Calbetro.Logics.Synapse
                 return false;
 
             ta = Enumerable.Repeat(typeof(object), ta.Length).ToArray();
-            to = to.MakeGenericType(ta);
-            from = from.MakeGenericType(ta);            
+            try
+            {
+                to = to.MakeGenericType(ta);
+                from = from.MakeGenericType(ta);
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
 
             return to.IsAssignableFrom(from);
         }
