@@ -207,9 +207,11 @@ namespace Calbetro.Data.Entity
 
         public object Clone()
         {
-            // Copies only the dictionary; the base builder's connection string is not copied into
-            // the clone.
-            return new ConnectionStringBuilder() { values = new Dictionary<string, object>(this.values) };
+            // Copies the base builder's connection string and then the dictionary into the clone.
+            var clone = new ConnectionStringBuilder();
+            clone.ConnectionString = this.ConnectionString;
+            clone.values = new Dictionary<string, object>(this.values);
+            return clone;
         }
 
         private static Dictionary<string, string> validKeywords;
