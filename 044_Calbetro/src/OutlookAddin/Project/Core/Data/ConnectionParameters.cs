@@ -68,8 +68,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Data
             if (parameters == null)
                 return false;
 
-            // Parameters count as equal when either the user names or the identity flags match.
-            return string.Equals(UserName, parameters.UserName) || UseWindowsIdentity == parameters.UseWindowsIdentity;
+            // Parameters count as equal when both the user names and the identity flags match.
+            return string.Equals(UserName, parameters.UserName) && UseWindowsIdentity == parameters.UseWindowsIdentity;
         }
 
         public override int GetHashCode()
