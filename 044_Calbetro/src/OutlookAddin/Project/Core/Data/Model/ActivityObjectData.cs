@@ -124,9 +124,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Model
     {
       get
       {
-        // This reads the same "creationDate" key as CreationDate, not a separate revision key, so
-        // both return the same moment.
-        var date = Value("creationDate").ParseNullableDateTime();
+        // This reads a separate revision key, not the "creationDate" key used by CreationDate.
+        var date = Value("lastRevisionDate").ParseNullableDateTime();
         if (!date.HasValue)
         {
           return date;
