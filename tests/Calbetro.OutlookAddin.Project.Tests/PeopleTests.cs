@@ -30,6 +30,7 @@ namespace Calbetro.OutlookAddin.Project.Tests
 
                 Assert.Equal("admin@example.com", details.Mail);
                 Assert.True(details.IsActive);
+                Assert.Empty(details.Skills);
             }
         }
     }

@@ -233,8 +233,9 @@ namespace Calbetro.OutlookAddin.Project.Core.Data.Model
         {
             get
             {
-                // Throws when the server sent no skills, unlike Achievements, which returns null.
-                return Value<object[]>(Property.Skills).Cast<string>().ToArray();
+                // Returns an empty array when the server sent no skills.
+                return Value<object[]>(Property.Skills) != null
+                    ? Value<object[]>(Property.Skills).Cast<string>().ToArray() : new string[0];
             }
             set
             {
