@@ -228,7 +228,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
             }
 
             // если не попали ни в какую группу, значит, оно в будущем или в начале прошлого месяца
-            if (Math.Abs(dtSource.Month - dtRef.Month) == 1)
+            if (Math.Abs((dtSource.Year * 12 + dtSource.Month) - (dtRef.Year * 12 + dtRef.Month)) == 1)
                 return Math.Sign(diff) * -13;
             return Math.Sign(diff) * -14;
 
@@ -237,9 +237,9 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
         [Localizable(false)]
         private static string ToDateTimeStringInternal(DateTime dateTime, bool displayTime, DateTime baseDateTime, bool? displayYear)
         {
+            DateTime localDate = dateTime.ToLocalTime();
             if (displayYear == null)
             {
-                DateTime localDate = dateTime.ToLocalTime();
                 displayYear = localDate.Year != baseDateTime.Year;
             }
 
@@ -247,8 +247,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
                                 ? DateTimeResources.FullDateFormat
                                 : DateTimeResources.DateAndMonthFormat;
 
-            string date = dateTime.ToString(format);
-            string time = dateTime.ToString("t");
+            string date = localDate.ToString(format);
+            string time = localDate.ToString("t");
             string result = date;
 
             if (displayTime)
