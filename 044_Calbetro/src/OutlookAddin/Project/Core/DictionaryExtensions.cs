@@ -18,7 +18,22 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 
             if (untyped is IConvertible)
             {
-                untyped = Convert.ChangeType(untyped, typeof(T));
+                try
+                {
+                    untyped = Convert.ChangeType(untyped, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
+                }
+                catch (InvalidCastException)
+                {
+                    return defaultValue;
+                }
+                catch (FormatException)
+                {
+                    return defaultValue;
+                }
+                catch (OverflowException)
+                {
+                    return defaultValue;
+                }
                 if (untyped != null)
                 {
                     return (T)untyped;
