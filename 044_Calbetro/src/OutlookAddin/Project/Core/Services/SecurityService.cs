@@ -57,8 +57,9 @@ public class SecurityService
           StringBuilder nameBuffer = new StringBuilder((int) userNameSize);
           // The user principal name is used as the account name for the default Windows-identity
           // account.
-          GetUserNameEx(SecurityService.EXTENDED_NAME_FORMAT.NameUserPrincipal, nameBuffer, ref userNameSize);
-          userName = nameBuffer.ToString();
+          userName = GetUserNameEx(SecurityService.EXTENDED_NAME_FORMAT.NameUserPrincipal, nameBuffer, ref userNameSize) != 0
+            ? nameBuffer.ToString()
+            : SecurityResources.DefaultUserName;
         }
         catch (Exception)
         {
