@@ -1215,6 +1215,9 @@ namespace Calbetro.Outlook.AddIn {
 			if (wb != null) {
 				object o = System.Reflection.Missing.Value;
 				wb.Navigate("about:blank", ref o, ref o, ref o, ref o);
+				while (wb.Busy || wb.ReadyState != tagREADYSTATE.READYSTATE_COMPLETE) {
+					System.Windows.Forms.Application.DoEvents();
+				}
 
 				IHTMLDocument2 doc = (IHTMLDocument2)(wb.Document);
 
