@@ -41,7 +41,7 @@ namespace Calbetro.Outlook.AddIn.Raw
                             // EntryIDs from different sources can differ in form for the same
                             // folder, so they are compared through the session rather than as
                             // strings.
-                            if (ns.Value.CompareEntryIDs(contacts.EntryID, addressListContacts.Value.EntryID))
+                            if (addressListContacts.Value != null && ns.Value.CompareEntryIDs(contacts.EntryID, addressListContacts.Value.EntryID))
                             {
                                 // Release hands the reference to the returned wrapper so the using
                                 // block does not free the list being returned.
