@@ -386,7 +386,7 @@ namespace Calbetro.Platform.Directory
 				WaitTasksComplete();
 
 				// Группы, у которых не грузились пользователи или вложенные группы
-				groups = subGroups.Except(groups).ToArray();
+				groups = subGroups.Where(g => !model.Groups.Contains(g)).ToArray();
 				foreach (var group in groups)
 				{
 					model.Groups.Add(group);
