@@ -36,7 +36,7 @@ namespace Calbetro.OutlookAddin.Next
                 {
                     int i = 0;
                     
-                    foreach (MAPIFolder item in cwChildFolders.Value)
+                    foreach (MAPIFolder item in cwChildFolders.Value.Cast<MAPIFolder>().ToList())
                     {
                         using (var mapiFolder = item.AsDisposable())
                         {
