@@ -44,14 +44,13 @@ namespace Calbetro.OutlookAddin.Core.Services
                 {
                     uint length = 1024;
                     var builder = new StringBuilder((int)length);
-                    // The return value is ignored, so on failure the cached name is whatever the
-                    // buffer holds, usually an empty string rather than "unknown".
-                    GetUserNameEx(EXTENDED_NAME_FORMAT.NameDisplay, builder, ref length);
-                    displayName = builder.ToString();
+                    displayName = GetUserNameEx(EXTENDED_NAME_FORMAT.NameDisplay, builder, ref length) != 0
+                        ? builder.ToString()
+                        : "unknown";
                 }
                 catch (Exception)
                 {
-                    // Only a thrown exception, such as a missing entry point, falls back to
+                    // A thrown exception, such as a missing entry point, also falls back to
                     // "unknown".
                     displayName = "unknown";
                 }

@@ -31,13 +31,13 @@ public class SecurityService
           // Buffer size in characters, passed to the system as the capacity of the StringBuilder.
           uint userNameSize = 1024;
           StringBuilder userName = new StringBuilder((int) userNameSize);
-          // The return code is not checked, so a failing call can leave an empty name cached.
-          GetUserNameEx(SecurityService.EXTENDED_NAME_FORMAT.NameDisplay, userName, ref userNameSize);
-          displayName = userName.ToString();
+          displayName = GetUserNameEx(SecurityService.EXTENDED_NAME_FORMAT.NameDisplay, userName, ref userNameSize) != 0
+            ? userName.ToString()
+            : SecurityResources.DefaultDisplayName;
         }
         catch (Exception)
         {
-          // The fallback applies only when the call throws, for example when secur32 cannot be
+          // The fallback also applies when the call throws, for example when secur32 cannot be
           // loaded.
           displayName = SecurityResources.DefaultDisplayName;
         }
