@@ -146,12 +146,20 @@ namespace Calbetro.OutlookAddin.UI.Controls.UserObject.TimeSpent
             // timeSpentInfo to find records to merge.
             this.userObjectId = userObjectId;
             timeSpentInfo = null;
+            TaskTimeSpentInfo loaded = null;
 
             TaskHelper.StartNew(
                 view,
-                () => timeSpentInfo = dataManager.CurrentDataProvider.GetTaskTimeSpentInfo(userObjectId),
+                () => loaded = dataManager.CurrentDataProvider.GetTaskTimeSpentInfo(userObjectId),
                 t =>
                 {
+                    // A load for an item left in the meantime is dropped.
+                    if (this.userObjectId != userObjectId)
+                    {
+                        return;
+                    }
+
+                    timeSpentInfo = loaded;
                     view.Render(timeSpentInfo);
                     view.UpdateBusyState(false);
                 },
