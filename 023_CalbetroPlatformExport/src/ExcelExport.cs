@@ -164,7 +164,7 @@ namespace Calbetro.Platform.Export
                     var variable = matches[i].Groups[1].Value.Trim();
                     // A capture that starts with '{' is an escaped literal; the doubled braces are
                     // reduced after every marker is handled.
-                    if (variable[0] == '{') //escaping character found
+                    if (variable.Length == 0 || variable[0] == '{') //escaping character found
                     {
                         continue;
                     }
