@@ -19,7 +19,7 @@ namespace Calbetro.Platform.WebApi
       var settings = query.Sorting ?? new SortingSettings { DatasourceId = "id", Direction = SortDirection.Ascending };
 
       // Each object is paired with its full value list, which ArrayComparer orders.
-      var pairsToSort = data.Select(d => new Tuple<QName, IEnumerable<object>>(d, this.Cache.GetData(d, settings.DatasourceId.ToQName())));
+      var pairsToSort = data.Select(d => new Tuple<QName, IEnumerable<object>>(d, this.Cache.GetData(d, settings.DatasourceId.ToQName()) ?? new object[0]));
 
       if (settings.Direction == SortDirection.Ascending)
       {
