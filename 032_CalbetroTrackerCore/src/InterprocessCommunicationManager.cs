@@ -80,7 +80,6 @@ namespace Calbetro.Tracker.Core
 			var triggerContext = new ActivityContext(context, objectId, objectId, args.Origin);
 			foreach (var eventTrigger in eventTriggers)
 			{
-				InvokeTriggerEvent(eventTrigger);
 				PerformActivitiesForTrigger(triggerContext, eventTrigger, objectId);
 			}
 		}
