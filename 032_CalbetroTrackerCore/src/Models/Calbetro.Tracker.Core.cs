@@ -84,9 +84,12 @@ namespace Calbetro.Tracker.Core.Models
 				var ids = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : null;
 				target.listRef.Clear();
 				if (ids == null) return;
-				// An id with no matching list item adds null to the collection, because
-				// FirstOrDefault yields null and is not checked.
-				foreach (var listRefId in ids) target.listRef.Add(((TrackerEntities)context.Data).TrackerListItem.Where(o => o.id == listRefId).FirstOrDefault());
+				foreach (var listRefId in ids)
+				{
+					var item = ((TrackerEntities)context.Data).TrackerListItem.Where(o => o.id == listRefId).FirstOrDefault();
+					if (item == null) throw new ObjectNotFoundException(context, listRefId.ToQName());
+					target.listRef.Add(item);
+				}
 			}
 
 			public static void Set_listRefIds(RequestContext context, TrackerTrackerList target, TrackerTrackerList source, bool create)
