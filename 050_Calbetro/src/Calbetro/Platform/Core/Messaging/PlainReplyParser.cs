@@ -325,7 +325,8 @@ namespace Calbetro.Platform.Core.Messaging
                 string currentLine = replyLines[i];
                 if (string.IsNullOrWhiteSpace(currentLine))
                 {
-                    replyLines.RemoveAt(i);
+                    if (i == replyLines.Count - 1)
+                        replyLines.RemoveAt(i);
                     continue;
                 }
                 // A line made only of dashes is a separator; it and everything after it are
