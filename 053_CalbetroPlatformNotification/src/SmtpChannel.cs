@@ -45,10 +45,10 @@ namespace Calbetro.Platform.Notification {
     #endregion
 
     internal class SmtpChannel : ChannelEx {
-        private static readonly Regex RegexClearComments = new Regex("<!-+(?:\\s*.*?\\s*)*-+>", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
-        private static readonly Regex RegexClearScripts = new Regex("<script(?:\\s*.*?\\s*)*>(?:\\s*.*?\\s*)*</script>", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
+        private static readonly Regex RegexClearComments = new Regex("<!-+[\\s\\S]*?-+>", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
+        private static readonly Regex RegexClearScripts = new Regex("<script[\\s\\S]*?>[\\s\\S]*?</script>", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
         private static readonly Regex RegexClearInlineScripts = new Regex("(\".*javascript:[^\"]*\")|('.*javascript:[^']*')", RegexOptions.Compiled | RegexOptions.IgnoreCase | RegexOptions.Multiline);
-        private static readonly Regex RegexClearStyles = new Regex("<style(?:\\s*.*?\\s*)*>(?:\\s*.*?\\s*)*</style>", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
+        private static readonly Regex RegexClearStyles = new Regex("<style[\\s\\S]*?>[\\s\\S]*?</style>", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
         private static readonly Regex RegexClearGarbage = new Regex("<!-+|-+>|\\r\\n|\\s\\s+", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
         private static readonly Regex RegexLooksLikeTag = new Regex("<[^>]+>", RegexOptions.Compiled|RegexOptions.IgnoreCase|RegexOptions.Multiline);
         private static readonly Regex RegexLooksLikeBr = new Regex("<br\\s*/?\\s*>", RegexOptions.Compiled|RegexOptions.IgnoreCase);
