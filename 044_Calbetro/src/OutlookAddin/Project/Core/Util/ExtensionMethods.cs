@@ -180,7 +180,8 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 		public static T Convert<T>(this IValueConverter converter, object value)
 		{
 			var converted = converter.Convert(value, typeof(T), null, LocalizationManager.Culture);
-			if (converted == null || converted is T) return (T)converted;
+			if (converted == null) return default(T);
+			if (converted is T) return (T)converted;
 			if (converted is IConvertible)
 			{
 				// Converts values like decimal to long, etc.
@@ -197,7 +198,7 @@ namespace Calbetro.OutlookAddin.Project.Core.Util
 			if (string.IsNullOrEmpty(substring))
 				return true;
 
-			return target != null && target.IndexOf(substring, 0, StringComparison.CurrentCultureIgnoreCase) >= 0;
+			return target != null && target.IndexOf(substring, 0, comparison) >= 0;
 		}
 
 		public static ImageSource ToImageSource(this Stream stream)
