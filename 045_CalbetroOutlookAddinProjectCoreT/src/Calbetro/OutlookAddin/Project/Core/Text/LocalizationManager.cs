@@ -44,9 +44,9 @@ namespace Calbetro.OutlookAddin.Project.Core.Text
         /// </summary>
         public static CultureInfo Culture
         {
-            // When no culture has been set, each lookup reads CurrentCulture at call time, so a
-            // thread's culture change takes effect at once.
-            get { return culture ?? CultureInfo.CurrentCulture; }
+            // When no culture has been set, each lookup reads CurrentUICulture at call time, so a
+            // thread's UI culture change takes effect at once.
+            get { return culture ?? CultureInfo.CurrentUICulture; }
             // Setting null goes back to following the current thread culture.
             set { culture = value; }
         }
