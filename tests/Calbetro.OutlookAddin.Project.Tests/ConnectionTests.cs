@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Calbetro.OutlookAddin.Project.Core.Data;
 using Calbetro.OutlookAddin.Project.Core.Text.OutlookAddin.Project.Core;
+using Calbetro.OutlookAddin.Project.UI.Controls.ConnectionParameters;
 using Xunit;
 
 namespace Calbetro.OutlookAddin.Project.Tests
@@ -50,6 +51,18 @@ namespace Calbetro.OutlookAddin.Project.Tests
 
                 Assert.False(result.Success);
                 Assert.Equal(ExceptionsResources.TheServerIsInvalid, result.ErrorMessage);
+            }
+        }
+
+        [Fact]
+        public void WithWindowsSignInTheServerAddressStaysEditable()
+        {
+            using (var control = new ConnectionParametersControl())
+            {
+                control.Render(ConnectionParameters.CreateDefault());
+
+                Assert.True(control.Controls.Find("serverUriTextEdit", true).Single().Enabled);
+                Assert.False(control.Controls.Find("userNameTextEdit", true).Single().Enabled);
             }
         }
     }

@@ -179,11 +179,11 @@ namespace Calbetro.OutlookAddin.Project.UI.Controls.ConnectionParameters
 
 		private void UpdateMode()
 		{
-			// The credentials group, which also holds the server URL field, is enabled only when
-			// Windows credentials are not checked. With Windows sign-in, all three fields are
-			// disabled.
-			var useSimpleLogin = this.useWindowsIdentityCheckEdit.Checked;
-			this.simpleCredentialsControlGroup.Enabled = !useSimpleLogin;
+			// The user name and password fields are enabled only when Windows credentials are not
+			// checked. The server URL field stays enabled in both modes.
+			var useSimpleLogin = !this.useWindowsIdentityCheckEdit.Checked;
+			this.userNameTextEdit.Enabled = useSimpleLogin;
+			this.passwordTextEdit.Enabled = useSimpleLogin;
 		}
 
 		protected override void Dispose(bool disposing)
