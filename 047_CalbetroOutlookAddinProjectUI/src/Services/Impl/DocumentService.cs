@@ -222,8 +222,11 @@ namespace Calbetro.OutlookAddin.Project.UI.Services.Impl
                 if (fileName != null)
                 {
                     // With an explicit target, the cached copy is duplicated rather than returned,
-                    // overwriting any existing file.
-                    File.Copy(downloadedDocumentFileName, fileName, true);
+                    // overwriting any existing file, unless the target already is the cached file.
+                    if (!string.Equals(Path.GetFullPath(downloadedDocumentFileName), Path.GetFullPath(fileName), StringComparison.OrdinalIgnoreCase))
+                    {
+                        File.Copy(downloadedDocumentFileName, fileName, true);
+                    }
                     return fileName;
                 }
 
