@@ -100,9 +100,9 @@ namespace Calbetro.OutlookAddin.Project.UI.Services
         protected async void LoadImageAsync(
             Dictionary<string, ImageSource> imageCache, string url, Action<ImageSource> callback)
         {
-            var dataProvider = await DataService.GetCurrentDataProviderAsync();
             try
             {
+                var dataProvider = await DataService.GetCurrentDataProviderAsync();
                 using (var stream = await dataProvider.Settings.LoadResourceAsync(url))
                 using (var md = new MemoryStream())
                 {
@@ -117,7 +117,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Services
                     callback(image);
                 }
             }
-            catch (WebException ex)
+            catch (Exception ex)
             {
                 ErrorService.HandleException(ex, false);
             }
