@@ -13,9 +13,8 @@ namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf.Converters
 		{
 			// Null never reaches here, because the base returns null first, so Value is safe to
 			// read.
-			var date = value.Value;
-			// Only the date part is formatted; the stored kind is not converted to local time
-			// here.
+			var date = value.Value.ToLocalTime();
+			// The value is converted to local time first, then only the date part is formatted.
 			return date.Date.ToString(DateTimeResources.DateAndMonthFormat);
 		}
 
