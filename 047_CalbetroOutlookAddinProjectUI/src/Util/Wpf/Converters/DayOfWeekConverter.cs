@@ -13,8 +13,9 @@ namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf.Converters
 		[Localizable(false)]
 		protected override object Convert(DateTime? value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
-			// Uses the stored date as is, without converting to local time first.
-			return LocalizationHelper.GetLocalizedDayOfWeek(value.Value.Date);
+			// Converts UTC dates to local time first; other dates are used as is.
+			DateTime date = value.Value.Kind == DateTimeKind.Utc ? value.Value.ToLocalTime() : value.Value;
+			return LocalizationHelper.GetLocalizedDayOfWeek(date.Date);
 		}
 
 		#endregion
