@@ -37,6 +37,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf
             }
             else
             {
+                text.Inlines.Clear();
                 ApplyViewModel(text, newValue);
             }
         }
