@@ -31,6 +31,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf
             var element = (TextEdit)o;
             if (e.NewValue != null)
             {
+                element.KeyDown -= EditOnKeyDown;
                 element.KeyDown += EditOnKeyDown;
             }
             else
