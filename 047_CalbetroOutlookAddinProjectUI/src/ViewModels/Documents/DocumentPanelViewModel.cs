@@ -301,10 +301,14 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
                 await dataProvider.Document.DeleteDocumentAsync(id);
                 EventAggregator.Publish(new DocumentDeletedMessage(id, false));
             }
+            catch (Exception exc)
+            {
+                ErrorService.HandleException(exc, true);
+            }
             finally
             {
                 // Reset in finally so the panel is not left busy when the call throws; the
-                // exception itself is not caught here.
+                // exception itself is reported above.
                 IsLoading = false;
             }
         }
@@ -440,6 +444,10 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
 
                 EventAggregator.Publish(new DocumentChangedMessage(this, Data.DocumentData));
             }
+            catch (Exception exc)
+            {
+                ErrorService.HandleException(exc, true);
+            }
             finally
             {
                 // Cleared in finally; this method never sets IsLoading itself.
@@ -486,9 +494,10 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
         {
             try
             {
+                var id = Data.Id;
                 var dataProvider = await DataService.GetCurrentDataProviderAsync();
                 // A null result means no preview exists; the panel then keeps Preview null.
-                using (var file = await dataProvider.Document.DownloadDocumentPreviewAsync(Data.Id))
+                using (var file = await dataProvider.Document.DownloadDocumentPreviewAsync(id))
                 {
                     if (file != null)
                     {
@@ -498,6 +507,8 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Documents
                         {
                             await file.Stream.CopyToAsync(mStream);
                             mStream.Position = 0;
+                            if (Data == null || id != Data.Id)
+                                return;
                             var imgSrc = mStream.ToImageSource();
                             Preview = imgSrc;
                             // Width and height are taken from the decoded image so the view can
