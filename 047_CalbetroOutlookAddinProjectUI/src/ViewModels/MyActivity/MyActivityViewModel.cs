@@ -163,7 +163,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
 					return;
 				}
 
-				var currentText = filterText;
+				var currentText = filterText.Trim();
 				// Debounced by 400 ms. The trimmed-text comparison in RunGlobalSearch drops a
 				// search whose captured text no longer matches the current filter.
 				DispatcherHelper.StartOnce(this, () => RunGlobalSearch(currentText), 400, null, true);
@@ -425,7 +425,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
 			// While a filter is active, a refresh reruns the search instead of reloading the feed.
 			if (IsFilterActive)
 			{
-				RunGlobalSearch(FilterText);
+				RunGlobalSearch(FilterText.Trim());
 				return;
 			}
 
@@ -592,10 +592,11 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
 				var dataProvider = await dataService.GetCurrentDataProviderAsync();
 				var result = await dataProvider.Activity.FindAsync(text);
 				// The filter may have changed or been cleared while FindAsync was running. Stale
-				// results are thrown away and search mode is left.
+				// results are thrown away, and search mode is left only when the filter was cleared.
 				if (string.IsNullOrWhiteSpace(FilterText) || text != FilterText.Trim())
 				{
-					IsFilterActive = false;
+					if (string.IsNullOrWhiteSpace(FilterText))
+						IsFilterActive = false;
 					IsLoading = false;
 					return;
 				}
