@@ -197,6 +197,8 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
         [Localizable(false)]
         public async void LoadAsync()
         {
+            try
+            {
             EmployeeViewModel user = await cacheService.FindCurrentUser();
             // Employees and containers such as groups are merged into one pick list, and the
             // current user is left out so they cannot add themselves.
@@ -212,6 +214,11 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity
             // loaded list.
             await Documents.LoadAsync(null);
             Documents.BeginEdit();
+            }
+            catch (Exception ex)
+            {
+                errorService.HandleException(ex, true);
+            }
         }
 
         private bool Validate()
