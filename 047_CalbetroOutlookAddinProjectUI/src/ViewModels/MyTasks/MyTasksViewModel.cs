@@ -29,7 +29,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
         {
             if (ItemPanel == null) return;
 
-            if (ItemPanel.Data.Id != message.ObjectId) return;
+            if (ItemPanel.Data.Id != message.ObjectId && !message.Kind.HasFlag(TaskChangedMessage.ChangeKind.WorkflowStep)) return;
 
             // A workflow step change moves the task out of this view, so the task and its subtasks
             // are removed instead of reloaded.
