@@ -441,6 +441,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
 				IDataProvider dataProvider = await DataService.GetCurrentDataProviderAsync();
 				await dataProvider.Task.StartTaskAsync( Data.Id, updateData );
 				PublishTaskChange( TaskChangedMessage.ChangeKind.Data | TaskChangedMessage.ChangeKind.WorkflowStep );
+				IsLoading = false;
 				UpdateActions();
 			}
 			catch ( Exception ex )
