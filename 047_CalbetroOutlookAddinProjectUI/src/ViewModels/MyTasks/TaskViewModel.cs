@@ -335,6 +335,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks
             // Swaps in the new data and then refreshes every binding, because any property may
             // have changed.
             task = taskData;
+            remainingWorkText = null;
             Refresh();
         }
 
