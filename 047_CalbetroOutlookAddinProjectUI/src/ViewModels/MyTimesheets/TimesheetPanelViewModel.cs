@@ -463,11 +463,12 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTimesheets
 
             // Undo deletions by restoring rows, and drop rows added during this edit that have no
             // hours, before reverting each row's values.
-            this.deletedTimesheets.Each(this.Timesheets.Add);
+            this.deletedTimesheets.Each(t => { this.Timesheets.Add(t); this.TasksDataLoader.ExcludedTasks.Add(t.Id); });
             this.deletedTimesheets.Clear();
             // ToArray copies the matches first so Timesheets is not changed while being
             // enumerated.
-            this.Timesheets.Where(t => t.IsNewAndUntouched).ToArray().Each(t => this.Timesheets.Remove(t));
+            this.Timesheets.Where(t => t.IsNewAndUntouched).ToArray().Each(t => { this.Timesheets.Remove(t); this.TasksDataLoader.ExcludedTasks.Remove(t.Id); });
+            this.TasksDataLoader.UpdateFilter();
             this.Timesheets.Each(t => t.CancelEdit());
             this.HandleTotalUpdate(null);
             this.UpdateActions();
