@@ -94,7 +94,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyTimesheets
                 // The comparison uses the UTC date, not the local date, so the status can flip at
                 // UTC midnight.
                 var today = DateTime.UtcNow.Date;
-                if (dueDate <= today)
+                if (dueDate < today)
                 {
                     return TimesheetStatus.Find("fake.overdue");
                 }
