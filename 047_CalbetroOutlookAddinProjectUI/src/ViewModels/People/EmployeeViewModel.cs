@@ -162,7 +162,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.People
 		// --> Ачивки
 		public AchievementViewModel[] Achievements
 		{
-			// The list is built once and kept. Replacing employee in Apply does not rebuild it,
+			// The list is built once and kept until Apply replaces employee,
 			// and a null list gives a new empty array on each read.
 			get { return employee.Achievements != null ? achievements ?? (achievements = employee.Achievements.Select(a => new AchievementViewModel(a, cache)).ToArray()) : new AchievementViewModel[0]; }
 		}
@@ -177,6 +177,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.People
 		public void Apply(EmployeeData employeeData)
 		{
 			employee = employeeData;
+			achievements = null;
 			// Reads the avatars from the cached entry for the same Id, which must exist or the
 			// next line throws.
 			var result = cache.FindEmployee(employee.Id);
