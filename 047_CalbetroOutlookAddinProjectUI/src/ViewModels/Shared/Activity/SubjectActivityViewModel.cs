@@ -34,6 +34,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
         private CollectionViewSource recordsSource;
         private ActivityStreamSubject subject;
         private bool possiblyHasMore;
+        private ActivityStreamRecord oldestFetchedRecord;
 
         /// <summary>Максимальное количество записей в запросе на дополнительную загрузку данных.</summary>
         public int MaxFetchSize { get; set; }
@@ -201,6 +202,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
             Subject = stream;
             // ObjectId follows the applied stream, so comments and fetches go to that item.
             ObjectId = stream.Id;
+            oldestFetchedRecord = stream.Records.OrderBy(r => r.Date).FirstOrDefault();
             CurrentUser = await Cache.FindCurrentUser();
             // Null view models are filtered out so the view never receives an empty entry.
             Records = stream.Records.Select(r => CreateActivityStreamRecord(r, stream)).Where(r => r != null).ToObservable();
@@ -327,14 +329,16 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
             try
             {
                 IsLoading = true;
-                // The oldest loaded date is the cursor for the next page. Min throws on an empty
-                // sequence, so this relies on CanShowMoreAsync requiring Records.Count > 0.
-                // Records dropped by CreateActivityStreamRecord never enter Records, so they do
-                // not move the cursor.
-                var last = Records.Min(x => x.Date);
+                // The oldest fetched date is the cursor for the next page. This relies on
+                // CanShowMoreAsync requiring Records.Count > 0, which implies a fetched record.
+                // Records dropped by CreateActivityStreamRecord still move the cursor.
+                var last = oldestFetchedRecord.Date;
                 var provider = await DataService.GetCurrentDataProviderAsync();
                 var more = await provider.Activity.FetchMoreObjectActivityAsync(ObjectId, MaxFetchSize, last);
                 PossiblyHasMore = more.Records.Length == MaxFetchSize;
+                var oldestMore = more.Records.OrderBy(r => r.Date).FirstOrDefault();
+                if (oldestMore != null)
+                    oldestFetchedRecord = oldestMore;
                 // The related objects must be merged into Subject before the new records are
                 // built, because each record view model receives Subject.
                 Subject.ExtendRelatedObjects(more);
