@@ -62,12 +62,18 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared
             GroupedItems = new ObservableCollection<TGroup>();
             RemoveItemCommand = new DelegateCommand<TItem>(RemoveItem, CanRemoveItem);
             DisplayItemCommand = new DelegateCommand<TItem>(DisplayItem, CanDisplayItem);
-            // The save task is started without waiting, so an exception thrown after IsLoading is
-            // reset is not seen by the command.
-            SaveAsyncCommand = new DelegateCommand(() =>
+            // The save task is awaited, and an exception thrown by it is passed to ErrorService.
+            SaveAsyncCommand = new DelegateCommand(async () =>
                 {
 #pragma warning disable 4014
-                    SaveAsync();
+                    try
+                    {
+                        await SaveAsync();
+                    }
+                    catch (Exception e)
+                    {
+                        ErrorService.HandleException(e);
+                    }
 #pragma warning restore 4014
                                                }, CanSave);
         }
