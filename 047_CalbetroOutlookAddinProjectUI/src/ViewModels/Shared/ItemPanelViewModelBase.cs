@@ -149,6 +149,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared
 				}
 				inEdit = value;
 				NotifyOfPropertyChange("InEdit");
+				NotifyOfPropertyChange("ActiveData");
 			}
 		}
 
@@ -232,6 +233,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared
 				}
 				editData = value;
 				NotifyOfPropertyChange("EditData");
+				NotifyOfPropertyChange("ActiveData");
 			}
 		}
 
@@ -268,8 +270,8 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared
 		public ICommand CancelEditCommand { get; private set; }
 
 		/// <summary>
-		/// No change notification is raised for this property when InEdit or EditData changes, so
-		/// bindings to it are not refreshed automatically.
+		/// Change notification for this property is raised when InEdit or EditData changes, so
+		/// bindings to it are refreshed when an edit begins or is cancelled.
 		/// </summary>
 		public TItemViewModel ActiveData
 		{
