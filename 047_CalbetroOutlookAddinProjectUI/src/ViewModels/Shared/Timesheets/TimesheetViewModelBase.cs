@@ -295,10 +295,10 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Timesheets
             IsLoading = true;
             try
             {
-                // Entries that were saved before and now have zero duration are deleted. Only
+                // Entries that were saved before and now have zero or no duration are deleted. Only
                 // their keys are captured here, so they can be removed from the dictionary after
                 // each delete call succeeds.
-                KeyValuePair<DateTime, TimesheetRecordViewModel>[] removed = records.Where(r => !r.Value.IsNew && r.Value.Duration == TimeSpan.Zero).ToArray();
+                KeyValuePair<DateTime, TimesheetRecordViewModel>[] removed = records.Where(r => !r.Value.IsNew && (r.Value.Duration == null || r.Value.Duration == TimeSpan.Zero)).ToArray();
                 // An existing entry counts as changed only when its edited duration differs from
                 // the stored record and is still non-zero. Entries emptied to zero are handled by
                 // the delete pass instead.
@@ -311,6 +311,7 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Timesheets
                     await timesheet.DeleteRecordAsync(pair.Value.Record.Id);
                     records.Remove(pair.Key);
                 }
+                Refresh();
                 foreach (TimesheetRecordViewModel model in updated)
                 {
                     // The edit is sent as a copy. The model's record takes the new duration only
