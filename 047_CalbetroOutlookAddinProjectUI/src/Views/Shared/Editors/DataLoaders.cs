@@ -116,6 +116,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors
     public abstract class OnDemandDataLoader<T> : DataLoaderBase
     {
         private string activeFilter;
+        private int loadVersion;
         private IEnumerable items;
         private CollectionViewSource itemsSource;
         /// <summary>
@@ -178,9 +179,14 @@ namespace Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors
             IsLoading = true;
             UpdateMessage();
             activeFilter = Filter;
+            var version = ++loadVersion;
             try
             {
                 var results = await LoadDataAsync();
+                if (version != loadVersion)
+                {
+                    return;
+                }
                 // Items is assigned before the empty check, so the list clears even when there are
                 // no results.
                 Items = results;
@@ -194,11 +200,17 @@ namespace Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors
             {
                 // Failures are shown as error text and are not rethrown. IsLoading is still reset
                 // in finally.
-                ErrorText = e.Message;
+                if (version == loadVersion)
+                {
+                    ErrorText = e.Message;
+                }
             }
             finally
             {
-                IsLoading = false;
+                if (version == loadVersion)
+                {
+                    IsLoading = false;
+                }
             }
         }
 
@@ -208,7 +220,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors
         public override void MoveDown()
         {
             // Stops at the last item so that moving down does not go past the end of the list.
-            if (itemsSource != null && itemsSource.View.CurrentPosition < items.Cast<object>().Count() - 1)
+            if (itemsSource != null && itemsSource.View != null && itemsSource.View.CurrentPosition < itemsSource.View.Cast<object>().Count() - 1)
             {
                 itemsSource.View.MoveCurrentToNext();
             }
@@ -216,7 +228,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors
 
         public override void MoveUp()
         {
-            if (itemsSource != null && itemsSource.View.CurrentPosition != 0)
+            if (itemsSource != null && itemsSource.View != null && itemsSource.View.CurrentPosition != 0)
             {
                 itemsSource.View.MoveCurrentToPrevious();
             }
