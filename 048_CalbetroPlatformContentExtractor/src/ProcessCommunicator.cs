@@ -49,8 +49,15 @@ namespace Calbetro.Platform.ContentExtractor
                 return null;
             num += pipeStream.ReadByte();
             var bytes = new byte[num];
-            // A single Read may return fewer bytes than num; the remainder stays zero-filled.
-            pipeStream.Read(bytes, 0, num);
+            // A single Read may return fewer bytes than num, so keep reading until all have arrived.
+            var read = 0;
+            while(read < num)
+            {
+                var count = pipeStream.Read(bytes, read, num - read);
+                if(count <= 0)
+                    return null;
+                read += count;
+            }
             return Encoding.UTF8.GetString(bytes);
         }
     }

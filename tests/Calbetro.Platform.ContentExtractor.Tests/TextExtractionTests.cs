@@ -89,5 +89,29 @@ namespace Calbetro.Platform.ContentExtractor.Tests
             Assert.Equal("next", string.Concat(Chunks("next.txt", "next")));
         }
 
+        [Fact]
+        public void MessageThatArrivesInPiecesIsReadWhole()
+        {
+            var communicator = Type.GetType("Calbetro.Platform.ContentExtractor.ProcessCommunicator, Calbetro.Platform.ContentExtractor.Process", true);
+            Func<string, object[], object> call = (name, args) => communicator.GetMethod(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, args);
+            var text = string.Concat(Enumerable.Repeat("Zwölf Boxkämpfer jagen Viktor 😀 €\n", 500));
+            var written = new MemoryStream();
+            call("WriteString", new object[] { written, text });
+            call("WriteString", new object[] { written, "next" });
+            var pipe = new PieceStream(written.ToArray());
+            Assert.Equal(text, call("ReadString", new object[] { pipe }));
+            Assert.Equal("next", call("ReadString", new object[] { pipe }));
+        }
+
+        // A pipe hands a long message over in pieces of at most 4096 bytes.
+        sealed class PieceStream : MemoryStream
+        {
+            public PieceStream(byte[] bytes) : base(bytes) { }
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                return base.Read(buffer, offset, Math.Min(count, 4096));
+            }
+        }
     }
 }
