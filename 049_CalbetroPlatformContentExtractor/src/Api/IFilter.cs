@@ -19,16 +19,16 @@ namespace Calbetro.Platform.ContentExtractor.Process.Api {
 #if false // STAT_CHUNK is built from STAT_CHUNK.cs, whose fields follow the native record's order.
     [StructLayout(LayoutKind.Sequential)]
     internal struct STAT_CHUNK {
-        int nullId;
         public int idChunk;    // unique chunk ID, monotonically increasing
-        CHUNK_BREAKTYPE nullBreakType;
+        public CHUNK_BREAKTYPE breakType;
         public uint flags; // Information about a chunk.
         int nullLocale;
-        int nullAttribute;
+        System.Guid nullAttributeGuidPropSet;
+        uint nullAttributeKind;
+        System.IntPtr nullAttribute;
         uint nullIdChunkSource;
         uint nullCwcStartSource;
         uint nullCwcLenSource;
-        public CHUNK_BREAKTYPE breakType;
     }
 #endif
 
