@@ -21,6 +21,7 @@ namespace Calbetro.Platform.ContentExtractor.Process.Api
         [MethodImpl(MethodImplOptions.PreserveSig)]
         HRESULT IsDirty();
 
+        [MethodImpl(MethodImplOptions.PreserveSig)]
         HRESULT Load([In] IStream pStm);
 
         HRESULT Save([In] IStream pStm, [In, MarshalAs(UnmanagedType.Bool)] bool fClearDirty);
