@@ -9,6 +9,8 @@ namespace Calbetro.Platform.ContentExtractor.Process.Api {
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     internal interface IStorage {
         [PreserveSig]
+        HRESULT CreateStream([In, MarshalAs(UnmanagedType.LPWStr)] string pwcsName, [In, MarshalAs(UnmanagedType.U4)] int grfMode, [In, MarshalAs(UnmanagedType.U4)] int reserved1, [In, MarshalAs(UnmanagedType.U4)] int reserved2, out IStream ppstm);
+        [PreserveSig]
         HRESULT OpenStream([In, MarshalAs(UnmanagedType.LPWStr)] string pwcsName, IntPtr reserved1, [In, MarshalAs(UnmanagedType.U4)] int grfMode, [In, MarshalAs(UnmanagedType.U4)] int reserved2, out IStream ppstm);
     }
 }
