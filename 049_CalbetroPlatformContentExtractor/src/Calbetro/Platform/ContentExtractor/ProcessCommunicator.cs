@@ -36,9 +36,21 @@ namespace Calbetro.Platform.ContentExtractor {
                 return null;
             }
 
-            len += pipeStream.ReadByte();
+            int low = pipeStream.ReadByte();
+            if (low < 0) {
+                return null;
+            }
+
+            len += low;
             var buffer = new byte[len];
-            pipeStream.Read(buffer, 0, len);
+            int total = 0;
+            while (total < len) {
+                int read = pipeStream.Read(buffer, total, len - total);
+                if (read <= 0) {
+                    return null;
+                }
+                total += read;
+            }
             return Encoding.UTF8.GetString(buffer);
         }
 
