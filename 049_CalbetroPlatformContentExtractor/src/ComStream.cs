@@ -40,7 +40,9 @@ namespace Calbetro.Platform.ContentExtractor.Process {
 
         public void Read(byte[] pv, int cb, IntPtr pcbRead) {
             var readBytes = stream.Read(pv, 0, cb);
-            Marshal.WriteInt32(pcbRead, readBytes);
+            if (pcbRead != IntPtr.Zero) {
+                Marshal.WriteInt32(pcbRead, readBytes);
+            }
         }
 
         public void Revert() {
