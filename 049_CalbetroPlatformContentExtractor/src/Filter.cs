@@ -85,7 +85,7 @@ namespace Calbetro.Platform.ContentExtractor.Process {
             do {
                 uint scode = (uint)buffer.Length;
                 result = filter.GetText(ref scode, buffer);
-                if ((uint)result != 0 && result != Api.HRESULT.FILTER_E_NO_MORE_TEXT && result != Api.HRESULT.FILTER_S_LAST_TEXT) {
+                if ((uint)result != 0 && result != Api.HRESULT.FILTER_S_LAST_TEXT) {
                     break;
                 }
                 builder.Append(buffer, 0, (int)scode);
