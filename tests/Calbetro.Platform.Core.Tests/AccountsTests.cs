@@ -128,5 +128,39 @@ namespace Calbetro.Platform.Core.Tests
             CreateAccount("dave", "Dave-pass1");
             Refused("AccountUsernameAlreadyExistsException", () => CreateAccount("DAVE", "Dave-pass2"));
         }
+
+        [Fact]
+        public void AnEmailThatIsTakenIsRefusedEvenWithAPlusInIt()
+        {
+            Func<string, object> create = username => SystemCall("Core", "Account", "Create", null, new Dictionary<string, object>
+            {
+                { "username", username },
+                { "password", Application.Instance.CryptManagerAsym.Encrypt("Erin-pass1") },
+                { "mbox", "erin+work@example.com" }
+            });
+            create("erin");
+            Refused("AccountEmailAlreadyExistsException", () => create("erin2"));
+        }
+
+        private static string CreateAward(string name, bool category, params string[] parents)
+        {
+            return (string)SystemCall("Core", "AccountAward", "CreateAccountAward", new Dictionary<string, object>
+            {
+                { "awardName", name }, { "awardIsCategory", category }, { "awardParent", parents }
+            });
+        }
+
+        [Fact]
+        public void AnAwardUnderTwoCategoriesOfOneParentIsSavedAndNoCategoryGoesUnderItsOwnAward()
+        {
+            var merits = CreateAward("Merits", true);
+            var teamwork = CreateAward("Teamwork", true, merits);
+            var delivery = CreateAward("Delivery", true, merits);
+            var award = CreateAward("Helping hand", false, teamwork, delivery);
+            Refused("ArgumentException", () => SystemCall("Core", "AccountAward", "EditAccountAward", new Dictionary<string, object>
+            {
+                { "id", merits }, { "awardName", "Merits" }, { "awardIsCategory", true }, { "awardParent", new[] { award } }
+            }));
+        }
     }
 }

@@ -212,7 +212,8 @@ namespace Calbetro.Platform.Core
             awardsChain.Add(id);
             var parentsQueue = new Queue<string>();
             parentsQueue.Enqueue(id);
-            // Walks parents breadth-first. Meeting an id already in the set means the award
+            var startId = id;
+            // Walks parents breadth-first. Meeting the award's own id means the award
             // reaches itself, so the save is refused; saving has already happened by then, so the
             // exception is what stops the request.
             while (true)
@@ -227,22 +228,22 @@ namespace Calbetro.Platform.Core
                     .Where(s => s.id == id)
                     .SelectMany(s => s.awardParentRef).Select(sp => sp.id).ToArray();
 
-                // Stops the whole walk as soon as one dequeued node has no parents, so ancestors
-                // still waiting in the queue are not visited or added.
+                // A dequeued node with no parents is skipped; ancestors still waiting in the
+                // queue are visited.
                 if (parentIds.Length == 0)
                 {
-                    return awardsChain;
+                    continue;
                 }
 
-                // A shared ancestor reached through two paths is also in the set, so a
-                // diamond-shaped tree is rejected like a true cycle.
-                if (parentIds.Any(s => awardsChain.Contains(s)))
+                // Only reaching the award itself is a cycle; a shared ancestor reached through
+                // two paths is visited once.
+                if (parentIds.Contains(startId))
                     throw new ArgumentException("Cannot move to subcategory, because it creates an cyclic account awards hierarchy.");
 
                 foreach (var parentId in parentIds)
                 {
-                    awardsChain.Add(parentId);
-                    parentsQueue.Enqueue(parentId);
+                    if (awardsChain.Add(parentId))
+                        parentsQueue.Enqueue(parentId);
                 }
             }
         }
