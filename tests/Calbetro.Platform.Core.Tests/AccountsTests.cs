@@ -135,11 +135,11 @@ namespace Calbetro.Platform.Core.Tests
             Func<string, object> create = username => SystemCall("Core", "Account", "Create", null, new Dictionary<string, object>
             {
                 { "username", username },
-                { "password", Application.Instance.CryptManagerAsym.Encrypt("Erin-pass1") },
-                { "mbox", "erin+work@example.com" }
+                { "password", Application.Instance.CryptManagerAsym.Encrypt("Frank-pass1") },
+                { "mbox", "frank+work@example.com" }
             });
-            create("erin");
-            Refused("AccountEmailAlreadyExistsException", () => create("erin2"));
+            create("frank");
+            Refused("AccountEmailAlreadyExistsException", () => create("frank2"));
         }
 
         private static string CreateAward(string name, bool category, params string[] parents)

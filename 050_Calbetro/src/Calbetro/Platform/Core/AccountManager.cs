@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 
 using Calbetro.Common;
 using Calbetro.Localization.Lib;
@@ -135,7 +136,7 @@ namespace Calbetro.Platform.Core
             if (string.IsNullOrWhiteSpace(email))
                 return null;
 
-            string emailPattern = "(?i:^" + email + "$)";
+            string emailPattern = "(?i:^" + Regex.Escape(email) + "$)";
             return context.Model.GetFact(Literals.CreateLiteral(emailPattern), Names.Account.AccountByMbox);
         }
 
@@ -453,7 +454,7 @@ namespace Calbetro.Platform.Core
                 var details = string.Format("Login: {0}, E-mail: {1}, Full name: {2}, Active: {3}", settings.ContainsKey(Names.Account.Username.LocalName) ? user as string : login, settings.ContainsKey(Names.Account.Email.LocalName) ? email : originalEmail, originalName, settings.ContainsKey(Names.Account.Active.LocalName) ? isActive : isOriginalActive);
                 var oldDetails = string.Format("Login: {0}, E-mail: {1}, Full name: {2}, Active: {3}", login, originalEmail, originalName, isOriginalActive);
                 AuditLog.UserOperation(context, AuditEvent.AccountEdited, accountId, name, oldDetails, details);
-                if (!string.IsNullOrWhiteSpace(originalEmail) && !originalEmail.Equals(email, StringComparison.OrdinalIgnoreCase))
+                if (settings.ContainsKey(Names.Account.Email.LocalName) && !string.IsNullOrWhiteSpace(originalEmail) && !originalEmail.Equals(email, StringComparison.OrdinalIgnoreCase))
                 {
                     // change account email in saas
                     saasCustomerService.OnChangeAccount(originalEmail, email);
@@ -663,7 +664,7 @@ namespace Calbetro.Platform.Core
 
         public QName FindAccountByUsername(RequestContext context, string user)
         {
-            string userPattern = "(?i:^" + user + "$)";
+            string userPattern = "(?i:^" + Regex.Escape(user ?? string.Empty) + "$)";
             return context.Model.GetFact(Literals.CreateLiteral(userPattern), Names.Account.AccountByUsername);
         }
 
@@ -798,7 +799,7 @@ namespace Calbetro.Platform.Core
                 if (!string.IsNullOrEmpty(email) && FindAccountByEmail(context, email) == null)
                 {
                     var key = ComputeInvitationKey(linkDomain, email, date);
-                    var uri = string.Format("{0}?key={1}&email={2}&date={3}", baseUri, Uri.EscapeDataString(key), email, date.ToString("yyyy-MM-dd"));
+                    var uri = string.Format("{0}?key={1}&email={2}&date={3}", baseUri, Uri.EscapeDataString(key), Uri.EscapeDataString(email), date.ToString("yyyy-MM-dd"));
                     var body = string.Format(localizedBody, uri, fullName);
                     Application.Instance.NotificationChannelManager.SendMessage(context, null, email, localizedSubject, body);
                 }
