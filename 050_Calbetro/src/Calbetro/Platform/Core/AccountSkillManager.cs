@@ -299,28 +299,29 @@ namespace Calbetro.Platform.Core
                 {
                     return skillsChain;
                 }
-                id = idsQueue.Dequeue();
+                var currentId = idsQueue.Dequeue();
 
-                var childSkillParents = context.Data.AccountSkill.Where(s => s.id == id).SelectMany(s => s.skillParentRef).Select(sp => sp.id).ToArray();
-                // A skill with no parents ends the whole walk here, even if other queued ids still
-                // have parents to visit; the returned set then holds only the ids gathered so far.
+                var childSkillParents = context.Data.AccountSkill.Where(s => s.id == currentId).SelectMany(s => s.skillParentRef).Select(sp => sp.id).ToArray();
+                // A skill with no parents adds nothing; the walk goes on with the other queued ids.
                 if (childSkillParents.Length == 0)
                 {
-                    return skillsChain;
+                    continue;
                 }
 
-                // A parent already in the chain means this skill is reachable from its own
+                // A parent equal to the edited skill means this skill is reachable from its own
                 // ancestors, so the category graph would be cyclic; the saved change is rejected
                 // with an ArgumentException.
-                if (childSkillParents.Any(s => skillsChain.Contains(s)))
+                if (childSkillParents.Contains(id))
                 {
                     throw new ArgumentException();
                 }
 
                 foreach (var childSkillParentId in childSkillParents)
                 {
-                    skillsChain.Add(childSkillParentId);
-                    idsQueue.Enqueue(childSkillParentId);
+                    if (skillsChain.Add(childSkillParentId))
+                    {
+                        idsQueue.Enqueue(childSkillParentId);
+                    }
                 }
             }
         }
