@@ -670,8 +670,8 @@ namespace Calbetro.Platform.Core
         {
             var ret = new Dictionary<string, object>
             {
-                {"connectedLdapServer", directoryManager.ConnectedAdServer},
-                {"defaultBaseDn", directoryManager.DefaultBaseDn}
+                {"connectedLdapServer", directoryManager == null ? null : (object) directoryManager.ConnectedAdServer},
+                {"defaultBaseDn", directoryManager == null ? null : (object) directoryManager.DefaultBaseDn}
             };
             return ret;
         }
