@@ -330,7 +330,7 @@ namespace Calbetro.Platform.Core
 
             // Existing settings are updated in place. Only new settings get a class fact and a
             // link from the trigger.
-            if (es.Id != null)
+            if (es.Id != null && Matchers.HasFact(ctx.Axioms, eventTrigger.Id, Names.Activity.EventTriggerScheduleSettingsProperty, es.Id))
                 qSchedule = es.Id;
             else
             {
@@ -386,13 +386,13 @@ namespace Calbetro.Platform.Core
             if (emailSettings.Id == null)
                 emailSettings.Id = Guid.NewGuid().ToString("N").ToQName();
 
-            ctx.Model.ReplaceFactObject(emailSettings.Id, Calbetro.Logics.Names.Common.A, Names.Activity.EventTriggerEmailSettingsClass);
-            ctx.Model.ReplaceFactObject(trigger.Id, Names.Activity.EventTriggerEmailSettingsProperty, emailSettings.Id);
-
             var id = emailSettings.Id;
             var oldEmailSettingsId = Matchers.GetFact(ctx.Axioms, trigger.Id, Names.Activity.EventTriggerEmailSettingsProperty);
-            if (oldEmailSettingsId != null && id.Equals(oldEmailSettingsId))
+            if (oldEmailSettingsId != null && !id.Equals(oldEmailSettingsId))
                 RemoveEventTriggerEmailSettings(ctx, trigger.Id);
+
+            ctx.Model.ReplaceFactObject(emailSettings.Id, Calbetro.Logics.Names.Common.A, Names.Activity.EventTriggerEmailSettingsClass);
+            ctx.Model.ReplaceFactObject(trigger.Id, Names.Activity.EventTriggerEmailSettingsProperty, emailSettings.Id);
                 
             // Выставляем id email-настроек в свойство триггера EventTriggerEmailSettingsProperty
             ctx.Model.ReplaceFactSafe(trigger.Id,
@@ -924,7 +924,7 @@ namespace Calbetro.Platform.Core
                     SetCommentActivity(ctx, activity as CommentActivity, qActivity);
                     break;
                 case ActivityType.ServiceCall:
-                    SetServiceCallActivity(ctx, activity as ServiceCallActivity, qActivity);
+                    SetServiceCallActivity(ctx, activity as ServiceCallActivity, qActivity, create);
                     break;
                 case ActivityType.UploadAttachment:
                     SetUploadAttachmentActivity(ctx, activity as UploadAttachmentActivity, qActivity, create);
@@ -1215,12 +1215,16 @@ namespace Calbetro.Platform.Core
         /// <param name="qParent">Может быть нулл если мы уже заранее знаем что все кроме одного родителя должны удалиться</param>
         public void RemoveActivity(RequestContext ctx, QName qActivity, QName qParent = null)
         {
-            // An activity that another trigger of the same prototype still reaches is left alone,
-            // so removing one trigger never strips a shared action from another.
+            // An activity that another trigger of the same prototype still reaches is only unlinked
+            // from the given parent, so removing one trigger never strips a shared action from another.
             var removable = CanRemoveActivity(ctx, qActivity);
 
             if (!removable)
+            {
+                if (qParent != null)
+                    ctx.Model.RemoveFact(qParent, Names.Activity.SubActivity, qActivity);
                 return;
+            }
 
             // With a known parent, only that one link is cut; another parent found afterwards
             // keeps the activity alive.
