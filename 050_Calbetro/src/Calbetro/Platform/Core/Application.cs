@@ -1347,6 +1347,10 @@ namespace Calbetro.Platform.Core
             if (session == null)
             {
                 var result = AuthenticationManager.AuthenticateById(context, accountId);
+                if (result == null || !result.IsAuthenticated)
+                {
+                    throw new UnauthorizedAccessException();
+                }
                 session = Sessions.CreateAccountSession(result.Account, SessionManager.SessionOptions.Temporary);
             }
             return session.SessionId;
