@@ -355,7 +355,7 @@ namespace Calbetro.Platform.Core
                     // Stored under the entity's own id, which may differ from the requested key
                     // and then miss on the next lookup.
                     if (propertyInfo != null)
-                        userPropertyCache.Add(propertyInfo.id, propertyInfo);
+                        userPropertyCache[propertyInfo.id] = propertyInfo;
                     return propertyInfo;
                 }
             }
@@ -401,14 +401,14 @@ namespace Calbetro.Platform.Core
             {
                 // Upgrading releases the reader lock while waiting, so another thread may clear
                 // first; Clear on already valid caches is skipped.
-                userCacheLock.UpgradeToWriterLock(int.MaxValue);
+                var lockCookie = userCacheLock.UpgradeToWriterLock(int.MaxValue);
                 foreach (var cache in Caches)
                     if (!cache.Valid)
                         cache.Clear();
 
-                // Releasing the upgraded writer lock hands back the reader lock, which
+                // Downgrading the upgraded writer lock hands back the reader lock, which
                 // ExitOperation then releases.
-                userCacheLock.ReleaseWriterLock();
+                userCacheLock.DowngradeFromWriterLock(ref lockCookie);
             }
         }
 
