@@ -535,6 +535,9 @@ namespace Calbetro.Platform.Core
                 if(eventToCancel == null)
                     return;
 
+                if(eventToCancel.creator != context.AccountId.ToClientString())
+                    throw new InvalidOperationException();
+
                 context.Data.CalendarItemEvent.Remove(eventToCancel);
                 context.Data.SaveChanges();
             }
@@ -730,7 +733,7 @@ namespace Calbetro.Platform.Core
 
                 HashSet<string> targetItemTypes = new HashSet<string>(itemsQueryArgs.itemsTypesRef.Select(t => t.id));
                 bool allItemTypesSpecified = targetItemTypes.Count == 0;
-                bool includeTaskCreatedByAccount = targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_TaskCreatedByAccount);
+                bool includeTaskCreatedByAccount = allItemTypesSpecified || targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_TaskCreatedByAccount);
                 bool includeTaskAssignedToAccount = allItemTypesSpecified || targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_TaskAssignedToAccount);
                 bool includeEventCreatedByAccount = allItemTypesSpecified || targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_EventCreatedByAccount);
                 bool includeEventWhereAccountIsAttendee = allItemTypesSpecified || targetItemTypes.Contains(CalendarManager.Names.CalendarQueryItemType_EventWhereAccountIsAttendee);
