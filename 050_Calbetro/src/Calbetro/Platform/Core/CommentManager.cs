@@ -109,6 +109,8 @@ namespace Calbetro.Platform.Core
             var storedComment = context.Data.CommentComment.Find(id);
             if (storedComment != null)
             {
+                if (!Account.IsAdmin(context, context.AccountId) && !context.AccountId.Equals(storedComment.author.ToQName()))
+                    throw new AccessDeniedException(context, context.AccountId, id.ToQName());
                 context.Data.CommentComment.Remove(storedComment);
                 context.Data.SaveChanges();
             }
