@@ -518,7 +518,8 @@ namespace Calbetro.Platform.Core
                         {
                              
                             var val = GetFieldValue(context, contentsImportContext, field, item, out msg);
-                            multivalue.Add(val);
+                            if (val != null)
+                                multivalue.Add(val);
                         }
                         if (multivalue.Count>0)
                         {
