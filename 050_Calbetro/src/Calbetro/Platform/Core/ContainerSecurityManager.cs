@@ -88,7 +88,7 @@ namespace Calbetro.Platform.Core
                 var agg = role.TakeValueOrDefault<IDictionary<string, object>>(CoreNames.Container.RoleDataAccess.LocalName);
                 if (agg != null)
                 {
-                    var hidden = agg.GetEnumerable<string>(CoreNames.Container.DataAccessHidden.LocalName);
+                    var hidden = agg.GetEnumerable<string>(CoreNames.Container.DataAccessHidden.LocalName) ?? Enumerable.Empty<string>();
                     items.AddRange(hidden.Select(p => new PropertyAccess
                                                           {
                                                               Id = p,
@@ -96,7 +96,7 @@ namespace Calbetro.Platform.Core
                                                           }));
                     // Hidden entries come first, then read-only ones; a field listed in both shows
                     // up twice.
-                    var readOnly = agg.GetEnumerable<string>(CoreNames.Container.DataAccessReadOnly.LocalName);
+                    var readOnly = agg.GetEnumerable<string>(CoreNames.Container.DataAccessReadOnly.LocalName) ?? Enumerable.Empty<string>();
                     items.AddRange(readOnly.Select(p => new PropertyAccess
                                                             {
                                                                 Id = p,
@@ -239,12 +239,11 @@ namespace Calbetro.Platform.Core
                     context.Model.AddFact(qSecurity, CoreNames.Container.RoleId, qRole);
                 }
 
-                // Privileges are stored here as the raw strings, unlike the full setter which
-                // converts them to names.
+                // Privileges are converted to names here, as in the full setter.
                 var privileges = role.GetEnumerable<string>(CoreNames.Container.Privilege.LocalName) ?? Enumerable.Empty<string>();
                 foreach (var privilege in privileges)
                 {
-                    context.Model.AddFact(qRole, CoreNames.Container.Privilege, privilege);
+                    context.Model.AddFact(qRole, CoreNames.Container.Privilege, privilege.ToQName());
                 }
 
                 var members = role.GetEnumerable<string>(CoreNames.Container.RoleMember.LocalName) ?? Enumerable.Empty<string>();
