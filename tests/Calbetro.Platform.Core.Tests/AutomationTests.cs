@@ -95,6 +95,18 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void WorkHoursTakenBackFromASaturdayEndOnTheFridayBefore()
+        {
+            // Saturday 9 January 2021 at noon, a working day of 9:00 to 18:00, no holidays.
+            QName result;
+            Assert.True(DateTimeBuiltins.AddWorkhours(ComplexLiteralManager.CreateLiteral(
+                Literals.ResolveLiteral(new DateTime(2021, 1, 9, 12, 0, 0, DateTimeKind.Utc)), Literals.ResolveLiteral(-2),
+                Literals.ResolveLiteral(TimeSpan.FromHours(9)), Literals.ResolveLiteral(TimeSpan.FromHours(9)),
+                ComplexLiteralManager.CreateLiteral(new QName[0]), Literals.ResolveLiteral("Etc/GMT")), out result));
+            Assert.Equal(new DateTime(2021, 1, 8, 16, 0, 0), result.GetValue<DateTime>());
+        }
+
+        [Fact]
         public void CompletingARecurringTaskCreatesItsNextOccurrence()
         {
             // The admin's welcome task, made by the admin: the occurrence is made in its creator's name.

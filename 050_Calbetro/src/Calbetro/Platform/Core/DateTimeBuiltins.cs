@@ -636,7 +636,7 @@ namespace Calbetro.Platform.Core
                     break;
                 }
 
-                currentDate = currentDate.AddDays(-1).Date;
+                currentDate = dateOnly.AddDays(-1).Add(dayEndTime);
             }
 
             return currentDate;
