@@ -298,6 +298,8 @@ namespace Calbetro.Platform.Core
                 throw new ObjectNotFoundException(context, documentId.ToQName());
             }
 
+            CheckLock(context, doc);
+
             doc.lockHolder = null;
             context.Data.SaveChanges();
         }
