@@ -271,6 +271,12 @@ namespace Calbetro.Platform.Core
                             // On error the subject's letters are discarded and their records are
                             // finalised, so one bad subject does not block the queue.
                             ClearLettersByHistorySubject(subjectToSend);
+                            if (lettersToSend != null && delayedStorage != null)
+                            {
+                                foreach (var letter in lettersToSend)
+                                    delayedStorage.RemoveDelayedMessage(letter);
+                            }
+                            lettersToSend = null;
                         }
                         // Reached on success and on error; the retry path skips it through
                         // continue after its own Dequeue.
