@@ -26,6 +26,7 @@ namespace Calbetro.Platform.Core
             if (!identity.IsAuthenticated) {
                 return;
             }
+            SessionIdentity loginIdentity = identity;
             try {
                 // Swaps in the identity bound to the new session; if that fails, the finally block
                 // still logs the session out.
@@ -44,7 +45,7 @@ namespace Calbetro.Platform.Core
                 }
             } finally{
                 // Always ends the author session, including after a failed send.
-                application.Logout(identity);
+                application.Logout(loginIdentity);
             }
         }
     }
