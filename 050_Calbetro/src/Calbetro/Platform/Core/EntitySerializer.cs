@@ -86,7 +86,7 @@ namespace Calbetro.Platform.Core
 
             // Only types from the "Calbetro." namespaces are expanded into dictionaries; anything
             // else, and the excluded Excel and SyncToServerResult types, is passed through as is.
-            if (type.Namespace == null || !type.Namespace.StartsWith("Calbetro.") || type.Name.Contains("Excel") || type.Name.Contains("SyncToServerResult"))
+            if (type.IsEnum || type.Namespace == null || !type.Namespace.StartsWith("Calbetro.") || type.Name.Contains("Excel") || type.Name.Contains("SyncToServerResult"))
             {
                 return obj;
             }
@@ -583,10 +583,9 @@ namespace Calbetro.Platform.Core
                                 }
                                 if (!serializedPropIsCollection)
                                 {
-                                    // This reads idPropertyAttribute, which is only set when the
-                                    // key matched an id attribute; a key that resolved through a
-                                    // reference attribute leaves it null here.
-                                    var collectionPropertyAttribute = (EfRefPropertyAttribute)efType.DeserializationFields[idPropertyAttribute.RefPropertyName];
+                                    // The reference attribute is taken directly when the key
+                                    // matched one, otherwise it is found through the id attribute.
+                                    var collectionPropertyAttribute = refPropertyAttribute ?? (EfRefPropertyAttribute)efType.DeserializationFields[idPropertyAttribute.RefPropertyName];
                                     // With BehaveAsSerialize the full records are also kept on the
                                     // reference property of the result, not just the ids.
                                     if ((flags & DeserializationFlags.BehaveAsSerialize) != 0)
@@ -623,7 +622,7 @@ namespace Calbetro.Platform.Core
                             else
                             if (typeof(IDictionary<string, object>).IsAssignableFrom(serializedPropType))
                             {
-                                var dictAsValuePropAttribute = (EfRefPropertyAttribute)efType.DeserializationFields[idPropertyAttribute.RefPropertyName];
+                                var dictAsValuePropAttribute = refPropertyAttribute ?? (EfRefPropertyAttribute)efType.DeserializationFields[idPropertyAttribute.RefPropertyName];
                                 if ((flags & DeserializationFlags.BehaveAsSerialize) != 0)
                                 {
                                     SetPropertyValue(objectType, dictAsValuePropAttribute.MemberPropertyName, result, serializedPropValue, flags);
