@@ -53,8 +53,9 @@ namespace Calbetro.Platform.Core
 			// Look-back window: one tenth of the seconds since the last sync, clamped to 20..30
 			// seconds. Example: last sync 250 s ago gives 25 s; 60 s ago gives 20 s; an hour ago
 			// gives 30 s. Items changed just before the previous sync are queried again.
-			var syncShift = new TimeSpan(0, 0, Math.Min(30, Math.Max(20, (int)((context.RequestTime.ToFileTimeUtc() - syncTime.ToFileTimeUtc()) / 10000000 / 10))));
-			var since = syncTime - syncShift;
+			var fileTimeEpoch = DateTime.FromFileTimeUtc(0);
+			var syncShift = new TimeSpan(0, 0, Math.Min(30, Math.Max(20, (int)((context.RequestTime.ToFileTimeUtc() - (syncTime < fileTimeEpoch ? fileTimeEpoch : syncTime).ToFileTimeUtc()) / 10000000 / 10))));
+			var since = syncTime < fileTimeEpoch ? fileTimeEpoch : syncTime - syncShift;
 			// Keeps the window start from going below the file-time epoch when the client sends a
 			// very old or default last-sync time.
 			if (since < DateTime.FromFileTimeUtc(0))
