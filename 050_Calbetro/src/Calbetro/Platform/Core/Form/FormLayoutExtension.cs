@@ -23,9 +23,10 @@ namespace Calbetro.Platform.Core.Form
         /// <returns>Form identifier.</returns>
         public static string GetFormId(this string clientDataUri)
         {
-            // Everything after the first '?' is taken as the query; a uri with no '?' throws
-            // IndexOutOfRangeException here rather than returning null.
-            string formKind = clientDataUri.Split(new[] { '?' })[1];
+            // Everything after the first '?' is taken as the query; a uri with no '?' has an
+            // empty query and yields null.
+            string[] uriParts = clientDataUri.Split(new[] { '?' });
+            string formKind = uriParts.Length > 1 ? uriParts[1] : string.Empty;
             var pairs = formKind.Split(new[] { '&' });
             foreach (string pair in pairs)
             {
