@@ -123,15 +123,16 @@ namespace Calbetro.Platform.Core.Form
                 }
             }
 
-            // The cast throws if the parser returns a non-dictionary, and formEle and settings are
-            // read before the null check below.
+            // The cast throws if the parser returns a non-dictionary; formEle and settings are
+            // read after the null check below.
             var eleLayout = (Dictionary<string, object>)ExtLayoutParser.GetFormExtLayout(context, application.ClientDataManager, strFormId);
-            var formEle = eleLayout.GetValueOrDefault<Dictionary<string, object>>("form");
-            var settings = formEle.GetValueOrDefault<Dictionary<string, object>>("nConfig");
             if (eleLayout == null)
             {
                 return null;
             }
+
+            var formEle = eleLayout.GetValueOrDefault<Dictionary<string, object>>("form");
+            var settings = formEle != null ? formEle.GetValueOrDefault<Dictionary<string, object>>("nConfig") : null;
 
             FormComponent root = null;
             var items = new Dictionary<string, FormComponent>();
@@ -268,9 +269,9 @@ namespace Calbetro.Platform.Core.Form
 
             layout.Root = root;
             PrototypeKind itemTypeValue;
-            // Throws KeyNotFoundException when settings lack "serverItemType"; an unparsable value
-            // leaves ItemType at the enum default.
-            System.Enum.TryParse(settings["serverItemType"].ToString(), true, out itemTypeValue);
+            // Missing settings, a missing "serverItemType" or an unparsable value leave ItemType
+            // at the enum default.
+            System.Enum.TryParse(settings != null ? System.Convert.ToString(settings.GetValueOrDefault<object>("serverItemType")) : null, true, out itemTypeValue);
             layout.ItemType = itemTypeValue;
             return layout;
         }
