@@ -28,7 +28,13 @@ namespace Calbetro.Platform.Core.Form
         public static string GetStringByJavascriptId(string jsId)
         {
             string result;
-            if (Cache.TryGetValue(jsId, out result))
+            bool found;
+            lock (Cache)
+            {
+                found = Cache.TryGetValue(jsId, out result);
+            }
+
+            if (found)
             {
                 return result;
             }
@@ -63,7 +69,10 @@ namespace Calbetro.Platform.Core.Form
             }
 
             var localizedString = (string)property.GetValue(null, null);
-            Cache[jsId] = localizedString;
+            lock (Cache)
+            {
+                Cache[jsId] = localizedString;
+            }
             return localizedString;
         }
     }
