@@ -462,7 +462,7 @@ namespace Calbetro.Platform.Core
                 {
                     Id = commentRaw.author,
                     Name = commentRaw.authorName,
-                    UserpicUri = context.Model.GetFact<string>(id.ToQName(), Names.Account.UserpicUri)
+                    UserpicUri = context.Model.GetFact<string>(commentRaw.author.ToQName(), Names.Account.UserpicUri)
                 };
                 // Every comment must carry a date; reading .Value on an empty nullable throws.
                 commentModel.Date = commentRaw.date.Value;
@@ -617,17 +617,17 @@ namespace Calbetro.Platform.Core
 
         /// <summary>
         /// Maps history records, and each record's old and new changed objects, into client models.
-        /// The userpic is looked up once per call and shared by every record.
+        /// The userpic is looked up for each record's author.
         /// </summary>
         public List<HistoryModel> GetHistory(RequestContext context, string itemId)
         {
             IEnumerable<HistoryRecord> historyRaw = historyManager.GetHistory(context, itemId);
-            string authorUserpicUri = context.Model.GetFact<string>(itemId.ToQName(), Names.Account.UserpicUri);
 
             var history = new List<HistoryModel>();
 
             foreach (var record in historyRaw)
             {
+                string authorUserpicUri = record.author != null ? context.Model.GetFact<string>(record.author.ToQName(), Names.Account.UserpicUri) : null;
                 List<HistoryChangeItem> changeItems = new List<HistoryChangeItem>();
 
                 foreach (HistoryChange recordChange in record.changeRef)
@@ -707,7 +707,7 @@ namespace Calbetro.Platform.Core
 
         /// <summary>
         /// Maps subtasks of an item. A missing completion date stays null instead of becoming
-        /// DateTime.MinValue. The userpic is looked up once and shared by every assignee.
+        /// DateTime.MinValue. The userpic is looked up for each assignee.
         /// </summary>
         public List<SubtaskModel> GetSubtask(RequestContext context, string itemId)
         {
@@ -715,10 +715,10 @@ namespace Calbetro.Platform.Core
 
             IEnumerable<IDictionary<string, object>> raw = userObjectManager.GetSubtasks(context, itemId);
 
-            string assigneeAvatar = context.Model.GetFact<string>(itemId.ToQName(), Names.Account.UserpicUri);
-
             foreach (var subtaskRaw in raw)
             {
+                string assigneeId = subtaskRaw.GetValueOrDefault<string>("assignee");
+                string assigneeAvatar = assigneeId != null ? context.Model.GetFact<string>(assigneeId.ToQName(), Names.Account.UserpicUri) : null;
                 var subtask = new SubtaskModel
                 {
                     Id = subtaskRaw.GetValueOrDefault<string>("id"),
