@@ -118,6 +118,18 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void AReportsFormNamingADataSourceTwiceIsRefused()
+        {
+            var dataset = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Twice\",\"Expression\":\"$priority == ID(\\\"dalnono.taskPriority.high\\\")\"}");
+            Func<string, object> source = id => new Dictionary<string, object> { { "dataSourceId", id } };
+            Func<object[], Dictionary<string, object>> report = sources => new Dictionary<string, object>
+                { { "name", "Sources" }, { "dataView", new Dictionary<string, object> { { "sourceDataset", dataset } } }, { "form", new Dictionary<string, object> { { "dataSource", sources } } } };
+
+            SystemCall("Core", "Report", "Create", report(new[] { source("title"), source("priority") }));
+            Refused("ObjectWithThisIdAlreadyExists", () => SystemCall("Core", "Report", "Create", report(new[] { source("title"), source("title") })));
+        }
+
+        [Fact]
         public void FullTextSearchFindsATaskByAWordOfItsTitleAfterTheIndexWorkerRanAndAfterARebuild()
         {
             Api.FullTextIndexWaitChanges();

@@ -145,6 +145,8 @@ namespace Calbetro.Platform.Core
                         throw new ObjectWithThisIdAlreadyExists(dataSourceId);
                     }
 
+                    ids.Add(dataSourceId);
+
                     // An id containing the first path separator is stored both as a list of path
                     // segments and as the raw string.
                     if (dataSourceId.Contains(InstanceEditor.PathSeparators[0]))
