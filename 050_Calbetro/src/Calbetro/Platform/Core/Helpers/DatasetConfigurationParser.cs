@@ -148,9 +148,9 @@ namespace Calbetro.Platform.Core.Helpers
             // Positions start at 1 in JSON order. The counter keeps running past the JSON entries
             // so that unlisted columns sort after them.
             var orderCounter = 1;
-            // This expects data.columns.default to be present. Ids repeated in it make
+            // A missing data.columns.default counts as empty. Ids repeated in it make
             // Dictionary.Add throw ArgumentException.
-            foreach (var token in defaultColumns)
+            foreach (var token in defaultColumns ?? Enumerable.Empty<JToken>())
             {
                 var id = token.SelectToken("id").ToString().ToQName();
                 var propertyDict = token.ToObject<Dictionary<string, object>>();
@@ -335,7 +335,7 @@ namespace Calbetro.Platform.Core.Helpers
         private static void FillGroupData(JObject clientObject, Dataset datasetSettings)
         {
             var groupTokens = clientObject.SelectToken(@"data.group");
-            var groupDictionaries = groupTokens.Select(t => t.ToObject<Dictionary<string, object>>()).ToArray();
+            var groupDictionaries = (groupTokens ?? Enumerable.Empty<JToken>()).Select(t => t.ToObject<Dictionary<string, object>>()).ToArray();
             if (!groupDictionaries.Any()) return;
             datasetSettings.Grouping = new List<GroupingSettings>();
             foreach (var item in groupDictionaries)
@@ -357,7 +357,7 @@ namespace Calbetro.Platform.Core.Helpers
         private static void FillSortData(JObject clientData, Dataset dsSettings)
         {
             var sortTokens = clientData.SelectToken(@"data.sort");
-            var sortDictionaries = sortTokens.Select(t => t.ToObject<Dictionary<string, object>>()).ToArray();
+            var sortDictionaries = (sortTokens ?? Enumerable.Empty<JToken>()).Select(t => t.ToObject<Dictionary<string, object>>()).ToArray();
             if (!sortDictionaries.Any()) return;
             dsSettings.Sorting = new List<SortingSettings>();
             foreach (var item in sortDictionaries)
