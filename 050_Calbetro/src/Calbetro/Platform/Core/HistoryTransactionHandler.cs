@@ -369,6 +369,10 @@ namespace Calbetro.Platform.Core
                                 notificationManager.Notify(notificationParams);
                             }
                         }
+                        catch (Exception ex)
+                        {
+                            Log.Instance.Error(ex);
+                        }
                         finally
                         {
                             recordsFinished.Set();
