@@ -23,6 +23,7 @@ namespace Calbetro.Platform.Core
 			var discussions = FilterDiscussionsSet( context )
 				.Where( d => d.lastWriteDate <= maxDateValue )
 				.Where( d => d.creator == currentAccountId || d.visibleToRef.Select( v => v.id ).Contains( currentAccountId ) )
+				.OrderByDescending( d => d.lastWriteDate )
 				.Take( discussionsPerRequest );
 			return discussions.Expand();
 		}
