@@ -263,7 +263,6 @@ namespace Calbetro.Platform.Core
 			{
 				throw new PlatformException(CoreResources.IdMustBeSpecified);
 			}
-			bool firstRound = false;
 			Model model = context.Model;
 			Logics.Raw.Matcher axioms = context.Axioms;
 			foreach (var property in data)
@@ -274,15 +273,9 @@ namespace Calbetro.Platform.Core
 				#region resolvePath
 				ResolvePath(model, sourceId, property.Key, out currentId, out property_);
 				#endregion
-				// The system check runs for every entry until one resolves to the root itself;
-				// after that, entries whose path leads to another object skip the check, while
-				// root entries are always checked.
-				var firstTime = sourceId == currentId;
-				if (firstTime || !firstRound)
-				{
-					CheckEditSystemItem(axioms, currentId);
-					firstRound = firstTime;
-				}
+				// The system check runs for every entry, whether it targets the root or an object
+				// reached through a path.
+				CheckEditSystemItem(axioms, currentId);
 				var value = property.Value;
 				if (property_.Equals(Logics.Names.Common.Id))
 				{
@@ -716,7 +709,7 @@ namespace Calbetro.Platform.Core
 		{
 			using (AutoDispose<Logics.Raw.Matcher> ax = model.CreateAxiomsContext())
 			{
-				foreach (Statement s in MatchBySubject(ax.Target, subject))
+				foreach (Statement s in MatchBySubject(ax.Target, subject).ToArray())
 				{
 					model.RemoveStatement(s);
 				}
