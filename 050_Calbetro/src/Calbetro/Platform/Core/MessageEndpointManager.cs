@@ -310,8 +310,8 @@ namespace Calbetro.Platform.Core
 
             context.Model.ReplaceFactSafe(id, Names.Message.ChannelType, EnumMapper.Resolve(endpoint.ChannelType));
 
-            // Only Smtp, Imap and Exchange can be written here; any other channel type, including
-            // External, reaches the default branch and throws ArgumentOutOfRangeException after
+            // Smtp, Imap and Exchange write their server config and External has none; any other
+            // channel type reaches the default branch and throws ArgumentOutOfRangeException after
             // the channel type fact has already been replaced.
             switch (endpoint.ChannelType)
             {
@@ -323,6 +323,8 @@ namespace Calbetro.Platform.Core
                     break;
                 case ChannelType.Exchange:
                     WriteExchangeConfig(context, id, endpoint.ExchangeConfiguration);
+                    break;
+                case ChannelType.External:
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -477,7 +479,7 @@ namespace Calbetro.Platform.Core
                         Name = "Default external channel"
                     };
                 channel.IsDefault = true;
-                // This passes an External channel to Edit, whose switch throws for that type.
+                // This passes an External channel to Edit, which writes no server config for it.
                 Edit(context, channel);
                 context.Commit();
             }
