@@ -61,9 +61,9 @@ namespace Calbetro.Platform.Core.Messaging
 
         /// <summary>
         /// Matches a dash-framed "original message" line; Multiline makes $ match at a line end,
-        /// and \s before it consumes the line break.
+        /// and optional whitespace may stand before the line break.
         /// </summary>
-        private static readonly Regex RegexOriginalMessage = new Regex(@"-+original\s+message-+\s$",
+        private static readonly Regex RegexOriginalMessage = new Regex(@"-+original\s+message-+\s*$",
             RegexOptions.IgnoreCase | RegexOptions.Compiled | RegexOptions.Multiline);
 
         /// <summary>
