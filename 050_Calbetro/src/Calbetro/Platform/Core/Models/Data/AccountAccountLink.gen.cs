@@ -92,9 +92,10 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 Set_id1Ref(context, obj, obj, create: true);
             }
-            // This clears only the manager back-reference before the add. The other two
-            // collections keep whatever they already hold.
-            obj.accountAccountInfoManagerBackRef = null;
+            // This clears all three back-references before the add, leaving them empty.
+            obj.accountAccountInfoManagerBackRef = new HashSet<AccountAccountInfo>();
+            obj.accountAccountInfoSubordinatesBackRef = new HashSet<AccountAccountInfo>();
+            obj.accountAccountInfoUserGroupMembershipBackRef = new HashSet<AccountAccountInfo>();
             // Use the instance returned by Add, which is the one the context tracks.
             obj = context.Data.AccountAccountLink.Add(obj);
             return obj;
