@@ -146,6 +146,8 @@ namespace Calbetro.Platform.Core.Models.Data {
 			}
 			if (modifyProperties.Contains(EntityProperty.authorRef)) {
 				Set_authorRef(context, obj, obj, true);
+			} else {
+				obj.authorRef = null;
 			}
 			// The back-reference collections are cleared so that Add does not also attach any
 			// linked attachments the caller left on the object.
