@@ -312,7 +312,7 @@ namespace Calbetro.Platform.Core.Models.Data {
         public static void Set_attendeeRef(RequestContext context, CalendarItemEvent target, CalendarItemEvent source, bool create) {
             if ((source.attendeeRef == null)) {
                 if ((target.attendeeRef != null)) {
-                    foreach (CalendarItemAttendee obj in target.attendeeRef) {
+                    foreach (CalendarItemAttendee obj in System.Linq.Enumerable.ToArray(target.attendeeRef)) {
                         context.Data.CalendarItemAttendee.Remove(obj);
                     }
                 }
