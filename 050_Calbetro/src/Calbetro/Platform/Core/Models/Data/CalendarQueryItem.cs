@@ -51,7 +51,6 @@ namespace Calbetro.Platform.Core.Models.Data
 			Property.itemStart,
 			Property.itemDuration,
 			Property.itemEnd,
-			Property.itemCreator,
 			Property.itemTypeRef
 		};
 
