@@ -178,7 +178,7 @@ namespace Calbetro.Platform.Core.Models.Data
         {
             // Only the ids of the source columns are kept. Each column is then reloaded from the
             // store by id.
-            var sourceValue = (source.columnsRef == null) ? null : source.columnsRef.Select(o => o.id).ToArray();
+            var sourceValue = (source.columnsRef == null) ? new string[0] : source.columnsRef.Select(o => o.id).ToArray();
                 
             // The whole collection is replaced, not merged. This relies on target.columnsRef being
             // non-null, which the constructor guarantees for new instances.
