@@ -111,6 +111,10 @@ public class DatasetDataSetData {
             Set_config(context, target, obj, false);
         if (modifyProperties.Contains(EntityProperty.configRef))
             Set_configRef(context, target, obj, false);
+        if (modifyProperties.Contains(EntityProperty.columnsRef))
+            Set_columnsRef(context, target, obj, false);
+        if (modifyProperties.Contains(EntityProperty.columnsRefIds))
+            Set_columnsRefIds(context, target, obj, false);
         return target;
     }
     
@@ -188,6 +192,8 @@ public class DatasetDataSetData {
         IQueryable<DatasetDataSetData> query = context.Data.DatasetDataSetData;
         if (modifyProperties.Contains(EntityProperty.configRef))
             query = query.Include(o => o.configRef);
+        if (modifyProperties.Contains(EntityProperty.columnsRef) || modifyProperties.Contains(EntityProperty.columnsRefIds))
+            query = query.Include(o => o.columnsRef);
         return query;
     }
 
