@@ -131,6 +131,21 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void AnEditedDiscussionTakesTheEditsTimeAsItsLastWriteDate()
+        {
+            var discussion = (string)SystemCall("Core", "Discussion", "Create",
+                new Dictionary<string, object> { { "title", "Venue?" }, { "container", core.List }, { "type", "dalnono.discussion.thread" } });
+            var created = (DateTime)((IDictionary<string, object>)Call("Core", "Discussion", "Get", discussion))["lastWriteDate"];
+            System.Threading.Thread.Sleep(1100);
+
+            SystemCall("Core", "Discussion", "Edit", discussion,
+                new Dictionary<string, object> { { "title", "Venue and date?" }, { "container", core.List }, { "type", "dalnono.discussion.thread" } });
+            var edited = (IDictionary<string, object>)Call("Core", "Discussion", "Get", discussion);
+            Assert.Equal("Venue and date?", edited["title"]);
+            Assert.True((DateTime)edited["lastWriteDate"] > created);
+        }
+
+        [Fact]
         public void HistoryListsAnEditWithTheChangedProperty()
         {
             var task = core.Tasks[0];

@@ -554,7 +554,9 @@ namespace Calbetro.Platform.Core.Models.Data
 		{
 			// The request time is written onto the incoming object before the edit is applied.
 			obj.lastWriteDate = context.RequestTime;
-			return Edit(context, id, obj, EditWithoutCommentsProperties);
+			DiscussionDiscussion current = Edit(context, id, obj, EditWithoutCommentsProperties);
+			current.lastWriteDate = obj.lastWriteDate;
+			return current;
 		}
 	}
 }
