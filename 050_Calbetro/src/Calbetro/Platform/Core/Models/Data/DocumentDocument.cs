@@ -625,7 +625,7 @@ namespace Calbetro.Platform.Core.Models.Data
 				// On the create path the constructor's empty set is what gets iterated, so nothing
 				// is removed.
 				if (target.publicRevisionsRef != null)
-					foreach (var removeItem in target.publicRevisionsRef)
+					foreach (var removeItem in target.publicRevisionsRef.ToArray())
 						context.Data.DocumentRevision.Remove(removeItem);
 				target.publicRevisionsRef = null;
 			}
