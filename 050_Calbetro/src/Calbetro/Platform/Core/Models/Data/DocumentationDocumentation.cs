@@ -129,7 +129,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public static void Set_namespacesRef(RequestContext context, DocumentationDocumentation target, DocumentationDocumentation source, bool create)
         {
-            var sourceIds = source.namespacesRef != null ? source.namespacesRef.Select(o => o.id).ToArray() : null;
+            var sourceIds = source.namespacesRef != null ? source.namespacesRef.Select(o => o.id).ToArray() : new string[] { };
             target.namespacesRef.Clear();
             foreach (var sourceId in sourceIds)
                 target.namespacesRef.Add(context.Data.DocumentationNamespace.Where(o => o.id == sourceId).FirstOrDefault<DocumentationNamespace>());
@@ -141,7 +141,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public static void Set_typesRef(RequestContext context, DocumentationDocumentation target, DocumentationDocumentation source, bool create)
         {
-            var sourceIds = source.typesRef != null ? source.typesRef.Select(o => o.id).ToArray() : null;
+            var sourceIds = source.typesRef != null ? source.typesRef.Select(o => o.id).ToArray() : new string[] { };
             target.typesRef.Clear();
             foreach (var sourceId in sourceIds)
                 target.typesRef.Add(context.Data.DocumentationObject.Where(o => o.id == sourceId).FirstOrDefault<DocumentationObject>());
