@@ -23,8 +23,8 @@ namespace Calbetro.Platform.Core.Models.Data
         public RequestContext RequestContext { get; set; }
 
         /// <summary>
-        /// Detects changes once, turns auto-detection off so pre-hooks don't trigger repeated
-        /// scans, raises the pre hooks, saves, then raises the post hooks; returns the row count
+        /// Detects changes, turns auto-detection off so pre-hooks don't trigger repeated
+        /// scans, raises the pre hooks, detects changes again, saves, then raises the post hooks; returns the row count
         /// from the base save.
         /// </summary>
         public override int SaveChanges()
@@ -33,8 +33,8 @@ namespace Calbetro.Platform.Core.Models.Data
             objectContext.DetectChanges();
             
             var configurationOriginal = Configuration.AutoDetectChangesEnabled;
-            // With auto-detection off, edits that pre-hooks make to tracked entities are not
-            // detected again before the write, so their state changes are not picked up.
+            // With auto-detection off, edits that pre-hooks make to tracked entities are
+            // detected once more explicitly before the write, so their state changes are picked up.
             Configuration.AutoDetectChangesEnabled = false;
 
             try
@@ -73,6 +73,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
                 // The entity lists are captured before this call because after a successful save
                 // every entry becomes Unchanged and Deleted ones are detached.
+                objectContext.DetectChanges();
                 var retval = base.SaveChanges();
                 // Post hooks run only if the write did not throw, grouped in the order added,
                 // modified, then deleted, no matter how saves were interleaved.
