@@ -270,7 +270,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			{
 				if (target.displayPropertiesRef != null)
 				{
-					foreach (var o in target.displayPropertiesRef)
+					foreach (var o in target.displayPropertiesRef.ToArray())
 						context.Data.ExternalPageDisplayProperty.Remove(o);
 				}
 				target.displayPropertiesRef = null;
