@@ -168,7 +168,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			{
 				if (target.groupRef != null)
 				{
-					foreach (var target_groupRefItem in target.groupRef)
+					foreach (var target_groupRefItem in target.groupRef.ToArray())
 					{
 						context.Data.ExternalPageGroup.Remove(target_groupRefItem);
 					}
