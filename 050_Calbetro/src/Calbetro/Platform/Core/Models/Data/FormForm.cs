@@ -195,10 +195,10 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// </summary>
 		public static FormForm Create(RequestContext context, FormForm obj, HashSet<EntityProperty> modifyProperties)
 		{
-			// The caller's id is discarded even though id is in DefaultCreationProperties, because
-			// Set_id is never called here. The stored id is whatever the data layer assigns on
-			// Add.
-			obj.id = null;
+			// The caller's id is kept only when id is in modifyProperties. Otherwise it is cleared
+			// and the stored id is whatever the data layer assigns on Add.
+			if(!modifyProperties.Contains(EntityProperty.id))
+				obj.id = null;
 			if(modifyProperties.Contains(EntityProperty.name))
 				Set_name(context, obj, obj, true);
 			if(modifyProperties.Contains(EntityProperty.description))
