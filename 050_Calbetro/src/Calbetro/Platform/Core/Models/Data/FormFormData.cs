@@ -118,6 +118,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			{
 				Set_dataRefIds(context, obj, obj, true);
 			}
+			if (modifyProperties.Contains(EntityProperty.actionsRef))
+			{
+				Set_actionsRef(context, obj, obj, true);
+			}
+			
+			if (modifyProperties.Contains(EntityProperty.actionsRefIds))
+			{
+				Set_actionsRefIds(context, obj, obj, true);
+			}
 			if (modifyProperties.Contains(EntityProperty.poolDataRef))
 			{
 				Set_poolDataRef(context, obj, obj, true);
@@ -196,6 +205,15 @@ namespace Calbetro.Platform.Core.Models.Data
 			if (modifyProperties.Contains(EntityProperty.dataRefIds))
 			{
                 Set_dataRefIds(context, dbObj, obj, false);
+			}
+			if (modifyProperties.Contains(EntityProperty.actionsRef))
+			{
+                Set_actionsRef(context, dbObj, obj, false);
+			}
+			
+			if (modifyProperties.Contains(EntityProperty.actionsRefIds))
+			{
+                Set_actionsRefIds(context, dbObj, obj, false);
 			}
 			if (modifyProperties.Contains(EntityProperty.poolDataRef))
 			{
@@ -420,6 +438,10 @@ namespace Calbetro.Platform.Core.Models.Data
 			if (modifyProperties.Contains(EntityProperty.dataRef) || modifyProperties.Contains(EntityProperty.dataRefIds))
 			{
 				result = result.Include(o => o.dataRef);
+			}
+			if (modifyProperties.Contains(EntityProperty.actionsRef) || modifyProperties.Contains(EntityProperty.actionsRefIds))
+			{
+				result = result.Include(o => o.actionsRef);
 			}
 			if (modifyProperties.Contains(EntityProperty.poolDataRef) || modifyProperties.Contains(EntityProperty.poolDataRefIds))
 			{
