@@ -354,7 +354,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public static void Set_instanceDataRef(RequestContext context, FormFormDataItem target, FormFormDataItem source, bool create)
         {
-            var ids = source.instanceDataRef == null ? null : source.instanceDataRef.Select(o => o.id).ToArray();
+            var ids = source.instanceDataRef == null ? new string[0] : source.instanceDataRef.Select(o => o.id).ToArray();
             target.instanceDataRef.Clear();
             foreach (var id in ids)
             {
@@ -364,7 +364,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
         public static void Set_valueDataRef(RequestContext context, FormFormDataItem target, FormFormDataItem source, bool create)
         {
-            var ids = source.valueDataRef == null ? null : source.valueDataRef.Select(o => o.id).ToArray();
+            var ids = source.valueDataRef == null ? new string[0] : source.valueDataRef.Select(o => o.id).ToArray();
             target.valueDataRef.Clear();
             foreach (var id in ids)
             {
