@@ -119,9 +119,9 @@ namespace Calbetro.Platform.Core.Models.Data
 		/// </summary>
 		public static FormFormLayoutElement Create(RequestContext context, FormFormLayoutElement obj, HashSet<EntityProperty> modifyProperties)
 		{
-			// Any id the caller sent is cleared before Add, so the id in the property set is never
-			// copied.
-			obj.id = null;
+			// Any id the caller sent is cleared before Add unless id is in the property set.
+			if (!modifyProperties.Contains(EntityProperty.id))
+				obj.id = null;
 
 			if (modifyProperties.Contains(EntityProperty.layoutId))
 				Set_layoutId(context, obj, obj, true);
