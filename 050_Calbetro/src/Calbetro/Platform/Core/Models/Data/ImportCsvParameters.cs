@@ -211,7 +211,7 @@ namespace Calbetro.Platform.Core.Models.Data
         {
             if (source.fieldMappingsRef == null)
             {
-                if (target.fieldMappingsRef != null) foreach (var eo in target.fieldMappingsRef) context.Data.ImportCsvField.Remove(eo);
+                if (target.fieldMappingsRef != null) foreach (var eo in target.fieldMappingsRef.ToArray()) context.Data.ImportCsvField.Remove(eo);
                 target.fieldMappingsRef = null;
                 return;
             }
