@@ -192,7 +192,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
     public static void Set_workspaceRef(RequestContext context, LibraryLibrary target, LibraryLibrary source, bool create)
     {
-      var sourceIds = source.workspaceRef == null ? null : source.workspaceRef.Select(o => o.id).ToArray();
+      var sourceIds = source.workspaceRef == null ? new string[0] : source.workspaceRef.Select(o => o.id).ToArray();
       target.workspaceRef.Clear();
       foreach (var workspaceRefId in sourceIds)
       {
