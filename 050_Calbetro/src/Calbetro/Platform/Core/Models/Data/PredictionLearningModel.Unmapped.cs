@@ -311,7 +311,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			{
 				if (target.featuresRef != null) 
 				{
-					foreach (var e in target.featuresRef) 
+					foreach (var e in target.featuresRef.ToArray()) 
 					{
 						context.Data.PredictionFeature.Remove(e);
 					}
