@@ -173,10 +173,14 @@ namespace Calbetro.Platform.Core.Models.Data
 
             foreach (var listRefId in ids)
             {
-                // One query per id, so a list of 50 ids costs 50 round trips; an unknown id adds
-                // null.
-                target.listRef.Add(context.Data.PropertiesListItem
-                                             .FirstOrDefault(o => o.id == listRefId));
+                // One query per id, so a list of 50 ids costs 50 round trips; an unknown id is
+                // skipped.
+                var item = context.Data.PropertiesListItem
+                                             .FirstOrDefault(o => o.id == listRefId);
+                if (item != null)
+                {
+                    target.listRef.Add(item);
+                }
             }
         }
 
