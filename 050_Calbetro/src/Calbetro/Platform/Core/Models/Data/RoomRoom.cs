@@ -155,6 +155,10 @@ namespace Calbetro.Platform.Core.Models.Data {
 			{Set_memberRef(context, obj, obj, create: true);}
 			if (modifyProperties.Contains(EntityProperty.memberRefIds))
 			{Set_memberRefIds(context, obj, obj, create: true);}
+			if (modifyProperties.Contains(EntityProperty.systemTypeRef))
+			{Set_systemTypeRef(context, obj, obj, create: true);}
+			if (modifyProperties.Contains(EntityProperty.systemTypeRefIds))
+			{Set_systemTypeRefIds(context, obj, obj, create: true);}
 			return obj;
 		}
 		
@@ -212,6 +216,10 @@ namespace Calbetro.Platform.Core.Models.Data {
 			{Set_memberRef(context, dbObject, obj, create: false);}
 			if (modifyProperties.Contains(EntityProperty.memberRefIds))
 			{Set_memberRefIds(context, dbObject, obj, create: false);}
+			if (modifyProperties.Contains(EntityProperty.systemTypeRef))
+			{Set_systemTypeRef(context, dbObject, obj, create: false);}
+			if (modifyProperties.Contains(EntityProperty.systemTypeRefIds))
+			{Set_systemTypeRefIds(context, dbObject, obj, create: false);}
 			// The tracked database object is returned, not the caller's obj.
 			return dbObject;
 		}
