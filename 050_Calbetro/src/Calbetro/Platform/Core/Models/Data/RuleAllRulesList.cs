@@ -104,7 +104,12 @@ namespace Calbetro.Platform.Core.Models.Data
             // A null id array clears every link rather than leaving them unchanged.
             var source_listRef = source.listRefIds ?? new string[0];
             target.listRef.Clear();
-            foreach (var id in source_listRef) target.listRef.Add(context.Data.RuleRule.Where(o => o.id == id).FirstOrDefault());
+            foreach (var id in source_listRef)
+            {
+                var rule = context.Data.RuleRule.Where(o => o.id == id).FirstOrDefault();
+                if (rule == null) throw new ObjectNotFoundException(id.ToQName());
+                target.listRef.Add(rule);
+            }
         }
 
 
