@@ -150,5 +150,50 @@ namespace Calbetro.Platform.Core.Tests
             // The task's records are listed for it.
             Assert.Equal(new[] { id }, Ids(((IDictionary<string, object>)Call("Core", "Timesheet", "ListTaskRecords", task))["list"]));
         }
+
+        [Fact]
+        public void StoppingAnActivityBooksItsTimeRoundedToTheMinute()
+        {
+            var task = (string)SystemCall("Core", "Task", "Create", null, Data("title", "Write the notes", "container", TaskContainer("Tasks")));
+            var admin = "dalnono.account.admin".ToQName();
+            // Started a minute and 40 seconds ago: the 40 seconds count as a minute.
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                Logics.ModelExtension.ReplaceFactObject(context.Model, admin, TimesheetManager.Names.CurrentActivity, task.ToQName());
+                Logics.ModelExtension.ReplaceFactObject(context.Model, admin, TimesheetManager.Names.CurrentActivityStart, DateTime.UtcNow.AddSeconds(-100));
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                Application.Instance.TimesheetManager.StopUserCurrentActivity(context, admin, null);
+                context.Commit();
+            }
+            var record = Ids(((IDictionary<string, object>)Call("Core", "Timesheet", "ListTaskRecords", task))["list"]).Single();
+            Assert.Equal(TimeSpan.FromMinutes(2), Get(record)["duration"]);
+        }
+
+        [Fact]
+        public void TimesheetReportSettingsEditedWithoutGroupingsLoseTheirGroupings()
+        {
+            var timesheets = Application.Instance.TimesheetManager;
+            string id;
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                var grouping = new Models.Data.TimesheetReportGrouping { groupingTypeRef = new Models.Data.TimesheetReportGroupingType { id = "dalnono.timesheet.report.groupByAccount" } };
+                id = timesheets.CreateReportSettings(context, new Models.Data.TimesheetReportSettings { name = "By account", groupingRef = new List<Models.Data.TimesheetReportGrouping> { grouping } });
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                timesheets.EditReportSettings(context, id, new Models.Data.TimesheetReportSettings { name = "Ungrouped", groupingRef = null });
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemQueryContext())
+            {
+                var settings = timesheets.GetReportSettings(context, id);
+                Assert.Equal("Ungrouped", settings.name);
+                Assert.Empty(settings.groupingRef);
+            }
+        }
     }
 }

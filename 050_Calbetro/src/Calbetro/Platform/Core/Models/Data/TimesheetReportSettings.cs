@@ -516,7 +516,7 @@ namespace Calbetro.Platform.Core.Models.Data
             {
                 if (target.groupingRef != null)
                 {
-                    foreach (var old in target.groupingRef)
+                    foreach (var old in target.groupingRef.ToArray())
                         context.Data.TimesheetReportGrouping.Remove(old);
                 }
                 target.groupingRef = null;
