@@ -134,9 +134,10 @@ namespace Calbetro.Platform.Core.Models.Data
 
         public static TimesheetSettings Create(RequestContext context, TimesheetSettings obj, HashSet<EntityProperty> modifyProperties)
         {
-            // The id is cleared so that the caller's value never becomes the key; the stored row
-            // gets whatever id the data layer assigns on Add and SaveChanges.
-            obj.id = null;
+            // The caller's id is kept as the key when it is in the property set; the stored row
+            // and its account links are keyed on it.
+            if (modifyProperties.Contains(EntityProperty.id))
+                Set_id(context, obj, obj, true);
 
             if (modifyProperties.Contains(EntityProperty.@default))
                 Set_default(context, obj, obj, true);
