@@ -136,7 +136,7 @@ namespace Calbetro.Platform.Core.Models.Data
         {
             // Only the ids of the incoming objects are used. Each one is reloaded from the
             // context, so fields set on the incoming TrashTrashItem objects are ignored.
-            var requestedIds = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : null;
+            var requestedIds = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : new string[0];
             target.listRef.Clear();
             foreach (var listRefId in requestedIds)
             {
