@@ -647,7 +647,7 @@ namespace Calbetro.Platform.Core.Models.Data
             {
             	if (target.variantsRef != null)
             	{
-	                foreach (ValueVariant obj in target.variantsRef)
+	                foreach (ValueVariant obj in target.variantsRef.ToArray())
 	                {
 	                    context.Data.ValueVariant.Remove(obj);
 	                }
