@@ -43,9 +43,13 @@ namespace Calbetro.Platform.Core.Models.Data {
     /// already holds when it is added.
     /// </summary>
     public static UserSpecifiedTaskInfo Create(RequestContext context, UserSpecifiedTaskInfo obj, HashSet<EntityProperty> modifyProperties) {
-      // Create always clears the id before saving, so any id passed in is dropped; the id listed
-      // in DefaultCreationProperties has no setter call here.
-      obj.id = null;
+      // Create keeps the id passed in when id is listed in modifyProperties; otherwise it clears
+      // the id before saving.
+      if (modifyProperties.Contains(EntityProperty.id)) {
+        Set_id(context, obj, obj, create: true);
+      } else {
+        obj.id = null;
+      }
       if (modifyProperties.Contains(EntityProperty.userTaskId)) {
         Set_userTaskId(context, obj, obj, create: true);
       }
