@@ -368,7 +368,7 @@ return Edit (context, id ,obj, (HashSet<EntityProperty>) DefaultEditProperties);
         /// </summary>
         public static void Set_subtaskRef(RequestContext context, UserTask target, UserTask source, bool create)
         {
-            var subtaskRefIds = source.subtaskRef != null ? source.subtaskRef.Select(o => o.id).ToArray() : null;
+            var subtaskRefIds = source.subtaskRef != null ? source.subtaskRef.Select(o => o.id).ToArray() : new string[0];
             target.subtaskRef.Clear();
             foreach (var subtaskRefId in subtaskRefIds)
             {
@@ -378,7 +378,7 @@ return Edit (context, id ,obj, (HashSet<EntityProperty>) DefaultEditProperties);
         }
         public static void Set_systemTypeRef(RequestContext context, UserTask target, UserTask source, bool create)
         {
-            var systemTypeRefIds = source.systemTypeRef != null ? source.systemTypeRef.Select(o => o.id).ToArray() : null;
+            var systemTypeRefIds = source.systemTypeRef != null ? source.systemTypeRef.Select(o => o.id).ToArray() : new string[0];
             target.systemTypeRef.Clear();
             foreach (var systemTypeRefId in systemTypeRefIds)
             {
