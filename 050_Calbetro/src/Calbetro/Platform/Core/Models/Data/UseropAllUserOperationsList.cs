@@ -175,7 +175,7 @@ namespace Calbetro.Platform.Core.Models.Data
             // Only the ids of the given objects are used; each link is looked up again in this
             // context.
             var sourceIds = source.listRef == null ?
-                null :
+                new string[0] :
                 source.listRef.Select(o => o.id).ToArray();
             // Replaces all links rather than merging, so a source with no links removes every
             // link.
