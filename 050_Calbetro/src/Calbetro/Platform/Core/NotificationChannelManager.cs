@@ -214,15 +214,16 @@ namespace Calbetro.Platform.Core
                 {
                     modelToEdit.ReplaceFactObject(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultNotificationChannel, qid);
                     defaultChannel = id;
+                    gotDefault = true;
                 }
                 else if (modelToEdit.HasFact(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultNotificationChannel, qid))
                 {
 					modelToEdit.RemoveStatement(Core.Names.Configuration.ConfigurationSubject, Core.Names.Configuration.DefaultNotificationChannel, qid);
 					defaultChannel = null;
+					gotDefault = true;
                 }
 			}
 
-            gotDefault = true;
             return id;
 		}
 
@@ -356,7 +357,14 @@ namespace Calbetro.Platform.Core
 				else
 					throw new NotificatorNotSupported(channelType);
 
-				notificator.Notify(FixNotification(context, new MailLetter(to, subject, body)));
+				try
+				{
+					notificator.Notify(FixNotification(context, new MailLetter(to, subject, body)));
+				}
+				finally
+				{
+					notificator.Dispose();
+				}
 			}
 			catch (Exception ex)
 			{
