@@ -36,7 +36,7 @@ namespace Calbetro.Platform.Core
             int maxLength = Int32.MaxValue;
             string result = pattern;
 
-            var regex = new Regex(@"\<\<(.*)\>\>(:[\d]*)?");
+            var regex = new Regex(@"\<\<(?!\d*(?::[\d]*)?\>\>)(.*)\>\>(:[\d]*)?");
             var match = regex.Match(result);
             // An outer "<<...>>:n" wrapper counts only when it starts the pattern. Its inner text
             // becomes the template and n becomes the total length limit; without ":n" the limit
@@ -69,7 +69,7 @@ namespace Calbetro.Platform.Core
                 // A placeholder's planned length is the smaller of its argument's length and its
                 // own ":n" limit. For example, a 40-character argument in "<<0:12>>" plans 12
                 // characters.
-                var placeholder = new FlexPlaceholder(match.Index, Math.Min(args[index].Length, length));
+                var placeholder = new FlexPlaceholder(match.Index, Math.Min(args[index].Length, length)) { Order = placeholders.Values.Sum(l => l.Count) };
                 List<FlexPlaceholder> list = null;
                 if (!placeholders.TryGetValue(index, out list))
                 {
@@ -116,6 +116,8 @@ namespace Calbetro.Platform.Core
             public readonly int Position;
 
             public int ResultLength;
+
+            public int Order;
 
             public FlexPlaceholder(int position, int resultLength)
             {
@@ -202,11 +204,11 @@ namespace Calbetro.Platform.Core
             string result = pattern;
 
             var sortedPositions
-                = placeholders.SelectMany(pph => pph.Value.Select(ph => new { Index = pph.Key, Position = ph.Position, Length = ph.ResultLength }))
-                    .OrderByDescending(ph => ph.Position);
+                = placeholders.SelectMany(pph => pph.Value.Select(ph => new { Index = pph.Key, Position = ph.Position, Length = ph.ResultLength, Order = ph.Order }))
+                    .OrderByDescending(ph => ph.Position).ThenByDescending(ph => ph.Order);
 
             // Inserting from the highest position down keeps the smaller positions valid.
-            // Placeholders at the same position stay in their enumeration order.
+            // Placeholders at the same position are inserted last-found first, so they keep their template order.
             foreach (var position in sortedPositions)
             {
                 var left = result.Substring(0, position.Position);
