@@ -36,10 +36,10 @@ namespace Calbetro.Platform.Core
         /// </summary>
         private readonly ThreadLocal<bool> ContextStoreEnabled = new ThreadLocal<bool>(() => false);
         /// <summary>
-        /// Cached read-only contexts keyed by a hash of request options, target model and product
-        /// code; owned here until DisposeContextReuse disposes them.
+        /// Cached read-only contexts keyed by request options, target model and product code;
+        /// owned here until DisposeContextReuse disposes them.
         /// </summary>
-        private readonly ThreadLocal<Dictionary<int, RequestContext>> ContextStore = new ThreadLocal<Dictionary<int, RequestContext>>(() => new Dictionary<int, RequestContext>());
+        private readonly ThreadLocal<Dictionary<Tuple<RequestContext.RequestOptions, string, ProductCode>, RequestContext>> ContextStore = new ThreadLocal<Dictionary<Tuple<RequestContext.RequestOptions, string, ProductCode>, RequestContext>>(() => new Dictionary<Tuple<RequestContext.RequestOptions, string, ProductCode>, RequestContext>());
         
 
         public OperationHandler(ModelManager modelManager, SerialManager serialManager)
@@ -173,7 +173,7 @@ namespace Calbetro.Platform.Core
             if (cachingFlag && (codeOptions & RequestContext.RequestOptions.ReadOnly) == RequestContext.RequestOptions.ReadOnly )
             {
                 // caching mode for queries
-                var hcode = codeOptions.GetHashCode() * methodDesc.target.GetHashCode() * methodDesc.ProductCode.GetHashCode();
+                var hcode = System.Tuple.Create(codeOptions, methodDesc.target, methodDesc.ProductCode);
                 RequestContext storedContext = null;
                 if (!this.ContextStore.Value.TryGetValue(hcode, out storedContext))
                 {
