@@ -188,6 +188,7 @@ namespace Calbetro.Platform.Core
                                 if (editedObjectValues.Except(changedProperty.Value.RemovedValues).Any())
                                     continue;
                             }
+                            throw new MissingMandatoryPropertyValueException(property.Id, editedObject.Id);
                         }
                     }
                 }
