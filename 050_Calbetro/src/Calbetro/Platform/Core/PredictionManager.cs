@@ -21,11 +21,11 @@ namespace Calbetro.Platform.Core
             var result = PredictionLearningModel.Find(context, id);
 
             // Throws if id is null; the cast yields null when the fact is not a QName sequence,
-            // and the Select below then throws.
+            // and the Select below is then skipped.
             var theta = context.Model.GetFact(id.ToQName(), Names.Theta) as IEnumerable<QName>;
             // Deferred query: thetaValues is never enumerated, so individual values are not
             // converted here and do not affect the result.
-            var thetaValues = theta.Select(q => (double)q.GetValue<decimal>());
+            var thetaValues = theta == null ? null : theta.Select(q => (double)q.GetValue<decimal>());
             return result;
         }
 
