@@ -105,9 +105,9 @@ namespace Calbetro.Platform.Core
                 foreach (var o in coll)
                 {
                     var value = o as string;
-                    var id = value.ToQName();
+                    var id = value == null ? null : value.ToQName();
 
-                    var hasDisplayValue = context.Model.GetFacts(id, Calbetro.Logics.Names.Common.A).Any();
+                    var hasDisplayValue = id != null && context.Model.GetFacts(id, Calbetro.Logics.Names.Common.A).Any();
 
                     // Values that are not strings, do not parse to a name or have no type fact are
                     // skipped with a warning, so the result can be shorter than the stored values.
