@@ -260,6 +260,9 @@ namespace Calbetro.Platform.Core
 				context.Model.ReplaceFactObject(qNameId, Names.Property.PropertyRule, ruleId);
 			} else if (recreateRule && rule != null) {
 				_userRuleManager.RemoveRule(context, rule);
+			} else if (isCalculated && rule != null && expression != null) {
+				context.Model.ReplaceFactObject(qNameId, Names.Property.PropertyExpression, expression);
+				context.Model.ReplaceFactObject(qNameId, Names.Property.PropertyRule, rule);
 			}
 
 			if (isDynamicProperty) {
