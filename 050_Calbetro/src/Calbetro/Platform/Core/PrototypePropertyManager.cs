@@ -363,10 +363,10 @@ namespace Calbetro.Platform.Core
 							return false;
 						return true;
 					}) as IEnumerable<QName>;
-				// Only the first prototype linked to the field is checked: if it has no default
-				// tuple for the field the method returns null without looking at the others.
+				// A prototype with no default tuple for the field is skipped and the next linked
+				// prototype is checked.
 				if (defaultValueTuple == null)
-					return null;
+					continue;
 				// The tuple is the field id followed by the value, as written by
 				// SetPropertyConfiguration.
 				var defaultValue = defaultValueTuple.Skip(1).FirstOrDefault();
@@ -449,8 +449,8 @@ namespace Calbetro.Platform.Core
 			options.ShouldDeletePropertyRule = config.IsCalculated ? false : isCalculated;
 			// Turning a field calculated always deletes its stored values, since they will come
 			// from the rule.
-			options.ShouldDeletePropertyValues = config.IsCalculated ? true : needPropertyTypeChanged;
-			options.ShouldDeleteOnlyMultivalues = config.IsMultiValue ? false : isMultivalue;
+			options.ShouldDeletePropertyValues = requireCalculatedRule ? true : needPropertyTypeChanged;
+			options.ShouldDeleteOnlyMultivalues = (config.IsMultiValue || config.IsOrdered) ? false : isMultivalue;
 			return options;
 		}
 		private void SetPropertyAttribute(RequestContext context, QName property, QName attribute, bool value)
