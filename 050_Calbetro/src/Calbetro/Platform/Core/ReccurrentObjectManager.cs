@@ -1139,11 +1139,10 @@ namespace Calbetro.Platform.Core
                         date = lastOccurrenceDate.AddMonths(interval);
                     }
 
-                    // This rebuilds from the first of the month using the unclamped dom. If dom is
-                    // larger than the month's length, AddDays runs over into the next month, e.g.
-                    // dom 31 in a 30-day month lands on the 1st of the next month.
+                    // This rebuilds from the first of the month with dom clamped to the month's
+                    // length, e.g. dom 31 in a 30-day month lands on the 30th.
                     var d1 = CalculateFirstDayOfMonth(date);
-                    return d1.AddDays(dom - 1);
+                    return d1.AddDays(Math.Min(dom, DateTime.DaysInMonth(d1.Year, d1.Month)) - 1);
                 }
 
                 var days = schedule.DaysOfWeek;
