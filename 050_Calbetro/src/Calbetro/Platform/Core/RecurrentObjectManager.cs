@@ -901,9 +901,8 @@ namespace Calbetro.Platform.Core
                 schedule.Remove(Platform.Core.Names.Prototype.LastWriteDate.LocalName);
                 ValidateScheduleParameters(schedule);
 
-                // The default time zone is filled in only when the key is absent. A key that is
-                // present with a null value is kept as it is.
-                if (!schedule.ContainsKey(Names.ScheduleTimeZone.LocalName))
+                // The default time zone is filled in when the key is absent or its value is null.
+                if (!schedule.ContainsKey(Names.ScheduleTimeZone.LocalName) || schedule[Names.ScheduleTimeZone.LocalName] == null)
                 {
                     schedule[Names.ScheduleTimeZone.LocalName] = (object) TimeZoneFactory.GetDefaultTimeZoneId();
                 }
