@@ -111,8 +111,9 @@ namespace Calbetro.Platform.Core
             // id.
             config.Remove(Calbetro.Platform.Core.Names.Common.Id.LocalName);
             var dataViewSettings = config.GetValueOrDefault<IDictionary<string, object>>(Names.DataView.LocalName);
-            // This assumes the copied settings hold a data view entry.
-            dataViewSettings.Remove(@"targetDataset");
+            // The copied settings may hold no data view entry.
+            if (dataViewSettings != null)
+                dataViewSettings.Remove(@"targetDataset");
         }
 
         private void EditForm(RequestContext context, QName reportId, IDictionary<string, object> settings)
