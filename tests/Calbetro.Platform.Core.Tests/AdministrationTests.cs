@@ -119,5 +119,32 @@ namespace Calbetro.Platform.Core.Tests
             SystemCall("Administration", "ApiToken", "RevokeToken", id);
             Assert.True(ClientJsonSerializer.ToObject<DomainModel.ApiToken>((string)Call("Administration", "ApiToken", "GetToken", id)).IsRevoked);
         }
+
+        [Fact]
+        public void ARequestorWorkspaceSavedAgainDeletesTheApplicationsThatItHadBefore()
+        {
+            var requestors = Application.Instance.RequestorManager;
+            var workspace = new DomainModel.RequestorWorkspace { Title = "Help desk", Applications = new List<DomainModel.RequestorApplication> { new DomainModel.RequestorApplication { Container = "dalnono.container.first".ToQName() } } };
+            Logics.QName before;
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                requestors.EditRequestorWorkspace(context, workspace, false);
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                before = Logics.ModelExtension.GetFacts(context.Model, workspace.Id, Names.Requestor.RequestorWorkspaceApp).Single();
+
+            workspace.Applications = new List<DomainModel.RequestorApplication> { new DomainModel.RequestorApplication { Container = "dalnono.container.second".ToQName() } };
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                requestors.EditRequestorWorkspace(context, workspace, false);
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemQueryContext())
+            {
+                Assert.Null(Logics.ModelExtension.GetFact(context.Model, before, Logics.Names.Common.A));
+                Assert.Equal("dalnono.container.second".ToQName(), requestors.GetRequestorApplications(context, workspace.Id).Single().Container);
+            }
+        }
     }
 }

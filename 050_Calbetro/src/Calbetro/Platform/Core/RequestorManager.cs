@@ -129,7 +129,6 @@ namespace Calbetro.Platform.Core
 
             model.ReplaceFactObject(qWorkspace, Names.Requestor.RequestorWorkspaceTitle, workspace.Title);
             model.ReplaceFactObject(qWorkspace, Names.Requestor.RequestorWorkspaceDescription, workspace.Description);
-            model.RemoveFactObjects(qWorkspace, Names.Requestor.RequestorWorkspaceApp);
 
             var requestorApps = workspace.Applications;
 
