@@ -47,9 +47,9 @@ namespace Calbetro.Platform.Core {
             {
                 string source = settings.Source != null ? settings.Source.Trim() : string.Empty;
                 model.AddFact(id, Names.Rule.RuleText, source);
-                // The caller's ruleId is passed here, not id, so on creation with no Target the
-                // right-hand side uses a null target.
-                var allParts = BuildParts(context, ruleId, settings, DefaultItemVar);
+                // The resolved id is passed here, so on creation with no Target the right-hand
+                // side uses the new rule id as its target.
+                var allParts = BuildParts(context, id, settings, DefaultItemVar);
                 foreach (var statement in allParts)
                 {
                     var left = statement.Subject;
