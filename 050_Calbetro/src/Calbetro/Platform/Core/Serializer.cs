@@ -219,9 +219,8 @@ namespace Calbetro.Platform.Core
             private readonly NameFormatter nameFormatter;
             /// <summary>
             /// Holds objects already serialized in this request, keyed by id. It keeps shared or
-            /// cyclic references from being serialized again; because an entry is written only
-            /// after SerializeObject returns, a cycle that leads back to an object still being
-            /// serialized is not stopped by it.
+            /// cyclic references from being serialized again; an object still being serialized is
+            /// held as null, so a cycle that leads back to it gives null.
             /// </summary>
             private readonly Dictionary<QName, IDictionary<string, object>> serializedObjects = new Dictionary<QName, IDictionary<string, object>>();
 
@@ -340,9 +339,13 @@ namespace Calbetro.Platform.Core
                     // Any other serializer name is taken to name a custom formula rule.
                     return this.QueryObjectPropertyCustom(subjectId, property);
                 }
+                catch (Logics.Ontology.AccessDeniedException)
+                {
+                    throw;
+                }
                 catch (Exception error)
                 {
-                    // Failures are logged with the object, property and prototype class, then
+                    // Other failures are logged with the object, property and prototype class, then
                     // rethrown wrapped, so the top-level HandleError sees the wrapper type.
                     var errorMessage = string.Format("QueryObjectProperty falied.\nError: {0}\nObject: {1}, Property: {2}, Name: {3}, Type: {4}, Prototype: {5}",
                         error.Message, subjectId, property.Id, property.ShortName, property.Type, Serializer.GetInstanceName(this.context, property.ClassId));
@@ -456,6 +459,7 @@ namespace Calbetro.Platform.Core
                 {
                     // The cached value may be null when the object has no serializable class, and
                     // that null is cached too.
+                    this.serializedObjects[val] = null;
                     this.serializedObjects[val] = value = this.SerializeObject(val);
                 }
 
@@ -529,8 +533,9 @@ namespace Calbetro.Platform.Core
                     return val.GetValue();
 
                 // With LeaveUriQnames, names directly or two levels under the internal Uri root
-                // are returned as QName objects instead of client strings.
-                if (this.leaveUriQnames)
+                // are returned as QName objects instead of client strings; null is formatted as
+                // without the flag.
+                if (this.leaveUriQnames && val != null)
                 {
                     if (val.Parent.Equals(Logics.Names.Internal.Uri) ||
                         val.Parent.Parent != null && val.Parent.Parent.Equals(Logics.Names.Internal.Uri))
