@@ -217,11 +217,18 @@ namespace Calbetro.Platform.Core
         public void Dispose()
         {
             stopped = true;
-            foreach (var queue in queues)
+            TimedEventQueueHolder[] holders;
+            // The list is copied under the lock and the holders are stopped outside it, since an
+            // awake thread being joined may itself register or remove a queue.
+            lock (queuesLock)
+            {
+                holders = queues.ToArray();
+                queues.Clear();
+            }
+            foreach (var queue in holders)
             {
                 queue.Dispose();
             }
-            queues.Clear();
         }
 
         public void Switch(bool on)
@@ -260,9 +267,15 @@ namespace Calbetro.Platform.Core
             holder.Dispose();
         }
 
+        private TimedEventQueueHolder[] GetQueues()
+        {
+            lock (queuesLock)
+                return queues.ToArray();
+        }
+
         private void Initialize()
         {
-            foreach (var queue in queues)
+            foreach (var queue in GetQueues())
             {
                 queue.Initialize();
             }
@@ -270,7 +283,7 @@ namespace Calbetro.Platform.Core
 
         private void Deinitialize()
         {
-            foreach (var queue in queues)
+            foreach (var queue in GetQueues())
             {
                 queue.Deinitialize();
             }
