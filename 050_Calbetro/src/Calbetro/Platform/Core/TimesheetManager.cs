@@ -307,7 +307,7 @@ namespace Calbetro.Platform.Core
                 foreach (var p in timeByDays)
                 {
                     // Timesheet time cut-off is hour.minute only with rounding.
-                    var timesheetTimeSpanMinutes = TimeSpan.FromMinutes((new TimeSpan(p.Value.Days, p.Value.Hours, p.Value.Minutes, 0).TotalMinutes) + (p.Value.Seconds > 25 ? 0 : 1));
+                    var timesheetTimeSpanMinutes = TimeSpan.FromMinutes((new TimeSpan(p.Value.Days, p.Value.Hours, p.Value.Minutes, 0).TotalMinutes) + (p.Value.Seconds > 25 ? 1 : 0));
                     // Each day books at least one minute, so a stop right after the start still
                     // creates a record.
                     timesheetTimeSpanMinutes = timesheetTimeSpanMinutes > minTimeSpan ? timesheetTimeSpanMinutes : minTimeSpan;
