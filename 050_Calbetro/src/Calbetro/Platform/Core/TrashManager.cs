@@ -55,9 +55,6 @@ namespace Calbetro.Platform.Core
     /// </summary>
     public void Dispose()
     {
-      if (disableTrash || leaveTrashCopy)
-        return;
-
       var thread = cleanupThread;
       var stopEvent = stopCleanupEvent;
       if (thread == null || stopEvent == null)
@@ -163,8 +160,8 @@ namespace Calbetro.Platform.Core
         {
           this.attachmentManager.MoveInstanceAttachments(context, model, trash, id);
           this.commentManager.MoveInstanceComments(context, model, trash, id);
-          context.InstanceEditor.Move(model, trash, id);
           this.FireHistoryEvent(context, id, HistoryManager.Names.EventDelete);
+          context.InstanceEditor.Move(model, trash, id);
         }
         else
         {
@@ -406,7 +403,7 @@ namespace Calbetro.Platform.Core
       try
       {
         const int timeout = delayBeforeStart;
-        if (!stopCleanupEvent.WaitOne(timeout))
+        if (!stopCleanupEvent.WaitOne(timeout) && !disableTrash && !leaveTrashCopy)
         {
           using (var context =
               Application.Instance.CreateSystemTransactionContext(RequestContext.RequestOptions.Default))
