@@ -271,6 +271,7 @@ namespace Calbetro.Platform.Core
                 throw new InvalidTriggerConfigurationException();
             }
             QName qTrigger = oldTrigger.Id;
+            context.Model.ReplaceFactObject(qTrigger, Names.TriggeredBy, newTrigger.Event);
             QName qOldAction = GetAction(oldTrigger.Action);
             // Moving to Clear removes the rule, because Clear triggers never carry one.
             if (!qOldAction.Equals(qAction))
