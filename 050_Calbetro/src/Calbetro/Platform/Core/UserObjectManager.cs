@@ -685,7 +685,7 @@ namespace Calbetro.Platform.Core
                     }
                 }
 
-                using (var thumbnailImage = new Bitmap(files.Count * (int)thumbnailSize, (int)thumbnailSize))
+                using (var thumbnailImage = new Bitmap(Math.Max(1, files.Count) * (int)thumbnailSize, (int)thumbnailSize))
                 using (var graphics = System.Drawing.Graphics.FromImage(thumbnailImage))
                 {
                     var i = 0;
