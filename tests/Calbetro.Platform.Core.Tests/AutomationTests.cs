@@ -182,6 +182,28 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void EditingAUserOperationsParametersDeletesTheOldOnes()
+        {
+            var task = NewTask("Check the backups");
+            // A parameter whose value is a list of parameters keeps them as nested parameter records.
+            var operation = (string)SystemCall("Core", "UserOperation", "Create", new Dictionary<string, object>
+            {
+                { "name", "Start the checks" }, { "target", task }, { "action", "dalnono.api.method.Core_Task_StartWorkList" },
+                { "actionParam", new object[] { new Dictionary<string, object> { { "paramName", "ids" }, { "paramValue",
+                    new object[] { new Dictionary<string, object> { { "paramName", "id" }, { "paramValue", "#instanceId#" } } } } } } }
+            });
+            SystemCall("Core", "UserOperation", "Edit", operation, new Dictionary<string, object>
+            {
+                { "actionParam", new object[] { new Dictionary<string, object> { { "paramName", "ids" }, { "paramValue", "#instanceId#" } } } }
+            });
+
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                Assert.Single(context.Model.GetSubjects(Logics.Names.Common.A, UserOperationManager.Names.OperationParamTemplate));
+            SystemCall("Core", "UserOperation", "Execute", task, operation);
+            Assert.Equal("dalnono.taskStatus.inProgress", ((IDictionary<string, object>)Call("Core", "Object", "Get", task))["taskStatus"]);
+        }
+
+        [Fact]
         public void TheTimedQueuesWakeUpAndRunTheDueSchedule()
         {
             var task = NewTask("Daily check");

@@ -344,11 +344,19 @@ namespace Calbetro.Platform.Core
 
 		private IEnumerable<QName> GetAllParametersList(RequestContext context, QName parent)
 		{
-			IEnumerable<QName> ids = context.Model.GetSubjects(parent, Names.OperationActionParam).ToArray();
+			IEnumerable<QName> ids = context.Model.GetFacts(parent, Names.OperationActionParam).ToArray();
 
-			// Collects the direct parameters and, recursively, their descendants found under the
-			// same predicate. Union removes duplicates, so each id is deleted only once.
-			return ids.Aggregate(ids, (current, parameter) => current.Union(GetAllParametersList(context, parameter)));
+			// Collects the direct parameters and, recursively, their nested parameters linked by
+			// the parameter value predicate. Union removes duplicates, so each id is deleted only once.
+			return ids.Aggregate(ids, (current, parameter) => current.Union(GetNestedParametersList(context, parameter)));
+		}
+
+		private IEnumerable<QName> GetNestedParametersList(RequestContext context, QName parent)
+		{
+			// A scalar value is stored under the same predicate, so only parameter records are taken.
+			IEnumerable<QName> ids = context.Model.GetFacts(parent, Names.OperationParamValue)
+				.Where(p => context.Model.HasFact(p, Logics.Names.Common.A, Names.OperationParamTemplate)).ToArray();
+			return ids.Aggregate(ids, (current, parameter) => current.Union(GetNestedParametersList(context, parameter)));
 		}
 
 		[QNameConstants]
