@@ -78,7 +78,7 @@ namespace Calbetro.Platform.Core
             var settings = new RuleManager.RuleSettings
                 {
                     Predicate = target,
-                    Flags = flags | RuleManager.RuleFlags.Enabled,
+                    Flags = status ? flags | RuleManager.RuleFlags.Enabled : flags & ~RuleManager.RuleFlags.Enabled,
                     Target = target,
                     Source = text
                 };
@@ -109,7 +109,8 @@ namespace Calbetro.Platform.Core
             var id = settings.GetValueOrDefault<string>("id").ToQName();
             var target = settings.GetValueOrDefault<string>("ruleObject").ToQName();
             var rule = settings.GetValueOrDefault<string>("rule");
-            var status = settings.GetBoolValue("status");
+            // A missing status keeps the rule enabled.
+            var status = settings.GetBoolValue("status", true);
             // Categories are enumerated lazily, so an invalid categories value throws only once
             // EditRule iterates them, after the rule has already been edited.
             var categories = GetCategories(settings);
