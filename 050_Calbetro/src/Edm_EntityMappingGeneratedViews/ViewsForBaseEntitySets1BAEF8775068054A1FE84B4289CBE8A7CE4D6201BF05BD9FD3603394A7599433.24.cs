@@ -543,8 +543,8 @@ namespace Edm_EntityMappingGeneratedViews
 "\r\n" +
 "    SELECT VALUE -- Constructing dalnono_mv_dalnono_outlook_sync_Args$dalnono_outlook_sync_syncOptions\r\n" +
 "        [Model.Store.dalnono_mv_dalnono_outlook_sync_Args$dalnono_outlook_sync_syncOptions](T1.[dalnono" +
-"_mv_dalnono_outlook_sync_Args$dalnono_outlook_sync_syncOptions.dalnono.outlook.sync.Args], T1.[c" +
-"mw_mv_dalnono_outlook_sync_Args$dalnono_outlook_sync_syncOptions.dalnono.outlook.sync.Option])\r\n" +
+"_mv_dalnono_outlook_sync_Args$dalnono_outlook_sync_syncOptions.dalnono.outlook.sync.Args], T1.[dalnono" +
+"_mv_dalnono_outlook_sync_Args$dalnono_outlook_sync_syncOptions.dalnono.outlook.sync.Option])\r\n" +
 "    FROM (\r\n" +
 "        SELECT \r\n" +
 "            Key(T.dalnono_outlook_sync_Args).id AS [dalnono_mv_dalnono_outlook_sync_Args$dalnono_outlook_sync_syncOptions.dalnono.outlook.sync.Args], \r\n" +
@@ -614,8 +614,8 @@ namespace Edm_EntityMappingGeneratedViews
 "    FROM (\r\n" +
 "        SELECT -- Constructing dalnono_outlook_sync_Args\r\n" +
 "            CreateRef(Entities.OutlookSyncArgs, row(T2.[dalnono_mv_dalnono_outlook_sync_Args_dalnono_" +
-"outlook_sync_syncOptions.dalnono_outlook_sync_Args.id]), [Model.OutlookSyncArgs]) AS [c" +
-"mw_mv_dalnono_outlook_sync_Args_dalnono_outlook_sync_syncOptions.dalnono_outlook_sync_Args], \r\n" +
+"outlook_sync_syncOptions.dalnono_outlook_sync_Args.id]), [Model.OutlookSyncArgs]) AS [dalnono" +
+"_mv_dalnono_outlook_sync_Args_dalnono_outlook_sync_syncOptions.dalnono_outlook_sync_Args], \r\n" +
 "            T2.[dalnono_mv_dalnono_outlook_sync_Args_dalnono_outlook_sync_syncOptions.dalnono_outlook_sy" +
 "nc_Option]\r\n" +
 "        FROM (\r\n" +
