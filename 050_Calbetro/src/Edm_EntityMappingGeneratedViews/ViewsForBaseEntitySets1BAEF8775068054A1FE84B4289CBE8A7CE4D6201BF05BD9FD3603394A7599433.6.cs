@@ -369,19 +369,19 @@ namespace Edm_EntityMappingGeneratedViews
                     "riteDate], T1.[dalnono_UserTask.dalnono.parent], T1.[dalnono_UserTask.dalnono.creator], T1.[dalnono_Us" +
                     "erTask.dalnono.creationDate], T1.[dalnono_UserTask.dalnono.assignee], T1.[dalnono_UserTask.dalnono.pre" +
                     "viousAssignee], T1.[dalnono_UserTask.dalnono.priority], T1.[dalnono_UserTask.dalnono.taskStatus], " +
-                    "T1.[dalnono_UserTask.dalnono.startDate], T1.[dalnono_UserTask.dalnono.dueDate], T1.[dalnono_UserTask.c" +
-                    "mw.percentComplete], T1.[dalnono_UserTask.dalnono.isFollowed], T1.[dalnono_UserTask.dalnono.isRecu" +
+                    "T1.[dalnono_UserTask.dalnono.startDate], T1.[dalnono_UserTask.dalnono.dueDate], T1.[dalnono_UserTask." +
+                    "dalnono.percentComplete], T1.[dalnono_UserTask.dalnono.isFollowed], T1.[dalnono_UserTask.dalnono.isRecu" +
                     "rrent], T1.[dalnono_UserTask.dalnono.attachCount], T1.[dalnono_UserTask.dalnono.completionDate], T" +
-                    "1.[dalnono_UserTask.dalnono.timeToCompletion], T1.[dalnono_UserTask.dalnono.timeTaskActive], T1.[c" +
-                    "mw_UserTask.dalnono.itemGroup], T1.[dalnono_UserTask.dalnono.timeSpentSum], T1.[dalnono_UserTask.c" +
-                    "mw.taskGroup], T1.[dalnono_UserTask.dalnono.schedule], T1.[dalnono_UserTask.dalnono.taskWorkflowSt" +
+                    "1.[dalnono_UserTask.dalnono.timeToCompletion], T1.[dalnono_UserTask.dalnono.timeTaskActive], T1.[" +
+                    "dalnono_UserTask.dalnono.itemGroup], T1.[dalnono_UserTask.dalnono.timeSpentSum], T1.[dalnono_UserTask." +
+                    "dalnono.taskGroup], T1.[dalnono_UserTask.dalnono.schedule], T1.[dalnono_UserTask.dalnono.taskWorkflowSt" +
                     "ate])\r\n    FROM (\r\n        SELECT \r\n            T.id AS [dalnono_UserTask.id], \r\n   " +
                     "         CAST(NULL AS [Edm.String]) AS [dalnono_UserTask.dalnono.entity.class], \r\n        " +
                     "    T.title AS [dalnono_UserTask.dalnono.title], \r\n            T.description AS [dalnono_User" +
                     "Task.dalnono.description], \r\n            T.userType AS [dalnono_UserTask.dalnono.userType], " +
                     "\r\n            T.lastReadDate AS [dalnono_UserTask.dalnono.lastReadDate], \r\n            T.lastW" +
-                    "riteDate AS [dalnono_UserTask.dalnono.lastWriteDate], \r\n            T.parent AS [dalnono_UserTask.c" +
-                    "mw.parent], \r\n            T.creator AS [dalnono_UserTask.dalnono.creator], \r\n            T.cre" +
+                    "riteDate AS [dalnono_UserTask.dalnono.lastWriteDate], \r\n            T.parent AS [dalnono_UserTask." +
+                    "dalnono.parent], \r\n            T.creator AS [dalnono_UserTask.dalnono.creator], \r\n            T.cre" +
                     "ationDate AS [dalnono_UserTask.dalnono.creationDate], \r\n            T.assignee AS [dalnono_UserT" +
                     "ask.dalnono.assignee], \r\n            T.previousAssignee AS [dalnono_UserTask.dalnono.previousAssig" +
                     "nee], \r\n            T.priority AS [dalnono_UserTask.dalnono.priority], \r\n            T.taskStat" +
