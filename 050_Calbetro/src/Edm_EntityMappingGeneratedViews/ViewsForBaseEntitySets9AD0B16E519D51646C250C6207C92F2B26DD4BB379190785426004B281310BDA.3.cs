@@ -180,8 +180,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append(@"r.creator], 
                 T.creatorName AS [dalnono_container_Container.dalnono.cont");
             builder.Append(@"ainer.creatorName], 
-                T.isPersonal AS [dalnono_container_Container.c");
-            builder.Append(@"mw.container.isPersonal], 
+                T.isPersonal AS [dalnono_container_Container.");
+            builder.Append(@"dalnono.container.isPersonal], 
                 T.security AS [dalnono_container_Contain");
             // TREAT returns null when T is not of the named type. So for each row only the columns
             // of its own subtype carry values. For a workspace, for example, the library and
@@ -193,13 +193,13 @@ namespace Edm_EntityMappingGeneratedViews
                 TREAT(T AS");
             builder.Append(" [Data.LibraryLibrary]).description AS [dalnono_container_Container.dalnono.library.desc");
             builder.Append(@"ription], 
-                TREAT(T AS [Data.LibraryLibrary]).prototypeId AS [cm");
-            builder.Append(@"w_container_Container.dalnono.library.prototypeId], 
+                TREAT(T AS [Data.LibraryLibrary]).prototypeId AS [");
+            builder.Append(@"dalnono_container_Container.dalnono.library.prototypeId], 
                 TREAT(T AS [Da");
             builder.Append("ta.LibraryLibrary]).prototypeName AS [dalnono_container_Container.dalnono.library.protot");
             builder.Append(@"ypeName], 
-                TREAT(T AS [Data.LibraryLibrary]).defaultView AS [cm");
-            builder.Append(@"w_container_Container.dalnono.library.defaultView], 
+                TREAT(T AS [Data.LibraryLibrary]).defaultView AS [");
+            builder.Append(@"dalnono_container_Container.dalnono.library.defaultView], 
                 TREAT(T AS [Da");
             builder.Append("ta.TaskContainerTaskContainer]).name AS [dalnono_container_Container.dalnono.taskContain");
             builder.Append(@"er.name], 
