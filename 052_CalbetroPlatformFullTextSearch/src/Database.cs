@@ -78,7 +78,7 @@ namespace Calbetro.Platform.FullTextSearch
 
         /// <summary>
         /// Filter-only fields are indexed as exact, unanalyzed terms with no norms or term vectors,
-        /// and are not stored.
+        /// and are not stored, except the root id.
         /// </summary>
         internal static bool IsFilterOnlyField(string field)
         {
@@ -192,7 +192,7 @@ namespace Calbetro.Platform.FullTextSearch
 
                 var userId = isCustomProperty ? GetUserPropertyFieldId(propertyId) : null;
 
-                var fieldStore = isStrictlyMapped ? Field.Store.YES : Field.Store.NO;
+                var fieldStore = isStrictlyMapped || field == IndexFieldRootId ? Field.Store.YES : Field.Store.NO;
                 var fieldIndex = Field.Index.ANALYZED;
                 var fieldTermVector = Field.TermVector.WITH_POSITIONS_OFFSETS;
 

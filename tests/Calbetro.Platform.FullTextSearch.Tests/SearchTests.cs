@@ -78,5 +78,13 @@ namespace Calbetro.Platform.FullTextSearch.Tests
             Assert.Equal("budget", match.PropertyText.Substring(fragment.StartOffset, fragment.EndOffset - fragment.StartOffset));
             Assert.Equal(new[] { "title" }, document.PropertyMatches.Keys);
         }
+
+        [Fact]
+        public void PartIsFoundUnderItsRoot()
+        {
+            Index.AddTasks(new[] { Item("part1", "title", "Budget appendix", "rootId", "doc3") });
+            Index.WaitChanges();
+            Assert.Equal(new[] { "doc1", "doc2", "doc3" }, Find("budget"));
+        }
     }
 }
