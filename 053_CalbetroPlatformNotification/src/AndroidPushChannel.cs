@@ -56,6 +56,7 @@ namespace Calbetro.Platform.Notification
             var request = (HttpWebRequest) WebRequest.Create(config.Gateway);
             request.Method = "POST";
             request.ContentType = "application/json";
+            request.Headers.Add(HttpRequestHeader.Authorization, "key=" + config.ApplicationApiKey);
             // HttpWebRequest requires ContentLength to be set before the request stream is opened.
             request.ContentLength = buffer.Length;
 
@@ -227,7 +228,7 @@ namespace Calbetro.Platform.Notification
                         var collection = new X509Certificate2Collection(new[] { certificate });
                         // The server name is checked against the gateway host, and certificate
                         // revocation is not checked.
-                        newSecureSocketStream.AuthenticateAsClient(gateway, collection, SslProtocols.Default, false);
+                        newSecureSocketStream.AuthenticateAsClient(gateway, collection, SslProtocols.Tls12, false);
                     }
                     catch
                     {
@@ -278,8 +279,8 @@ namespace Calbetro.Platform.Notification
             {
                 var b0 = deviceTokenBytes[i * 2];
                 var b1 = deviceTokenBytes[i * 2 + 1];
-                sb.Append(b0.ToString("X"));
-                sb.Append(b1.ToString("X"));
+                sb.Append(b0.ToString("X2"));
+                sb.Append(b1.ToString("X2"));
             }
             return sb.ToString();
         }

@@ -76,5 +76,15 @@ namespace Calbetro.Platform.Notification.Tests
             using (var channel = ChannelManager.CreateChannel(config, false))
                 Assert.Throws<FormatException>(() => channel.Send(Message("zz")));
         }
+
+        [Fact]
+        public void FeedbackTokenKeepsTheLeadingZeroOfEachByte()
+        {
+            using (var connection = new IOSConnection(ClientCertificate(), "127.0.0.1", 1))
+            {
+                var token = connection.ToDeviceToken("0a1b0c2d");
+                Assert.Equal("0A1B0C2D", connection.FromDeviceToken(token, token.Length));
+            }
+        }
     }
 }
