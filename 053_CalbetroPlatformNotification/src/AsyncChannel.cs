@@ -96,6 +96,8 @@ namespace Calbetro.Platform.Notification {
                 // In finally so the count always drops, which lets Dispose stop waiting even if a
                 // send or the logging throws.
                 Interlocked.Decrement(ref activeNotificationWorkers);
+                if(!notifications.IsEmpty && Interlocked.CompareExchange(ref activeNotificationWorkers, 1, 0) == 0)
+                    ThreadPool.QueueUserWorkItem(NotificationWorker);
             }
         }
 
