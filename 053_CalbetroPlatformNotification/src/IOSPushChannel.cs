@@ -112,7 +112,7 @@ namespace Calbetro.Platform.Notification {
                         X509Certificate2Collection addonCollection = 
                             new X509Certificate2Collection(new[] { config.Certificate });
                         innerSecureSocketStream.AuthenticateAsClient(config.Gateway,
-                            addonCollection, SslProtocols.Default, false);
+                            addonCollection, SslProtocols.Tls12, false);
                     } catch {
                         try {
                             innerSecureSocketStream.Dispose();
