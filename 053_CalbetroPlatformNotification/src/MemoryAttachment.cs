@@ -22,7 +22,10 @@ namespace Calbetro.Platform.Notification {
             // current position.
             this.data = new byte[data.Length];
             data.Position = 0;
-            data.Read(this.data, 0, this.data.Length);
+            int offset = 0, read;
+            while (offset < this.data.Length && (read = data.Read(this.data, offset, this.data.Length - offset)) > 0) {
+                offset += read;
+            }
         }
 
         #region IAttachment Members

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Text;
 using Xunit;
@@ -41,6 +42,25 @@ namespace Calbetro.Platform.Notification.Tests
             Assert.Equal(4, attachment.Length);
             Assert.Equal("memo", new StreamReader(attachment.Data).ReadToEnd());
             Assert.Equal("memo", new StreamReader(attachment.Data).ReadToEnd());
+        }
+
+        [Fact]
+        public void MemoryAttachmentReadsAStreamThatServesFewBytesPerRead()
+        {
+            var attachment = new MemoryAttachment("memo.txt", new ChunkedStream(Encoding.ASCII.GetBytes("a longer memo")));
+
+            Assert.Equal("a longer memo", new StreamReader(attachment.Data).ReadToEnd());
+        }
+
+        /// <summary>A seekable stream whose every Read returns at most three bytes, as the Stream contract allows.</summary>
+        private sealed class ChunkedStream : MemoryStream
+        {
+            public ChunkedStream(byte[] data) : base(data) { }
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                return base.Read(buffer, offset, Math.Min(count, 3));
+            }
         }
     }
 }
