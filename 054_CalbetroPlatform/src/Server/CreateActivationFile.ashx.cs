@@ -31,7 +31,7 @@ namespace Calbetro.Platform.Server
         {
           var serials = context.Request.Params["serials"];
           // Serials may be separated by spaces, tabs or newlines, and empty pieces are dropped.
-          var sList = serials.Split(new [] { ' ', '\t', '\n'}).Where(s => !string.IsNullOrWhiteSpace(s));     
+          var sList = serials.Split(new [] { ' ', '\t', '\r', '\n'}).Where(s => !string.IsNullOrWhiteSpace(s));     
           using (var systemContext = Application.Instance.CreateSystemQueryContext())
           {
             using (var stream = Application.Instance.SerialManager.CreateActivationRequestFile(systemContext, sList))
@@ -53,8 +53,8 @@ namespace Calbetro.Platform.Server
         }
         catch (Exception t)
         {
-          // Only a PlatformException writes an error reply. Any other exception leaves the body
-          // empty, and the method still returns true.
+          // A PlatformException writes an error reply with its extra data. Any other exception
+          // writes an error reply without extra data.
           var pe = t as PlatformException;
           if (pe != null)
           {
@@ -64,6 +64,17 @@ namespace Calbetro.Platform.Server
             var jsonMsg = string.Format(
               "{{ \"success\": false, \"code\": 500,  \"exceptionCode\": \"{0}\", \"extraData\": \"{1}\" }}",
               exeptionCode, extraData.ToString().Replace("\r", "").Replace("\n", ""));
+
+            if (!string.IsNullOrEmpty(scriptLoader))
+              jsonMsg = string.Format("<script type=\"text/javascript\">window.top.scriptInj({0});</script>", jsonMsg);
+
+            context.Response.Write(jsonMsg);
+          }
+          else
+          {
+            var jsonMsg = string.Format(
+              "{{ \"success\": false, \"code\": 500,  \"exceptionCode\": \"{0}\", \"extraData\": \"\" }}",
+              t.GetType().ToString());
 
             if (!string.IsNullOrEmpty(scriptLoader))
               jsonMsg = string.Format("<script type=\"text/javascript\">window.top.scriptInj({0});</script>", jsonMsg);
