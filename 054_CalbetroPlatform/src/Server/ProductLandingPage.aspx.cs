@@ -67,7 +67,7 @@ namespace Calbetro.Platform.Server
 				var strValue = parameter.Value as string;
 				if (!string.IsNullOrWhiteSpace(strValue))
 				{
-					codeTemplateBase += separator + "\"" + parameter.Key + "\" :\"" + strValue + "\"";
+					codeTemplateBase += separator + "\"" + parameter.Key + "\" :\"" + System.Web.HttpUtility.JavaScriptStringEncode(strValue) + "\"";
 					separator = ",\n";
 				}
 				else if (parameter.Value is bool)
