@@ -207,7 +207,8 @@ namespace Calbetro.Platform.Web.Tests
             var answer = Send(HttpMethod.Post, "CreateActivationFile.ashx", Login(),
                 new FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("serials", SiteServer.MadeUpSerial) }));
             Assert.DoesNotContain("\"success\": true", answer.Content.ReadAsStringAsync().Result);
-            Assert.Equal(System.Net.HttpStatusCode.InternalServerError, answer.StatusCode);
+            // A failure that is no platform error is answered as one, not by the download branch with no key.
+            Assert.Contains("\"success\": false", answer.Content.ReadAsStringAsync().Result);
         }
 
         [Fact]

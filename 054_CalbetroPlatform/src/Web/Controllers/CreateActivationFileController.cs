@@ -77,6 +77,13 @@ namespace Calbetro.Platform.Web.Controllers
                         }
                         return ReturnStringResult(resultString, "application/json");
                     }
+                    var failString = "{ \"success\": false, \"code\": 500 }";
+                    if (!string.IsNullOrEmpty(scriptInj))
+                    {
+                        failString = string.Format(@"<script type=""text/javascript"">window.top.scriptInj({0});</script>", failString);
+                        return ReturnStringResult(failString, "text/html");
+                    }
+                    return ReturnStringResult(failString, "application/json");
                 }
 
             }
