@@ -92,7 +92,7 @@ namespace Calbetro.Platform.Web.Controllers
             {
                 return new HttpNotFoundResult();
             }
-            stream.Seek(0, SeekOrigin.Begin);
+            if (stream.CanSeek) stream.Seek(0, SeekOrigin.Begin);
 
             return new FileStreamResult(stream, "application/octet-stream")
             {
