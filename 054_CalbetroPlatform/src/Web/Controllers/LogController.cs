@@ -32,7 +32,7 @@ namespace Calbetro.Platform.Web.Controllers
                         zipOutput.CompressionLevel = Ionic.Zlib.CompressionLevel.BestCompression;
                         zipOutput.PutNextEntry(string.Format("Calbetro.Tracker.{0}.log", today));
 
-                        using (var fileStream = new FileStream(logFilePath, FileMode.Open, FileAccess.Read))
+                        using (var fileStream = new FileStream(logFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                         {
                             fileStream.CopyTo(zipOutput);
                             fileStream.Close();
