@@ -158,7 +158,7 @@ namespace Calbetro.Platform.Web.Controllers
                 }
 
                 var projectTasks = filteredTasks
-                    .OrderBy(t => t.lastWriteDate)
+                    .OrderByDescending(t => t.lastWriteDate)
                     .Take(maxSize)
                     .Select(t => new TimesheetTaskModel
                     {
