@@ -179,6 +179,7 @@ namespace Calbetro.Platform.Web.Controllers
 
                 var subs = Application.Instance.NotificationManager.GetSubscribers(ctx.Axioms, taskQName).Select(f => f.ToClientString()).ToArray();
 
+                subscribers = subscribers ?? new string[0];
                 var forAdd = subscribers.Except(subs);
                 var forRemove = subs.Except(subscribers);
                 foreach (var toRemove in forRemove)
@@ -270,7 +271,7 @@ namespace Calbetro.Platform.Web.Controllers
                     foreach (var attach in attachs)
                     {
                         var currFileName = Path.GetFileNameWithoutExtension(attach.fileName.ToLower());
-                        var eq = existAttachs.Where(a => a["fileName"].ToString().ToLower().StartsWith(currFileName)).Select(a => Path.GetFileNameWithoutExtension(a["fileName"].ToString()).Replace(currFileName, "").Replace("(", "").Replace(")", ""));
+                        var eq = existAttachs.Where(a => a["fileName"].ToString().ToLower().StartsWith(currFileName)).Select(a => Path.GetFileNameWithoutExtension(a["fileName"].ToString().ToLower()).Replace(currFileName, "").Replace("(", "").Replace(")", ""));
                         if (eq.Any())
                         {
                             var lastnum = eq.Max(a => { int res; return int.TryParse(a, out res) ? res : 0; });
