@@ -749,7 +749,7 @@ namespace Calbetro.Platform.Web
                 {
                     JsonSerializer.Serialize(writer, data);
                 }
-                return Encoding.GetString(stream.ToArray());
+                return Encoding.GetString(stream.ToArray()).Replace("</", "<\\/");
             }
         }
 
