@@ -100,10 +100,9 @@ namespace Calbetro.Platform.Web.Models
 			}
 			else if (source.eventGroupRef.id.Equals("dalnono.history.event.workflowTransition"))
 			{
-				Type = "workflow";
+				type = "workflow";
 			}
-			// This assignment always runs last, so Type ends as the mapped value from the
-			// dictionaries.
+			// This assignment always runs last, so Type ends as the value chosen above.
 			Type = type;
 		}
 
