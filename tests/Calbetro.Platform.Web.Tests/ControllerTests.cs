@@ -315,6 +315,20 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void AnExternalPagesSetupSavedBackAsReadKeepsEachFieldOnce()
+        {
+            var session = Login();
+            var id = (string)Post(session, "ExternalPageSetup/CreatePage", "{\"pageModel\":{\"title\":\"Front desk\",\"urlPath\":\"setup-front\",\"groupRef\":[{\"container\":\"taskContainer.1\",\"title\":\"Visits\"," +
+                "\"formFieldSourceRefIds\":[\"title\",\"description\",\"priority\"],\"visibleFieldRefIds\":[\"priority\"],\"editableFieldRefIds\":[\"title\"]}]}}")["result"];
+            var page = JObject.Parse(Get(session, "ExternalPageSetup/GetPage?id=" + id))["result"];
+            Assert.True((bool)Post(session, "ExternalPageSetup/EditPage", new JObject { ["pageModel"] = page }.ToString())["success"]);
+
+            var group = JObject.Parse(Get(session, "ExternalPageSetup/GetPage?id=" + id))["result"]["groupRef"].Single();
+            Assert.Equal(new[] { "priority", "title" }, group["visibleFieldRefIds"].Select(f => (string)f).OrderBy(f => f));
+            Assert.Equal(new[] { "title" }, group["editableFieldRefIds"].Select(f => (string)f));
+        }
+
+        [Fact]
         public void AVisitorsRequestOnAnExternalPageIsListedInItsGroupsGrid()
         {
             var session = Login();

@@ -59,10 +59,9 @@ namespace Calbetro.Platform.Web.Models
 			// Fields in the order list but in neither the visible nor the editable list are stored
 			// as hidden and read-only.
 			var invisibleFields = formFieldSourceRefIds.Except(editableFieldRefIds).Except(visibleFieldRefIds);
-			// A field in both the visible and editable lists yields two entries, one read-only and
-			// one editable.
+			// A field in both the visible and editable lists yields one editable entry.
 			ret.displayPropertiesRef =
-				(visibleFieldRefIds ?? new string[0]).Select(f => new ExternalPageDisplayProperty { invisible = false, @readonly = true, userProperty = f })
+				(visibleFieldRefIds ?? new string[0]).Except(editableFieldRefIds ?? new string[0]).Select(f => new ExternalPageDisplayProperty { invisible = false, @readonly = true, userProperty = f })
 					.Concat((editableFieldRefIds ?? new string[0]).Select(f => new ExternalPageDisplayProperty { invisible = false, @readonly = false, userProperty = f }))
 					.Concat(invisibleFields.Select(f => new ExternalPageDisplayProperty { invisible = true, @readonly = true, userProperty = f }))
 					.OrderBy(p =>
