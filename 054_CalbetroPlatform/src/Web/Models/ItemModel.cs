@@ -67,7 +67,7 @@ namespace Calbetro.Platform.Web.Models
                         // A multivalue link becomes an array of id and name pairs; the formatter
                         // walks it as IEnumerable of object, so each pair is boxed.
                         if (p.Multivalue) {
-                            Data[p.Property.id] = (val as IEnumerable<object>).Select(v => new IdNameStruct {
+                            Data[p.Property.id] = (val as IEnumerable<object>).Select(v => (object)new IdNameStruct {
                                 Id = (v as string),
                                 Name = Application.Instance.QueryManager.GetInstanceName(context, (v as string))
                             }).ToArray();
