@@ -104,6 +104,14 @@ namespace Calbetro.Platform.Web.Tests
         }
 
         [Fact]
+        public void TheFormOfAnUnknownRoomIsRefusedAsNotFound()
+        {
+            var refused = Post("Room/RoomForm", "{\"roomId\":\"room.none\"}");
+            Assert.False((bool)refused["success"]);
+            Assert.Equal("Calbetro.Platform.Core.ObjectNotFoundException", (string)refused["type"]);
+        }
+
+        [Fact]
         public void AHubPushesAContainerChangeToAConnectedClient()
         {
             using (var connection = new HubConnection(server.Uri.ToString()))

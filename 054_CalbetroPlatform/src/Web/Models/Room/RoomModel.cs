@@ -64,7 +64,7 @@ namespace Calbetro.Platform.Web.Models.Room
 
         public RoomModel(Calbetro.Platform.Core.RequestContext context, string roomId)
         {
-            // FirstOrDefault yields null for an unknown roomId, and the copying below then throws.
+            // FirstOrDefault yields null for an unknown roomId, which is reported as not found.
             var model =
                 context.Data.ContainerContainer
                     .OfType<Calbetro.Platform.Core.Models.Data.RoomRoom>()
@@ -81,6 +81,11 @@ namespace Calbetro.Platform.Web.Models.Room
                                 Status = (r.@public != null && r.@public.Value) ? StatusPublic : StatusPrivate,
                             })
                     .FirstOrDefault();
+            if (model == null)
+            {
+                throw new ObjectNotFoundException(context, roomId);
+            }
+
             Id = model.Id;
             Name = model.Name;
             Description = model.Description;
