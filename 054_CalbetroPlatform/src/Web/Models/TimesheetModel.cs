@@ -47,7 +47,7 @@ namespace Calbetro.Platform.Web.Models
                 // The cast picks the AccountAccount constructor overload. Shortened accounts carry
                 // only the id string.
                 account = new AccountModel((AccountAccount)null) {id = timesheet.account};
-                publisher = new AccountModel((AccountAccount)null) { id = timesheet.account };
+                publisher = new AccountModel((AccountAccount)null) { id = timesheet.publisher };
             }
             else
             {
