@@ -22,6 +22,7 @@ namespace Calbetro.Platform.Web
         /// Per-thread, so concurrent requests on different threads keep separate transaction ids.
         /// </summary>
         private static readonly ThreadLocal<string> snapshotId = new ThreadLocal<string>(); 
+        private static readonly object classNamespacesLock = new object();
 
         public Router()
         {
@@ -30,22 +31,28 @@ namespace Calbetro.Platform.Web
 
             var methodInfos = new List<DirectMethodInfo>();
             
-            var oldClassNamespaces = classNamespaces == null;
-
-            if (oldClassNamespaces)
-                classNamespaces = new Dictionary<string, string>();
-
-            foreach (var item in apiInfo)
+            lock (classNamespacesLock)
             {
-                if (!classNamespaces.ContainsKey(item.ClassName))
-                    classNamespaces.Add(item.ClassName, item.NameSpace);
+                var oldClassNamespaces = classNamespaces == null;
 
-                methodInfos.Add(new DirectMethodInfo
+                var newClassNamespaces = oldClassNamespaces
+                    ? new Dictionary<string, string>()
+                    : new Dictionary<string, string>(classNamespaces);
+
+                foreach (var item in apiInfo)
                 {
-                    className = item.ClassName,
-                    methodName = item.MethodName,
-                    paramCount = item.ParamCount
-                });
+                    if (!newClassNamespaces.ContainsKey(item.ClassName))
+                        newClassNamespaces.Add(item.ClassName, item.NameSpace);
+
+                    methodInfos.Add(new DirectMethodInfo
+                    {
+                        className = item.ClassName,
+                        methodName = item.MethodName,
+                        paramCount = item.ParamCount
+                    });
+                }
+
+                classNamespaces = newClassNamespaces;
             }
 
             var result = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3);
