@@ -476,7 +476,7 @@ namespace Calbetro.SharepointSync.Core.Model.Sharepoint {
             // navigation property null. An empty collection instead goes through the merge below.
             if ((source.groupRef == null)) {
                 if ((target.groupRef != null)) {
-                    foreach (SharepointIntegrationGroup to_removeitem in target.groupRef) {
+                    foreach (SharepointIntegrationGroup to_removeitem in target.groupRef.ToArray()) {
                         ((SharepointEntities)(context.Data)).SharepointIntegrationGroup.Remove(to_removeitem);
                     }
                 }
