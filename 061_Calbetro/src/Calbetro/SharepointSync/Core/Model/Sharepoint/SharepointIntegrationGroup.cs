@@ -389,7 +389,7 @@ namespace Calbetro.SharepointSync.Core.Model.Sharepoint
 			if (source.displayPropertiesRef == null)
 			{
 				if (target.displayPropertiesRef != null)
-					foreach (var sharepointIntegrationDisplayPropertyTarget in target.displayPropertiesRef)
+					foreach (var sharepointIntegrationDisplayPropertyTarget in target.displayPropertiesRef.ToArray())
 						((SharepointEntities)context.Data).SharepointIntegrationDisplayProperty.Remove(sharepointIntegrationDisplayPropertyTarget);
 				target.displayPropertiesRef = null;
 			}
