@@ -141,9 +141,8 @@ public class DatasetDataSetData {
     }
     
     public static void Set_columnsRef(RequestContext context, DatasetDataSetData target, DatasetDataSetData source, bool create) {
-        // A null source collection leaves this null, so the loop below throws after the target
-        // list has already been cleared.
-        var columnsRefIds = source.columnsRef == null ? null : source.columnsRef.Select(o => o.id).ToArray();
+        // A null source collection counts as empty, so every column link is removed.
+        var columnsRefIds = source.columnsRef == null ? new string[0] : source.columnsRef.Select(o => o.id).ToArray();
         target.columnsRef.Clear();
         // An id with no matching column adds null to the set.
         foreach (var columnsRefId in columnsRefIds)
