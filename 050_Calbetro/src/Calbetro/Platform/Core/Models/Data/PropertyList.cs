@@ -157,10 +157,13 @@ namespace Calbetro.Platform.Core.Models.Data
 
             foreach (var listRefId in ids)
             {
-                // An id with no matching item adds null to the collection rather than being
-                // skipped.
-                target.listRef.Add(context.Data.PropertiesListItem
-                                             .FirstOrDefault(o => o.id == listRefId));
+                // An id with no matching item is skipped.
+                var item = context.Data.PropertiesListItem
+                                             .FirstOrDefault(o => o.id == listRefId);
+                if (item != null)
+                {
+                    target.listRef.Add(item);
+                }
             }
         }
 
