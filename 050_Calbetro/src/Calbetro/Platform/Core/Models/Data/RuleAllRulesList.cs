@@ -96,7 +96,12 @@ namespace Calbetro.Platform.Core.Models.Data
             var source_listRef = source.listRef != null ? (from o in source.listRef select o.id).ToArray() : null;
             target.listRef.Clear();
             if (source_listRef != null)
-                foreach (var id in source_listRef) target.listRef.Add(context.Data.RuleRule.Where(o => o.id == id).FirstOrDefault());
+                foreach (var id in source_listRef)
+                {
+                    var rule = context.Data.RuleRule.Where(o => o.id == id).FirstOrDefault();
+                    if (rule == null) throw new ObjectNotFoundException(id.ToQName());
+                    target.listRef.Add(rule);
+                }
         }
 
         public static void Set_listRefIds(RequestContext context, RuleAllRulesList target, RuleAllRulesList source, bool create)
