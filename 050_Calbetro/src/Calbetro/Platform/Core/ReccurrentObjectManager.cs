@@ -118,7 +118,7 @@ namespace Calbetro.Platform.Core
 
             ValidateSchedule(schedule);
 
-            if (!schedule.ContainsKey(Names.ScheduleTimeZone.LocalName))
+            if (!schedule.ContainsKey(Names.ScheduleTimeZone.LocalName) || schedule[Names.ScheduleTimeZone.LocalName] == null)
             {
                 schedule[Names.ScheduleTimeZone.LocalName] = TimeZoneFactory.GetDefaultTimeZoneId();
             }
