@@ -114,7 +114,9 @@ namespace Calbetro.Platform.Notification {
 
         private void TrySend(SmtpClient smtpClient, Notification notification) {
             var letter = (MailLetter)notification;
-            var msg = new MailMessage();
+            // Mono's MailMessage.Dispose leaves the attachment streams open, so they are disposed too.
+            using(var msg = new MailMessage())
+            using(msg.Attachments) {
             msg.IsBodyHtml = true;
             // With no display name, the From address is also used as the display name.
             msg.From = new MailAddress(config.From, string.IsNullOrEmpty(letter.FromName) ? config.From : letter.FromName);
@@ -145,6 +147,7 @@ namespace Calbetro.Platform.Notification {
             AlternateView htmlView = AlternateView.CreateAlternateViewFromString(letter.Body, System.Text.Encoding.UTF8, "text/html");
             msg.AlternateViews.Add(htmlView);
             smtpClient.Send(msg);
+            }
         }
 
         public override T Cast<T>() {

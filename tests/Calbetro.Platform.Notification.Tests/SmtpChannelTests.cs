@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -11,6 +12,15 @@ namespace Calbetro.Platform.Notification.Tests
         public SmtpChannelTests()
         {
             TestEnvironment.Init();
+        }
+
+        /// <summary>Serves a stored attachment file, opened exclusively on each read.</summary>
+        private sealed class FileAttachment : IAttachment
+        {
+            private readonly SerializableAttachment file;
+            public FileAttachment(SerializableAttachment file) { this.file = file; }
+            public string Name { get { return file.Name; } }
+            public Stream Data { get { return file.Data; } }
         }
 
         private static SmtpConfiguration Config(int port)
@@ -47,6 +57,25 @@ namespace Calbetro.Platform.Notification.Tests
                 Assert.Contains("<p>Hello</p><br/>World", data);
                 Assert.Contains("filename=report.txt", data);
                 Assert.Contains(Convert.ToBase64String(Encoding.ASCII.GetBytes("report body")), data);
+            }
+        }
+
+        [Fact]
+        public void SentAttachmentFileIsReleasedAfterSending()
+        {
+            using (var server = new SmtpListener())
+            {
+                var attachment = new SerializableAttachment(null, "report.txt", new MemoryStream(Encoding.ASCII.GetBytes("report body")));
+                var letter = new MailLetter("user@calbetro.test", "With file", "body");
+                letter.Attachments.Add(new FileAttachment(attachment));
+                using (var channel = ChannelManager.CreateChannel(Config(server.Port), false))
+                    channel.Send(letter);
+
+                Assert.Contains("filename=report.txt", server.Received());
+                // the file is opened exclusively, so this fails while the sent message still holds it
+                using (var data = attachment.Data)
+                    Assert.Equal("report body", new StreamReader(data).ReadToEnd());
+                attachment.Cleanup();
             }
         }
 
