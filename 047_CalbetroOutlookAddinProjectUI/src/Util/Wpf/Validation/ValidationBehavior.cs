@@ -196,6 +196,7 @@ namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf.Validation
             var edit = (BaseEdit) sender;
             if (e.NewValue != null)
             {
+                edit.Validate -= OnValidate;
                 edit.Validate += OnValidate;
                 // Keeps the user in the editor until it holds a valid value.
                 edit.InvalidValueBehavior = InvalidValueBehavior.WaitForValidValue;
