@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using Microsoft.Exchange.WebServices.Data;
 
@@ -50,9 +52,18 @@ namespace Calbetro.Platform.Notification {
                            MapiPropertyType.String);
                 msg.SetExtendedProperty(prop, pair.Value);
             }
-            foreach(IAttachment a in letter.Attachments)
-                msg.Attachments.AddFileAttachment(a.Name, a.Data);
-            msg.Send();
+            var streams = new List<Stream>();
+            try {
+                foreach(IAttachment a in letter.Attachments) {
+                    streams.Add(a.Data);
+                    msg.Attachments.AddFileAttachment(a.Name, streams[streams.Count - 1]);
+                }
+                msg.Send();
+            } finally {
+                // EWS leaves the attachment streams open, so they are closed here.
+                foreach(var stream in streams)
+                    stream.Dispose();
+            }
         }
 
         public override T Cast<T>() {
