@@ -36,7 +36,7 @@ namespace Calbetro.Platform.EmailHandler
         /// Requires a dashed "original message" line that ends its line; Multiline lets $ match
         /// before any newline, not only at the end of the body.
         /// </summary>
-        private static readonly Regex regexOriginalMessage = new Regex(@"-+original\s+message-+\s$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
+        private static readonly Regex regexOriginalMessage = new Regex(@"-+original\s+message-+\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
         /// <summary>
         /// Matches the first line starting with "from:" anywhere in the body, so a "From:" written
         /// in the reply itself also splits here.

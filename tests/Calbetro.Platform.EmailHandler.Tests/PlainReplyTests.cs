@@ -23,6 +23,17 @@ namespace Calbetro.Platform.EmailHandler.Tests
         }
 
         [Fact]
+        public void ReplyAboveOriginalMessage_IsCut_WithBareLineFeeds()
+        {
+            var body = string.Join("\n", "Thanks, done.", "", "-----Original Message-----", "From: Calbetro", "Subject: Task #obj=42", "", "Please check");
+
+            var first = PlainReplyParser.TryParse(body).First();
+
+            Assert.Equal("Thanks, done.", first.ReplyText);
+            Assert.StartsWith("-----Original Message-----", first.OriginalText);
+        }
+
+        [Fact]
         public void QuotedLines_AreCut_WithAttributionLine()
         {
             var body = Lines("Sounds good", "", $"On Mon, 14 Oct {Year} at 18:35, Admin wrote:", "> original line", "> more");
