@@ -224,7 +224,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public static void Set_privilegeRef(RequestContext context, ContainerRole target, ContainerRole source, bool create)
         {
-            var idList = source.privilegeRef == null ? null : source.privilegeRef.Select(o => o.id).ToArray();
+            var idList = source.privilegeRef == null ? new string[0] : source.privilegeRef.Select(o => o.id).ToArray();
             target.privilegeRef.Clear();
             foreach (var privilegeRefId in idList)
             {
@@ -234,7 +234,7 @@ namespace Calbetro.Platform.Core.Models.Data
     
         public static void Set_roleMemberRef(RequestContext context, ContainerRole target, ContainerRole source, bool create)
         {
-            var idList = source.roleMemberRef == null ? null : source.roleMemberRef.Select(o => o.id).ToArray();
+            var idList = source.roleMemberRef == null ? new string[0] : source.roleMemberRef.Select(o => o.id).ToArray();
             target.roleMemberRef.Clear();
             foreach (var roleMemberRefId in idList)
             {
