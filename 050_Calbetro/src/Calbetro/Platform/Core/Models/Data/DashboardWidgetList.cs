@@ -112,9 +112,8 @@ namespace Calbetro.Platform.Core.Models.Data
 
         public static void Set_listRef(RequestContext context, DashboardWidgetList target, DashboardWidgetList source, bool create)
         {
-            // A null source collection gives a null array, so the loop below would throw after the
-            // target was already cleared.
-            var ids = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : null;
+            // A null source collection counts as empty, so every widget link is removed.
+            var ids = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : new string[0];
 
             // Clearing first means the target ends up holding exactly the source's references, in
             // source order, with no leftovers from before.
