@@ -307,7 +307,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		
 		public static void Set_sourceColumnsRef (RequestContext context, DataviewDataView target, DataviewDataView source, bool create)
 		{
-			var keys = source.sourceColumnsRef != null ? source.sourceColumnsRef.Select(o => o.id).ToArray() : null;
+			var keys = source.sourceColumnsRef != null ? source.sourceColumnsRef.Select(o => o.id).ToArray() : new string[0];
 			// Clearing first means the target ends up with exactly the source's items rather than
 			// a merge. Each item is looked up again through context.Data, so the target holds
 			// instances tracked by this context and not the caller's copies.
@@ -320,7 +320,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		
 		public static void Set_sourceFiltersRef (RequestContext context, DataviewDataView target, DataviewDataView source, bool create)
 		{
-			var keys = source.sourceFiltersRef != null ? source.sourceFiltersRef.Select(o => o.id).ToArray() : null;
+			var keys = source.sourceFiltersRef != null ? source.sourceFiltersRef.Select(o => o.id).ToArray() : new string[0];
 			target.sourceFiltersRef.Clear();
 			foreach(var sourceFiltersRefId in keys)
 			{
@@ -330,7 +330,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		
 		public static void Set_sourceGroupByRef (RequestContext context, DataviewDataView target, DataviewDataView source, bool create)
 		{
-			var keys = source.sourceGroupByRef != null ? source.sourceGroupByRef.Select(o => o.id).ToArray() : null;
+			var keys = source.sourceGroupByRef != null ? source.sourceGroupByRef.Select(o => o.id).ToArray() : new string[0];
 			target.sourceGroupByRef.Clear();
 			foreach(var sourceGroupByRefId in keys)
 			{
@@ -340,7 +340,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		
 		public static void Set_sourceParametersRef (RequestContext context, DataviewDataView target, DataviewDataView source, bool create)
 		{
-			var keys = source.sourceParametersRef != null ? source.sourceParametersRef.Select(o => o.id).ToArray() : null;
+			var keys = source.sourceParametersRef != null ? source.sourceParametersRef.Select(o => o.id).ToArray() : new string[0];
 			target.sourceParametersRef.Clear();
 			foreach(var sourceParametersRefId in keys)
 			{
@@ -350,7 +350,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		
 		public static void Set_sourceSortByRef (RequestContext context, DataviewDataView target, DataviewDataView source, bool create)
 		{
-			var keys = source.sourceSortByRef != null ? source.sourceSortByRef.Select(o => o.id).ToArray() : null;
+			var keys = source.sourceSortByRef != null ? source.sourceSortByRef.Select(o => o.id).ToArray() : new string[0];
 			target.sourceSortByRef.Clear();
 			foreach(var sourceSortByRefId in keys)
 			{
