@@ -359,7 +359,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public static void Set_helpfulAnswerRef(RequestContext context, DiscussionDiscussion target, DiscussionDiscussion source, bool create)
 		{
-			string[] ids = source.helpfulAnswerRef == null ? null : source.helpfulAnswerRef.Select(o => o.id).ToArray();
+			string[] ids = source.helpfulAnswerRef == null ? new string[0] : source.helpfulAnswerRef.Select(o => o.id).ToArray();
 			// The collection is cleared before it is refilled, so the result is exactly the source
 			// list and not a union with it.
 			target.helpfulAnswerRef.Clear();
@@ -369,7 +369,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public static void Set_visibleToRef(RequestContext context, DiscussionDiscussion target, DiscussionDiscussion source, bool create)
 		{
-			string[] ids = source.visibleToRef == null ? null : source.visibleToRef.Select(o => o.id).ToArray();
+			string[] ids = source.visibleToRef == null ? new string[0] : source.visibleToRef.Select(o => o.id).ToArray();
 			target.visibleToRef.Clear();
 			foreach (string visibleToRefId in ids)
 				target.visibleToRef.Add(context.Data.AccountAccount.FirstOrDefault(o => o.id == visibleToRefId));
@@ -377,7 +377,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public static void Set_followersRef(RequestContext context, DiscussionDiscussion target, DiscussionDiscussion source, bool create)
 		{
-			string[] ids = source.followersRef == null ? null : source.followersRef.Select(o => o.id).ToArray();
+			string[] ids = source.followersRef == null ? new string[0] : source.followersRef.Select(o => o.id).ToArray();
 			target.followersRef.Clear();
 			foreach (string followersRefId in ids)
 				target.followersRef.Add(context.Data.AccountAccount.FirstOrDefault(o => o.id == followersRefId));
@@ -385,7 +385,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public static void Set_systemTypeRef(RequestContext context, DiscussionDiscussion target, DiscussionDiscussion source, bool create)
 		{
-			string[] ids = source.systemTypeRef == null ? null : source.systemTypeRef.Select(o => o.id).ToArray();
+			string[] ids = source.systemTypeRef == null ? new string[0] : source.systemTypeRef.Select(o => o.id).ToArray();
 			target.systemTypeRef.Clear();
 			foreach (string systemTypeRefId in ids)
 				target.systemTypeRef.Add(context.Data.Object.FirstOrDefault(o => o.id == systemTypeRefId));
