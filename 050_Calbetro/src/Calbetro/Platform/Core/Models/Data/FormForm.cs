@@ -331,7 +331,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		{
 			// Only the ids of the caller's objects are used. Each link is reloaded from the
 			// context before it is added.
-			var propValue = source.dataSourceRef != null ? source.dataSourceRef.Select(o => o.id).ToArray() : null;
+			var propValue = source.dataSourceRef != null ? source.dataSourceRef.Select(o => o.id).ToArray() : new string[0];
 			target.dataSourceRef.Clear();
 			foreach (var id in propValue)
 				target.dataSourceRef.Add(context.Data.FormDataSource.Where(o => o.id == id).FirstOrDefault());
@@ -339,7 +339,7 @@ namespace Calbetro.Platform.Core.Models.Data
 		
 		public static void Set_dataSourceListRef(RequestContext context, FormForm target, FormForm source, bool create)
 		{
-			var propValue = source.dataSourceListRef != null ? source.dataSourceListRef.Select(o => o.id).ToArray() : null;
+			var propValue = source.dataSourceListRef != null ? source.dataSourceListRef.Select(o => o.id).ToArray() : new string[0];
 			target.dataSourceListRef.Clear();
 			foreach (var id in propValue)
 				target.dataSourceListRef.Add(context.Data.FormDataSource.Where(o => o.id == id).FirstOrDefault());
