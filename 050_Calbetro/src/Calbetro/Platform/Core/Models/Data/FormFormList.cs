@@ -108,8 +108,8 @@ namespace Calbetro.Platform.Core.Models.Data
 		
 		public static void Set_listRef(RequestContext context, FormFormList target, FormFormList source, bool create)
 		{
-			// A null source.listRef gives a null key array, which the foreach below would fail on.
-			var sourceCachedKeys_ = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : null;
+			// A null source.listRef counts as empty, so every link is removed.
+			var sourceCachedKeys_ = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : new string[0];
 			target.listRef.Clear();
 			foreach (var key_ in sourceCachedKeys_)
 			{
