@@ -147,9 +147,8 @@ namespace Calbetro.Platform.Core.Models.Data
 
         public static void Set_listRef(RequestContext context, PropertyList target, PropertyList source, bool create)
         {
-            // If source.listRef is null, ids is null and the foreach below throws
-            // NullReferenceException after the list has already been cleared.
-            var ids = source.listRef?.Select(o => o.id).ToArray();
+            // A null source collection counts as empty, so every item is removed.
+            var ids = source.listRef?.Select(o => o.id).ToArray() ?? new string[0];
 
             // Clears before reloading so the result matches the source ids exactly, including
             // their order of insertion.
