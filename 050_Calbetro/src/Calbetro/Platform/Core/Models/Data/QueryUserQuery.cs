@@ -346,9 +346,8 @@ namespace Calbetro.Platform.Core.Models.Data
 		///<summary>Инициализирует свойство "Пользовательский тип" объекта</summary>
 		public static void Set_userTypeRef(RequestContext context, QueryUserQuery target, QueryUserQuery source, bool create)
 		{			
-			// A null userTypeRef on source gives a null array, and the foreach below then throws
-			// NullReferenceException, unlike Set_userTypeRefIds, which treats null as empty.
-			var userTypeRefIds = source.userTypeRef != null? source.userTypeRef.Select(o => o.id).ToArray(): null;			
+			// A null userTypeRef on source counts as empty, as in Set_userTypeRefIds.
+			var userTypeRefIds = source.userTypeRef != null? source.userTypeRef.Select(o => o.id).ToArray(): new string[0];			
             target.userTypeRef.Clear();
 			foreach (var userTypeRefId in userTypeRefIds)
 			{
@@ -361,9 +360,8 @@ namespace Calbetro.Platform.Core.Models.Data
 		///<summary>Инициализирует свойство "Параметр" объекта</summary>
 		public static void Set_parameterRef(RequestContext context, QueryUserQuery target, QueryUserQuery source, bool create)
 		{			
-			// A null parameterRef on source gives a null array, and the foreach below then throws
-			// NullReferenceException.
-			var parameterRefIds = source.parameterRef != null? source.parameterRef.Select(o => o.id).ToArray(): null;			
+			// A null parameterRef on source counts as empty.
+			var parameterRefIds = source.parameterRef != null? source.parameterRef.Select(o => o.id).ToArray(): new string[0];			
             target.parameterRef.Clear();
 			foreach (var parameterRefId in parameterRefIds)
 			{
