@@ -86,9 +86,8 @@ namespace Calbetro.Platform.Core.Models.Data
 
         public static void Set_listRef(RequestContext context, TaskContainerList target, TaskContainerList source, bool create)
         {
-            // A null source.listRef gives a null ids array, and the foreach below throws
-            // NullReferenceException on it.
-            var ids = (source.listRef != null) ? source.listRef.Select(o => o.id).ToArray() : null;
+            // A null source.listRef counts as empty, so every link is removed.
+            var ids = (source.listRef != null) ? source.listRef.Select(o => o.id).ToArray() : new string[0];
             target.listRef.Clear();
             foreach(var listRefId in ids)
                 target.listRef.Add(context.Data.TaskContainerListItem.Where(o => o.id == listRefId).FirstOrDefault());
