@@ -309,10 +309,8 @@ namespace Calbetro.Platform.Core.Models.Data
         }
         public static void Set_workspaceRef(RequestContext context, TaskContainerTaskContainer target, TaskContainerTaskContainer source, bool create)
         {
-            // A null workspaceRef leaves refIds null, and the loop below then throws
-            // NullReferenceException after the collection is already cleared. Set_workspaceRefIds
-            // treats null as an empty list instead.
-            var refIds = source.workspaceRef != null ? source.workspaceRef.Select(o => o.id).ToArray() : null;
+            // A null workspaceRef counts as an empty list, as in Set_workspaceRefIds.
+            var refIds = source.workspaceRef != null ? source.workspaceRef.Select(o => o.id).ToArray() : new string[0];
             // Clearing replaces the links rather than merging them: the target ends with exactly
             // the source's workspaces. For target.workspaceRef to hold the current links, Edit
             // must load it through ExpandedSetForEdit, which includes it when either workspace
