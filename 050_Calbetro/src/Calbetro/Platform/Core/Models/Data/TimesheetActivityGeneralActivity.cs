@@ -93,9 +93,8 @@ namespace Calbetro.Platform.Core.Models.Data {
 		}
 
 		public static void Set_systemTypeRef(RequestContext context, TimesheetActivityGeneralActivity target, TimesheetActivityGeneralActivity source, bool create) {
-			// A null systemTypeRef gives a null id array, and the loop below then throws;
-			// Set_systemTypeRefIds treats null as empty instead.
-			string[] ids = source.systemTypeRef != null ? source.systemTypeRef.Select(o => o.id).ToArray() : null;
+			// A null systemTypeRef counts as empty, as in Set_systemTypeRefIds.
+			string[] ids = source.systemTypeRef != null ? source.systemTypeRef.Select(o => o.id).ToArray() : new string[0];
 			// Clearing first makes the call replace the whole link set rather than merge into it.
 			target.systemTypeRef.Clear();
 			foreach (String systemTypeRefId in ids) {
