@@ -613,7 +613,7 @@ namespace Calbetro.Platform.Core.Models.Data
         /// </summary>
         public static void Set_propertyAttributesRef(RequestContext context, UserProperty target, UserProperty source, bool create)
         {
-            string[] sourceValueIds = source.propertyAttributesRef == null ? null : source.propertyAttributesRef.Select(o => o.id).ToArray();
+            string[] sourceValueIds = source.propertyAttributesRef == null ? new string[0] : source.propertyAttributesRef.Select(o => o.id).ToArray();
 
             // data is create then propertyAttributesRef must be empty collection
             target.propertyAttributesRef.Clear();
@@ -625,7 +625,7 @@ namespace Calbetro.Platform.Core.Models.Data
         
         public static void Set_propertyPrototypesRef(RequestContext context, UserProperty target, UserProperty source, bool create)
         {
-            string[] sourceValueIds = source.propertyPrototypesRef == null ? null : source.propertyPrototypesRef.Select(o => o.id).ToArray();
+            string[] sourceValueIds = source.propertyPrototypesRef == null ? new string[0] : source.propertyPrototypesRef.Select(o => o.id).ToArray();
 
             // data is create then propertyPrototypesRef must be empty collection
             target.propertyPrototypesRef.Clear();
