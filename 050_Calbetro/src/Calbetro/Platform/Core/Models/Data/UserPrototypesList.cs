@@ -116,9 +116,8 @@ return obj;
 		
 		public static void Set_listRef(RequestContext context, UserPrototypesList target, UserPrototypesList source, bool create)
 		{
-			// A null listRef gives a null id array, and the foreach below then throws; only
-			// Set_listRefIds treats null as empty.
-			var listRefIds = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : null;
+			// A null listRef counts as empty, as in Set_listRefIds.
+			var listRefIds = source.listRef != null ? source.listRef.Select(o => o.id).ToArray() : new string[0];
 			target.listRef.Clear();
 			foreach (var listRefId in listRefIds)
 			{
