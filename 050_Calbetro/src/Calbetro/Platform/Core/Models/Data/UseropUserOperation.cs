@@ -319,10 +319,8 @@ namespace Calbetro.Platform.Core.Models.Data
 
 		public static void Set_actionParamRef(RequestContext context, UseropUserOperation target, UseropUserOperation source, bool create)
 		{
-			// When source.actionParamRef is null, existingIds is null and the foreach below throws
-			// NullReferenceException after the target collection has already been cleared;
-			// Set_actionParamRefIds instead treats null as an empty list.
-			var existingIds = source.actionParamRef == null ? null : source.actionParamRef.Select(o => o.id).ToArray();
+			// A null source.actionParamRef counts as an empty list, as in Set_actionParamRefIds.
+			var existingIds = source.actionParamRef == null ? new string[0] : source.actionParamRef.Select(o => o.id).ToArray();
 			target.actionParamRef.Clear();
 			foreach (var o1 in existingIds)
 			{
