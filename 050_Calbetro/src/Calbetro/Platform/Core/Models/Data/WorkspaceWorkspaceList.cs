@@ -114,7 +114,7 @@ namespace Calbetro.Platform.Core.Models.Data
 			// Only the ids are taken from source. Each item is then looked up again through
 			// context.Data, so target holds items from this context rather than the caller's
 			// instances.
-			var expression = source.listRef == null ? null : source.listRef.Select(o => o.id).ToArray();
+			var expression = source.listRef == null ? new string[0] : source.listRef.Select(o => o.id).ToArray();
 			// Clearing first makes this a full replacement of the links, not a merge.
 			target.listRef.Clear();
 			foreach(var id in expression)
