@@ -326,10 +326,9 @@ namespace Calbetro.SharepointSync.Core.Model.Sharepoint
 		public static void Set_visualDataSetsRef(RequestContext context, SharepointIntegrationGroup target, SharepointIntegrationGroup source, bool create)
 		{
 			// Shared ownership objects should not be nullified
-			string[] visualDataSetsRefIds = source.visualDataSetsRef != null ? source.visualDataSetsRef.Select(o => o.id).ToArray() : null;
-			// When source.visualDataSetsRef is null the array above is null, so the foreach below
-			// throws after the links have already been cleared. The default creation and edit sets
-			// use visualDataSetsRefIds rather than this property.
+			string[] visualDataSetsRefIds = source.visualDataSetsRef != null ? source.visualDataSetsRef.Select(o => o.id).ToArray() : new string[0];
+			// A null source.visualDataSetsRef counts as empty, so every link is removed. The default
+			// creation and edit sets use visualDataSetsRefIds rather than this property.
 			target.visualDataSetsRef.Clear();
 			foreach (string visualDataSetsRefId in visualDataSetsRefIds)
 				target.visualDataSetsRef.Add(((SharepointEntities)context.Data).DatasetDataSet.Where(o => o.id == visualDataSetsRefId).FirstOrDefault());
