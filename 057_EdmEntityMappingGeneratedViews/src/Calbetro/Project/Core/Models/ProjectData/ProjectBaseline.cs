@@ -235,7 +235,7 @@ namespace Calbetro.Project.Core.Models.ProjectData
 	// Null in the source means the snapshot keeps no tasks, so each task row it still holds is
 	// removed from the database, not just detached.
 	if (target.baselineTaskRef != null) {
-	  foreach (var item in target.baselineTaskRef)
+	  foreach (var item in target.baselineTaskRef.ToArray())
 	    ((ProjectEntities)context.Data).ProjectBaselineTask.Remove(item);
 	}
 	target.baselineTaskRef = null;
