@@ -43,7 +43,7 @@ namespace Calbetro.Platform.Web.Controllers
                 try
                 {
                     var serialsData = httpContext.Request.Params["serials"];
-                    var serialss = serialsData.Split(new[] { ' ', '\t', '\n' });
+                    var serialss = serialsData.Split(new[] { ' ', '\t', '\r', '\n' });
                     var serials = serialss.Where(s => !string.IsNullOrWhiteSpace(s));
                     using (var context = Application.Instance.CreateSystemQueryContext())
                     using (var stream = Application.Instance.SerialManager.CreateActivationRequestFile(context, serials))
