@@ -68,7 +68,7 @@ namespace Calbetro.Platform.Web.Controllers
                         zipOutput.CompressionLevel = Ionic.Zlib.CompressionLevel.BestCompression;
                         zipOutput.PutNextEntry(string.Format("Calbetro.Tracker.Audit.{0}.csv", today));
 
-                        using (var fileStream = new FileStream(auditFilePath, FileMode.Open, FileAccess.Read))
+                        using (var fileStream = new FileStream(auditFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                         {
                             fileStream.CopyTo(zipOutput);
                             fileStream.Close();
@@ -104,7 +104,7 @@ namespace Calbetro.Platform.Web.Controllers
                         zipOutput.CompressionLevel = Ionic.Zlib.CompressionLevel.BestCompression;
                         zipOutput.PutNextEntry(string.Format("Calbetro.Tracker.Trace.{0}.csv", today));
 
-                        using (var fileStream = new FileStream(traceFilePath, FileMode.Open, FileAccess.Read))
+                        using (var fileStream = new FileStream(traceFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                         {
                             fileStream.CopyTo(zipOutput);
                             fileStream.Close();
