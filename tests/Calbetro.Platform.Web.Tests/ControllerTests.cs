@@ -139,6 +139,9 @@ namespace Calbetro.Platform.Web.Tests
             Assert.True((string)workload["resPoolId"] == "dalnono.resourcePool.default", workload.ToString());
             // The admin manages the default pool.
             Assert.True((bool)workload["canEdit"]);
+            // The requested pool is stored as the user's selected one.
+            var selected = JArray.Parse(PostText(session, "router.asmx", "[{\"action\":\"UserData\",\"method\":\"Get\",\"data\":[[\"selectedPoolId\"]],\"type\":\"rpc\",\"tid\":1}]"));
+            Assert.Equal(new[] { "dalnono.resourcePool.default" }, selected[0]["result"]["data"]["selectedPoolId"].ToObject<string[]>());
 
             using (var client = server.Client())
             {

@@ -135,6 +135,7 @@ namespace Calbetro.Platform.Web.Services.ResourcePool
             using (var context = Application.Instance.CreateTransactionContext(ConnectionManager.UserDataModelName, RequestContext.RequestOptions.IgnoreCorrectness))
             {
                 Application.Instance.UserDataManager.Set(context, "selectedPoolId", resPoolId);
+                context.Commit();
             }
         }
 
