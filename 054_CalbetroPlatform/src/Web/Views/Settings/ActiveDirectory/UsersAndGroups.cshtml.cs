@@ -194,6 +194,7 @@ WriteLiteral("\r\n            </div>\r\n");
 
 WriteLiteral("    \r\n");
 
+if (Model != null) {
 WriteLiteral("\r\n<script>\r\n    window.Context = window.Context || {};\r\n    window.Context.groupsData = (");
 
 Write(Html.Raw(JsonFormatter.Encode(Model.Groups, false)));
@@ -203,6 +204,7 @@ WriteLiteral(");\r\n    window.Context.usersData = (");
 Write(Html.Raw(JsonFormatter.Encode(Model.Users, false)));
 
 WriteLiteral(");\r\n</script>\r\n");
+}
 
         }
     }
