@@ -180,6 +180,10 @@ namespace Calbetro.Project.Core.Models.ProjectData
 			obj = (ProjectProject)((ProjectEntities)context.Data).ContainerContainer.Add(obj);
             context.Data.SaveChanges();
 
+			// Set systemType references
+			if (modifyProperties.Contains(EntityProperty.systemTypeRef)) { Set_systemTypeRef(context, obj, obj, true); }
+			if (modifyProperties.Contains(EntityProperty.systemTypeRefIds)) { Set_systemTypeRefIds(context, obj, obj, true); }
+
 			// Set references
 			if (modifyProperties.Contains(EntityProperty.datasetRef)) { Set_datasetRef(context, obj, obj, true); }
 			if (modifyProperties.Contains(EntityProperty.datasetRefIds)) { Set_datasetRefIds(context, obj, obj, true); }
