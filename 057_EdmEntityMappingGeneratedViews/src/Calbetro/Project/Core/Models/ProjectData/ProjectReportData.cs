@@ -321,7 +321,7 @@ namespace Calbetro.Project.Core.Models.ProjectData
 			{
 				if (target.actualReportSlicesRef != null)
 				{
-					foreach (var item in target.actualReportSlicesRef)
+					foreach (var item in target.actualReportSlicesRef.ToArray())
 					{
 						((ProjectEntities)context.Data).ProjectReportSlice.Remove(item);
 					}
@@ -393,7 +393,7 @@ namespace Calbetro.Project.Core.Models.ProjectData
 			{
 				if (target.forecastReportSlicesRef != null)
 				{
-					foreach (var item in target.forecastReportSlicesRef)
+					foreach (var item in target.forecastReportSlicesRef.ToArray())
 					{
 						((ProjectEntities)context.Data).ProjectReportSlice.Remove(item);
 					}
@@ -465,7 +465,7 @@ namespace Calbetro.Project.Core.Models.ProjectData
 			{
 				if (target.reportLabelsRef != null)
 				{
-					foreach (var item in target.reportLabelsRef)
+					foreach (var item in target.reportLabelsRef.ToArray())
 					{
 						((ProjectEntities)context.Data).ProjectReportLabel.Remove(item);
 					}
