@@ -118,6 +118,19 @@ namespace Calbetro.Project.Core.Tests
         }
 
         [Fact]
+        public void AResourceAllocationIsRemoved()
+        {
+            var project = (string)Write("Project", "CreateProject", new Dictionary<string, object> { { "name", "Soyuz" } });
+            var allocation = (string)Write("Project", "CreateResourceAllocation", new Dictionary<string, object>
+            {
+                { "resourceId", Admin }, { "allocationProject", project }, { "allocationStart", DateTime.UtcNow.Date }, { "allocationEnd", DateTime.UtcNow.Date.AddDays(5) }
+            });
+
+            Write("Project", "RemoveResourceAllocation", allocation);
+            Assert.Throws<RequestException>(() => Write("Project", "GetResourceAllocation", allocation));
+        }
+
+        [Fact]
         public void ATaskThatDependsOnItselfIsRefused()
         {
             var project = (string)Write("Project", "CreateProject", new Dictionary<string, object> { { "name", "Loop" } });

@@ -635,7 +635,7 @@ namespace Calbetro.Project.Core
                     UpdateWorkingTime(context, null, -task.Work.Value, task.Id);
                 }
 
-                if (project.Id != null && task.ParentId != null)
+                if (project.Id != null && task.ParentId != null && !project.GetActiveTasks(context).Any(t => t.ParentId == task.ParentId && t.Id != task.Id))
                 {
                     var parentTask = context.Cache.ReadValue(task.ParentId, (c, id) => default(Task));
                     parentTask.SubtasksWork = null;
@@ -1314,7 +1314,7 @@ namespace Calbetro.Project.Core
             var projectChange = projectId != null ? CreateProjectChange(projectId) : default(ProjectChange);
             if (projectChange != null)
             {
-                projectChange.AddChangedResourceAllocation(dbRA);
+                projectChange.AddChangedResourceAllocation(oldRA.Id != null ? oldRA : dbRA);
             }
 
             // The id is removed first, so an allocation no longer stored drops out of the set.
