@@ -1227,7 +1227,7 @@ namespace Calbetro.Project.Core
 						if (currentTaskHasNotEarlierDate && maxBaseTaskEndDate != currentTaskStartDate)
 						{
 							ProjectScheduler.CalendarInfo calendarInfo = null;
-							if (!calendarsInfoPerAssignees.TryGetValue(currentTaskAssignee, out calendarInfo))
+							if (!calendarsInfoPerAssignees.TryGetValue(currentTaskAssignee ?? string.Empty, out calendarInfo))
 							{
 								// The project ids and allocations are loaded only once, on first
 								// need, and are shared across all assignees. Calendar info is then
@@ -1239,7 +1239,7 @@ namespace Calbetro.Project.Core
 									allocations = cache.ListAllocations(context);
 								}
 
-								calendarsInfoPerAssignees[currentTaskAssignee] = calendarInfo = ProjectScheduler.PrepareCalendarInfo(context, mass, allocations, currentTaskAssignee);
+								calendarsInfoPerAssignees[currentTaskAssignee ?? string.Empty] = calendarInfo = ProjectScheduler.PrepareCalendarInfo(context, mass, allocations, currentTaskAssignee);
 							}
 
 							var startDate = maxBaseTaskEndDate.Value;

@@ -199,7 +199,8 @@ namespace Calbetro.Project.Core
         internal static CalendarInfo PrepareCalendarInfo(RequestContext context, IEnumerable<string> projects, IEnumerable<ResourceAllocation> allocations, string resourceId)
         {
             var cm = Application.Instance.CalendarManager;
-            var calendar = cm.GetAssignedCalendar(context.Model, resourceId.ToQName()).ToClientString();
+            // An unassigned task (a null resource) works by the default calendar.
+            var calendar = (resourceId == null ? CalendarManager.Names.DefaultCalendar : cm.GetAssignedCalendar(context.Model, resourceId.ToQName())).ToClientString();
             var calendarExceptions = cm.PrepareCalendarExceptions(cm.GetCalendarExceptions(calendar, DateTime.MinValue, DateTime.MaxValue));
             var personalExceptions = cm.PrepareCalendarExceptions(cm.GetPersonalExceptions(resourceId, DateTime.MinValue, DateTime.MaxValue));
             // Union drops personal exceptions identical to calendar ones. The result is kept
