@@ -179,6 +179,17 @@ namespace Calbetro.Project.Core.Tests
         }
 
         [Fact]
+        public void ATaskIsNotScheduledOverALaterTaskOfTheSamePerson()
+        {
+            // Two weeks of work from today do not fit before a task that waits three days, so they follow it.
+            var project = (string)Write("Project", "CreateProject", new Dictionary<string, object> { { "name", "Salyut" } });
+            var later = (string)Write("Task", "Create", null, new Dictionary<string, object> { { "title", "Later" }, { "container", project }, { "assignee", Admin }, { "dalnono.notEarlierDate", DateTime.UtcNow.Date.AddDays(3) } });
+            var now = (string)Write("Task", "Create", null, new Dictionary<string, object> { { "title", "Now" }, { "container", project }, { "assignee", Admin }, { "dalnono.remainingWork", TimeSpan.FromHours(80) } });
+
+            Assert.True(Scheduled(now, UserTaskManager.Names.TaskScheduledStartDate) >= Scheduled(later, UserTaskManager.Names.TaskScheduledEndDate));
+        }
+
+        [Fact]
         public void TheAutoSchedulerQueueReschedulesATaskWhosePredecessorMoved()
         {
             // Planned a week ago: the unfinished Design then moves to today, and Build must follow it.

@@ -146,7 +146,7 @@ namespace Calbetro.Project.Core
                     // Because of the dependency order, the predecessor already has a result. Its
                     // end is recomputed from its start on its own assignee's calendar.
                     var startDatePred = result[tasks.IndexOf(predecssorTask)].Item1;
-                    minimumDate = DateMax(minimumDate, AddDuration(ref startDatePred, duration, resourceCalendars[predecssorTask.Assignee], t.ProjectId));
+                    minimumDate = DateMax(minimumDate, AddDuration(ref startDatePred, duration, resourceCalendars[predecssorTask.Assignee], predecssorTask.ProjectId));
                 }
 
                 var work = t.Work ?? DefaultWork;
@@ -157,10 +157,10 @@ namespace Calbetro.Project.Core
                 // AddDuration takes the date by ref and may move minimumDate forward to working
                 // time, so the recorded start is the adjusted one.
                 var end = AddDuration(ref minimumDate, work, calendarInfo, t.ProjectId);
-                // This looks for a busy block of the same person that already covers the wanted
-                // start.
+                // This looks for a busy block of the same person that overlaps the wanted
+                // time range.
                 while (slot == null && scheduleEnumerator.MoveNext())
-                    if (scheduleEnumerator.Current.StartTime <= minimumDate && scheduleEnumerator.Current.EndTime >= minimumDate)
+                    if (scheduleEnumerator.Current.StartTime < end && scheduleEnumerator.Current.EndTime >= minimumDate)
                         slot = scheduleEnumerator.Current;
 
                 if (slot == null)
@@ -174,7 +174,7 @@ namespace Calbetro.Project.Core
                 var found = false;
                 while (!found)
                 {
-                    // The task is chained right after the covering block. If it ends before the
+                    // The task is chained right after the overlapping block. If it ends before the
                     // next block starts, the block is stretched to cover it instead of adding a
                     // new edge. Otherwise the search moves on to the next block.
                     minimumDate = slot.EndTime;
