@@ -277,8 +277,8 @@ namespace Edm_EntityMappingGeneratedViews
             return new System.Collections.Generic.KeyValuePair<string, string>("ProjectModelStoreContainer.dalnono_calendar_item_Event", "\r\n    SELECT VALUE -- Constructing dalnono_calendar_item_Event\r\n        [Proje" +
                     "ctModel.Store.dalnono_calendar_item_Event](T1.[dalnono_calendar_item_Event.id], T1.[dalnono" +
                     "_calendar_item_Event.dalnono.entity.class], T1.[dalnono_calendar_item_Event.dalnono.creator]" +
-                    ", T1.[dalnono_calendar_item_Event.dalnono.creationDate], T1.[dalnono_calendar_item_Event.cm" +
-                    "w.lastWriteDate], T1.[dalnono_calendar_item_Event.dalnono.title], T1.[dalnono_calendar_item_" +
+                    ", T1.[dalnono_calendar_item_Event.dalnono.creationDate], T1.[dalnono_calendar_item_Event.dalnono" +
+                    ".lastWriteDate], T1.[dalnono_calendar_item_Event.dalnono.title], T1.[dalnono_calendar_item_" +
                     "Event.dalnono.description], T1.[dalnono_calendar_item_Event.dalnono.calendar.item.container]" +
                     ", T1.[dalnono_calendar_item_Event.dalnono.calendar.item.start], T1.[dalnono_calendar_item_Ev" +
                     "ent.dalnono.calendar.item.duration], T1.[dalnono_calendar_item_Event.dalnono.calendar.item.e" +
@@ -309,8 +309,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The dates are copied as stored. The view does not check that the begin date comes
             // before the end date.
             return new System.Collections.Generic.KeyValuePair<string, string>("ProjectModelStoreContainer.dalnono_calendar_query_Args", "\r\n    SELECT VALUE -- Constructing dalnono_calendar_query_Args\r\n        [Proj" +
-                    "ectModel.Store.dalnono_calendar_query_Args](T1.[dalnono_calendar_query_Args.id], T1.[cm" +
-                    "w_calendar_query_Args.dalnono.entity.class], T1.[dalnono_calendar_query_Args.dalnono.calenda" +
+                    "ectModel.Store.dalnono_calendar_query_Args](T1.[dalnono_calendar_query_Args.id], T1.[dalnono" +
+                    "_calendar_query_Args.dalnono.entity.class], T1.[dalnono_calendar_query_Args.dalnono.calenda" +
                     "r.query.account], T1.[dalnono_calendar_query_Args.dalnono.calendar.query.container], T1." +
                     "[dalnono_calendar_query_Args.dalnono.calendar.query.beginDate], T1.[dalnono_calendar_query_A" +
                     "rgs.dalnono.calendar.query.endDate])\r\n    FROM (\r\n        SELECT \r\n            T.i" +
@@ -351,13 +351,13 @@ namespace Edm_EntityMappingGeneratedViews
                     " \r\n            T.itemSystemType AS [dalnono_calendar_query_Item.dalnono.calendar.query.i" +
                     "temSystemType], \r\n            T.itemCreator AS [dalnono_calendar_query_Item.dalnono.cale" +
                     "ndar.query.itemCreator], \r\n            T.itemCreatorName AS [dalnono_calendar_query_" +
-                    "Item.dalnono.calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [c" +
-                    "mw_calendar_query_Item.dalnono.calendar.query.itemCreationDate], \r\n            T.ite" +
+                    "Item.dalnono.calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [dalnono" +
+                    "_calendar_query_Item.dalnono.calendar.query.itemCreationDate], \r\n            T.ite" +
                     "mLastWriteDate AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemLastWriteDate]" +
                     ", \r\n            T.itemTitle AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemT" +
                     "itle], \r\n            T.itemDescription AS [dalnono_calendar_query_Item.dalnono.calendar." +
-                    "query.itemDescription], \r\n            T.itemStart AS [dalnono_calendar_query_Item.cm" +
-                    "w.calendar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query" +
+                    "query.itemDescription], \r\n            T.itemStart AS [dalnono_calendar_query_Item.dalnono" +
+                    ".calendar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query" +
                     "_Item.dalnono.calendar.query.itemDuration], \r\n            T.itemEnd AS [dalnono_calendar" +
                     "_query_Item.dalnono.calendar.query.itemEnd], \r\n            True AS _from0\r\n        F" +
                     "ROM ProjectEntities.CalendarQueryItem AS T\r\n    ) AS T1");
@@ -391,8 +391,8 @@ namespace Edm_EntityMappingGeneratedViews
             // store type would shift every day by one position.
             return new System.Collections.Generic.KeyValuePair<string, string>("ProjectModelStoreContainer.dalnono_calendar_Week", "\r\n    SELECT VALUE -- Constructing dalnono_calendar_Week\r\n        [ProjectModel." +
                     "Store.dalnono_calendar_Week](T1.[dalnono_calendar_Week.id], T1.[dalnono_calendar_Week.dalnono.en" +
-                    "tity.class], T1.[dalnono_calendar_Week.dalnono.calendar.sunday], T1.[dalnono_calendar_Week.c" +
-                    "mw.calendar.monday], T1.[dalnono_calendar_Week.dalnono.calendar.tuesday], T1.[dalnono_calend" +
+                    "tity.class], T1.[dalnono_calendar_Week.dalnono.calendar.sunday], T1.[dalnono_calendar_Week.dalnono" +
+                    ".calendar.monday], T1.[dalnono_calendar_Week.dalnono.calendar.tuesday], T1.[dalnono_calend" +
                     "ar_Week.dalnono.calendar.wednesday], T1.[dalnono_calendar_Week.dalnono.calendar.thursday], T" +
                     "1.[dalnono_calendar_Week.dalnono.calendar.friday], T1.[dalnono_calendar_Week.dalnono.calendar.sa" +
                     "turday])\r\n    FROM (\r\n        SELECT \r\n            T.id AS [dalnono_calendar_Week" +
@@ -428,8 +428,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "dDate])\r\n    FROM (\r\n        SELECT \r\n            T.id AS [dalnono_comment_Comment.i" +
                     "d], \r\n            CAST(NULL AS [Edm.String]) AS [dalnono_comment_Comment.dalnono.entity.cl" +
                     "ass], \r\n            T.rating AS [dalnono_comment_Comment.dalnono.rating], \r\n            T" +
-                    ".[value] AS [dalnono_comment_Comment.dalnono.comment.value], \r\n            T.author AS [c" +
-                    "mw_comment_Comment.dalnono.comment.author], \r\n            T.authorName AS [dalnono_comment" +
+                    ".[value] AS [dalnono_comment_Comment.dalnono.comment.value], \r\n            T.author AS [dalnono" +
+                    "_comment_Comment.dalnono.comment.author], \r\n            T.authorName AS [dalnono_comment" +
                     "_Comment.dalnono.comment.authorName], \r\n            T.date AS [dalnono_comment_Comment.dalnono.c" +
                     "omment.date], \r\n            T.parent AS [dalnono_comment_Comment.dalnono.comment.parent], " +
                     "\r\n            T.commentRoot AS [dalnono_comment_Comment.dalnono.comment.commentRoot], \r\n   " +
