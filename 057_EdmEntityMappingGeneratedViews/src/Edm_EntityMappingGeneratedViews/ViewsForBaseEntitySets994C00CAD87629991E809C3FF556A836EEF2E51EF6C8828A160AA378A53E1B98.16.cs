@@ -147,8 +147,8 @@ namespace Edm_EntityMappingGeneratedViews
                 "emailService_CreationParams_dalnono_emailService_attributes.dalnono_emailService_Creatio" +
                 "nParams], \r\n            T2.[dalnono_mv_dalnono_emailService_CreationParams_dalnono_emailServ" +
                 "ice_attributes.dalnono_emailService_ServiceAttributes]\r\n        FROM (\r\n            " +
-                "SELECT -- Constructing dalnono_emailService_ServiceAttributes\r\n                T1.[c" +
-                "mw_mv_dalnono_emailService_CreationParams_dalnono_emailService_attributes.dalnono_emailServi" +
+                "SELECT -- Constructing dalnono_emailService_ServiceAttributes\r\n                T1.[d" +
+                "alnono_mv_dalnono_emailService_CreationParams_dalnono_emailService_attributes.dalnono_emailServi" +
                 "ce_CreationParams.id], \r\n                CreateRef(ProjectEntities.EmailServiceS" +
                 "erviceAttributes, row(T1.[dalnono_mv_dalnono_emailService_CreationParams_dalnono_emailServic" +
                 "e_attributes.dalnono_emailService_ServiceAttributes.id]), [ProjectModel.EmailService" +
