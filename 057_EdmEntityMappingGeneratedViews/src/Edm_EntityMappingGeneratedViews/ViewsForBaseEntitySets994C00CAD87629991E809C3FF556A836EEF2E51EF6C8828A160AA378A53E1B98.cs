@@ -27,8 +27,8 @@ namespace Edm_EntityMappingGeneratedViews
             // the property order of ProjectModel.Store.dalnono_authentication_AuthenticationScheme,
             // and each name must match an alias in the inner SELECT.
             builder.Append("    [ProjectModel.Store.dalnono_authentication_AuthenticationScheme](T1.[dalnono_authent");
-            builder.Append("ication_AuthenticationScheme.id], T1.[dalnono_authentication_AuthenticationScheme.cm");
-            builder.Append("w.entity.class], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.");
+            builder.Append("ication_AuthenticationScheme.id], T1.[dalnono_authentication_AuthenticationScheme.dalnono");
+            builder.Append(".entity.class], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.");
             builder.Append("domain], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncAcco");
             builder.Append("unt], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncAccount");
             builder.Append("Password], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncOn");
@@ -50,8 +50,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("ication.syncAccount], \r\n            T.syncAccountPassword AS [dalnono_authentication");
             builder.Append("_AuthenticationScheme.dalnono.authentication.syncAccountPassword], \r\n            T.s");
             builder.Append("yncOnChanges AS [dalnono_authentication_AuthenticationScheme.dalnono.authentication.sync");
-            builder.Append("OnChanges], \r\n            T.baseDN AS [dalnono_authentication_AuthenticationScheme.c");
-            builder.Append("mw.authentication.baseDN], \r\n            T.resetPasswordSubject AS [dalnono_authenti");
+            builder.Append("OnChanges], \r\n            T.baseDN AS [dalnono_authentication_AuthenticationScheme.d");
+            builder.Append("alnono.authentication.baseDN], \r\n            T.resetPasswordSubject AS [dalnono_authenti");
             builder.Append("cation_AuthenticationScheme.dalnono.authentication.resetPasswordSubject], \r\n        ");
             builder.Append("    T.resetPasswordBody AS [dalnono_authentication_AuthenticationScheme.dalnono.authenti");
             builder.Append("cation.resetPasswordBody], \r\n            T.resetPasswordTimeoutHours AS [dalnono_aut");
@@ -189,13 +189,13 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append(" \r\n            T.itemSystemType AS [dalnono_calendar_query_Item.dalnono.calendar.query.i");
             builder.Append("temSystemType], \r\n            T.itemCreator AS [dalnono_calendar_query_Item.dalnono.cale");
             builder.Append("ndar.query.itemCreator], \r\n            T.itemCreatorName AS [dalnono_calendar_query_");
-            builder.Append("Item.dalnono.calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [c");
-            builder.Append("mw_calendar_query_Item.dalnono.calendar.query.itemCreationDate], \r\n            T.ite");
+            builder.Append("Item.dalnono.calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [d");
+            builder.Append("alnono_calendar_query_Item.dalnono.calendar.query.itemCreationDate], \r\n            T.ite");
             builder.Append("mLastWriteDate AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemLastWriteDate]");
             builder.Append(", \r\n            T.itemTitle AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemT");
             builder.Append("itle], \r\n            T.itemDescription AS [dalnono_calendar_query_Item.dalnono.calendar.");
-            builder.Append("query.itemDescription], \r\n            T.itemStart AS [dalnono_calendar_query_Item.cm");
-            builder.Append("w.calendar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query");
+            builder.Append("query.itemDescription], \r\n            T.itemStart AS [dalnono_calendar_query_Item.dalnono");
+            builder.Append(".calendar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query");
             builder.Append("_Item.dalnono.calendar.query.itemDuration], \r\n            T.itemEnd AS [dalnono_calendar");
             builder.Append("_query_Item.dalnono.calendar.query.itemEnd], \r\n            True AS _from0\r\n        F");
             builder.Append("ROM ProjectEntities.CalendarQueryItem AS T\r\n    ) AS T1");
