@@ -141,6 +141,11 @@ namespace Calbetro.Project.Web.Models
 
 				EndDate = project.endDate;
 
+				if (EndDate.HasValue)
+				{
+					DaysLeft = (EndDate.Value.Date - DateTime.Today).Days;
+				}
+
 				ExpectedEndDate = project.expectedEndDate;
 
 				ArchivationDate = project.archivationDate;
