@@ -78,7 +78,8 @@ namespace Calbetro.Project.Web.Services.WorkloadService
                     if (dateInterval.Value.CanMerge(dateInterval.Next.Value))
                     {
                         dateInterval.Value.startDate = dateInterval.Value.startDate.Date;
-                        dateInterval.Value.endDate = dateInterval.Next.Value.endDate.Date;
+                        if (dateInterval.Next.Value.endDate > dateInterval.Value.endDate)
+                            dateInterval.Value.endDate = dateInterval.Next.Value.endDate.Date;
                         dateIntervals.Remove(dateInterval.Next);
                     }
                     else
