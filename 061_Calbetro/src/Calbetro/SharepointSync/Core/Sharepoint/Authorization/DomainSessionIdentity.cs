@@ -1,6 +1,7 @@
 namespace Calbetro.SharepointSync.Core.Sharepoint.Authorization
 {
     using System;
+    using System.Collections.Concurrent;
     using System.Collections.Generic;
     using System.Threading;
     using Calbetro.Platform.Core;
@@ -10,7 +11,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Authorization
 
     public static class DomainSessionIdentity
 	{
-        private static readonly IDictionary<string, string> UserSessions = new Dictionary<string, string>();
+        private static readonly IDictionary<string, string> UserSessions = new ConcurrentDictionary<string, string>();
         private static SessionIdentity staticSessionIdentity = new SessionIdentity(new SessionId(Guid.NewGuid().ToString()));
 
 	    public static void Authenticate(string domainUserName)
