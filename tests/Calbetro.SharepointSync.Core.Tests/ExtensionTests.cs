@@ -1,6 +1,7 @@
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Linq;
 using Calbetro.Data.Entity;
+using Calbetro.Logics;
 using Calbetro.Platform.Core;
 using Calbetro.Serial.License;
 using Calbetro.SharepointSync.Core.Model.Sharepoint;
@@ -34,6 +35,14 @@ namespace Calbetro.SharepointSync.Core.Tests
         {
             Assert.Null(Record.Exception(() => SharepointManager.LoadSPDlls()));
             Assert.Null(Record.Exception(() => BDCModelHelperBuiltins.Register()));
+        }
+
+        [Fact]
+        public void AnItemLinkStaysUnderTheSitesPath()
+        {
+            var link = BDCModelHelperBuiltins.GetSharepointItemLink(Literals.ResolveLiteral("http://sharepoint.test/sites/team"), Literals.ResolveLiteral("Tasks"), "dataset.1".ToQName(), "task.1".ToQName());
+
+            Assert.StartsWith("http://sharepoint.test/sites/team/Lists/Tasks_", link.GetValue<string>());
         }
 
         [Fact]

@@ -68,7 +68,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
 
         public static QName GetSharepointItemLink(QName sharepointUrl, QName listName, QName listId, QName itemId)
         {
-            var serverUrl = new Uri(sharepointUrl.GetValue<string>());
+            var serverUrl = new Uri(sharepointUrl.GetValue<string>().TrimEnd('/') + "/");
 
             var listTitle = (listName.GetValue<string>());
             // The list title is made unique with the list id, so the link uses that title rather
@@ -79,7 +79,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
             var encodedItemId = EntityInstanceIdEncoder.EncodeEntityInstanceId(itemId.ToClientString());
 
             var itemLink = string.Format(
-                "/Lists/{0}/DispForm.aspx?ID={1}",
+                "Lists/{0}/DispForm.aspx?ID={1}",
                 listTitle,
                 encodedItemId);
             var uri = new Uri(serverUrl, itemLink);
