@@ -240,7 +240,12 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
                             int separator = temp.IndexOf(':');
                             String typeName = temp.Substring(0, separator);
                             String xml = temp.Substring(separator + 1, temp.Length - separator - 1);
-                            XmlSerializer serializer = new XmlSerializer(System.Type.GetType(typeName, true));
+                            Type objectType = Array.Find(types, t => string.Equals(t.AssemblyQualifiedName, typeName, StringComparison.Ordinal));
+                            if (objectType == null)
+                            {
+                                throw new InvalidOperationException();
+                            }
+                            XmlSerializer serializer = new XmlSerializer(objectType);
                             TextReader textReader = new StringReader(xml);
                             identifiers[count] = serializer.Deserialize(textReader);
                             textReader.Close();
