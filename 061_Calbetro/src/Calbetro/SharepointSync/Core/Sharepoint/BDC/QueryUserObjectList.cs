@@ -22,12 +22,11 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
         private static readonly MethodInfo ExecuterMethodInfo;
 
         /// <summary>
-        /// Binds the method stored at type load, which is already closed over OuterType, so it does
-        /// not vary with T.
+        /// Binds the method stored at type load, closed over T in place of OuterType.
         /// </summary>
         public static Executer<T> GetExecuter<T>() where T : OuterType, new()
         {
-            return Delegate.CreateDelegate(typeof(Executer<T>), ExecuterMethodInfo) as Executer<T>;
+            return Delegate.CreateDelegate(typeof(Executer<T>), ExecuterMethodInfo.GetGenericMethodDefinition().MakeGenericMethod(typeof(T))) as Executer<T>;
         }
 
         /// <summary>
@@ -86,7 +85,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.BDC
                              }))
                        .MakeGenericMethod(typeof(OuterType)), queryIdParam, userNameParam);
             ExecuterMethodInfo =
-                Reflection.MethodOf((Expression<Executer<OuterType>>)Expression.Lambda(executerMethodCallExpression, queryIdParam, userNameParam));
+                Reflection.MethodOf(Expression.Lambda<Executer<OuterType>>(executerMethodCallExpression, queryIdParam, userNameParam));
         }
     }
 }
