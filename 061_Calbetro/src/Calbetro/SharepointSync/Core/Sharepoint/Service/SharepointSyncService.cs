@@ -366,14 +366,14 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
         public void UpdateAttachment(SharepointAttachment revision, string userName)
         {
             DomainSessionIdentity.Authenticate(userName);
+            var targetUri = GetSyncedSiteUri(revision.url);
             using (var context = Application.Instance.CreateTransactionContext())
             {
                 // read binary data
                 var revisionData = Application.Instance.AttachmentManager.GetAttachmentData(context, revision.id);
                 var stream = revisionData[AttachmentManager.Names.RevisionValue.LocalName] as Stream;
 
-                // upload
-                var request = WebRequest.Create(revision.url);
+                var request = WebRequest.Create(targetUri);
                 request.Method = "PUT";
                 request.UseDefaultCredentials = true;
                 request.Credentials = CredentialCache.DefaultCredentials;
@@ -489,6 +489,29 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.Service
                 Application.Instance.CommentManager.RemoveComment(context, id);
                 context.Commit();
             }
+        }
+
+        /// <summary>
+        /// An attachment's url on the server of a SharePoint site that the sync is connected to;
+        /// the service writes attachment data to no other address.
+        /// </summary>
+        private static Uri GetSyncedSiteUri(string url)
+        {
+            Uri uri;
+            if (Uri.TryCreate(url, UriKind.Absolute, out uri))
+            {
+                using (var context = SharepointManager.CreateQueryContext(true))
+                {
+                    Uri siteUri;
+                    if (SharepointManager.ListSites(context).Any(site => Uri.TryCreate(site.url, UriKind.Absolute, out siteUri)
+                        && Uri.Compare(uri, siteUri, UriComponents.SchemeAndServer, UriFormat.Unescaped, StringComparison.OrdinalIgnoreCase) == 0))
+                    {
+                        return uri;
+                    }
+                }
+            }
+
+            throw new ArgumentException("Passed invalid url", "revision");
         }
 
         private static Comment MapCommentToDto(CommentComment comment)
