@@ -58,6 +58,11 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.WebPart
                 {
                     return null;
                 }
+                // SharePoint and the setter write a bool as "True" or "False", which ValueAs refuses.
+                if (type == typeof(bool))
+                {
+                    return bool.Parse(node.Value);
+                }
                 return node.ValueAs(type, namespaceManager);
             }
             set
@@ -141,7 +146,7 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.WebPart
         }
 
         /// <summary>
-        /// The short name "string" is mapped directly. Any other name must be resolvable by
+        /// The short names "string", "bool" and "int" are mapped directly. Any other name must be resolvable by
         /// Type.GetType, otherwise ArgumentOutOfRangeException is thrown.
         /// </summary>
         static Type GetValueType(string typeName)
@@ -152,6 +157,10 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.WebPart
             {
                 case "string":
                     return typeof(string);
+                case "bool":
+                    return typeof(bool);
+                case "int":
+                    return typeof(int);
             }
             type = Type.GetType(typeName);
             if (type == null)
@@ -185,8 +194,8 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.WebPart
         }
 
         /// <summary>
-        /// Import and add are queued together; nothing reaches the server until ExecuteQuery runs
-        /// at the end.
+        /// The import is sent first to load its zone index; the add reaches the server when
+        /// ExecuteQuery runs at the end.
         /// </summary>
         public void WriteContent(WebPartContent content, string formRelativeUrl, string zoneId)
         {
@@ -196,10 +205,10 @@ namespace Calbetro.SharepointSync.Core.Sharepoint.WebPart
 
             WebPartDefinition importedWebPart = webPartManager.ImportWebPart(content.WebPartXml);
 
-            importedWebPart = webPartManager.AddWebPart(importedWebPart.WebPart, zoneId, importedWebPart.WebPart.ZoneIndex);
+            clientContext.Load(importedWebPart.WebPart, w => w.ZoneIndex);
+            clientContext.ExecuteQuery();
 
-            // The added web part's deletion is queued in the same batch as the import and the add.
-            importedWebPart.DeleteWebPart();
+            importedWebPart = webPartManager.AddWebPart(importedWebPart.WebPart, zoneId, importedWebPart.WebPart.ZoneIndex);
 
             clientContext.Load(importedWebPart);
             clientContext.Load(importedWebPart, d => d.WebPart);
