@@ -125,7 +125,10 @@ namespace Calbetro.SharepointSync.Core.Utils {
             errorTask.ContinueWith(t => @finally(),
                               System.Threading.Tasks.TaskContinuationOptions.NotOnCanceled);
 
-            var successTask = startTask.ContinueWith(t => onSuccess(t.Result),
+            var successTask = startTask.ContinueWith(t => {
+                                  try { onSuccess(t.Result); }
+                                  catch (Exception ex) { onException(ex); }
+                              },
                               System.Threading.Tasks.TaskContinuationOptions.OnlyOnRanToCompletion);
             successTask.ContinueWith(t => @finally(),
                               System.Threading.Tasks.TaskContinuationOptions.NotOnCanceled);
@@ -150,7 +153,10 @@ namespace Calbetro.SharepointSync.Core.Utils {
             errorTask.ContinueWith(t => @finally(),
                               System.Threading.Tasks.TaskContinuationOptions.NotOnCanceled);
 
-            var successTask = startTask.ContinueWith(result => onSuccess(),
+            var successTask = startTask.ContinueWith(result => {
+                                  try { onSuccess(); }
+                                  catch (Exception ex) { onException(ex); }
+                              },
                               System.Threading.Tasks.TaskContinuationOptions.OnlyOnRanToCompletion);
             successTask.ContinueWith(t => @finally(),
                               System.Threading.Tasks.TaskContinuationOptions.NotOnCanceled);
