@@ -126,9 +126,10 @@ namespace Calbetro.SharepointSync.Web.Controllers
         {
             using (var queryContext = Application.Instance.CreateTransactionContext(new ModelId(null, 7)))
             {
-                // Unlike StartSync and DeleteSync, this context is disposed without calling
-                // Commit.
+                // As in StartSync and DeleteSync, this context is committed before it is
+                // disposed.
                 SharepointManager.Instance.DeleteSyncronization(queryContext, contentId);
+                queryContext.Commit();
                 return JsonSuccess(new { contentId });
             }
         }
