@@ -214,12 +214,14 @@ namespace Calbetro.Tracker.Console
 
         void GenerateEditBug(CoreHandler handler)
         {
-            // Counted outside the lock, so a concurrent delete can race with this check.
-            if (Issues.Count == 0)
-                return;
+            // Counted under the lock, since a concurrent delete can empty the list.
             string reqId;
             lock (generator)
+            {
+                if (Issues.Count == 0)
+                    return;
                 reqId = Issues[generator.UniformRnd.Next(Issues.Count)];
+            }
             var editArgs = EditObject(IssueProperties);
             handler.CallPlatform("Object", "Edit", reqId, editArgs);
             generator.IncrementStatistics("BugsEdited", 1);   
