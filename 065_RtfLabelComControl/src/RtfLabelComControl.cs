@@ -265,6 +265,9 @@ namespace RtfLabelComControl {
 							// opens a new one. The paragraph break adds one character to the box's
 							// text, which is why startPos moves by one.
 							sb.Append("\\par}{\\pard");
+							if (this.fontHalfSize != 0) {
+								sb.Append(@"\fs" + this.fontHalfSize.ToString());
+							}
 							startPos += 1;
 						} else {
 							// The trailer is removed so later items keep extending the same
@@ -422,8 +425,10 @@ namespace RtfLabelComControl {
 
 		protected override void OnLocationChanged(EventArgs e) {
 			base.OnLocationChanged(e);
-			foreach(IRtfLabelComControlTrackPosition interfaceObject in this.trackNotificationList) {
-				interfaceObject.OnChangePosition();
+			if (this.trackNotificationList != null) {
+				foreach(IRtfLabelComControlTrackPosition interfaceObject in this.trackNotificationList) {
+					interfaceObject.OnChangePosition();
+				}
 			}
 		}
 

@@ -118,6 +118,7 @@ namespace Calbetro.Outlook.Controls.Tests
                 control.Location = new Point(10, 70);
                 Assert.Equal(1, follower.Moves);
                 label.Delete();
+                control.Location = new Point(0, 0);
             });
         }
 
