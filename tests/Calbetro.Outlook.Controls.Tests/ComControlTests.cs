@@ -151,6 +151,8 @@ namespace Calbetro.Outlook.Controls.Tests
                 var line = control.Controls[0];
                 Assert.Equal(Color.Blue.ToArgb(), control.BackColor.ToArgb());
                 Assert.Equal(new Size(control.Width, 1), line.Size);
+                control.Size = new Size(300, 30);
+                Assert.Equal(new Size(300, 1), line.Size);
                 separator.Delete();
             });
         }

@@ -49,11 +49,11 @@ namespace SeparatorComControl
 
         protected override void OnResize(EventArgs e)
         {
-            // Stretches the label to full height, so after any resize it no longer stays a
+            // Keeps the label at full width and one pixel high, so after any resize it stays a
             // one-pixel line.
             base.OnResize(e);
             label1.Width = this.Width;
-            label1.Height = this.Height;
+            label1.Height = 1;
         }
 
         public void Init(int profile, int suggestedColor)
