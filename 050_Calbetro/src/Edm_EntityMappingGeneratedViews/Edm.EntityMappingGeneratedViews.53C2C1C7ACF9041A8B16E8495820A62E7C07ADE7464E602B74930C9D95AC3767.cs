@@ -28,8 +28,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append(", T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncAccount], T");
             builder.Append("1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncAccountPasswor");
             builder.Append("d], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncOnChanges");
-            builder.Append("], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.baseDN], T1.[c");
-            builder.Append("mw_authentication_AuthenticationScheme.dalnono.authentication.resetPasswordSubject],");
+            builder.Append("], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.baseDN], T1.[dalnono");
+            builder.Append("_authentication_AuthenticationScheme.dalnono.authentication.resetPasswordSubject],");
             builder.Append(" T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.resetPasswordBod");
             builder.Append("y], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.resetPassword");
             builder.Append("TimeoutHours], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.gr");
@@ -60,11 +60,11 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("ion.groupFilter], \r\n            T.enableDataModification AS [dalnono_authentication_");
             builder.Append("AuthenticationScheme.dalnono.authentication.enableDataModification], \r\n            T");
             builder.Append(".timeout AS [dalnono_authentication_AuthenticationScheme.dalnono.authentication.timeout]");
-            builder.Append(", \r\n            T.lastLdapSyncTime AS [dalnono_authentication_AuthenticationScheme.c");
+            builder.Append(", \r\n            T.lastLdapSyncTime AS [dalnono_authentication_AuthenticationScheme.dalnono");
             // _from0 is the constant marker for the single source this view draws from. No
             // condition here filters on it, but it belongs to the view text and has to stay with
             // it.
-            builder.Append("mw.authentication.lastLdapSyncTime], \r\n            True AS _from0\r\n        FROM ");
+            builder.Append(".authentication.lastLdapSyncTime], \r\n            True AS _from0\r\n        FROM ");
             builder.Append("Entities.AuthenticationAuthenticationScheme AS T\r\n    ) AS T1");
             // The key must be the exact store container and entity set name this view is
             // registered for. A mismatch leaves the set without a precompiled view or attaches the
@@ -186,15 +186,15 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("         T.itemId AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemId], \r\n    ");
             builder.Append("        T.itemSystemType AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemSyst");
             builder.Append("emType], \r\n            T.itemCreator AS [dalnono_calendar_query_Item.dalnono.calendar.qu");
-            builder.Append("ery.itemCreator], \r\n            T.itemCreatorName AS [dalnono_calendar_query_Item.cm");
-            builder.Append("w.calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [dalnono_cale");
+            builder.Append("ery.itemCreator], \r\n            T.itemCreatorName AS [dalnono_calendar_query_Item.dalnono");
+            builder.Append(".calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [dalnono_cale");
             builder.Append("ndar_query_Item.dalnono.calendar.query.itemCreationDate], \r\n            T.itemLastWr");
             builder.Append("iteDate AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemLastWriteDate], \r\n   ");
             builder.Append("         T.itemTitle AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemTitle], ");
             builder.Append("\r\n            T.itemDescription AS [dalnono_calendar_query_Item.dalnono.calendar.query.i");
             builder.Append("temDescription], \r\n            T.itemStart AS [dalnono_calendar_query_Item.dalnono.calen");
-            builder.Append("dar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query_Item.c");
-            builder.Append("mw.calendar.query.itemDuration], \r\n            T.itemEnd AS [dalnono_calendar_query_");
+            builder.Append("dar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query_Item.dalnono");
+            builder.Append(".calendar.query.itemDuration], \r\n            T.itemEnd AS [dalnono_calendar_query_");
             builder.Append("Item.dalnono.calendar.query.itemEnd], \r\n            True AS _from0\r\n        FROM Ent");
             builder.Append("ities.CalendarQueryItem AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string, string>("ModelStoreContainer.dalnono_calendar_query_Item", builder.ToString());
