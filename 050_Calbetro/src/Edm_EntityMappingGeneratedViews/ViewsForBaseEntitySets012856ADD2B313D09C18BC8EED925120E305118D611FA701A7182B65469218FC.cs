@@ -430,8 +430,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "nt_Comment.dalnono.comment.parent], T1.[dalnono_comment_Comment.dalnono.comment.commentRoot]," +
                     " T1.[dalnono_comment_Comment.dalnono.comment.hasChildren], T1.[dalnono_comment_Comment.dalnono.com" +
                     "ment.lastWriteDate])\r\n    FROM (\r\n        SELECT \r\n            T.id AS [dalnono_comme" +
-                    "nt_Comment.id], \r\n            CAST(NULL AS [Edm.String]) AS [dalnono_comment_Comment.cm" +
-                    "w.entity.class], \r\n            T.rating AS [dalnono_comment_Comment.dalnono.rating], \r\n       " +
+                    "nt_Comment.id], \r\n            CAST(NULL AS [Edm.String]) AS [dalnono_comment_Comment.dalnono" +
+                    ".entity.class], \r\n            T.rating AS [dalnono_comment_Comment.dalnono.rating], \r\n       " +
                     "     T.[value] AS [dalnono_comment_Comment.dalnono.comment.value], \r\n            T.author AS " +
                     "[dalnono_comment_Comment.dalnono.comment.author], \r\n            T.authorName AS [dalnono_comment" +
                     "_Comment.dalnono.comment.authorName], \r\n            T.date AS [dalnono_comment_Comment.dalnono.comm" +
