@@ -28,8 +28,8 @@ namespace Edm_EntityMappingGeneratedViews {
             builder.Append(", T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncAccount], T");
             builder.Append("1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncAccountPasswor");
             builder.Append("d], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.syncOnChanges");
-            builder.Append("], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.baseDN], T1.[c");
-            builder.Append("mw_authentication_AuthenticationScheme.dalnono.authentication.resetPasswordSubject],");
+            builder.Append("], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.baseDN], T1.[dalnono");
+            builder.Append("_authentication_AuthenticationScheme.dalnono.authentication.resetPasswordSubject],");
             builder.Append(" T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.resetPasswordBod");
             builder.Append("y], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.resetPassword");
             builder.Append("TimeoutHours], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication.gr");
@@ -59,10 +59,10 @@ namespace Edm_EntityMappingGeneratedViews {
             builder.Append("ion.groupFilter], \r\n            T.enableDataModification AS [dalnono_authentication_");
             builder.Append("AuthenticationScheme.dalnono.authentication.enableDataModification], \r\n            T");
             builder.Append(".timeout AS [dalnono_authentication_AuthenticationScheme.dalnono.authentication.timeout]");
-            builder.Append(", \r\n            T.lastLdapSyncTime AS [dalnono_authentication_AuthenticationScheme.c");
+            builder.Append(", \r\n            T.lastLdapSyncTime AS [dalnono_authentication_AuthenticationScheme.dalnono");
             // The constant _from0 flag marks that each row comes from this single source set. With
             // one source it is always True, so every row of the set is produced.
-            builder.Append("mw.authentication.lastLdapSyncTime], \r\n            True AS _from0\r\n        FROM ");
+            builder.Append(".authentication.lastLdapSyncTime], \r\n            True AS _from0\r\n        FROM ");
             builder.Append("Entities.AuthenticationAuthenticationScheme AS T\r\n    ) AS T1");
             // The key is the store container and entity set name, "ModelStoreContainer." followed
             // by the table entity set. It must stay identical to the name in the storage model or
@@ -195,15 +195,15 @@ namespace Edm_EntityMappingGeneratedViews {
             builder.Append("         T.itemId AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemId], \r\n    ");
             builder.Append("        T.itemSystemType AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemSyst");
             builder.Append("emType], \r\n            T.itemCreator AS [dalnono_calendar_query_Item.dalnono.calendar.qu");
-            builder.Append("ery.itemCreator], \r\n            T.itemCreatorName AS [dalnono_calendar_query_Item.cm");
-            builder.Append("w.calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [dalnono_cale");
+            builder.Append("ery.itemCreator], \r\n            T.itemCreatorName AS [dalnono_calendar_query_Item.dalnono");
+            builder.Append(".calendar.query.itemCreatorName], \r\n            T.itemCreationDate AS [dalnono_cale");
             builder.Append("ndar_query_Item.dalnono.calendar.query.itemCreationDate], \r\n            T.itemLastWr");
             builder.Append("iteDate AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemLastWriteDate], \r\n   ");
             builder.Append("         T.itemTitle AS [dalnono_calendar_query_Item.dalnono.calendar.query.itemTitle], ");
             builder.Append("\r\n            T.itemDescription AS [dalnono_calendar_query_Item.dalnono.calendar.query.i");
             builder.Append("temDescription], \r\n            T.itemStart AS [dalnono_calendar_query_Item.dalnono.calen");
-            builder.Append("dar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query_Item.c");
-            builder.Append("mw.calendar.query.itemDuration], \r\n            T.itemEnd AS [dalnono_calendar_query_");
+            builder.Append("dar.query.itemStart], \r\n            T.itemDuration AS [dalnono_calendar_query_Item.dalnono");
+            builder.Append(".calendar.query.itemDuration], \r\n            T.itemEnd AS [dalnono_calendar_query_");
             builder.Append("Item.dalnono.calendar.query.itemEnd], \r\n            True AS _from0\r\n        FROM Ent");
             // The closing "AS T1" names the derived table that every T1.[...] reference in the
             // constructor reads from. Renaming it requires changing each of those references too.
