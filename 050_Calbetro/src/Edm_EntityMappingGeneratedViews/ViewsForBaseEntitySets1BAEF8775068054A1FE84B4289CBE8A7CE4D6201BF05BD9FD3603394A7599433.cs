@@ -320,8 +320,8 @@ namespace Edm_EntityMappingGeneratedViews {
                     "etPasswordBody], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authentication." +
                     "resetPasswordTimeoutHours], T1.[dalnono_authentication_AuthenticationScheme.dalnono.auth" +
                     "entication.groupFilter], T1.[dalnono_authentication_AuthenticationScheme.dalnono.authent" +
-                    "ication.lastLdapSyncTime])\r\n    FROM (\r\n        SELECT \r\n            T.id AS [cm" +
-                    "w_authentication_AuthenticationScheme.id], \r\n            CAST(NULL AS [Edm.Strin" +
+                    "ication.lastLdapSyncTime])\r\n    FROM (\r\n        SELECT \r\n            T.id AS [dalnono" +
+                    "_authentication_AuthenticationScheme.id], \r\n            CAST(NULL AS [Edm.Strin" +
                     "g]) AS [dalnono_authentication_AuthenticationScheme.dalnono.entity.class], \r\n           " +
                     " T.domain AS [dalnono_authentication_AuthenticationScheme.dalnono.authentication.domain]" +
                     ", \r\n            T.syncAccount AS [dalnono_authentication_AuthenticationScheme.dalnono.au" +
