@@ -313,8 +313,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("ationScheme.dalnono.authentication.resetPasswordTimeoutHours], \r\n            T.group");
             builder.Append("Filter AS [dalnono_authentication_AuthenticationScheme.dalnono.authentication.groupFilte");
             builder.Append("r], \r\n            T.enableDataModification AS [dalnono_authentication_Authentication");
-            builder.Append("Scheme.dalnono.authentication.enableDataModification], \r\n            T.timeout AS [c");
-            builder.Append("mw_authentication_AuthenticationScheme.dalnono.authentication.timeout], \r\n          ");
+            builder.Append("Scheme.dalnono.authentication.enableDataModification], \r\n            T.timeout AS [dalnono");
+            builder.Append("_authentication_AuthenticationScheme.dalnono.authentication.timeout], \r\n          ");
             builder.Append("  T.lastLdapSyncTime AS [dalnono_authentication_AuthenticationScheme.dalnono.authenticat");
             // The entity set name Entities.AuthenticationAuthenticationScheme continues across
             // this fragment boundary and must stay unbroken when joined.
