@@ -28,8 +28,8 @@ namespace Calbetro.OutlookAddin.Tests
                 var serverDir = Path.Combine(root, "server");
                 var site = Path.Combine(root, "Site");
                 Directory.CreateDirectory(root);
-                Run("cp", string.Format("-r \"{0}\" \"{1}\"", Path.Combine(repo, "027_CalbetroPlatformServer", "bin", "Debug"), serverDir));
-                Run("cp", string.Format("-r \"{0}\" \"{1}\"", Path.Combine(repo, "054_CalbetroPlatform", "bin", "Site"), site));
+                Run("cp", string.Format("-r \"{0}\" \"{1}\"", Path.Combine(repo, "Calbetro.Platform.Server", "bin", "Debug"), serverDir));
+                Run("cp", string.Format("-r \"{0}\" \"{1}\"", Path.Combine(repo, "Calbetro.Platform.Web", "bin", "Site"), site));
                 Run("rm", string.Format("-rf \"{0}\"", Path.Combine(site, "App_Data")));
                 Directory.CreateDirectory(Path.Combine(site, "App_Data", "temp"));
                 var db = Path.Combine(site, "App_Data", "db") + Path.DirectorySeparatorChar;

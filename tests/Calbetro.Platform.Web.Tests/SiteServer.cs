@@ -31,7 +31,7 @@ namespace Calbetro.Platform.Web.Tests
         public const string MadeUpSerial = "ABCDE-12345-FGHIJ-67890-KLMNO";
 
         private static readonly string binDir = Path.GetDirectoryName(typeof(SiteServer).Assembly.Location);
-        private static readonly string builtSite = Path.GetFullPath(Path.Combine(binDir, "..", "..", "..", "..", "054_CalbetroPlatform", "bin", "Site"));
+        private static readonly string builtSite = Path.GetFullPath(Path.Combine(binDir, "..", "..", "..", "..", "Calbetro.Platform.Web", "bin", "Site"));
 
         private readonly string root = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid().ToString("N"));
         private Process server;
