@@ -138,7 +138,7 @@ namespace Calbetro.Platform.Core
             DeleteObsoleteStreams = 1 << 5,
             DisposeModel = 1 << 6,
             NoTransactionHandler = 1 << 7,
-            // Flags the project site (058) sets on its writes; nothing in the core reads them.
+            // Flags the project site (Calbetro.Project.Web) sets on its writes; nothing in the core reads them.
             ExecuteBusinessProcesses = 1 << 8,
             FillReadOnlyProperties = 1 << 9,
             // Another name of Default that the extensions and the site use.
