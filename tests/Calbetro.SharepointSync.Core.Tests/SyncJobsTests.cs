@@ -180,7 +180,7 @@ namespace Calbetro.SharepointSync.Core.Tests
 
             Assert.Equal(SharepointManager.Names.StatusUpToDate.ToClientString(), WaitForStatus(integration));
             // The site got the library of the list pages' assets (the pages themselves are made from resources that the
-            // first commit does not hold).
+            // sources do not hold).
             using (var site = new ClientContext(url))
             {
                 Assert.Single(site.Web.Lists, l => l.Title == SharepointManager.LibraryName);
