@@ -1,4 +1,4 @@
-// Outlook's part for the first Outlook add-in (013), over the stand-in of Outlook's object model:
+// Outlook's part for the first Outlook add-in (Calbetro.Outlook.AddIn), over the stand-in of Outlook's object model:
 // it makes Outlook with one Exchange account, keeps the sync configuration given on the command
 // line as the options page would, loads the add-in from Calbetro.Outlook.AddIn.dll as Outlook loads
 // it, raises its startup, runs Outlook's thread for the time given and raises its shutdown. What

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 /// <summary>
-/// The rich text box of the attachment list and of the RTF label (065 compiles this file too):
+/// The rich text box of the attachment list and of the RTF label (Calbetro.Outlook.RtfLabelComControl compiles this file too):
 /// on Windows the RICHEDIT50W window of msftedit.dll whose caret stays hidden, as in the RTF
 /// view's own copy, with the scroll position that the list keeps across a redraw.
 /// </summary>

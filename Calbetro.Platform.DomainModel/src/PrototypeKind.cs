@@ -20,7 +20,7 @@ namespace Calbetro.Platform.DomainModel
         // The core's name for the kind of a tracker's item prototype (FormLayoutManager: neither a task's nor a library's).
         Entity = TrackerObject,
         UserTask = Task,
-        // The kinds of a container as the Web API names them (028's ItemHelper.GetContainerKind).
+        // The kinds of a container as the Web API names them (Calbetro.Platform.WebApi's ItemHelper.GetContainerKind).
         None = Undefind,
         Process = Task,
         Library = LibraryTemplate,

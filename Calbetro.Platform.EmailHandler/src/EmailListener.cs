@@ -13,7 +13,7 @@ namespace Calbetro.Platform.EmailHandler
 {
     /// <summary>
     /// Polls the INBOX of an IMAP server for unseen messages, hands each to an IncomingEmailProcessor and
-    /// marks it seen (written from the callers in 050; IMAP and MIME are done by MailKit/MimeKit).
+    /// marks it seen (written from the callers in Calbetro.Platform.Core; IMAP and MIME are done by MailKit/MimeKit).
     /// </summary>
     public sealed class EmailListener : IDisposable
     {

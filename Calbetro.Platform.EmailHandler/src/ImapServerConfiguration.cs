@@ -1,7 +1,7 @@
 namespace Calbetro.Platform.EmailHandler
 {
     /// <summary>
-    /// IMAP mailbox that an EmailListener polls (written from the callers in 050).
+    /// IMAP mailbox that an EmailListener polls (written from the callers in Calbetro.Platform.Core).
     /// PollingInterval is in seconds.
     /// </summary>
     public class ImapServerConfiguration

@@ -1,7 +1,7 @@
 namespace Calbetro.Platform.EmailHandler
 {
     /// <summary>
-    /// Sender or recipient of an incoming message (written from the callers in 050, which read Name and Address).
+    /// Sender or recipient of an incoming message (written from the callers in Calbetro.Platform.Core, which read Name and Address).
     /// </summary>
     public class MessageParticipant
     {

@@ -89,7 +89,7 @@ namespace Calbetro.Outlook.AddIn.Tests
         }
 
         /// <summary>
-        /// The platform server (027's build) on the site that 054's build lays out, copied into a
+        /// The platform server (Calbetro.Platform.Server's build) on the site that Calbetro.Platform.Web's build lays out, copied into a
         /// temp folder with a database of its own: admin's password and mail set with
         /// -editAdminAccount, then served on a free port until disposed.
         /// </summary>

@@ -14,7 +14,7 @@ namespace Calbetro.Outlook.AddIn.Tests
     using SyncConfigs = Calbetro.Outlook.AddIn.Config.SyncConfigs;
 
     /// <summary>
-    /// 014's uninstall cleanup over the stand-in Outlook's store.
+    /// Calbetro.Outlook.Cleanup's uninstall cleanup over the stand-in Outlook's store.
     /// </summary>
     public class UninstallCleanupTests
     {

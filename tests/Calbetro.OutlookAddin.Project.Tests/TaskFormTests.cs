@@ -15,7 +15,7 @@ namespace Calbetro.OutlookAddin.Project.Tests
     /// form data, and the default task prototype's for a new task, from the platform service's
     /// FormGetModernData. Mono's WCF client fails the DAO's Task-based call, so the reply is asked with
     /// the generated client's synchronous call and read as the DAO reads it: JavaScriptSerializer's
-    /// objects through 044's dictionary helpers.
+    /// objects through Calbetro.OutlookAddin.Project.Core's dictionary helpers.
     /// </summary>
     [Collection("Server")]
     public class TaskFormTests

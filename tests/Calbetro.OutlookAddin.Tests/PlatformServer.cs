@@ -10,7 +10,7 @@ namespace Calbetro.OutlookAddin.Tests
     public partial class ServerTests
     {
         /// <summary>
-        /// The platform server (027's build) on the site that 054's build lays out, copied into a
+        /// The platform server (Calbetro.Platform.Server's build) on the site that Calbetro.Platform.Web's build lays out, copied into a
         /// temp folder with a database of its own: admin's password set with -editAdminAccount, the
         /// sample data made with -createSampleData, then served on a free port until disposed.
         /// </summary>
