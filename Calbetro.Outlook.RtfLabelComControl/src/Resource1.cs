@@ -3,7 +3,7 @@ namespace RtfLabelComControl {
 	using System.Resources;
 
 	/// <summary>
-	/// The label's icons, read from Resource1.resx beside this file. The first commit holds
+	/// The label's icons, read from Resource1.resx beside this file. The sources hold
 	/// none of them: an icon then reads as null and the label shows its text alone.
 	/// </summary>
 	internal class Resource1 {

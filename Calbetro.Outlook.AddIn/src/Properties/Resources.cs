@@ -5,7 +5,7 @@ namespace Calbetro.Outlook.AddIn.Properties
 
     /// <summary>
     /// The add-in's images (the logo on the options page, the task and discussion region icons),
-    /// read from Resources.resx beside this file. The first commit holds none of them: each then
+    /// read from Resources.resx beside this file. The sources hold none of them: each then
     /// reads as null and the page or region shows without it.
     /// </summary>
     internal class Resources

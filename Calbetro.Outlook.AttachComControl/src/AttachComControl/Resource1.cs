@@ -5,7 +5,7 @@ namespace AttachComControl
 
     /// <summary>
     /// The images of the list's context menu, read from Resource1.resx beside this file. The
-    /// first commit holds none of them: each then reads as null and its item shows its text.
+    /// sources hold none of them: each then reads as null and its item shows its text.
     /// </summary>
     internal class Resource1
     {

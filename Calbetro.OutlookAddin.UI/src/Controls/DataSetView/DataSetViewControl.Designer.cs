@@ -56,7 +56,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
         }
 
         /// <summary>
-        /// The image streams are not in the first commit: the lists get blank pictures of the designer's count.
+        /// The image streams are not in the sources: the lists get blank pictures of the designer's count.
         /// </summary>
         private static void AddBlankImages(ImageList.ImageCollection images, System.Drawing.Size size, int count)
         {
