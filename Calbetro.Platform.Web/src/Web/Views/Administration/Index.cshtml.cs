@@ -1,6 +1,6 @@
 namespace Calbetro.Platform.Web.Views.Administration
 {
-    // The plainest form of the administration page (Administration/Index), which the first commit does not hold:
+    // The plainest form of the administration page (Administration/Index), which the sources do not hold:
     // the action gives the page no model (it sets the RSA key cookie), so it holds only its title.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Administration/Index.cshtml")]
     public class Index : System.Web.Mvc.WebViewPage<dynamic>

@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Web.Views.Browser
     using Calbetro.Platform.Core.Models.Data;
 
     // The plainest form of the browser's account list (Browser/Accounts, Browser/Partial?contentType=Accounts),
-    // which the first commit does not hold: an item per account, under its id, showing its full name or else
+    // which the sources do not hold: an item per account, under its id, showing its full name or else
     // its name.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Browser/Accounts.cshtml")]
     public class Accounts : System.Web.Mvc.WebViewPage<AccountAccount[]>

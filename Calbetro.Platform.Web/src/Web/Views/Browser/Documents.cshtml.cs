@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Web.Views.Browser
     using Calbetro.Platform.Core.Models.Data;
 
     // The plainest form of the browser's document list (Browser/Documents, Browser/Partial?contentType=Documents),
-    // which the first commit does not hold: an item per document, under its id, showing its title.
+    // which the sources do not hold: an item per document, under its id, showing its title.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Browser/Documents.cshtml")]
     public class Documents : System.Web.Mvc.WebViewPage<DocumentDocument[]>
     {

@@ -1,6 +1,6 @@
 namespace Calbetro.Platform.Web.Views.Browser
 {
-    // The plainest form of the browser page (Browser/Index), which the first commit does not hold: the action
+    // The plainest form of the browser page (Browser/Index), which the sources do not hold: the action
     // gives the page no model, so it holds only its title.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Browser/Index.cshtml")]
     public class Index : System.Web.Mvc.WebViewPage<dynamic>

@@ -1,6 +1,6 @@
 namespace Calbetro.Platform.Web.Views.Docs
 {
-    // The plainest form of the docs page (Docs/Index), which the first commit does not hold: the action gives
+    // The plainest form of the docs page (Docs/Index), which the sources do not hold: the action gives
     // the page no model, so it holds only its title.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Docs/Index.cshtml")]
     public class Index : System.Web.Mvc.WebViewPage<dynamic>

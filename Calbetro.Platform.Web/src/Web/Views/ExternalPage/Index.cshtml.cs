@@ -2,7 +2,7 @@ namespace Calbetro.Platform.Web.Views.ExternalPage
 {
     using Calbetro.Platform.Core.Models.Data;
 
-    // The plainest form of the external pages' list (ExternalPage/Index), which the first commit does not
+    // The plainest form of the external pages' list (ExternalPage/Index), which the sources do not
     // hold: a link to each page, after a note when the page asked for was not found.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/ExternalPage/Index.cshtml")]
     public class Index : System.Web.Mvc.WebViewPage<ExternalPagePage[]>

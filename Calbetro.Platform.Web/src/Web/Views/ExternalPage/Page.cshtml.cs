@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Web.Views.ExternalPage
     using System.Linq;
     using Calbetro.Platform.Web.Models.ExternalPages;
 
-    // The plainest form of an external page (ExternalPage/Page and Requests), which the first commit does
+    // The plainest form of an external page (ExternalPage/Page and Requests), which the sources do
     // not hold: the page's title and, for each of its groups, a table of the group's data set
     // (with the group's id, which the group's form posts with its record).
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/ExternalPage/Page.cshtml")]

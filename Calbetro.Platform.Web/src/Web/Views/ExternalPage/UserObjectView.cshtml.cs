@@ -3,8 +3,8 @@ namespace Calbetro.Platform.Web.Views.ExternalPage
     using System.Web.Mvc.Html;
     using Calbetro.Platform.Web.Models.ExternalPages;
 
-    // The plainest form of a record's form on an external page (ExternalPage/UserObjectView), which the first
-    // commit does not hold: the record's id and title and, for each field its group shows, a label and the
+    // The plainest form of a record's form on an external page (ExternalPage/UserObjectView), which the sources
+    // do not hold: the record's id and title and, for each field its group shows, a label and the
     // editor that UserPropertyEditorBuilder makes, in a form that posts the record (userObjectModel) with the
     // group's id to CreateObject (a new record) or EditObject; a long reference list fetches more with FetchItems.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/ExternalPage/UserObjectView.cshtml")]

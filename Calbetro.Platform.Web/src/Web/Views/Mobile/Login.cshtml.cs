@@ -3,10 +3,10 @@ namespace Calbetro.Platform.Web.Views.Mobile
     using System.Web.Mvc.Html;
     using Calbetro.Platform.Web.Text.Dalnono.Project;
 
-    // The plainest form of the mobile login page (Mobile/Login), which the first commit does not hold: in the
+    // The plainest form of the mobile login page (Mobile/Login), which the sources do not hold: in the
     // mobile pages' layout, a form that posts the login's fields back to Mobile/Login (the user name, the
     // password, RememberMe and the address to go on to, kept from the request), or the address to send the
-    // password-reset mail to. The scripts that encrypt the password are not in the first commit either: the
+    // password-reset mail to. The scripts that encrypt the password are not in the sources either: the
     // password field is the encryptedPassword that the action decrypts, which takes a text that is no
     // encrypted block as it is.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Mobile/Login.cshtml")]

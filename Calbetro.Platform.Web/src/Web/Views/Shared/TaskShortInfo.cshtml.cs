@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Web.Views.Shared
     using System.Linq;
     using System.Web.Mvc.Html;
 
-    // The plainest form of a task's short info (Task/GetShortInfo), which the first commit does not hold:
+    // The plainest form of a task's short info (Task/GetShortInfo), which the sources do not hold:
     // the task's title and its status, priority, assignee, creator, due date and percent complete.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Shared/TaskShortInfo.cshtml")]
     public class TaskShortInfo : System.Web.Mvc.WebViewPage<Calbetro.Platform.Web.Models.DefaultUserObjectModel>

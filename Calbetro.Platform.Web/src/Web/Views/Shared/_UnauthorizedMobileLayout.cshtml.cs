@@ -1,7 +1,7 @@
 namespace Calbetro.Platform.Web.Views.Shared
 {
     // The plainest form of the mobile pages' layout (Mobile/Index, Mobile/Login, Mobile/Invitation), which the
-    // first commit does not hold: the page's Head section in the head, its Body section in the body.
+    // sources do not hold: the page's Head section in the head, its Body section in the body.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Shared/_UnauthorizedMobileLayout.cshtml")]
     public class _UnauthorizedMobileLayout : System.Web.Mvc.WebViewPage<dynamic>
     {

@@ -1,7 +1,7 @@
 namespace Calbetro.Platform.Web.Views.Shared
 {
     // The plainest form of the page that SinglePage/Index answers to an unsupported browser (Internet
-    // Explorer before 9), which the first commit does not hold.
+    // Explorer before 9), which the sources do not hold.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Shared/_UsupportedBrowserLayout.cshtml")]
     public class _UsupportedBrowserLayout : System.Web.Mvc.WebViewPage<dynamic>
     {

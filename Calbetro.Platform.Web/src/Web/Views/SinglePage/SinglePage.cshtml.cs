@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Web.Views.SinglePage
     using System.Web.Mvc;
     using System.Web.Optimization;
 
-    // The plainest form of the single-page shell, which the first commit does not hold: the page loads the
+    // The plainest form of the single-page shell, which the sources do not hold: the page loads the
     // site's Ajax API and the system context as scripts (window.AvailableAjax, window.Context) before the
     // client's bundles that read them, and hands the client the model's debug flag.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/SinglePage/SinglePage.cshtml")]

@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Web.Views.Settings.ActiveDirectory
     using System.Web.Mvc;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Settings.ActiveDirectoryTab;
 
-    // The plainest form of this settings view, which the first commit does not hold: the fields
+    // The plainest form of this settings view, which the sources do not hold: the fields
     // and buttons that SettingsController's Active Directory actions read, in a Dalnono form.
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Settings/ActiveDirectory/LastImport.cshtml")]
     public class LastImport : System.Web.Mvc.WebViewPage<Calbetro.Platform.Web.Models.People.ActiveDirectoryIntegrationModel.LastImportSetings>

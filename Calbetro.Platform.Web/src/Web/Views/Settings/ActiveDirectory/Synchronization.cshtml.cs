@@ -3,7 +3,7 @@ namespace Calbetro.Platform.Web.Views.Settings.ActiveDirectory
     using System.Web.Mvc;
     using Calbetro.Platform.Web.Text.Dalnono.Project.Settings.ActiveDirectoryTab;
 
-    // The plainest form of this settings view, which the first commit does not hold: the notice
+    // The plainest form of this settings view, which the sources do not hold: the notice
     // shown while the Active Directory import runs (the client polls Settings/GetSyncState).
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Settings/ActiveDirectory/Synchronization.cshtml")]
     public class Synchronization : System.Web.Mvc.WebViewPage<dynamic>
