@@ -154,7 +154,7 @@ namespace Calbetro.Platform.Web
             Platform.Core.Application.OnUpgradeStarted = () => upgradeStarted.Set();
 
             jsonHandler = new Router();
-            // The older handlers of src/Server call the server's Router (027), whose class map its
+            // The older handlers of src/Server call the server's Router (Calbetro.Platform.Server), whose class map its
             // first construction fills.
             Calbetro.Platform.Server.HandlerManager.CreateHandler();
             // Must run before the services start so no new upload is deleted along with stale
