@@ -264,10 +264,6 @@ namespace Calbetro.Platform.Web
         }
 
         /// <summary>
-        /// A drop-down whose items carry more than text and value (their own select-item types,
-        /// such as SkillSelectListItem), rendered with the RichDropDownList editor template.
-        /// </summary>
-        /// <summary>
         /// An editor of a field whose access the model's privileges give (keyed by the field's
         /// name): a disabled field is read-only, with the reason in "disabledText".
         /// </summary>
@@ -306,6 +302,10 @@ namespace Calbetro.Platform.Web
             return config;
         }
 
+        /// <summary>
+        /// A drop-down whose items carry more than text and value (their own select-item types,
+        /// such as SkillSelectListItem), rendered with the RichDropDownList editor template.
+        /// </summary>
         public MvcHtmlString RichDropDownListFor<TProperty>(Expression<Func<TModel, TProperty>> expression,
                                                             IEnumerable<SelectListItem> selectList,
                                                             string optionLabel,
