@@ -132,7 +132,7 @@ LS_API LSResult LS_CALL LSTryFunctor(void* functor, const int64_t* pairs, int32_
 LS_API LSResult LS_CALL LSLimitFunctor(void* functor, int64_t limit);
 LS_API LSResult LS_CALL LSCloseFunctor(void* functor);
 
-/* The table that Connection.3.cs reads as struct Api; the order is fixed. */
+/* The table that Api.cs reads as struct Api; the order is fixed. */
 typedef struct LSApi {
     LSResult (LS_CALL *OpenDBase)(const char*, int32_t, void**);
     LSResult (LS_CALL *CloseDBase)(void*);
