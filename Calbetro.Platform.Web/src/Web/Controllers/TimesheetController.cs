@@ -358,21 +358,21 @@ namespace Calbetro.Platform.Web.Controllers
                     {
                         accountTimesheetSettingsIdDictionary[account] = timesheetSettingsId = app.TimesheetManager.GetAccountTimesheetSettingsId(context, account);
                     }
-                    TimesheetSettings ts1;
-                    if (!dict.TryGetValue(timesheetSettingsId, out ts1))
+                    TimesheetSettings timesheetSettings;
+                    if (!dict.TryGetValue(timesheetSettingsId, out timesheetSettings))
                     {
-                        dict[timesheetSettingsId] = ts1 = app.TimesheetManager.GetSettings(context, timesheetSettingsId);
+                        dict[timesheetSettingsId] = timesheetSettings = app.TimesheetManager.GetSettings(context, timesheetSettingsId);
                     }
                     // A not-published timesheet whose settings cannot be found is left out of the
                     // team list rather than treated as overdue.
-                    if ((ts1 == null))
+                    if ((timesheetSettings == null))
                     {
                         continue;
                     }
                     // Under the "thisDay" due-date mode a not-published timesheet counts as
                     // overdue once its end date is before today. A timesheet ending on the 10th
                     // appears from the 11th onward.
-                    if (ts1.dueDateMode == "dalnono.timesheet.settings.thisDay")
+                    if (timesheetSettings.dueDateMode == "dalnono.timesheet.settings.thisDay")
                     {
                         var timesheetEndDate = t.endDate;
                         if (timesheetEndDate.Date < DateTime.Today.Date)
@@ -441,16 +441,16 @@ namespace Calbetro.Platform.Web.Controllers
                     {
                         accountTimesheetSettingsIdDictionary[account] = timesheetSettingsId = app.TimesheetManager.GetAccountTimesheetSettingsId(context, account);
                     }
-                    TimesheetSettings ts1;
-                    if (!dict.TryGetValue(timesheetSettingsId, out ts1))
+                    TimesheetSettings timesheetSettings;
+                    if (!dict.TryGetValue(timesheetSettingsId, out timesheetSettings))
                     {
-                        dict[timesheetSettingsId] = ts1 = app.TimesheetManager.GetSettings(context, timesheetSettingsId);
+                        dict[timesheetSettingsId] = timesheetSettings = app.TimesheetManager.GetSettings(context, timesheetSettingsId);
                     }
-                    if ((ts1 == null))
+                    if ((timesheetSettings == null))
                     {
                         continue;
                     }
-                    if (ts1.dueDateMode == "dalnono.timesheet.settings.thisDay")
+                    if (timesheetSettings.dueDateMode == "dalnono.timesheet.settings.thisDay")
                     {
                         var timesheetEndDate = t.endDate;
                         if (timesheetEndDate.Date < DateTime.Today.Date)
