@@ -22,7 +22,7 @@ namespace Calbetro.Common
         protected IEnumerator source;
         private Source currentSrc;
 
-        protected Target eg;
+        protected Target currentTarget;
 
         /// <summary>
         /// Uninitialized means no source enumerator yet; Iteration means positioned on an element
@@ -102,11 +102,11 @@ namespace Calbetro.Common
                     // Conversion is lazy and happens at most once per element: the first read
                     // moves the state to OnCurrent, and later reads return the cached value
                     // without calling the selector again.
-                    eg = Select(currentSrc);
+                    currentTarget = Select(currentSrc);
                     state = State.OnCurrent;
                 }
 
-                return eg; 
+                return currentTarget; 
             }
         }
 
@@ -128,7 +128,7 @@ namespace Calbetro.Common
                             }
                         }
 
-                        eg = default(Target);
+                        currentTarget = default(Target);
                         source = null;
 
                         state = State.Desposed;
@@ -170,7 +170,7 @@ namespace Calbetro.Common
                         currentSrc = src;
                         // Clears the cached converted value of the previous element so it is not
                         // held while the new element waits to be converted.
-                        eg = default(Target);
+                        currentTarget = default(Target);
                         return true;
                     }
                     break;
@@ -189,7 +189,7 @@ namespace Calbetro.Common
                     // Uninitialized, which keeps the existing source because Initialize only
                     // creates one when it is null.
                     source.Reset();
-                    eg = default(Target);
+                    currentTarget = default(Target);
                     break;
                 case State.Desposed:
                     // A disposed iterator is put back on the finalization queue before it
