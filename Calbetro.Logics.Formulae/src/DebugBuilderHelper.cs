@@ -38,7 +38,7 @@ namespace Calbetro.Logics.Formulae
         /// Its finalizer saves the assembly when debugging is on, so the DLL is written only when
         /// this instance is finalized and never during normal compilation.
         /// </summary>
-        private static readonly Saver s;
+        private static readonly Saver saver;
 
         /// <summary>
         /// The lock keeps the name check and DefineType atomic across threads. A taken name gets a
@@ -106,7 +106,7 @@ namespace Calbetro.Logics.Formulae
             catch (PlatformNotSupportedException) { }
             typeSection = new object();
             closed = firstTimeOpen = false;
-            s = new Saver();
+            saver = new Saver();
             line = 1;
             column = 1;
             dummyPosition = new Position { Line = -1, Column = -1 };
