@@ -8,7 +8,7 @@ namespace Calbetro.Logics
 		{
 			/// <summary>
 			/// The state the arity-2 cursors test each record with (their constructors and Apply are
-			/// in Impl.4.cs).
+			/// in Impl.StorageReadonly.Cursors.Filters.cs).
 			/// </summary>
 			private partial class CursorS<Context, Value>
 			{
