@@ -1,4 +1,4 @@
-// Stand-in for SharePoint's Business Data Catalog shared service (the server behind 061's
+// Stand-in for SharePoint's Business Data Catalog shared service (the server behind Calbetro.SharepointSync.Core's
 // BusinessDataCatalogSharedServiceClient): the operations that the client's callers use, under the contract names
 // and namespace the client sends, keeping lob systems, their properties and their external types (entities) in
 // memory. What the catalog does not hold, a lob system name already taken or an external type that is already there

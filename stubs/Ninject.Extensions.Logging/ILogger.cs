@@ -1,5 +1,5 @@
 // Stand-in for Ninject.Extensions.Logging's ILogger (not served by NuGet): the members that the
-// add-ins' Logger (044, over NlogWrapper and NLog) implements; the kernel hands that one instance
+// add-ins' Logger (Calbetro.OutlookAddin.Project.Core, over NlogWrapper and NLog) implements; the kernel hands that one instance
 // to every class that takes an ILogger.
 using System;
 

@@ -1,5 +1,5 @@
 // Stand-in for System.DirectoryServices.AccountManagement's PrincipalContext (Mono has no such assembly): the domain
-// context that 020's Agent.ConnectedServer makes to learn which domain controller it reaches. The domain controller is
+// context that Calbetro.Platform.Directory's Agent.ConnectedServer makes to learn which domain controller it reaches. The domain controller is
 // the LDAP directory stand-in (System.DirectoryServices.Protocols, the file named by LDAP_DIRECTORY_FILE), which answers
 // at this machine: a domain is served when it is the DNS form of the directory's naming context (the root entry's
 // defaultNamingContext, e.g. DC=example,DC=test for example.test), and the context is then connected to this machine.

@@ -1,5 +1,5 @@
 // Stand-in for System.DirectoryServices.Protocols' LdapConnection (Mono leaves the LDAP client unimplemented): the
-// members that 020's Agent, AsyncSearcher and ChangeNotifier call, answered by the LDIF directory of
+// members that Calbetro.Platform.Directory's Agent, AsyncSearcher and ChangeNotifier call, answered by the LDIF directory of
 // LdifDirectory.cs. As with a real connection nothing is reached before the first bind or request; a server other
 // than this machine (or no directory file) gives LdapException 81, a refused bind 49, a bad filter 87. Searches
 // honour paging (PageResultRequestControl cookies), attribute-scoped queries (AsqRequestControl) and change

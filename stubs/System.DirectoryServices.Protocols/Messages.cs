@@ -1,5 +1,5 @@
 // Stand-in for the requests, controls, responses and result entries of System.DirectoryServices.Protocols (Mono
-// leaves the LDAP client unimplemented): the members that 020's Agent, AsyncSearcher, ChangeNotifier and
+// leaves the LDAP client unimplemented): the members that Calbetro.Platform.Directory's Agent, AsyncSearcher, ChangeNotifier and
 // DirectoryEntryPropertySet call. Attribute names are matched without case, and GetValues converts between text
 // (UTF-8) and byte arrays as the real attribute does.
 using System.Collections;
