@@ -270,7 +270,7 @@ namespace Calbetro.Platform.Console
                     { "password", name },
                     { "mbox", name + "@mail.example" }
                 };
-                var account = (IDictionary<string, object>)handler.CallPlatform("Account", "Create", (string)null, parameters);
+                var account = (IDictionary<string, object>)handler.CallPlatform("Account", "Create", null, parameters);
                 Users.Add(account.GetValueOrDefault<string>("id"));
                 IncrementStatistics("UsersAdded", 1);
             }
