@@ -115,7 +115,7 @@ namespace Calbetro.Platform.Web.Tests
             var summaries = Post(session, "PPM/ProjectSite/GetProjectsSummary", "{\"projectId\":\"" + project + "\"}");
             Assert.Equal("Soyuz", (string)summaries["result"].Single()["name"]);
 
-            // The project's card, from 058's precompiled view.
+            // The project's card, from Calbetro.Project.Web's precompiled view.
             using (var client = server.Client())
             {
                 var request = new HttpRequestMessage(HttpMethod.Post, "PPM/ProjectSite/Info") { Content = new StringContent("{\"projectId\":\"" + project + "\"}", Encoding.UTF8, "application/json") };
@@ -402,7 +402,7 @@ namespace Calbetro.Platform.Web.Tests
 
             var info = PostText(session, "Task/GetShortInfo", "{\"taskId\":\"" + task + "\"}");
             Assert.Contains("<h3>Summarised</h3>", info);
-            // The names come from the site's texts (055), whose values here are their keys' property names.
+            // The names come from the site's texts (Calbetro.Platform.Web.Text), whose values here are their keys' property names.
             Assert.Contains("<dt>Status</dt><dd>NotStarted</dd>", info);
             Assert.Contains("<dt>Priority</dt><dd>High</dd>", info);
         }

@@ -41,7 +41,7 @@ namespace Calbetro.Platform.Web.Tests
 
         /// <summary>
         /// A client subscribed to the admin's stream gets the record of a task that a change written
-        /// to history (058's MS Project import) assigns to the admin.
+        /// to history (Calbetro.Project.Web's MS Project import) assigns to the admin.
         /// </summary>
         [Fact]
         public void MyWorkStreamReceivesTheRecordOfATaskAssignedToTheUser()

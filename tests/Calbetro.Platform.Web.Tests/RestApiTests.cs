@@ -7,7 +7,7 @@ using Xunit;
 namespace Calbetro.Platform.Web.Tests
 {
     /// <summary>
-    /// The REST API (028) and the WCF services (056) share one server run: the site laid out and
+    /// The REST API (Calbetro.Platform.WebApi) and the WCF services (Calbetro.Platform.WebService) share one server run: the site laid out and
     /// started as the README says, with the sample data of -createSampleData.
     /// </summary>
     /// <summary>

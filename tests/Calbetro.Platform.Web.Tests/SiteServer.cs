@@ -17,7 +17,7 @@ namespace Calbetro.Platform.Web.Tests
     }
 
     /// <summary>
-    /// The platform server (027's exe) serving the site that 054's build lays out, over a database
+    /// The platform server (Calbetro.Platform.Server's exe) serving the site that Calbetro.Platform.Web's build lays out, over a database
     /// folder of its own: the built site (without its App_Data) is copied into a temp folder, the
     /// admin account is made with -editAdminAccount, its password changed with -resetAdminAccount,
     /// the sample data made with -createSampleData and a made-up serial tried with -addSerial (each

@@ -12,7 +12,7 @@ using Xunit;
 namespace Calbetro.Platform.Web.Tests
 {
     /// <summary>
-    /// The platform's WCF services as the add-ins reach them: a client built from 056's own contracts
+    /// The platform's WCF services as the add-ins reach them: a client built from Calbetro.Platform.WebService's own contracts
     /// over BasicHttpBinding at webService/platform/basic/, sending the session of Login.asmx/Login in
     /// the SessionCookie header.
     /// </summary>
@@ -94,7 +94,7 @@ namespace Calbetro.Platform.Web.Tests
         [Fact]
         public void AClientOfTheProjectServiceListsProjectsAndItsUnlicensedCreateIsRefused()
         {
-            // 060's contract at webService/project/basic/, where the Project add-in addresses it.
+            // Calbetro.Project.WebService's contract at webService/project/basic/, where the Project add-in addresses it.
             const string service = "../../project/basic/ProjectWebService";
             var session = Login();
             // A project made through the site's own MVC call, as the Project extension's pages make it.
@@ -116,7 +116,7 @@ namespace Calbetro.Platform.Web.Tests
         [Fact]
         public void AClientOfTheTrackerServiceReadsItsEndpointsAndItsUnlicensedCreateIsRefused()
         {
-            // 033's contract at webService/tracker/basic/, where 017's Connection addresses it: its host opens
+            // Calbetro.Tracker.WebService's contract at webService/tracker/basic/, where Calbetro.OutlookAddin.Core's Connection addresses it: its host opens
             // under Mono and its calls reach the Tracker extension's operations.
             const string service = "../../tracker/basic/TrackerWebService";
             var session = Login();
@@ -161,7 +161,7 @@ namespace Calbetro.Platform.Web.Tests
             var task = Post(session, "Api/Item/taskContainer.1", "{\"title\":[\"Shared with SharePoint\"]}");
             var comment = Post(session, "Api/Comment/" + task, "\"Looks good\"");
 
-            // 061's BDC service at webService/sharepoint/, its host made by SharepointHostFactory, read as SharePoint's
+            // Calbetro.SharepointSync.Core's BDC service at webService/sharepoint/, its host made by SharepointHostFactory, read as SharePoint's
             // external list reads it (the user as DOMAIN\login).
             var factory = new ChannelFactory<Calbetro.SharepointSync.Core.Sharepoint.Service.ISharepointSyncService>(new BasicHttpBinding(), new EndpointAddress(new Uri(server.Uri, "webService/sharepoint/SharepointSyncService.svc")));
             try
