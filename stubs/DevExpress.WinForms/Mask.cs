@@ -105,7 +105,7 @@ namespace DevExpress.Data.Mask
 		/// <summary>The element for a run of one letter; hours, minutes and seconds are known, any other run is kept as text.</summary>
 		protected virtual DateTimeMaskFormatElement CreateElement(string token, DateTimeFormatInfo info)
 		{
-			return "Hms".IndexOf(token[0]) >= 0 && token.Length <= 2 ? new DateTimeMaskFormatElementTimePart(token, info) : (DateTimeMaskFormatElement)new DateTimeMaskFormatElementLiteral(token, info);
+			return "Hms".IndexOf(token[0]) >= 0 && token.Length <= 2 ? new DateTimeMaskFormatElementTimePart(token, info) : new DateTimeMaskFormatElementLiteral(token, info);
 		}
 		public override void SetInitialEditValue(object editValue) { value = editValue is DateTime ? (DateTime?)editValue : null; }
 		public override object GetCurrentEditValue() { return value; }

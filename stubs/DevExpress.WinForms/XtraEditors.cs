@@ -281,7 +281,7 @@ public class DateEdit : PopupBaseEdit
 			set
 			{
 				DateTime d;
-				if (value is string) value = DateTime.TryParse((string)value, out d) ? (object)d : null;
+				if (value is string) value = DateTime.TryParse((string)value, out d) ? d : null;
 				base.EditValue = value;
 			}
 		}

@@ -270,7 +270,7 @@ public class ColumnView : BaseView
 			rows.Clear();
 			var source = grid == null ? null : grid.DataSource;
 			var table = source as System.Data.DataTable;
-			var list = table != null ? (System.Collections.IEnumerable)table.DefaultView : source as System.Collections.IEnumerable;
+			var list = table != null ? table.DefaultView : source as System.Collections.IEnumerable;
 			var visible = new List<GridColumn>();
 			foreach (var column in Columns) if (column.Visible) visible.Add(column);
 			visible.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));

@@ -55,7 +55,7 @@ namespace Microsoft.Office.Tools.Outlook
             Startup?.Invoke(this, EventArgs.Empty);
             factories.AddRange(CreateFormRegionFactories());
             application.Inspectors.NewInspector += ShowFormRegions;
-            ((ExplorerEvents_10_Event)application.ActiveExplorer()).SelectionChange += ShowReadingPane;
+            application.ActiveExplorer().SelectionChange += ShowReadingPane;
             Ribbon = CreateRibbonExtensibilityObject();
             var xml = Ribbon?.GetCustomUI("Microsoft.Outlook.Explorer");
             if (!string.IsNullOrEmpty(xml))
@@ -71,7 +71,7 @@ namespace Microsoft.Office.Tools.Outlook
         public void Disconnect()
         {
             Application.Inspectors.NewInspector -= ShowFormRegions;
-            ((ExplorerEvents_10_Event)Application.ActiveExplorer()).SelectionChange -= ShowReadingPane;
+            Application.ActiveExplorer().SelectionChange -= ShowReadingPane;
             foreach (var region in regions.ToList())
                 region.Value.Close();
             Shutdown?.Invoke(this, EventArgs.Empty);

@@ -116,7 +116,7 @@ namespace System.DirectoryServices.Protocols
                 var name = line.Substring(0, colon);
                 var binary = colon + 1 < line.Length && line[colon + 1] == ':';
                 var text = line.Substring(colon + (binary ? 2 : 1)).TrimStart(' ');
-                object value = binary ? (object)Convert.FromBase64String(text) : text;
+                object value = binary ? Convert.FromBase64String(text) : text;
                 if (current == null)
                 {
                     if (string.Equals(name, "version", StringComparison.OrdinalIgnoreCase))
@@ -347,7 +347,7 @@ namespace System.DirectoryServices.Protocols
                     parts.Add(ParseFilter(f, ref i));
                 }
 
-                result = op == '&' ? (Func<LdifEntry, bool>)(e => parts.All(p => p(e))) : e => parts.Any(p => p(e));
+                result = op == '&' ? e => parts.All(p => p(e)) : e => parts.Any(p => p(e));
             }
             else if (op == '!')
             {

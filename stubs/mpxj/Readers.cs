@@ -164,11 +164,11 @@ namespace net.sf.mpxj
 
         internal string Str(XElement e, string name) => (string) e.Element(ns + name);
 
-        internal int? I(XElement e, string name) => Str(e, name) is string s && s.Length > 0 ? int.Parse(s, CultureInfo.InvariantCulture) : (int?) null;
+        internal int? I(XElement e, string name) => Str(e, name) is string s && s.Length > 0 ? int.Parse(s, CultureInfo.InvariantCulture) : null;
 
         internal java.lang.Integer Int(XElement e, string name) => I(e, name) is int i ? new java.lang.Integer(i) : null;
 
-        internal decimal? Dec(XElement e, string name) => Str(e, name) is string s && s.Length > 0 ? decimal.Parse(s, CultureInfo.InvariantCulture) : (decimal?) null;
+        internal decimal? Dec(XElement e, string name) => Str(e, name) is string s && s.Length > 0 ? decimal.Parse(s, CultureInfo.InvariantCulture) : null;
 
         internal bool Bool(XElement e, string name) => Str(e, name) is string s && (s == "1" || s == "true");
 

@@ -106,7 +106,7 @@ namespace Microsoft.Office.Core
 
         public CommandBarControl Add(object Type = null, object Id = null, object Parameter = null, object Before = null, object Temporary = null)
         {
-            ControlImpl control = Type is MsoControlType type && type == MsoControlType.msoControlPopup ? (ControlImpl)new PopupImpl(this) : new ButtonImpl(this);
+            ControlImpl control = Type is MsoControlType type && type == MsoControlType.msoControlPopup ? new PopupImpl(this) : new ButtonImpl(this);
             if (Before is int before && before >= 1 && before <= list.Count)
                 list.Insert(before - 1, control);
             else
