@@ -1,4 +1,0 @@
-namespace Edm_EntityMappingGeneratedViews
-{
-    using System.Data.Mapping;
-}
