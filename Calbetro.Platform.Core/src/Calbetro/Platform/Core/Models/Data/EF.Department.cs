@@ -1,6 +1,0 @@
-namespace Calbetro.Platform.Core.Models.Data
-{
-    using Calbetro.Logics;
-    using Newtonsoft.Json;
-    
-}
