@@ -17,7 +17,7 @@ namespace Calbetro.Platform.Core.Tests
     /// <summary>
     /// Jobs: a recurring task's schedule and its next occurrence, reminders, a notification channel sending through
     /// SMTP, the timed event queues as the server's start switches them on, and the letters that they send on the
-    /// default channel (overdue tasks, an occurrence refused without a licence, reminders), and the e-mail service
+    /// default channel (overdue tasks, an occurrence refused without a licence, reminders), an invitation letter whose key is valid, and the e-mail service
     /// that turns the messages of its IMAP mailbox into tasks, and replies to the letters into comments.
     /// </summary>
     public class AutomationTests : IDisposable
@@ -262,6 +262,30 @@ namespace Calbetro.Platform.Core.Tests
                 Assert.Contains("To: anna@example.com", message);
                 Assert.Contains("Late report", message);
                 Assert.DoesNotContain("Next quarter", message);
+            }
+        }
+
+        [Fact]
+        public void AnInvitationMailedOnAChannelWithoutALinkDomainIsValid()
+        {
+            using (var smtp = new SmtpListener())
+            {
+                AccountAndDefaultChannel("ivan", smtp);
+                // The letter's body, which no text here holds: only its link.
+                using (var context = Application.Instance.CreateSystemTransactionContext())
+                {
+                    context.Model.AddStatement(new UriNameFormatter().Parse(Logics.Names.Root, "http://calbetro.com/text/dalnono/platform/administration/accountInvitationByEmail#body"),
+                        Logics.Ontology.Serializer.Names.LocalizedValue, Literals.CreateLiteral("{0}"));
+                    context.Commit();
+                }
+                SystemCall("Core", "Account", "InviteByEmails", (object)new[] { "zoe@example.com" });
+                Assert.True(smtp.Received.WaitOne(10000));
+                var letter = MimeKit.MimeMessage.Load(new MemoryStream(Encoding.ASCII.GetBytes(smtp.Messages.Single()))).TextBody;
+                var link = System.Text.RegularExpressions.Regex.Match(letter, @"key=([^&]+)&email=[^&]+&date=([0-9-]+)");
+                Assert.True(Api.InvitationValidate(new Dictionary<string, object>
+                {
+                    { "key", Uri.UnescapeDataString(link.Groups[1].Value) }, { "email", "zoe@example.com" }, { "date", DateTime.Parse(link.Groups[2].Value) }
+                }));
             }
         }
 

@@ -811,6 +811,8 @@ namespace Calbetro.Platform.Core
             var app = Application.Instance;
             var defaultSmtpAccountId = app.NotificationChannelManager.GetDefaultChannel(context);
             var linkDomain = app.NotificationChannelManager.GetLinkDomain(context, defaultSmtpAccountId);
+            if (String.IsNullOrEmpty(linkDomain))
+                linkDomain = WebConfiguration.BaseUri.Value;
             var key = parameters["key"] as string;
             var email = parameters["email"] as string;
             var date = (DateTime)parameters["date"];
