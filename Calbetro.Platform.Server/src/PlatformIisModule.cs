@@ -13,6 +13,9 @@ namespace Calbetro.Platform.Server
 
         public void Init(HttpApplication application)
         {
+            // Обработка ошибок
+            application.Error += OnError;
+
             // Инициализация необходима только один раз
             if (appStarted)
                 return;
@@ -47,8 +50,6 @@ namespace Calbetro.Platform.Server
                 // Relative setting values are resolved against the site folder.
                 databaseDir = WebConfiguration.GetConfigurationDirectory(databaseDir, siteFolder);
                 tempDir = WebConfiguration.GetConfigurationDirectory(tempDir, siteFolder);
-                // Обработка ошибок
-                application.Error += OnError;
 
                 TrackerHttpHandler.TrackerInit(tempDir, databaseDir, null, dataDomain, serverLocalization, defaultSmtpConfig);
                 // Set last, so a failure above leaves it false and the next Init retries the whole

@@ -11,7 +11,7 @@ namespace Calbetro.Platform.Server
         public object data { get; set; }
         /// <summary>
         /// Код ответа.
-        /// 200 - Выполнение удалось. Нормальный ответ.
+        /// 0 - Выполнение удалось. Нормальный ответ.
         /// 500 - Ошибка при выполнении запроса.
         /// </summary>
         public int code { get; set; }
