@@ -56,9 +56,10 @@ namespace Calbetro.Platform.Web.Tests
                 });
                 session = System.Xml.Linq.XElement.Parse(client.PostAsync("Login.asmx/Login", form).Result.Content.ReadAsStringAsync().Result).Value;
             }
-            using (var connection = new HubConnection(server.Uri.ToString()))
+            using (var connection = new HubConnection(server.Uri.ToString()) { CookieContainer = new System.Net.CookieContainer() })
             using (var pushed = new System.Collections.Concurrent.BlockingCollection<string>())
             {
+                connection.CookieContainer.Add(server.Uri, new System.Net.Cookie("SessionId", session));
                 var stream = connection.CreateHubProxy("MyWorkActivityStreamHub");
                 stream.On<string>("receiveUpdate", json => pushed.Add(json));
                 Assert.True(connection.Start(new LongPollingTransport()).Wait(TimeSpan.FromMinutes(2)));
@@ -84,6 +85,20 @@ namespace Calbetro.Platform.Web.Tests
                 }
                 while ((string)record["EventType"] != "dalnono.history.event.create");
                 Assert.Equal("dalnono.account.admin", (string)record["Author"]);
+            }
+        }
+
+        /// <summary>
+        /// A client that has not logged in joins no account's work stream.
+        /// </summary>
+        [Fact]
+        public void AClientWithoutASessionJoinsNoMyWorkStream()
+        {
+            using (var connection = new HubConnection(server.Uri.ToString()))
+            {
+                var stream = connection.CreateHubProxy("MyWorkActivityStreamHub");
+                Assert.True(connection.Start(new LongPollingTransport()).Wait(TimeSpan.FromMinutes(2)));
+                Assert.Throws<AggregateException>(() => stream.Invoke("Subscribe", "dalnono.account.admin").Wait(TimeSpan.FromMinutes(1)));
             }
         }
 

@@ -58,6 +58,10 @@ namespace Calbetro.Platform.Web.Hubs
 
         public Task Subscribe(string activityStreamId)
         {
+            // A client joins only the stream of its own session's account.
+            var principal = this.Context.User as SessionPrincipal;
+            if (principal == null || principal.SessionIdentity.AccountId != activityStreamId)
+                throw new System.UnauthorizedAccessException();
             return this.Groups.Add(this.Context.ConnectionId, activityStreamId);
         }
 
