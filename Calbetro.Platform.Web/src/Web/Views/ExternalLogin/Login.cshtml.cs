@@ -693,7 +693,16 @@ WriteLiteral("  </body>\r\n\r\n  <script");
 
 WriteLiteral(" type=\"text/javascript\"");
 
-WriteLiteral(">\r\n\r\n      function receivePostMessage(event) {\r\n          var element = document.ge" +
+WriteLiteral(">\r\n\r\n      function receivePostMessage(event) {\r\n          if (event.origin !== \"");
+
+            
+            #line 190 "..\..\Views\ExternalLogin\Login.cshtml"
+                                 Write(Model.Origin);
+
+            
+            #line default
+            #line hidden
+WriteLiteral("\") return;\r\n          var element = document.ge" +
 "tElementById(\"Origin\");\r\n          element.setAttribute(\"value\", event.origin);\r\n\r\n          " +
 "var recievedData = JSON.parse(event.data);\r\n          if (recievedData.state == \"pos" +
 "t_login\") {\r\n              var loginElement = document.getElementById(\"username\");\r\n   " +
