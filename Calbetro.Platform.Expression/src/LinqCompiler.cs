@@ -801,7 +801,7 @@ namespace Calbetro.Platform.Expression
 
                 // CreateExpressionFunctor has already registered a formula before this check, so a
                 // rejected filter still leaves an entry in Formulas.
-                if (firstFunctor == null || filter.Statements.Any())
+                if (firstFunctor == null || !filter.Statements.Any())
                 {
                     // body should contain only boolean output (ElementAt(arr, 5) is not an option)
                     throw new NotSupportedException();
@@ -819,9 +819,9 @@ namespace Calbetro.Platform.Expression
             // added.
             firstStatements.Add(new Statement(ComplexLiteralManager.CreateLiteral(firstFormula.Statements), Calbetro.Logics.Names.N3.Assert.Cut, Truth));
 
-            // Without an explicit output, the chosen element is the single input of the source;
-            // Single throws if there are zero or several inputs.
-            var varName = firstFormula.Output ?? source.Inputs.Single();
+            // Without an explicit output, the chosen element is the source's output, else its single
+            // input; Single throws if there are zero or several inputs.
+            var varName = firstFormula.Output ?? source.Output ?? source.Inputs.Single();
 
             var firstExpr = BuildExpResult(source, firstStatements, varName);
 

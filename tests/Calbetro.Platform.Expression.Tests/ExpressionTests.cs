@@ -64,6 +64,13 @@ namespace Calbetro.Platform.Expression.Tests
         }
 
         [Fact]
+        public void FirstAndSingleTakeTheElementTheirFilterKeeps()
+        {
+            Assert.Equal(new[] { "a=c" }, Run("FIRST($sub, $n > 6)"));
+            Assert.Equal(new[] { "a=b" }, Run("SINGLE($sub, $title == \"B\")"));
+        }
+
+        [Fact]
         public void NavigationReachesOnlyEntitiesTheSecurityPredicateAllows()
         {
             var compiler = Compiler();
