@@ -2,13 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core;
 using Calbetro.OutlookAddin.Core.Data;
+using Calbetro.OutlookAddin.Core.Data.Model;
 using Calbetro.OutlookAddin.Core.Text;
 using Calbetro.OutlookAddin.Forms;
 using Calbetro.OutlookAddin.UI.Controls.DataSetView;
 using Calbetro.OutlookAddin.UI.Controls.UserObject;
+using Calbetro.OutlookAddin.UI.Framework;
 using Microsoft.Office.Interop.Outlook;
 using Xunit;
 using Application = System.Windows.Forms.Application;
@@ -82,6 +87,34 @@ namespace Calbetro.OutlookAddin.Tests
             new DataSetViewController(null, null, null, null).FireDeleteGridItem();
         }
 
+        [Fact]
+        public void A_list_load_that_ends_after_a_later_one_leaves_the_later_list_in_place()
+        {
+            // The first list's data comes late: the user has switched to the second list meanwhile.
+            var late = new ManualResetEvent(false);
+            var favoritesRead = 0;
+            var provider = new Fake<IDataProvider>((name, args) =>
+                {
+                    if (name == "GetDatasetData" && (string)args[0] == "dataset.1") late.WaitOne();
+                    if (name == "ListFavorites") Interlocked.Increment(ref favoritesRead);
+                    return name == "GetDataset" ? new Core.Model.DataSet { Id = (string)args[0], Columns = new Core.Model.DataSetColumn[0] }
+                        : name == "GetDatasetData" ? new Core.Model.DataSetData { Data = new IDictionary<string, object>[0] }
+                        : (object)new Favorite[0];
+                }).Object;
+            var controller = new DataSetViewController(new Fake<IDataManager>((name, args) => provider).Object, new EventAggregator(), null, null);
+            using (new DataSetViewControl(null) { Controller = controller })
+            {
+                controller.LoadDataSet("dataset.1");
+                controller.LoadDataSet("dataset.2");
+                ServerTests.Pump(() => controller.CurrentDataSetId == "dataset.2");
+                late.Set();
+                ServerTests.Pump(() => favoritesRead == 2);
+                Thread.Sleep(200);
+                Application.DoEvents();
+                Assert.Equal("dataset.2", controller.CurrentDataSetId);
+            }
+        }
+
         /// <summary>Switches the explorer to the sample task list's folder and waits until its item list has its rows.</summary>
         private void OnTheSampleList(Action<AddinTests.AddinHost, DataSetViewControl, UserObjectControl> check)
         {
@@ -112,6 +145,28 @@ namespace Calbetro.OutlookAddin.Tests
         private static IEnumerable<Control> Controls(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        /// <summary>An implementation of T whose every call is answered by the given function of the call's name and arguments.</summary>
+        private class Fake<T> : RealProxy
+        {
+            private readonly Func<string, object[], object> answer;
+
+            public Fake(Func<string, object[], object> answer) : base(typeof(T))
+            {
+                this.answer = answer;
+            }
+
+            public T Object
+            {
+                get { return (T)GetTransparentProxy(); }
+            }
+
+            public override IMessage Invoke(IMessage message)
+            {
+                var call = (IMethodCallMessage)message;
+                return new ReturnMessage(answer(call.MethodName, call.Args), null, 0, call.LogicalCallContext, call);
+            }
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
         private readonly IDataManager dataManager;
         private readonly IWindowManager windowManager;
         /// <summary>
-        /// Set as a side effect of LoadDataSetConfig on a worker thread. CurrentDataSetId and the
+        /// Set when the latest LoadDataSet completes on the UI thread. CurrentDataSetId and the
         /// settings path both read it.
         /// </summary>
         private Core.Model.DataSet currentDataSetConfig;
@@ -120,26 +120,31 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
         {
             if (view == null) return;
 
-            // Captured before the load, because LoadDataSetData replaces currentDataSetConfig. The
+            // Captured before the load, because its completion replaces currentDataSetConfig. The
             // comparison on completion tells a reload of the same list from a switch to another
             // one.
             var oldDataSetId = CurrentDataSetId;
 
             DataTable dataTable = null;
+            Core.Model.DataSet dataSetConfig = null;
+            DataSetData dataSetData = null;
+            var isFavorite = false;
             view.UpdateBusyState(true, true);
             loadDataSetItemsTask = TaskHelper.StartNew(view,
                                     () =>
                                     {
-                                        dataTable = LoadDataSetData(id);
-                                        // Runs on the worker thread, so IsFavorite changes before
-                                        // the completion callback runs.
-                                        IsFavorite = dataManager.CurrentDataProvider.ListFavorites().Any(f => f.Id == id);                                        
+                                        dataTable = LoadDataSetData(id, out dataSetConfig, out dataSetData);
+                                        isFavorite = dataManager.CurrentDataProvider.ListFavorites().Any(f => f.Id == id);                                        
                                     },
                                     t =>
                                     {
                                         // Stale completions are ignored, the same way as in
-                                        // LoadDataSetList.
+                                        // LoadDataSetList, so only the latest load sets the state.
                                         if (loadDataSetItemsTask != t)return;
+                                        currentDataSetConfig = dataSetConfig;
+                                        currentDataSetData = dataSetData;
+                                        currentDataSource = dataTable;
+                                        IsFavorite = isFavorite;
                                         // The selection is kept only when the same list was
                                         // reloaded. After a switch, an item id from the old list
                                         // would not be found.
@@ -428,16 +433,14 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             return result;
         }
 
-        private DataTable LoadDataSetConfig(string id)
+        private DataTable LoadDataSetConfig(string id, out Core.Model.DataSet dataSetConfig)
         {
             var dataProvider = dataManager.CurrentDataProvider;
-            // Side effect: replaces the active configuration for the whole controller, even if
-            // this load later turns out to be stale.
-            currentDataSetConfig = dataProvider.GetDataset(id);
+            dataSetConfig = dataProvider.GetDataset(id);
 
             var result = new DataTable("DataSetItems");
 
-            foreach (var column in currentDataSetConfig.Columns)
+            foreach (var column in dataSetConfig.Columns)
             {
                 Type type;
                 // Column types come from the config. "double" falls to String here, although
@@ -502,16 +505,14 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
             }
         }
 
-        private DataTable LoadDataSetData(string id)
+        private DataTable LoadDataSetData(string id, out Core.Model.DataSet dataSetConfig, out DataSetData dataSetData)
         {
             var dataProvider = dataManager.CurrentDataProvider;
-            currentDataSetData = dataProvider.GetDatasetData(id);
+            dataSetData = dataProvider.GetDatasetData(id);
 
-            // currentDataSource points to the new table before it fills, so row updates read it
-            // from here on.
-            var result = currentDataSource = LoadDataSetConfig(id);
+            var result = LoadDataSetConfig(id, out dataSetConfig);
 
-            foreach (var item in currentDataSetData.Data)
+            foreach (var item in dataSetData.Data)
             {
                 var row = result.NewRow();
 
@@ -522,7 +523,7 @@ namespace Calbetro.OutlookAddin.UI.Controls.DataSetView
                     if (!row.Table.Columns.Contains(columnId))
                         continue;
 
-                    var column = currentDataSetConfig.Columns.Single(x => x.Id == columnId);
+                    var column = dataSetConfig.Columns.Single(x => x.Id == columnId);
                     var valueIn = item[columnId];
 
                     row.SetField(columnId, GetValue(column.Type, valueIn));
