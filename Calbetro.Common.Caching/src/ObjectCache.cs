@@ -816,7 +816,7 @@ namespace Calbetro.Common.Caching
 				var valueData = new ValueData<ValueT>(this, timestamp, valueCtor(timestamp));
 				using (var guard = new UpgradableLockGuard(this.valueVersionsLock))
 				{
-					index = this.valueVersions.BinarySearch(valueVersion, LifetimeComparer);
+					index = this.valueVersions.BinarySearch(new ValueVersion<ValueT>(timestamp, timestamp + 1), LifetimeComparer);
 					if (index >= 0)
 					{
 						valueVersion = this.valueVersions[index];
@@ -846,7 +846,9 @@ namespace Calbetro.Common.Caching
 					}
 					else
 					{
+						// A commit in between may have narrowed the gap, so it is taken again.
 						index = ~index;
+						valueVersion = new ValueVersion<ValueT>((index != 0) ? this.valueVersions[index - 1].LifeEnd : 0, (index != this.valueVersions.Count) ? this.valueVersions[index].LifeBegin : ulong.MaxValue);
 						ValueT value;
 						using (var guard2 = new WriteLockGuard(this.valueVersionsLock))
 						{

@@ -41,6 +41,18 @@ namespace Calbetro.Common.Caching.Tests
         }
 
         [Fact]
+        public void ReaderKeepsItsSnapshotWhenACommitLandsWhileItLoads()
+        {
+            using (var cache = TestStorage.NewCache())
+            using (var old = cache.CreateQueryContext())
+            {
+                Assert.Equal(1, old.Target.ReadValue<string, int>("k", (c, k) => { Commit(cache, "k", 2); return 1; }));
+                using (var q = cache.CreateQueryContext())
+                    Assert.Equal(2, q.Target.ReadValue<string, int>("k", (c, k) => -1));
+            }
+        }
+
+        [Fact]
         public void UncommittedWriteIsSeenOnlyInsideItsContext()
         {
             using (var cache = TestStorage.NewCache())
