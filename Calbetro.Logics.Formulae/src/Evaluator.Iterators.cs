@@ -248,6 +248,8 @@ namespace Calbetro.Logics.Formulae
 
         public sealed class OneOfIterator<Source> : ForeachSource<Source, Source>
         {
+            Source current;
+
             public OneOfIterator(IEnumerator<Source> source) : base(source)
             {
             }
@@ -256,7 +258,7 @@ namespace Calbetro.Logics.Formulae
             {
                 get
                 {
-                    return source.Current;
+                    return current;
                 }
             }
 
@@ -267,6 +269,7 @@ namespace Calbetro.Logics.Formulae
                 // false.
                 if (source != null) {
                     var result = source.MoveNext();
+                    if (result) current = source.Current;
                     source.Dispose();
                     source = null;
                     return result;

@@ -44,6 +44,24 @@ namespace Calbetro.Logics.Formulae.Tests
         }
 
         [Fact]
+        public void ConnectWhoseOutputTheKeyGivesTakesOneSolution()
+        {
+            var met = Names.CreateName("fmet");
+            var rule = Compiler.CompileImplies(new[] { S(ComplexLiteralManager.CreateLiteral(V("x")), Names.N3.Lambda.Connect, new[] { S(V("x"), Knows, V("y")) }.CreateFormula()), S(V("x"), Age, V("n")) }, new[] { S(V("x"), met, V("n")) }, null, null, new Statement[0].CreateFormula());
+            var phase = rule.Phases.Single();
+            using (var model = People())
+            using (var context = model.CreateQueryContext())
+            using (var disposer = new SimpleDisposer<IDisposable>())
+            using (var execution = phase.ApplyExecution(new Statement(A, met, null), context.Target, disposer))
+            {
+                var effects = new List<string>();
+                while (execution.NextConclusion())
+                    effects.Add(execution.Effect.ToString());
+                Assert.Equal(new[] { "fa fmet Decimal:30" }, effects.ToArray());
+            }
+        }
+
+        [Fact]
         public void CompiledRulePhaseDeducesWhatItsKeyAsksFor()
         {
             var met = Names.CreateName("fmet");
