@@ -199,21 +199,20 @@ namespace Calbetro.Tracker.Core
                 {
                     using (var context = ContextCreationHelper.GetInvariantTransactionContext(Application.Instance))
                     {
-                        WriteHistory(context, objectId, call.Id, task1.Result, ownerId);
-                        // ProcessRequest catches nothing, so a fault here comes from building the
-                        // request or from the loop itself. In that case task1.Result above
-                        // rethrows before this check is reached.
+                        // ProcessRequest catches nothing, so a fault here comes from the loop
+                        // itself; a faulted call has no result, so it writes no history.
                         if (task1.Status == TaskStatus.Faulted)
                         {
                             if (task1.Exception != null)
                             {
-                                var exception = (task1.Exception.GetBaseException()).InnerException;
+                                var exception = task1.Exception.GetBaseException();
                                 Log.Instance.Warn("Web service call failed.", exception);
                                 Tracer.Log(objectId, TraceEvent.WebServiceCallError, TraceSeverity.Error, () => exception.Message);
                             }
                         }
                         else
                         {
+                            WriteHistory(context, objectId, call.Id, task1.Result, ownerId);
                             this.ProcessWebServiceCallResult(context, objectId, task1.Result, call);
                         }
 
