@@ -392,17 +392,18 @@ namespace Calbetro.Tracker.Core
                 ComplexLiteralManager.CreateLiteral(newEvents),
                 ComplexLiteralManager.CreateLiteral(invalidEvents),
                 prototypeId);
-            // The query key is a composite literal of the added events, the invalidated events and
-            // the prototype; the model answers with the items that must be moved.
-            var itemIds = context.Model.GetFacts(invalidatedLiteral, Names.Workflow.ItemsToUpdate).ToList();
-            if (itemIds.Count == 0)
-            {
-                return;
-            }
-
             // Change item event
             using (var invalidatedEventsContext = Application.Instance.CreateSystemQueryContext(RequestContext.RequestOptions.NoSecurityCheck))
             {
+                // The query key is a composite literal of the added events, the invalidated events and
+                // the prototype; the system context answers with every item that must be moved, even
+                // those the editing user cannot read.
+                var itemIds = invalidatedEventsContext.Model.GetFacts(invalidatedLiteral, Names.Workflow.ItemsToUpdate).ToList();
+                if (itemIds.Count == 0)
+                {
+                    return;
+                }
+
                 foreach (var itemId in itemIds)
                 {
                     // Every affected item is sent to the new start event and its state, whatever
