@@ -200,21 +200,19 @@ namespace Calbetro.Tracker.Core.Activities
                                         using (var context = ContextCreationHelper.GetInvariantTransactionContext(
                                             Core.Application.Instance))
                                         {
-                                            // History is written before checking for a fault. If
-                                            // ProcessRequest faulted, reading task.Result rethrows
-                                            // an AggregateException at this point.
-                                            this.WriteHistory(context, objectId, activity.Id, task.Result);
+                                            // A faulted call has no result, so it writes no history.
                                             if (task.Status == TaskStatus.Faulted)
                                             {
                                                 if (task.Exception != null)
                                                 {
-                                                    var exception = task.Exception.GetBaseException().InnerException;
+                                                    var exception = task.Exception.GetBaseException();
                                                     Log.Instance.Warn("Web service call failed.", exception);
                                                     Tracer.Log(objectId, TraceEvent.WebServiceCallError, TraceSeverity.Error, () => exception.Message);
                                                 }
                                             }
                                             else
                                             {
+                                                this.WriteHistory(context, objectId, activity.Id, task.Result);
                                                 this.ProcessWebServiceCallResult(context, objectId, task.Result, activity);
                                             }
 
