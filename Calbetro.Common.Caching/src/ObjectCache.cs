@@ -884,8 +884,8 @@ namespace Calbetro.Common.Caching
 
 			/// <summary>
 			/// Appends a committed version that lives from the commit timestamp onward and closes
-			/// the lifetime of the previous latest version at that timestamp. This assumes commits
-			/// arrive in increasing timestamp order.
+			/// the lifetime of the previous latest version at that timestamp, unless a removal
+			/// already ended it earlier. This assumes commits arrive in increasing timestamp order.
 			/// </summary>
 			public void AddOrUpdate(ulong timestamp, ValueT value)
 			{
@@ -904,13 +904,14 @@ namespace Calbetro.Common.Caching
 					return;
 				}
 				valueVersion = this.valueVersions[this.valueVersions.Count - 2];
-				valueVersion.LifeEnd = timestamp;
+				valueVersion.LifeEnd = Math.Min(valueVersion.LifeEnd, timestamp);
 				this.valueVersions[this.valueVersions.Count - 2] = valueVersion;
 			}
 
 			/// <summary>
-			/// Ends the latest version's lifetime at the timestamp; the versions stay so older
-			/// snapshots can still read them. A key with no versions is left unchanged.
+			/// Ends the latest version's lifetime at the timestamp, unless an earlier removal already
+			/// ended it; the versions stay so older snapshots can still read them. A key with no
+			/// versions is left unchanged.
 			/// </summary>
 			public void Remove(ulong timestamp)
 			{
@@ -920,7 +921,7 @@ namespace Calbetro.Common.Caching
 					return;
 				}
 				ValueVersion<ValueT> valueVersion = this.valueVersions[this.valueVersions.Count - 1];
-				valueVersion.LifeEnd = timestamp;
+				valueVersion.LifeEnd = Math.Min(valueVersion.LifeEnd, timestamp);
 				using var guard2 = new WriteLockGuard(this.valueVersionsLock);
 				this.valueVersions[this.valueVersions.Count - 1] = valueVersion;
 			}

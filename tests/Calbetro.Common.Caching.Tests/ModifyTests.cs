@@ -80,6 +80,24 @@ namespace Calbetro.Common.Caching.Tests
             }
         }
 
+        [Theory]
+        [InlineData(3)]
+        [InlineData(null)]
+        public void SnapshotBetweenRemovalAndNextCommitDoesNotSeeRemovedValue(int? next)
+        {
+            using (var cache = TestStorage.NewCache())
+            using (var old = cache.CreateQueryContext())
+            {
+                old.Target.ReadValue<string, int>("k", (c, k) => 1);
+                Commit(cache, "k", null);
+                using (var between = cache.CreateQueryContext())
+                {
+                    Commit(cache, "k", next);
+                    Assert.Equal(-1, between.Target.ReadValue<string, int>("k", (c, k) => -1));
+                }
+            }
+        }
+
         [Fact]
         public void ReadingValueRemovedInSameContextThrowsAfterAskingSource()
         {
