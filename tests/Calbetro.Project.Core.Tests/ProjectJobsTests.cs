@@ -179,6 +179,28 @@ namespace Calbetro.Project.Core.Tests
         }
 
         [Fact]
+        public void EachReportDayCountsOnlyTheTasksCreatedAndCompletedThatDay()
+        {
+            // A task made two days ago and completed today: today's slice does not take in the earlier day's creation.
+            string project, task;
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                context.SetRequestTime(DateTime.UtcNow.AddDays(-2));
+                object result;
+                Api.Call(new Api.CallContext { RequestContext = context }, "Core", "Project", "CreateProject", new object[] { new Dictionary<string, object> { { "name", "Skylab" } } }, out result);
+                project = (string)result;
+                Api.Call(new Api.CallContext { RequestContext = context }, "Core", "Task", "Create", new object[] { null, new Dictionary<string, object> { { "title", "Dock" }, { "container", project } } }, out result);
+                task = (string)result;
+                context.Commit();
+            }
+            Write("Task", "Complete", task, false, new Dictionary<string, object>());
+
+            var slices = ((IEnumerable<object>)Get<object>(Write("Project", "GetProjectReport", project), "actualReportSlices")).ToArray();
+            Assert.Equal(new[] { 1, 0 }, slices.Select(s => Get<int>(s, "createdTasks")));
+            Assert.Equal(new[] { 0, 1 }, slices.Select(s => Get<int>(s, "completedTasks")));
+        }
+
+        [Fact]
         public void ATaskIsNotScheduledOverALaterTaskOfTheSamePerson()
         {
             // Two weeks of work from today do not fit before a task that waits three days, so they follow it.

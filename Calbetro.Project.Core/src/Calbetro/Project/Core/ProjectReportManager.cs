@@ -290,14 +290,12 @@ namespace Calbetro.Project.Core
 			{
 				// The new slice starts from the preceding slice's cumulative totals, so a gap day
 				// shows the last known state rather than zeros. Its createdTasks and
-				// completedTasks are copied too, before the caller adds this day's own count.
+				// completedTasks are the day's own counts, so they start from zero for the caller.
 				var prevReportSlice = reportSlices.Values[i - 1];
 				reportSlice.totalRemainingEffort += prevReportSlice.totalRemainingEffort;
 				reportSlice.totalLoggedEffort += prevReportSlice.totalLoggedEffort;
 				reportSlice.totalActiveTasks += prevReportSlice.totalActiveTasks;
 				reportSlice.totalCompletedTasks += prevReportSlice.totalCompletedTasks;
-				reportSlice.createdTasks += prevReportSlice.createdTasks;
-				reportSlice.completedTasks += prevReportSlice.completedTasks;
 			}
 			
 			return reportSlice;
