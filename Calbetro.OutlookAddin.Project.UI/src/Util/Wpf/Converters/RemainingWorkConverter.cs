@@ -111,9 +111,14 @@ namespace Calbetro.OutlookAddin.Project.UI.Util.Wpf.Converters
 				return null;
 			}
 
-			// Expects exactly three space-separated parts; fewer than three throws
-			// IndexOutOfRange, and any extra parts are ignored.
+			// Three or more space-separated parts are read by position, and any extra parts are
+			// ignored. Fewer parts, such as "5h" or "2h 30m", are each placed by their suffix; a
+			// missing section counts as 0, and a part without a known suffix is not read.
 			var stringSectors = val.Split(' ');
+			if (stringSectors.Length < 3)
+				stringSectors = new[] { ShortSuffixesResources.Day, ShortSuffixesResources.Hour, ShortSuffixesResources.Minute }
+					.Select(suffix => stringSectors.FirstOrDefault(p => p.EndsWith(suffix, true, culture)) ?? "")
+					.ToArray();
 			// Non-digit characters are removed, so the suffixes and any sign are dropped; "-2d"
 			// reads as 2.
 			var additionSectors = stringSectors
