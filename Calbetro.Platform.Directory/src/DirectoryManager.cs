@@ -46,6 +46,12 @@ namespace Calbetro.Platform.Directory
 
 		private IDirectoryAgent directoryAgent;
 
+		/// <summary>
+		/// Cancels the searches left outstanding on an agent that is disposed, whose completions
+		/// no longer come.
+		/// </summary>
+		private CancellationTokenSource agentSearches;
+
 		private IEnumerable<string> mainGroupDn = new string[0];
 		private readonly string searchRoot = string.Empty;
 
@@ -95,6 +101,7 @@ namespace Calbetro.Platform.Directory
 
 			// Start initialize to make possible to connect by agent.
 			directoryAgent.Initialize(settings);
+			agentSearches = new CancellationTokenSource();
 			// Handlers are attached after Initialize. DisposeAgent detaches them before disposing.
 			directoryAgent.SearchCompleted += OnSearchCompleted;
 			directoryAgent.ObjectChanged += OnObjectChanged;
@@ -463,29 +470,35 @@ namespace Calbetro.Platform.Directory
 		{
 			Log.Instance.TraceFormatted("Begin waiting {0} tasks", this.tasks.Count);
 
-			if (this.tasks.Count > 0)
+			try
 			{
-				Task.WaitAll(this.tasks.Values.ToArray());
-			}
-
-			Log.Instance.TraceFormatted("End waiting {0} tasks", this.tasks.Count);
-
-			foreach (var task in this.tasks.Values)
-			{
-				try
+				// Throws once all have ended if one failed or was cancelled with its agent.
+				if (this.tasks.Count > 0)
 				{
-					task.Dispose();
-				}
-				catch (Exception ex)
-				{
-					Log.Instance.Error(ex.Message, ex);
+					Task.WaitAll(this.tasks.Values.ToArray());
 				}
 			}
+			finally
+			{
+				Log.Instance.TraceFormatted("End waiting {0} tasks", this.tasks.Count);
 
-			// Clears both tables, so it must only run once every request issued so far may be
-			// discarded.
-			this.tasks.Clear();
-			this.results.Clear();
+				foreach (var task in this.tasks.Values)
+				{
+					try
+					{
+						task.Dispose();
+					}
+					catch (Exception ex)
+					{
+						Log.Instance.Error(ex.Message, ex);
+					}
+				}
+
+				// Clears both tables, so it must only run once every request issued so far may be
+				// discarded.
+				this.tasks.Clear();
+				this.results.Clear();
+			}
 		}
 
 		private string GetGroupSearchFilter(long? prevDirectoryVersion = null)
@@ -591,8 +604,9 @@ namespace Calbetro.Platform.Directory
 		private void AddTask(Action<IDictionary<string, IPropertySet>> action, Guid id)
 		{
 			// The task is created cold. OnSearchCompleted runs it once results arrive, so
-			// Task.WaitAll blocks until every issued search has reported completion.
-			var task = new Task(i => action(results[(Guid)i]), id);
+			// Task.WaitAll blocks until every issued search has reported completion, or until
+			// DisposeAgent cancels it with the agent.
+			var task = new Task(i => action(results[(Guid)i]), id, agentSearches.Token);
 			tasks.Add(id, task);
 		}
 
@@ -813,6 +827,7 @@ namespace Calbetro.Platform.Directory
 			directoryAgent.SearchCompleted -= OnSearchCompleted;
 			directoryAgent.ObjectChanged -= OnObjectChanged;
 			directoryAgent.LdapConnectionBroken -= OnLdapConnectionBroken;
+			agentSearches.Cancel();
 
 			directoryAgent.Dispose();
 			directoryAgent = null;

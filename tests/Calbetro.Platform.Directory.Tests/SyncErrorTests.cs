@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.DirectoryServices.Protocols;
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Calbetro.Platform.Directory.Tests
@@ -47,6 +49,72 @@ namespace Calbetro.Platform.Directory.Tests
 				Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
 				Assert.NotNull(manager.Cache.Users["jdoe"]);
 			}
+		}
+
+		[Fact]
+		public void BrokenConnectionEndsTheSyncAndTheNextRunsOnANewConnection()
+		{
+			var ad = new DirectoryFile();
+			ad.User("jdoe", "John Doe", 1101);
+			ad.Save();
+			var settings = new ActiveDirectory.DirectoryAgentSettings { DomainName = "127.0.0.1", BaseDN = DirectoryFile.Domain };
+			var manager = new DirectoryManager(settings, new BreakingAgent());
+			Exception reported = null;
+			manager.OnError += (s, e) => reported = (Exception)e.ExceptionObject;
+
+			// A hung sync keeps the lock that Dispose takes, so the manager is disposed only after.
+			Assert.True(Task.Run(() => manager.ForceSynchronization(true, false)).Wait(TimeSpan.FromSeconds(20)));
+			using (manager)
+			{
+				Assert.NotNull(reported);
+				manager.ForceSynchronization(true, false);
+				Assert.NotNull(manager.Cache.Users["jdoe"]);
+			}
+		}
+
+		/// <summary>Takes the users' and groups' searches; the first ends as the connection breaks.</summary>
+		private sealed class BreakingAgent : IDirectoryAgent
+		{
+			private readonly List<Guid> searches = new List<Guid>();
+
+			public void Initialize(IDirectoryAgentSettings settings)
+			{
+			}
+
+			public bool Authentificate(string login, string password) => false;
+
+			public string DefaultBaseDn(string srv) => null;
+
+			public void BeginSearch(Guid id, DirectoryObjectSearchRequest searchRequest)
+			{
+				searches.Add(id);
+				if (searches.Count == 2)
+				{
+					Task.Run(() =>
+					{
+						SearchCompleted(this, new SearchEventArgs(searches[0], new Dictionary<string, IPropertySet>()));
+						LdapConnectionBroken(this, new LdapConnectionFailEventArgs(new LdapException(81, "The LDAP server is unavailable.")));
+					});
+				}
+			}
+
+			public void BeginAsqSearch(Guid id, string searchRequest, string ldapFilter, string attribute, string[] attributeList = null)
+			{
+			}
+
+			public void AbortSearch()
+			{
+			}
+
+			public void Dispose()
+			{
+			}
+
+			public event EventHandler<SearchEventArgs> SearchCompleted;
+
+			public event EventHandler<ObjectChangedEventArgs> ObjectChanged;
+
+			public event EventHandler<LdapConnectionFailEventArgs> LdapConnectionBroken;
 		}
 	}
 }
