@@ -31,6 +31,18 @@ namespace Calbetro.Localization.Lib.Tests
         }
 
         [Fact]
+        public void ResxAssemblyBuildsForANamespaceWithoutADot()
+        {
+            var dir = Fixture.NewDir();
+            using (var model = Fixture.Open(dir))
+                model.ExportDotNetAssembly<ResxDotNetAssemblyBuilder>(Path.Combine(dir, "Texts.dll"), new[] { "en" });
+
+            var asm = Assembly.LoadFrom(Path.Combine(dir, "Texts.dll"));
+            Assert.Equal("Main", asm.GetType("TextsResources").GetProperty("Main").GetValue(null));
+            Assert.Equal("Hello \"you\"", asm.GetType("Texts.MainResources").GetProperty("Title").GetValue(null));
+        }
+
+        [Fact]
         public void FluentAssemblyResolvesTextsByPath()
         {
             var dir = Fixture.NewDir();

@@ -154,7 +154,7 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
             // For example, namespace "A.B", node "main" and property "title" give
             // "A_B_Main_Title".
             var name = string.Format(
-                "{0}_{1}_{2}", @namespace.Replace('.', '_'), nodeName.ToUpperCamelCase(), propertyName.ToUpperCamelCase());
+                @namespace.Length == 0 ? "{1}_{2}" : "{0}_{1}_{2}", @namespace.Replace('.', '_'), nodeName.ToUpperCamelCase(), propertyName.ToUpperCamelCase());
             return Sanitize(name);
         }
 
@@ -303,9 +303,8 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
             var root = new Node(new Resource("placeholder", DefaultNamespace.Substring(DefaultNamespace.LastIndexOf('.') + 1)));
             ResourceTree.Apply(root.Childs.Add);
 
-            // Throws when DefaultNamespace has no dot, because LastIndexOf returns -1 and
-            // Substring gets a negative length.
-            CreateNamespaceTypes(compileUnit, DefaultNamespace.Substring(0, DefaultNamespace.LastIndexOf('.')), new[] { root });
+            // A DefaultNamespace without a dot puts the root class into the global namespace.
+            CreateNamespaceTypes(compileUnit, DefaultNamespace.Substring(0, Math.Max(DefaultNamespace.LastIndexOf('.'), 0)), new[] { root });
             CreateLocalizationManager(compileUnit, DefaultNamespace);
 
             // Create a resource file for each culture we support.
@@ -358,7 +357,7 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
                 }
 
                 CreateNamespaceTypes(
-                    compileUnit, string.Format("{0}.{1}", @namespace, name), cat.Childs.Where(c => c.Childs.Any()));
+                    compileUnit, @namespace.Length == 0 ? name : string.Format("{0}.{1}", @namespace, name), cat.Childs.Where(c => c.Childs.Any()));
             }
         }
 
