@@ -201,7 +201,7 @@ namespace Calbetro.Project.Web.Controllers
                     endDate = summary.endDate,
                     isOwn = summary.manager == accountId,
                     expectedEnd = summary.expectedEndDate,
-                    progress = summary.completedTaskCount.HasValue && summary.totalTaskCount != 0 ? summary.completedTaskCount.Value * 100 / summary.totalTaskCount.Value : 0,
+                    progress = summary.completedTaskCount.HasValue && summary.totalTaskCount.GetValueOrDefault() != 0 ? summary.completedTaskCount.Value * 100 / summary.totalTaskCount.Value : 0,
                 };
                 result.Add(model);
             }
