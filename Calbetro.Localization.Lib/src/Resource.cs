@@ -344,9 +344,8 @@ namespace Calbetro.Localization.Lib
             if (Texts.Count == 0) return null;
 
             IResourceText curString;
-            // When falling back, the default language must be present in Texts, or the indexer
-            // throws outside the try block.
-            var tempStr = Texts.TryGetValue(lang, out curString) ? curString.Text : useDefaultIfNotFound ? Texts[LocalizationModel.DefaultLanguage].Text : null;
+            // When falling back and the default language is absent too, the result is null.
+            var tempStr = Texts.TryGetValue(lang, out curString) || useDefaultIfNotFound && Texts.TryGetValue(LocalizationModel.DefaultLanguage, out curString) ? curString.Text : null;
 
             if (Parameters.Count == 0 || tempStr == null)
                 return tempStr;

@@ -43,6 +43,19 @@ namespace Calbetro.Localization.Lib.Tests
         }
 
         [Fact]
+        public void ResxAssemblyBuildsWithAResourceThatHasOnlyATranslation()
+        {
+            var dir = Fixture.NewDir();
+            using (var model = Fixture.Open(dir, Fixture.Model + @"<http://calbetro.com/text/Main#Help> a l10n:Resource;
+    l10n:text [ a l10n:Text; l10n:lang l10n:de; l10n:data ""Hilfe"" ].
+"))
+                model.ExportDotNetAssembly<ResxDotNetAssemblyBuilder>(Path.Combine(dir, "Calbetro.Help.Text.dll"), new[] { "en", "de" });
+
+            var manager = new ResourceManager("Default", Assembly.LoadFrom(Path.Combine(dir, "Calbetro.Help.Text.dll")));
+            Assert.Equal("Hilfe", manager.GetString("Calbetro_Help_Text_Main_Help", new CultureInfo("de")));
+        }
+
+        [Fact]
         public void FluentAssemblyResolvesTextsByPath()
         {
             var dir = Fixture.NewDir();

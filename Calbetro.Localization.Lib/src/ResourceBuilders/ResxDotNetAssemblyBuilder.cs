@@ -353,7 +353,7 @@ namespace Calbetro.Localization.Lib.ResourceBuilders
                     property.Comments.Add(
                         CodeDomHelper.CreateComment(
                             string.Format(
-                                "{0}{1}{1}[{2}]", res.Value.DefaultResourceText().Text, Environment.NewLine, res.Value.Description)));
+                                "{0}{1}{1}[{2}]", res.Value.DefaultResourceText()?.Text, Environment.NewLine, res.Value.Description)));
                 }
 
                 CreateNamespaceTypes(
