@@ -1058,7 +1058,8 @@ namespace Calbetro.Logics.Storage.Core
 
             /// <summary>
             /// Unwraps nested complex determinants. On success, the list part becomes the tuple and
-            /// the source is replaced by the remaining post-filter.
+            /// the source is replaced by the remaining post-filter: the inner determinant's own
+            /// post-filter, when it is complex too, followed by this one's.
             /// </summary>
             protected static bool ResolveIsListDeterminant<Context, ValueType>(ref Determinant<Context, ValueType> source, out Logics.Tuple tuple)
             {
@@ -1068,7 +1069,7 @@ namespace Calbetro.Logics.Storage.Core
                     var determ = comlex.Determinant;
                     if (ResolveIsListDeterminant(ref determ, out tuple))
                     {
-                        source = comlex.Post;
+                        source = (comlex.Determinant is ComplexDeterminant<Context, ValueType>) ? new BothDeterminant<Context, ValueType>(determ, comlex.Post) : comlex.Post;
                         return true;
                     }
                     else
@@ -1081,6 +1082,25 @@ namespace Calbetro.Logics.Storage.Core
                 }
                 tuple = null;
                 return false;
+            }
+
+            /// <summary>
+            /// Accepts a value only when both post-filters accept it, the first one first.
+            /// </summary>
+            sealed class BothDeterminant<Context, ValueType> : Determinant<Context, ValueType>
+            {
+                readonly Determinant<Context, ValueType> first;
+                readonly Determinant<Context, ValueType> second;
+
+                public BothDeterminant(Determinant<Context, ValueType> first, Determinant<Context, ValueType> second)
+                {
+                    this.first = first;
+                    this.second = second;
+                }
+
+                public bool Apply(Context context, ValueType value) { return first.Apply(context, value) && second.Apply(context, value); }
+
+                public bool Apply(object context, QName value) { return first.Apply(context, value) && second.Apply(context, value); }
             }
 
             /// <summary>

@@ -87,6 +87,33 @@ namespace Calbetro.Logics.Storage.Core.Tests
             }
         }
 
+        /// <summary>A determinant with a post-filter, as the formula evaluator wraps one.</summary>
+        private sealed class Then : ComplexDeterminant<object, QName>
+        {
+            public Then(Determinant<object, QName> determinant, bool accept)
+            {
+                Determinant = determinant;
+                Post = new Determinants<object>.Lamda(v => accept);
+            }
+            public Determinant<object, QName> Determinant { get; }
+            public Determinant<object, QName> Post { get; }
+            public Determinant GetRawDeterminant() { return Determinant; }
+            public bool Apply(object context, QName value) { return Determinant.Apply(context, value) && Post.Apply(context, value); }
+        }
+
+        [Fact]
+        public void PostFilterOfANestedListPatternStillApplies()
+        {
+            var list = ComplexLiteralManager.CreateLiteral(Bob, Literals.CreateLiteral("x"));
+            using (var model = ModelManager.CreatePersistentModel(Logics.Names.CreateName("nested"), Uri, new[] { new Statement(Alice, Knows, list) }))
+            using (var context = model.CreateQueryContext())
+            {
+                var pattern = new ListIs(Bob, Literals.CreateLiteral("x"));
+                Assert.Single(All(context.Target.Match<object, QName>(null, Alice, Knows, new Then(new Then(pattern, true), true))));
+                Assert.Empty(All(context.Target.Match<object, QName>(null, Alice, Knows, new Then(new Then(pattern, false), true))));
+            }
+        }
+
         [Fact]
         public void OpeningAMissingDatabaseFailsAndCreatesNothing()
         {
