@@ -1,8 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Calbetro.OutlookAddin.Project.Core.Data;
+using Calbetro.OutlookAddin.Project.Core.Services;
+using Calbetro.OutlookAddin.Project.UI.Services;
+using Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks;
+using Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Timesheets;
 using Xunit;
 using PlatformServer = Calbetro.OutlookAddin.Tests.ServerTests.PlatformServer;
 
@@ -51,6 +60,50 @@ namespace Calbetro.OutlookAddin.Project.Tests
         private string RefusalType(string action, string json)
         {
             return Regex.Match(SiteData.Post(server, SiteData.Login(server), action, json), "\"type\":\"([^\"]*)\"").Groups[1].Value;
+        }
+    }
+
+    /// <summary>
+    /// Job: a task's timesheet saved from its Save button.
+    /// </summary>
+    public class TimesheetSaveTests
+    {
+        [Fact]
+        public void AFailedSaveIsReportedToTheUser()
+        {
+            var failure = new DataException("The server is down");
+            Exception reported = null;
+            var data = Fake<IDataService>.Of(call => Task.FromException<IDataProvider>(failure));
+            var errors = Fake<IErrorService>.Of(call => { reported = (Exception)call.Args[0]; return null; });
+            var timesheet = new TaskTimesheetViewModel(data, errors);
+            // Load ends by asking WPF's CommandManager to requery, which Mono lacks: its empty records are set as Load sets them.
+            typeof(TimesheetViewModelBase).GetField("records", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(timesheet, new Dictionary<DateTime, TimesheetRecordViewModel>());
+
+            timesheet.SaveAsyncCommand.Execute(null);
+
+            Assert.Same(failure, reported);
+        }
+    }
+
+    /// <summary>A stand-in for an interface: every call returns what the given function answers for it.</summary>
+    internal sealed class Fake<T> : RealProxy
+    {
+        private readonly Func<IMethodCallMessage, object> answer;
+
+        private Fake(Func<IMethodCallMessage, object> answer) : base(typeof(T))
+        {
+            this.answer = answer;
+        }
+
+        public static T Of(Func<IMethodCallMessage, object> answer)
+        {
+            return (T)new Fake<T>(answer).GetTransparentProxy();
+        }
+
+        public override IMessage Invoke(IMessage message)
+        {
+            var call = (IMethodCallMessage)message;
+            return new ReturnMessage(answer(call), null, 0, call.LogicalCallContext, call);
         }
     }
 }

@@ -45,9 +45,18 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Timesheets
             ErrorService = errorService;
             BeginEditCommand = new DelegateCommand(BeginEdit, CanBeginEdit, true);
             CancelEditCommand = new DelegateCommand(CancelEdit, CanCancelEdit, true);
-            // The returned task is discarded. Exceptions from SaveAsync are not observed by the
-            // command.
-            SaveAsyncCommand = new DelegateCommand(() => { SaveAsync(); }, CanSaveAsync, true);
+            // The save task is awaited, and an exception thrown by it is passed to ErrorService.
+            SaveAsyncCommand = new DelegateCommand(async () =>
+                {
+                    try
+                    {
+                        await SaveAsync();
+                    }
+                    catch (Exception e)
+                    {
+                        ErrorService.HandleException(e);
+                    }
+                }, CanSaveAsync, true);
         }
 
         public ITimesheetViewModelObserver Observer { get; set; }
