@@ -295,14 +295,13 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Activity
 						switch (change.Kind)
 						{
 							case ActivityStreamSingleChange.ChangeKind.Add:
-								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.AddedToContainer, ToValueRun(container2.DisplayName)));
+								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.AddedToContainer, ToValueRun(container2 != null ? container2.DisplayName : null)));
 							case ActivityStreamSingleChange.ChangeKind.Remove:
-								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.RemovedFromContainer, ToValueRun(container1.DisplayName)));
+								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.RemovedFromContainer, ToValueRun(container1 != null ? container1.DisplayName : null)));
 							case ActivityStreamSingleChange.ChangeKind.Edit:
 								if (Equals(container1, container2)) return null;
-								// The Change branch tolerates a container missing from the cache.
-								// The Add and Remove branches above dereference the lookup result
-								// directly.
+								// As in the Add and Remove branches, a container missing from the
+								// cache shows with no name.
 								return AsEnumerable(TextBlockViewModel.Format(EditChangesResources.ChangedContainer, ToValueRun(container1 != null ? container1.DisplayName : null), ToValueRun(container2 != null ? container2.DisplayName : null)));
 							default:
 								throw new ArgumentOutOfRangeException();
