@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Calbetro.OutlookAddin.Project.Core.Data;
@@ -12,6 +10,7 @@ using Calbetro.OutlookAddin.Project.Core.Services;
 using Calbetro.OutlookAddin.Project.UI.Services;
 using Calbetro.OutlookAddin.Project.UI.ViewModels.MyTasks;
 using Calbetro.OutlookAddin.Project.UI.ViewModels.Shared.Timesheets;
+using Calbetro.OutlookAddin.Tests;
 using Xunit;
 using PlatformServer = Calbetro.OutlookAddin.Tests.ServerTests.PlatformServer;
 
@@ -73,8 +72,8 @@ namespace Calbetro.OutlookAddin.Project.Tests
         {
             var failure = new DataException("The server is down");
             Exception reported = null;
-            var data = Fake<IDataService>.Of(call => Task.FromException<IDataProvider>(failure));
-            var errors = Fake<IErrorService>.Of(call => { reported = (Exception)call.Args[0]; return null; });
+            var data = new Fake<IDataService>((name, args) => Task.FromException<IDataProvider>(failure)).Object;
+            var errors = new Fake<IErrorService>((name, args) => { reported = (Exception)args[0]; return null; }).Object;
             var timesheet = new TaskTimesheetViewModel(data, errors);
             // Load ends by asking WPF's CommandManager to requery, which Mono lacks: its empty records are set as Load sets them.
             typeof(TimesheetViewModelBase).GetField("records", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(timesheet, new Dictionary<DateTime, TimesheetRecordViewModel>());
@@ -82,28 +81,6 @@ namespace Calbetro.OutlookAddin.Project.Tests
             timesheet.SaveAsyncCommand.Execute(null);
 
             Assert.Same(failure, reported);
-        }
-    }
-
-    /// <summary>A stand-in for an interface: every call returns what the given function answers for it.</summary>
-    internal sealed class Fake<T> : RealProxy
-    {
-        private readonly Func<IMethodCallMessage, object> answer;
-
-        private Fake(Func<IMethodCallMessage, object> answer) : base(typeof(T))
-        {
-            this.answer = answer;
-        }
-
-        public static T Of(Func<IMethodCallMessage, object> answer)
-        {
-            return (T)new Fake<T>(answer).GetTransparentProxy();
-        }
-
-        public override IMessage Invoke(IMessage message)
-        {
-            var call = (IMethodCallMessage)message;
-            return new ReturnMessage(answer(call), null, 0, call.LogicalCallContext, call);
         }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Windows.Forms;
 using Calbetro.OutlookAddin.Core;
@@ -145,28 +143,6 @@ namespace Calbetro.OutlookAddin.Tests
         private static IEnumerable<Control> Controls(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
-        }
-
-        /// <summary>An implementation of T whose every call is answered by the given function of the call's name and arguments.</summary>
-        private class Fake<T> : RealProxy
-        {
-            private readonly Func<string, object[], object> answer;
-
-            public Fake(Func<string, object[], object> answer) : base(typeof(T))
-            {
-                this.answer = answer;
-            }
-
-            public T Object
-            {
-                get { return (T)GetTransparentProxy(); }
-            }
-
-            public override IMessage Invoke(IMessage message)
-            {
-                var call = (IMethodCallMessage)message;
-                return new ReturnMessage(answer(call.MethodName, call.Args), null, 0, call.LogicalCallContext, call);
-            }
         }
     }
 }
