@@ -46,6 +46,35 @@ namespace Calbetro.Platform.Core.Tests
             Assert.False(Api.Login("admin", "wrong").IsAuthenticated);
             Assert.False(Api.Login("nobody", AdminPassword).IsAuthenticated);
         }
+
+    }
+
+    /// <summary>Rule: a core transaction handler is called back only for what its OnBeforeCommit asked.</summary>
+    public class CoreTransactionHandlerTests
+    {
+        private sealed class Recorder : CoreTransactionHandlerBase
+        {
+            public readonly List<string> Calls = new List<string>();
+            public CoreTransactionHandlerCalls Asked;
+            public override CoreTransactionHandlerCalls OnBeforeCommit(CoreTransactionContext context) => Asked;
+            public override void OnCommit(CoreTransactionContext context) => Calls.Add("commit");
+            public override void OnDone(CoreTransactionContext context) => Calls.Add("done");
+        }
+
+        [Fact]
+        public void AHandlerIsCalledOnCommitAndOnDoneOnlyWhenItAskedForThem()
+        {
+            var doneOnly = new Recorder { Asked = CoreTransactionHandlerBase.CoreTransactionHandlerCalls.CallOnDone };
+            var commitOnly = new Recorder { Asked = CoreTransactionHandlerBase.CoreTransactionHandlerCalls.CallOnCommit };
+            var handler = new CoreTransactionHandler(null);
+            handler.AddTransactionHandler(doneOnly);
+            handler.AddTransactionHandler(commitOnly);
+            var transaction = handler.PrepareCommit(null, null, null);
+            transaction.OnCommit(null);
+            transaction.OnDone();
+            Assert.Equal(new[] { "done" }, doneOnly.Calls);
+            Assert.Equal(new[] { "commit" }, commitOnly.Calls);
+        }
     }
 
     /// <summary>Jobs: operations run through Api.Call, and the core refuses what it must.</summary>

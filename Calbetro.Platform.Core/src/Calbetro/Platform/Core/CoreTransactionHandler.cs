@@ -99,7 +99,8 @@ namespace Calbetro.Platform.Core
 // ReSharper disable PossibleMultipleEnumeration
           foreach (var item in callbacks)
           {
-            item.Key.OnCommit(handler.context);
+            if ((item.Value & CoreTransactionHandlerBase.CoreTransactionHandlerCalls.CallOnCommit) != 0)
+              item.Key.OnCommit(handler.context);
           }
 // ReSharper restore PossibleMultipleEnumeration
 
@@ -118,7 +119,8 @@ namespace Calbetro.Platform.Core
 // ReSharper disable PossibleMultipleEnumeration
         foreach (var item in callbacks)
         {
-          item.Key.OnDone(handler.context);
+          if ((item.Value & CoreTransactionHandlerBase.CoreTransactionHandlerCalls.CallOnDone) != 0)
+            item.Key.OnDone(handler.context);
         }
 // ReSharper restore PossibleMultipleEnumeration
       }
