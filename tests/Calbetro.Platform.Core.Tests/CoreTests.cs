@@ -47,6 +47,23 @@ namespace Calbetro.Platform.Core.Tests
             Assert.False(Api.Login("nobody", AdminPassword).IsAuthenticated);
         }
 
+        [Fact]
+        public void ALoggedInSessionsPrincipalIsBinarySerializedAndReadBack()
+        {
+            // As session state or a call into another application domain carries it.
+            Start(db);
+            EditAdmin(AdminPassword);
+            var principal = new SessionPrincipal(LogIn("admin", AdminPassword));
+            var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, principal);
+                stream.Position = 0;
+                var copy = ((SessionPrincipal)formatter.Deserialize(stream)).SessionIdentity;
+                Assert.Equal(principal.SessionIdentity.SessionId, copy.SessionId);
+                Assert.Equal(new object[] { "admin", true }, new object[] { copy.Name, copy.IsAuthenticated });
+            }
+        }
     }
 
     /// <summary>Rule: a core transaction handler is called back only for what its OnBeforeCommit asked.</summary>

@@ -2,6 +2,7 @@ using System;
 
 namespace Calbetro.Platform.Core
 {
+    [Serializable]
     public class SessionId
     {
         private readonly string id;
