@@ -103,6 +103,18 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void AFieldLabelAlignedToTheBottomIsSavedAndReadBackSo()
+        {
+            // The task form's title field, saved for the task prototype with a label at its bottom.
+            var layout = Newtonsoft.Json.Linq.JObject.Parse((string)SystemCall("Core", "Form", "GetFormLayout", "dalnono.form.taskForm"));
+            layout["root"]["children"][0]["field"]["label"] = Newtonsoft.Json.Linq.JObject.Parse("{\"text\":\"Title\",\"align\":\"Bottom\"}");
+            var task = Names.UserTask.DefaultUserTaskPrototype.ToClientString();
+            SystemCall("Core", "Form", "SetFormLayout", layout.ToString(), task);
+            var label = Newtonsoft.Json.Linq.JObject.Parse((string)SystemCall("Core", "Form", "GetFormLayout", task))["root"]["children"][0]["field"]["label"];
+            Assert.Equal("Title Bottom", (string)label["text"] + " " + (string)label["align"]);
+        }
+
+        [Fact]
         public void ATasksFormDataGivesItsPossibleActionsAsTheAddinEnablesEditDeleteAndMarkComplete()
         {
             // The add-in reads the actions' names as its own FormActionType names; Mark complete only while the task is open.

@@ -767,7 +767,7 @@ namespace Calbetro.Platform.Core
 			switch (alignment)	
 			{
 				case Alignment.Bottom:
-					return Names.Form.AlignmentLeft;
+					return Names.Form.AlignmentBottom;
 				case Alignment.Center:
 					return Names.Form.AlignmentCenter;
 				case Alignment.Left:
