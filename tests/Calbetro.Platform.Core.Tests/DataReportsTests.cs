@@ -118,6 +118,39 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void ADashboardTemplateIsReadWithTheIdsOfItsWidgetsAndLosesThoseThatAnEditDrops()
+        {
+            var dataset = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Templated\",\"Expression\":\"$priority == ID(\\\"dalnono.taskPriority.high\\\")\"}");
+            SystemCall("Core", "Dashboard", "Create", "templated", new Dictionary<string, object>
+            {
+                { "name", "Templated" }, { "container", "workspace.1" },
+                { "widget", new object[] { new Dictionary<string, object> { { "name", "Urgent" }, { "dataView", new Dictionary<string, object> { { "sourceDataset", dataset } } } } } }
+            });
+            var widget = (string)((IDictionary<string, object>)((IEnumerable<object>)((IDictionary<string, object>)Call("Core", "Dashboard", "Get", "templated"))["widget"]).Single())["id"];
+
+            string template;
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                var properties = new HashSet<Models.Data.DashboardDashboardTemplate.EntityProperty>(Models.Data.DashboardDashboardTemplate.DefaultCreationProperties) { Models.Data.DashboardDashboardTemplate.EntityProperty.widgetRefIds };
+                var created = Models.Data.DashboardDashboardTemplate.Create(context, new Models.Data.DashboardDashboardTemplate { name = "Template", widgetRefIds = new[] { widget } }, properties);
+                context.Data.SaveChanges();
+                template = created.id;
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                Assert.Equal(new[] { widget }, Models.Data.DashboardDashboardTemplate.ExpandedFind(context, template).widgetRefIds);
+            // Edited with no widgets, it loses its widget.
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                Models.Data.DashboardDashboardTemplate.Edit(context, template, new Models.Data.DashboardDashboardTemplate { widgetRefIds = new string[0] }, new HashSet<Models.Data.DashboardDashboardTemplate.EntityProperty> { Models.Data.DashboardDashboardTemplate.EntityProperty.widgetRefIds });
+                context.Data.SaveChanges();
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                Assert.Equal(new string[0], Models.Data.DashboardDashboardTemplate.ExpandedFind(context, template).widgetRefIds);
+        }
+
+        [Fact]
         public void AReportsFormNamingADataSourceTwiceIsRefused()
         {
             var dataset = (string)SystemCall("Core", "DataSet", "CreateConfiguration", "{\"Name\":\"Twice\",\"Expression\":\"$priority == ID(\\\"dalnono.taskPriority.high\\\")\"}");

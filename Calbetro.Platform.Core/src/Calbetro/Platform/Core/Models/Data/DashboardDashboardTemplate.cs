@@ -106,8 +106,7 @@ namespace Calbetro.Platform.Core.Models.Data
 
     public static DashboardDashboardTemplate Edit(RequestContext context, string id, DashboardDashboardTemplate obj, HashSet<EntityProperty> modifyProperties)
     {
-        // No related data is loaded here, unlike the list type; the setters load whatever they
-        // need themselves.
+        // Only the widgets are loaded, when they are edited, since both widget setters clear them.
         var target = ExpandedSetForEdit(context, modifyProperties).SingleOrDefault(o => o.id == id);
         if (target == null) throw new ObjectNotFoundException(id.ToQName());
 
@@ -149,15 +148,19 @@ namespace Calbetro.Platform.Core.Models.Data
 
     static DashboardDashboardTemplate[] ExpandUnownedMultivalueProperties(IQueryable<DashboardDashboardTemplate> source)
     {
-        // Templates have no multi-value references to fill in, so expanding is just materialising
-        // the query.
+        // Fills the inherited widget ids as the base dashboard does, from a second query over the
+        // same rows.
         var clrObjs = source.ToArray();
+        var idValSets = source.Include(o => o.widgetRef).Select(o => new { Id = o.id, widgetRef = o.widgetRef.Select(o1 => o1.id) }).ToDictionary(o => o.Id);
+        foreach (var clrObj in clrObjs)
+            clrObj.widgetRefIds = idValSets[clrObj.id].widgetRef.ToArray();
         return clrObjs;
     }
 
     static IQueryable<DashboardDashboardTemplate> ExpandedSetForEdit(RequestContext context, HashSet<EntityProperty> modifyProperties)
     {
         IQueryable<DashboardDashboardTemplate> source = context.Data.DashboardDashboard.OfType<DashboardDashboardTemplate>();
+        if (modifyProperties.Contains(EntityProperty.widgetRef) || modifyProperties.Contains(EntityProperty.widgetRefIds)) source = source.Include(o => o.widgetRef);
         return source;
     }
 
