@@ -52,6 +52,22 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void WithNoDefaultPoolADefaultPoolIsCreatedAndANewAccountJoinsIt()
+        {
+            var pools = Application.Instance.ResourcePoolManager;
+            string pool;
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                Logics.ModelExtension.RemoveFactObjects(context.Model, pools.GetDefaultPool(context.Model), ResourcePoolManager.Names.IsDefault);
+                pool = pools.CreateResourcePool(context, new Models.Data.ResourcePoolResourcePool { name = "Staff", isDefault = true }).id;
+                context.Commit();
+            }
+            var staffer = CreateAccount("staffer", "Staffer-pass1");
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                Assert.Equal(new[] { pool, pool }, new[] { pools.GetDefaultPool(context.Model).ToClientString(), pools.GetAssignedPool(context, staffer) });
+        }
+
+        [Fact]
         public void AnAccountsShortInfoGivesItsNameAndMailbox()
         {
             var carol = (string)SystemCall("Core", "Account", "Create", null, new Dictionary<string, object>

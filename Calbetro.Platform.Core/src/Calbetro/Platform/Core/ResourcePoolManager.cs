@@ -65,12 +65,13 @@ namespace Calbetro.Platform.Core
 
 		public ResourcePoolResourcePool CreateResourcePool(RequestContext context, ResourcePoolResourcePool pool)
 		{
-			// Only one pool may be the default, so the flag is removed from the current default
-			// before the new pool is stored.
+			// Only one pool may be the default, so the flag is removed from the current default,
+			// if there is one, before the new pool is stored.
 			if (pool.isDefault == true)
 			{
-				var previous = GetDefaultPool(context.Model);
-				context.Model.RemoveFactObjects(previous, Names.IsDefault);
+				var previous = context.Model.GetSubjects(Names.IsDefault, Literals.True).FirstOrDefault();
+				if (previous != null)
+					context.Model.RemoveFactObjects(previous, Names.IsDefault);
 			}
 
 			// A pool with no manager is managed by the account making the request.
@@ -98,8 +99,9 @@ namespace Calbetro.Platform.Core
 
 			if (pool.isDefault == true)
 			{
-				var previous = GetDefaultPool(context.Model);
-				context.Model.RemoveFactObjects(previous, Names.IsDefault);
+				var previous = context.Model.GetSubjects(Names.IsDefault, Literals.True).FirstOrDefault();
+				if (previous != null)
+					context.Model.RemoveFactObjects(previous, Names.IsDefault);
 
 				context.Model.AddFact(pool.id.ToQName(), Names.IsDefault, Literals.True);
 			}
