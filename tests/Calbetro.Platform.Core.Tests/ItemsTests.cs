@@ -115,6 +115,17 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void ALayoutSavedForAPrototypeIsWhatItsFormsIdReadsAfterwards()
+        {
+            // The add-in reads the layout by the form's id (GetFormData's formId), before and after the layout is saved.
+            var layout = Newtonsoft.Json.Linq.JObject.Parse((string)SystemCall("Core", "Form", "GetFormLayout", "dalnono.form.taskForm"));
+            layout["root"]["children"][0]["field"]["label"] = Newtonsoft.Json.Linq.JObject.Parse("{\"text\":\"Task title\"}");
+            SystemCall("Core", "Form", "SetFormLayout", layout.ToString(), Names.UserTask.DefaultUserTaskPrototype.ToClientString());
+            var label = Newtonsoft.Json.Linq.JObject.Parse((string)SystemCall("Core", "Form", "GetFormLayout", "dalnono.form.taskForm"))["root"]["children"][0]["field"]["label"];
+            Assert.Equal("Task title", (string)label["text"]);
+        }
+
+        [Fact]
         public void ATasksFormDataGivesItsPossibleActionsAsTheAddinEnablesEditDeleteAndMarkComplete()
         {
             // The add-in reads the actions' names as its own FormActionType names; Mark complete only while the task is open.

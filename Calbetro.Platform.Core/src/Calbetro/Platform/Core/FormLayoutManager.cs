@@ -414,6 +414,12 @@ namespace Calbetro.Platform.Core
 			// in place.
 			if (prototypeId == null) return null;
 
+			// A layout read by the prototype's form id while it had no custom form is cached under
+			// that id, so it is dropped as the new custom form takes its place.
+			FormLayout oldLayout;
+			var qForm = model.GetFact(prototypeId, Names.Prototype.Form);
+			if (qForm != null) FormLayoutsCache.TryRemove(qForm, out oldLayout);
+
 			// The old form is deleted entirely and a new one is built from the client layout, so
 			// ids of the old components are not kept.
 			DeleteFormLayout(ctx, qCustomForm);
