@@ -47,6 +47,13 @@ namespace Calbetro.Logics.N3.Tests
         }
 
         [Fact]
+        public void ALiteralTypedByTheXsdPrefixIsConvertedAsWithTheFullUri()
+        {
+            Assert.Equal(5m, Value(XsdTypeResolver.Resolve("\"5\"^^<http://www.w3.org/2001/XMLSchema#int>", "xsd")));
+            Assert.Equal(5m, Value(XsdTypeResolver.Resolve("\"5\"^^xsd:int", "xsd")));
+        }
+
+        [Fact]
         public void BlankNodesShareTheirLabelAndBracketsNest()
         {
             var statements = Parse("ex:a ex:p _:b1. _:b1 ex:q ex:r. ex:c ex:p _:b1. ex:d ex:p [ ex:q [ ex:r 1 ] ]. ex:e ex:p [ :- ex:n; ex:q 2 ].");

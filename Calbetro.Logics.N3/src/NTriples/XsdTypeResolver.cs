@@ -382,8 +382,9 @@ namespace Calbetro.Logics.NTriples
          if (unescape)
             literal = UnescapeString(literal);
 
-         // The type text is parsed with '#' as separator under the root name.
-         return Resolve(literal, SeparatedNameFormatter.Parse(Names.Root, ep, '#', true));
+         // A bracketed type URI is parsed with '#' as separator under the root name; a prefixed
+         // type is a local name of the XSD namespace.
+         return Resolve(literal, removeLastSymbol ? SeparatedNameFormatter.Parse(Names.Root, ep, '#', true) : N3.Xsd.Ns.CreateName(ep));
       }
 
       private static Dictionary<QName, Type> name2Type = null;
