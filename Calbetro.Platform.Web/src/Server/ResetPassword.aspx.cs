@@ -38,8 +38,11 @@ namespace Calbetro.Platform.Server {
             par.Add(ResetPasswordQueryId, queryId );
             par.Add(Password1Key, password1);
             par.Add(Password2Key, password2);
-            Response.Write(Api.ResetPasswordResponse(par));
-            Response.Redirect("/");
+            var done = Api.ResetPasswordResponse(par);
+            Response.Write(done);
+            // A redirect clears the reply, so only a reset that succeeded goes on to the start page.
+            if (done)
+                Response.Redirect("/");
         }
         #endregion
     }
