@@ -182,8 +182,7 @@ namespace Calbetro.Platform.Web.Models
             Containers = loader.LoadContainers();
             Priorities = loader.LoadPriorities();
             Statuses = loader.LoadStatuses();
-            // PossibleResolutions stays null for a new task, since the parameterized constructor
-            // never assigns it on this path.
+            // A new task has no resolutions, followers or attachments yet: they start empty.
             if (!IsNew)
             {
                 PossibleResolutions = loader.LoadPossibleResolutions(id);
@@ -192,6 +191,7 @@ namespace Calbetro.Platform.Web.Models
             }
             else
             {
+                PossibleResolutions = new IDictionary<string, object>[0];
                 Followers = new string[0];
                 Attachments = new AttachmentItem[0];
             }
