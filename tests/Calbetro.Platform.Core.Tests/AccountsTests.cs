@@ -68,6 +68,28 @@ namespace Calbetro.Platform.Core.Tests
         }
 
         [Fact]
+        public void APoolEditedWithNoMemberListIsSavedAndKeepsItsMembers()
+        {
+            var pools = Application.Instance.ResourcePoolManager;
+            var gina = CreateAccount("gina", "Gina-pass1");
+            string pool;
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                pool = pools.CreateResourcePool(context, new Models.Data.ResourcePoolResourcePool { name = "Design", memberRefIds = new[] { gina } }).id;
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemTransactionContext())
+            {
+                var edited = Models.Data.ResourcePoolResourcePool.Find(context, pool);
+                edited.name = "Studio";
+                pools.EditResourcePool(context, edited);
+                context.Commit();
+            }
+            using (var context = Application.Instance.CreateSystemQueryContext())
+                Assert.Equal(new[] { "Studio", pool }, new[] { pools.GetResourcePool(context, pool).name, pools.GetAssignedPool(context, gina) });
+        }
+
+        [Fact]
         public void AnAccountsShortInfoGivesItsNameAndMailbox()
         {
             var carol = (string)SystemCall("Core", "Account", "Create", null, new Dictionary<string, object>

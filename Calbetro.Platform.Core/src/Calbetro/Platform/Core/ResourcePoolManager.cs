@@ -107,11 +107,12 @@ namespace Calbetro.Platform.Core
 			}
 
 			// The member list is copied before Edit so that the ids sent by the caller are the
-			// ones assigned. This throws when memberRefIds is null.
-			var members = pool.memberRefIds.ToArray();
+			// ones assigned. A null list leaves the members as they are.
+			var members = pool.memberRefIds == null ? null : pool.memberRefIds.ToArray();
 			ResourcePoolResourcePool.Edit(context, pool.id, pool);
 			context.Data.SaveChanges();
-			EditPoolMembers(context, pool.id, members);
+			if (members != null)
+				EditPoolMembers(context, pool.id, members);
 		}
 
 		public void RemovePool(RequestContext context, string id)
