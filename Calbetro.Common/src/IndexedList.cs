@@ -146,8 +146,9 @@ namespace Calbetro.Common
 
 		public int IndexOf(Value item)
 		{
-			// Returns a container position on a hit and a negative complement on a miss, not -1.
-			return Search(predicate(ref item), out item);
+			// Returns a container position on a hit and -1 on a miss.
+			int result = Search(predicate(ref item), out item);
+			return result < 0 ? -1 : result;
 		}
 
 		public void Insert(int index, Value item)

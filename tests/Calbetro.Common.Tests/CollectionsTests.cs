@@ -79,6 +79,15 @@ namespace Calbetro.Common.Tests
         }
 
         [Fact]
+        public void IndexedListGivesMinusOneForAMissingItem()
+        {
+            var list = new IndexedList<int, int> { 5, 9 };
+
+            Assert.Equal(-1, list.IndexOf(1));
+            Assert.Equal(1, list.IndexOf(9));
+        }
+
+        [Fact]
         public void Utf8RoundTripsAndHashesByContent()
         {
             var text = "Grüße, " + new string('x', 5000);
