@@ -724,7 +724,8 @@ namespace Calbetro.Tracker.Core
 							}
 						case ImportConflictResolveType.UseCurrent:
 							{
-								return;
+								ctx.Model.AddFact(prototype, Platform.Core.Names.Prototype.CustomProperty, id.ToQName());
+								continue;
 							}
 						default:
 							{

@@ -6,6 +6,7 @@ using Calbetro.Logics;
 using Calbetro.Platform;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.EmailHandler.Tests;
+using Calbetro.Tracker.DomainModel.Transfer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -328,6 +329,41 @@ namespace Calbetro.Tracker.Core.Tests
                     Assert.Equal(item.ToQName(), context.Model.GetFact(message, Platform.Core.Names.Message.IncomingCurrentObject));
                 }
             }
+        }
+
+        /// <summary>Imports an archive of these fields and lists into the existing tracker, as the site's Transfer/Import does.</summary>
+        static void ImportInto(string tracker, ImportConflictResolveType resolve, IEnumerable<ImportPropertyModel> properties, IEnumerable<DatasetSettings> lists = null)
+        {
+            using (var zip = new Ionic.Zip.ZipFile())
+            using (var stream = new MemoryStream())
+            {
+                zip.AddEntry("Users.json", "[]");
+                zip.AddEntry("ExportConfig.json", "{\"PrototypeType\":\"TrackerObject\"}");
+                zip.AddEntry("Properties.json", Platform.Infrastructure.ClientJsonSerializer.ToJson(properties));
+                zip.AddEntry("Lists.json", Platform.Infrastructure.ClientJsonSerializer.ToJson(lists ?? new DatasetSettings[0]));
+                zip.Save(stream);
+                stream.Position = 0;
+                var settings = new ImportConfigurationSettingsModel { ImportProperties = true, ImportLists = lists != null };
+                Application.Instance.TransferManager.ImportApp(new ImportConfigurationModel { Settings = settings, Resolve = resolve, AppConfig = new AppConfig { Container = tracker } }, stream);
+            }
+        }
+
+        static ImportPropertyModel Field(string id)
+        {
+            return new ImportPropertyModel { Id = id, Name = id, Type = "string", PropertyAttributes = new List<string>(), Variants = new List<Dictionary<string, object>>() };
+        }
+
+        [Fact]
+        public void AnImportThatKeepsAnExistingFieldStillImportsAndLinksTheFieldsAfterIt()
+        {
+            var t = NewTracker("Fields");
+            string kept = Logics.Names.CreateConstant("transferKept").ToClientString(), added = Logics.Names.CreateConstant("transferAdded").ToClientString();
+            ImportInto(t.tracker, ImportConflictResolveType.UseCurrent, new[] { Field(kept) });
+
+            ImportInto(t.tracker, ImportConflictResolveType.UseCurrent, new[] { Field(kept), Field(added) });
+
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+                Assert.Equal(new[] { added, kept }, context.Model.GetFacts(t.prototype.ToQName(), Platform.Core.Names.Prototype.CustomProperty).Select(p => p.ToClientString()).OrderBy(p => p));
         }
     }
 }
