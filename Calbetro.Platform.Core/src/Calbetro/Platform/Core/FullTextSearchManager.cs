@@ -644,15 +644,15 @@ namespace Calbetro.Platform.Core
                             rebuildContext.ChangedDuringRebuild.Add(task.Id.ToQName());
                         }
                     }
-                }
 
-                // remove changed items from IndexRebuildItems. this part should not need locking
-                for (var i = 0; i < rebuildContext.IndexRebuildItems.Count; i++)
-                {
-                    var item2 = rebuildContext.IndexRebuildItems[i];
-                    if (rebuildContext.ChangedDuringRebuild.Contains(item2.Id.ToQName()))
+                    // remove changed items from IndexRebuildItems, under the same lock as the rebuild thread's adds
+                    for (var i = 0; i < rebuildContext.IndexRebuildItems.Count; i++)
                     {
-                        rebuildContext.IndexRebuildItems.RemoveAt(i--);
+                        var item2 = rebuildContext.IndexRebuildItems[i];
+                        if (rebuildContext.ChangedDuringRebuild.Contains(item2.Id.ToQName()))
+                        {
+                            rebuildContext.IndexRebuildItems.RemoveAt(i--);
+                        }
                     }
                 }
             }
