@@ -365,5 +365,21 @@ namespace Calbetro.Tracker.Core.Tests
             using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
                 Assert.Equal(new[] { added, kept }, context.Model.GetFacts(t.prototype.ToQName(), Platform.Core.Names.Prototype.CustomProperty).Select(p => p.ToClientString()).OrderBy(p => p));
         }
+
+        [Fact]
+        public void ListsImportedIntoAnExistingTrackerKeepTheirOtherSourceContainers()
+        {
+            var t = NewTracker("Listed");
+            var other = NewTracker("Sourcing");
+            var source = new TransferInstance { RelativeId = other.tracker.ToQName(), PersistentId = Fact(other.tracker, Platform.Core.Names.Common.Uid).GetValue<string>() };
+
+            ImportInto(t.tracker, ImportConflictResolveType.UseCurrent, new ImportPropertyModel[0], new[] { new DatasetSettings { Name = "Both trackers", Uid = Guid.NewGuid().ToString("N"), Columns = new List<Platform.DomainModel.ColumnSettings>(), SourceContainers = new List<TransferInstance> { source } } });
+
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+            {
+                var list = Platform.Core.Application.Instance.DataSetManager.List(context, t.tracker).Select(d => Platform.Core.Application.Instance.DatasetConfigurationManager.GetConfiguration(context, ((string)d["id"]).ToQName())).Single(d => d.Name == "Both trackers");
+                Assert.Equal(new[] { t.tracker.ToQName(), other.tracker.ToQName() }, list.SourceContainers);
+            }
+        }
     }
 }
