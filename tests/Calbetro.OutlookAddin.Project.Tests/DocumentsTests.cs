@@ -1,7 +1,12 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Calbetro.OutlookAddin.Project.Core.Data.Model;
+using Calbetro.OutlookAddin.Project.Core.Services;
+using Calbetro.OutlookAddin.Project.UI.Services;
+using Calbetro.OutlookAddin.Project.UI.Views.Shared.Editors;
+using Calbetro.OutlookAddin.Tests;
 using Xunit;
 using PlatformServer = Calbetro.OutlookAddin.Tests.ServerTests.PlatformServer;
 
@@ -71,6 +76,46 @@ namespace Calbetro.OutlookAddin.Project.Tests
                     Assert.StartsWith("This sample workspace holds", reader.ReadToEnd());
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// Job: a card's people list edited and then cancelled (a document's followers, New Conversation's members): the
+    /// picker offers again whom a cancelled add took out, and not whom a cancelled removal put back.
+    /// </summary>
+    public class PeopleListEditTests
+    {
+        [Fact]
+        public async Task CancellingAnEditPutsThePickerBack()
+        {
+            var excluded = new List<object>();
+            var list = new ConversationMemberListViewModel(new Fake<IDataService>((name, args) => null).Object, new Fake<IErrorService>((name, args) => null).Object,
+                new Fake<IWindowService>((name, args) => null).Object, new Fake<IMessageBoxService>((name, args) => null).Object, new Fake<ICacheService>((name, args) => null).Object);
+            list.DataLoader = new Fake<IDataLoader>((name, args) =>
+            {
+                if (name == "Exclude") excluded.Add(args[0]);
+                if (name == "Include") excluded.Remove(args[0]);
+                return null;
+            }).Object;
+            await list.LoadAsync(null);
+            var anna = new Reference("anna", "Anna");
+
+            list.BeginEdit();
+            list.SelectedNewItem = anna;
+            list.CancelEdit();
+
+            Assert.Empty(list.Items);
+            Assert.Empty(excluded);
+
+            list.BeginEdit();
+            list.SelectedNewItem = anna;
+            list.MarkAsSaved();
+            list.BeginEdit();
+            list.RemoveItem(anna);
+            list.CancelEdit();
+
+            Assert.Equal(new[] { anna }, list.Items);
+            Assert.Equal(new object[] { anna }, excluded);
         }
     }
 }

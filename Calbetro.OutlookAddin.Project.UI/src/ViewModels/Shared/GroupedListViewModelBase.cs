@@ -141,10 +141,17 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.Shared
 
         /// <summary>
         /// The snapshot is restored even when not in edit; after MarkAsSaved it is null, so
-        /// cancelling then leaves items null and the next RebuildGroups would fail.
+        /// cancelling then leaves items null and the next RebuildGroups would fail. In edit, the
+        /// add and remove hooks are undone first, so a pick list kept by them gets back the items
+        /// that a cancelled add took and loses those that a cancelled remove gave back.
         /// </summary>
         public override void CancelEdit()
         {
+            if (InEdit)
+            {
+                items.Except(itemsSnapshot).ToList().ForEach(OnItemRemove);
+                itemsSnapshot.Except(items).ToList().ForEach(item => OnItemAdd(item));
+            }
             items = itemsSnapshot;
             if (InEdit)
             {
