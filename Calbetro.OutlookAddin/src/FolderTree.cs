@@ -774,9 +774,9 @@ namespace Calbetro.OutlookAddin
 
         public bool IsParentOf(string parentFolderPath, string childFolderPath)
         {
-            // This is a plain string prefix test, so "\\A\B" also counts as parent of "\\A\BC". A
-            // null child gives false.
-            return childFolderPath != null && childFolderPath.StartsWith(parentFolderPath);
+            // The child's path must go on below the parent's, so "\\A\B" is no parent of "\\A\BC"
+            // nor of itself. A null child gives false.
+            return childFolderPath != null && childFolderPath.StartsWith(parentFolderPath + "\\");
         }
     }
 }

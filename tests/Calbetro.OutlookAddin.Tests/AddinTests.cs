@@ -142,6 +142,21 @@ namespace Calbetro.OutlookAddin.Tests
             }
         }
 
+        [Fact]
+        public void Going_up_to_a_folder_is_told_from_coming_from_a_sibling_or_from_the_folder_itself()
+        {
+            using (var host = new AddinHost("14.0.0.4760"))
+            {
+                // The folder switch selects a container's first child unless the explorer came up from below it.
+                var tree = typeof(AddinModule).GetField("tree", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host.Module);
+                Func<string, string, bool> isParentOf = (parent, child) => (bool)tree.GetType().GetMethod("IsParentOf").Invoke(tree, new object[] { parent, child });
+
+                Assert.True(isParentOf(@"\\Mailbox\Calbetro\Sales", @"\\Mailbox\Calbetro\Sales\Open tasks"));
+                Assert.False(isParentOf(@"\\Mailbox\Calbetro\Sales", @"\\Mailbox\Calbetro\Sales 2"));
+                Assert.False(isParentOf(@"\\Mailbox\Calbetro\Sales", @"\\Mailbox\Calbetro\Sales"));
+            }
+        }
+
         internal static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
         {
             foreach (Control child in parent.Controls)
