@@ -64,6 +64,19 @@ namespace Calbetro.OutlookAddin.Project.Tests
             }
         }
 
+        [Fact]
+        public void Going_up_to_a_folder_is_told_from_coming_from_a_sibling_whose_name_begins_with_its_own()
+        {
+            // The observer skips selecting the first child only when the explorer came up from below the folder.
+            var tasks = Folder("Tasks", FolderType.MyTasks);
+            var sales = Folder("Sales", FolderType.Empty, tasks);
+            var sales2 = Folder("Sales 2", FolderType.Empty);
+            Folder("Project", FolderType.Empty, sales, sales2);
+
+            Assert.True(sales.IsParentOf(tasks));
+            Assert.False(sales.IsParentOf(sales2));
+        }
+
         private static FolderInfo Folder(string name, FolderType type, params FolderInfo[] children)
         {
             return new FolderInfo(name, name, null, -1, typeof(Control), new FolderContext(type), children);

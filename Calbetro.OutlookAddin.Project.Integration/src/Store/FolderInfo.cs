@@ -121,9 +121,9 @@ namespace Calbetro.OutlookAddin.Project.Integration.Store
             if (folderInfo == null)
                 throw new ArgumentNullException("folderInfo");
 
-            // A plain prefix test: "\\A" also counts as parent of "\\AB", and a node counts as its
+            // A prefix test on whole names: "\\A" is no parent of "\\AB", and a node counts as its
             // own parent.
-            return folderInfo.FullFolderPath.StartsWith(FullFolderPath);
+            return (folderInfo.FullFolderPath + @"\").StartsWith(FullFolderPath + @"\");
         }
 
 
