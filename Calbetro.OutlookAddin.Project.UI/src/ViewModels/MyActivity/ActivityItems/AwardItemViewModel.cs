@@ -230,11 +230,11 @@ namespace Calbetro.OutlookAddin.Project.UI.ViewModels.MyActivity.ActivityItems
             foreach (var item in this.Accounts)
             {
                 // Separators are chosen by equality, not position. With recipients A, B, C the
-                // text is "A, B" + And + "C". A recipient equal to the first or last one is
+                // text is "A, B " + And + " C". A recipient equal to the first or last one is
                 // treated the same way wherever it appears.
                 if (!Equals(item, firstAccount))
                 {
-                    stringBuilder.Append(Equals(item, lastAccount) ? ConversationResources.And : ", ");
+                    stringBuilder.Append(Equals(item, lastAccount) ? string.Format(" {0} ", ConversationResources.And) : ", ");
                 }
 
                 // The braces are doubled so AppendFormat writes a literal placeholder. Two
