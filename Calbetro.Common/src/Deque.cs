@@ -1091,9 +1091,10 @@ namespace Calbetro.Common
 
             // STEP II: update blocks
 
-            if (totalBlockCount == 1 && frontBlockCount == 1)
+            if (totalBlockCount == 1 && frontBlockCount == 1 && UnsafeCount != 0)
             {
                 // special case: the only front block is used in both directions, so it's easy to handle it when there's only one block
+                // (a batch that empties it goes on below, where the emptied block stops counting)
 
                 for (int i = 0; i < UnsafeCount; i++)
                 {

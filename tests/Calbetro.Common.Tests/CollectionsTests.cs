@@ -79,6 +79,19 @@ namespace Calbetro.Common.Tests
         }
 
         [Fact]
+        public void DequeTakesItemsAgainAfterABatchRemovedAllOfThem()
+        {
+            var deque = new Deque<int>();
+            for (var i = 0; i < 10; i++)
+                deque.Add(i);
+            deque.RemoveAt(0);
+            deque.BatchRemoveAt(9, 0, 1, 2, 3, 4, 5, 6, 7, 8);
+
+            deque.Add(7);
+            Assert.Equal(7, deque[0]);
+        }
+
+        [Fact]
         public void IndexedListGivesMinusOneForAMissingItem()
         {
             var list = new IndexedList<int, int> { 5, 9 };
