@@ -137,7 +137,7 @@ namespace Calbetro.Tracker.Core
 			var sourcePrototypes = datasetconfiguration.SourcePrototypes;
 			var configColumns = datasetconfiguration.Columns;
 			// ToDictionary throws if two columns share a datasource id.
-			var columnsMap = configColumns.Select(this.ToDataSetColumnModel).ToDictionary(x => x.Id, x => x);
+			var columnsMap = (configColumns ?? new List<ColumnSettings>()).Select(this.ToDataSetColumnModel).ToDictionary(x => x.Id, x => x);
 			var result = new DatasetSettings
 			{
 				Id = id,
