@@ -991,7 +991,7 @@ namespace Calbetro.Logics.Formulae
             public static SyntaxPredicate Range = new SyntaxPredicate
             {
                 Subject = new Grounding(Functional.Ground),
-                Object = new Grounding(Functional.Ground),
+                Object = new Grounding((scope, obj) => scope.Consume(obj)),
                 Predicate = (s, o) => Functional.Range(s, o)
             };
 

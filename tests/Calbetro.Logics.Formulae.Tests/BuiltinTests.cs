@@ -80,6 +80,18 @@ namespace Calbetro.Logics.Formulae.Tests
         }
 
         [Fact]
+        public void RangeKeepsTheSolutionsBetweenItsBounds()
+        {
+            // Of the three knows facts, a range from 1 drops the first, and one from 1 to 2 keeps one.
+            using (var model = People())
+            {
+                var knows = new[] { S(V("x"), Knows, V("y")) }.CreateFormula();
+                Assert.Equal(2, Evaluate(model, Implies(new[] { S(knows, Names.N3.Assert.Range, ComplexLiteralManager.CreateLiteral(Literals.CreateLiteral(1))) }, S(V("x"), Result, V("y")))).Length);
+                Assert.Single(Evaluate(model, Implies(new[] { S(knows, Names.N3.Assert.Range, ComplexLiteralManager.CreateLiteral(Literals.CreateLiteral(1), Literals.CreateLiteral(2))) }, S(V("x"), Result, V("y")))));
+            }
+        }
+
+        [Fact]
         public void BuiltinGivenAWrongTypeYieldsNothing()
         {
             // toBase64 takes a string; a number makes it fail instead of binding its output.
