@@ -998,8 +998,8 @@ namespace Calbetro.Logics.Formulae
             public static SyntaxPredicate Skip = new SyntaxPredicate
             {
                 Subject = new Grounding(Functional.Ground),
-                Object = new Grounding(Functional.Ground),
-                Predicate = (s, o) => Functional.Cut(s, o)
+                Object = new Grounding((scope, obj) => scope.Consume(obj)),
+                Predicate = (s, o) => Functional.Range(s, o)
             };
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using Calbetro.Logics;
 using Calbetro.Logics.Formulae;
 using Xunit;
@@ -89,6 +90,18 @@ namespace Calbetro.Logics.Formulae.Tests
                 Assert.Equal(2, Evaluate(model, Implies(new[] { S(knows, Names.N3.Assert.Range, ComplexLiteralManager.CreateLiteral(Literals.CreateLiteral(1))) }, S(V("x"), Result, V("y")))).Length);
                 Assert.Single(Evaluate(model, Implies(new[] { S(knows, Names.N3.Assert.Range, ComplexLiteralManager.CreateLiteral(Literals.CreateLiteral(1), Literals.CreateLiteral(2))) }, S(V("x"), Result, V("y")))));
             }
+        }
+
+        [Fact]
+        public void SkipDropsTheFirstSolutions()
+        {
+            // skip has no name of its own, so the test registers it under one.
+            var skip = Names.CreateName("fskip");
+            var evaluator = typeof(Compiler).Assembly.GetType("Calbetro.Logics.Formulae.Evaluator");
+            var globals = evaluator.GetField("globals", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            globals.GetType().GetMethod("RegisterSyntaxPredicate").Invoke(globals, new[] { skip, evaluator.GetNestedType("Assert").GetField("Skip").GetValue(null) });
+            using (var model = People())
+                Assert.Equal(2, Evaluate(model, Implies(new[] { S(new[] { S(V("x"), Knows, V("y")) }.CreateFormula(), skip, ComplexLiteralManager.CreateLiteral(Literals.CreateLiteral(1))) }, S(V("x"), Result, V("y")))).Length);
         }
 
         [Fact]
