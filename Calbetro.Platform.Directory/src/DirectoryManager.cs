@@ -720,8 +720,9 @@ namespace Calbetro.Platform.Directory
 					this.cancellation.Cancel();
 				}
 
+				// The field stays set, so a running sync sees the request in its member loop. The
+				// sync clears it when it ends.
 				this.cancellation.Dispose();
-				this.cancellation = null;
 			}
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.DirectoryServices.Protocols;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
@@ -48,6 +49,36 @@ namespace Calbetro.Platform.Directory.Tests
 
 				Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
 				Assert.NotNull(manager.Cache.Users["jdoe"]);
+			}
+		}
+
+		[Fact]
+		public void CancelStopsReadingMembersAndTheNextSyncReadsAll()
+		{
+			var ad = new DirectoryFile();
+			var users = Enumerable.Range(0, 60).Select(i => ad.User("u" + i, "User " + i, 1100 + i)).ToArray();
+			ad.Group("Sales", 1201, users);
+			ad.Group("Support", 1202, users[0]);
+			ad.Group("Staff", 1203, users[1]);
+
+			using (var done = new ManualResetEventSlim())
+			using (var manager = ad.Connect())
+			{
+				var memberSearches = 0;
+				EventHandler<SearchStartEventArgs> cancel = (s, e) =>
+				{
+					if (e.Request is string && ++memberSearches == 1)
+						manager.CancelSynchronization();
+				};
+				manager.OnSearchTaskStart += cancel;
+				manager.OnSyncComplete += (s, e) => done.Set();
+				manager.ForceSynchronization(false, false);
+
+				Assert.True(done.Wait(TimeSpan.FromSeconds(20)));
+				Assert.Equal(1, memberSearches);
+				manager.OnSearchTaskStart -= cancel;
+				manager.UpdateDirectoryCache(false);
+				Assert.Equal(60, manager.Cache.Groups["Sales"].DirectUserMembers.Count());
 			}
 		}
 

@@ -153,6 +153,9 @@ namespace Calbetro.Platform.Directory.ActiveDirectory
 
         private void BeginSafeSearch(DirectoryRequest request)
         {
+            // An abort ends only the searches already sent, so a search started after it reads
+            // all its pages again.
+            this.abort = false;
             // The list must exist before the send so the callback can append to it. Add throws on
             // a duplicate request id.
             this.results.Add(request.RequestId, new List<SearchResultEntry>());
