@@ -590,7 +590,7 @@ namespace Calbetro.Tracker.Core
 						foreach (var container in dataset.SourceContainers)
 						{
 							QName localContainerId;
-							var localContainer = (uids.TryGetValue(container.PersistentId, out localContainerId)) ?
+							var localContainer = (container.PersistentId != null && uids.TryGetValue(container.PersistentId, out localContainerId)) ?
 												   localContainerId.ToClientString() : container.RelativeId.ToClientString();
 							containers.Add(localContainer);
 						}
@@ -601,7 +601,7 @@ namespace Calbetro.Tracker.Core
 						foreach (var prototype in dataset.SourcePrototypes)
 						{
 							QName localPrototypeId;
-							var localPrototype = (uids.TryGetValue(prototype.PersistentId, out localPrototypeId)) ?
+							var localPrototype = (prototype.PersistentId != null && uids.TryGetValue(prototype.PersistentId, out localPrototypeId)) ?
 												   localPrototypeId.ToClientString() : prototype.RelativeId.ToClientString();
 							prototypes.Add(localPrototype);
 						}

@@ -381,5 +381,29 @@ namespace Calbetro.Tracker.Core.Tests
                 Assert.Equal(new[] { t.tracker.ToQName(), other.tracker.ToQName() }, list.SourceContainers);
             }
         }
+
+        [Fact]
+        public void AnAppsListsExportedWithItAreImportedBackIntoTheExistingApp()
+        {
+            var t = NewTracker("Exported");
+            ImportInto(t.tracker, ImportConflictResolveType.UseCurrent, new ImportPropertyModel[0], new[] { new DatasetSettings { Name = "Own", Uid = Guid.NewGuid().ToString("N"), Columns = new List<Platform.DomainModel.ColumnSettings>() } });
+            byte[] archive;
+            using (var context = Platform.Core.Application.Instance.CreateTransactionContext())
+            {
+                // Only an app with a custom form is exported.
+                Platform.Core.Application.Instance.FormLayoutManager.EditFormLayout(context, t.prototype.ToQName(), Platform.Infrastructure.ClientJsonSerializer.ToObject<Platform.DomainModel.FormLayout>("{\"Root\":{\"type\":\"Panel\",\"layout\":{}},\"Datasources\":{}}"));
+                context.Commit();
+                archive = Application.Instance.TransferManager.ExportApp(context, t.tracker.ToQName(), t.prototype.ToQName());
+            }
+
+            var settings = new ImportConfigurationSettingsModel { ImportProperties = true, ImportLists = true };
+            Application.Instance.TransferManager.ImportApp(new ImportConfigurationModel { Settings = settings, Resolve = ImportConflictResolveType.UseCurrent, AppConfig = new AppConfig { Container = t.tracker } }, new MemoryStream(archive));
+
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+            {
+                var list = Platform.Core.Application.Instance.DataSetManager.List(context, t.tracker).Select(d => Platform.Core.Application.Instance.DatasetConfigurationManager.GetConfiguration(context, ((string)d["id"]).ToQName())).Single(d => d.Name == "Own");
+                Assert.Equal(new[] { t.prototype.ToQName() }, list.SourcePrototypes);
+            }
+        }
     }
 }
