@@ -509,10 +509,12 @@ namespace Calbetro.Logics.Synapse
                 get { return true; }
             }
 
+            public override Type Type { get { return Reduce().Type; } }
+
             public override System.Linq.Expressions.Expression Reduce()
             {
-                // Reduces to a constant string of the block's text, not to an executable block.
-                return Expression.Constant(Expression.Block(expressions).ToString());
+                // Reduces to the conditions joined by AndAlso, so it holds only when each of them does.
+                return expressions.Aggregate(Expression.AndAlso);
             }
 
             public override string ToString()

@@ -58,6 +58,15 @@ namespace Calbetro.Logics.SynapseTests
         }
 
         [Fact]
+        public void ConjunctionCompilesToAllOfItsConditions()
+        {
+            var y = Expression.Parameter(typeof(bool), "y");
+
+            var both = Expression.Lambda<Func<bool, bool, bool>>(Expressions.Conjunction(X, y), X, y).Compile();
+            Assert.Equal(new[] { false, false, false, true }, new[] { both(false, false), both(false, true), both(true, false), both(true, true) });
+        }
+
+        [Fact]
         public void ConditionWithABooleanConstantBranchBecomesALogicalOperator()
         {
             var y = Expression.Parameter(typeof(bool), "y");
