@@ -493,7 +493,10 @@ namespace Calbetro.Tracker.Core
 				}
 				// Properties are imported first, ahead of lists, form, workflow and security,
 				// which may refer to them.
-				this.PropertiesImport(ctx, transferModel.Properties, configuration.Resolve, prototypeId);
+				if (transferModel.Properties != null)
+				{
+					this.PropertiesImport(ctx, transferModel.Properties, configuration.Resolve, prototypeId);
+				}
 				if (transferModel.Lists != null)
 				{
 					this.ImportLists(ctx, prototypeId, container, transferModel.Lists, createNewApp);
@@ -756,7 +759,7 @@ namespace Calbetro.Tracker.Core
 
            // Both imported property ids and the prototype's own properties count as valid actors,
            // so role and assignee entries that name a property are kept.
-           var transferedProperties = new HashSet<string>(properties.Select(x => x.Id));
+           var transferedProperties = new HashSet<string>(properties == null ? Enumerable.Empty<string>() : properties.Select(x => x.Id));
 		    var objectProperties = ctx.Model.GetFacts(qPrototype, Platform.Core.Names.Prototype.PrototypeProperty);
 		    foreach (var item in objectProperties)
 		    {

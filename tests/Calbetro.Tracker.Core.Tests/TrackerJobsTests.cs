@@ -331,7 +331,7 @@ namespace Calbetro.Tracker.Core.Tests
             }
         }
 
-        /// <summary>Imports an archive of these fields and lists into the existing tracker, as the site's Transfer/Import does.</summary>
+        /// <summary>Imports an archive of these fields and lists into the existing tracker, as the site's Transfer/Import does; null leaves that part out.</summary>
         static void ImportInto(string tracker, ImportConflictResolveType resolve, IEnumerable<ImportPropertyModel> properties, IEnumerable<DatasetSettings> lists = null)
         {
             using (var zip = new Ionic.Zip.ZipFile())
@@ -339,11 +339,11 @@ namespace Calbetro.Tracker.Core.Tests
             {
                 zip.AddEntry("Users.json", "[]");
                 zip.AddEntry("ExportConfig.json", "{\"PrototypeType\":\"TrackerObject\"}");
-                zip.AddEntry("Properties.json", Platform.Infrastructure.ClientJsonSerializer.ToJson(properties));
+                zip.AddEntry("Properties.json", Platform.Infrastructure.ClientJsonSerializer.ToJson(properties ?? new ImportPropertyModel[0]));
                 zip.AddEntry("Lists.json", Platform.Infrastructure.ClientJsonSerializer.ToJson(lists ?? new DatasetSettings[0]));
                 zip.Save(stream);
                 stream.Position = 0;
-                var settings = new ImportConfigurationSettingsModel { ImportProperties = true, ImportLists = lists != null };
+                var settings = new ImportConfigurationSettingsModel { ImportProperties = properties != null, ImportLists = lists != null };
                 Application.Instance.TransferManager.ImportApp(new ImportConfigurationModel { Settings = settings, Resolve = resolve, AppConfig = new AppConfig { Container = tracker } }, stream);
             }
         }
@@ -403,6 +403,22 @@ namespace Calbetro.Tracker.Core.Tests
             {
                 var list = Platform.Core.Application.Instance.DataSetManager.List(context, t.tracker).Select(d => Platform.Core.Application.Instance.DatasetConfigurationManager.GetConfiguration(context, ((string)d["id"]).ToQName())).Single(d => d.Name == "Own");
                 Assert.Equal(new[] { t.prototype.ToQName() }, list.SourcePrototypes);
+            }
+        }
+
+        [Fact]
+        public void ListsAreImportedWithoutTheFieldsAndTheAppKeepsItsFields()
+        {
+            var t = NewTracker("Unfielded");
+            var kept = Logics.Names.CreateConstant("transferUntouched").ToClientString();
+            ImportInto(t.tracker, ImportConflictResolveType.UseCurrent, new[] { Field(kept) });
+
+            ImportInto(t.tracker, ImportConflictResolveType.UseCurrent, null, new[] { new DatasetSettings { Name = "Unfielded", Uid = Guid.NewGuid().ToString("N"), Columns = new List<Platform.DomainModel.ColumnSettings>() } });
+
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+            {
+                Assert.Equal(new[] { kept.ToQName() }, context.Model.GetFacts(t.prototype.ToQName(), Platform.Core.Names.Prototype.CustomProperty));
+                Assert.Single(Platform.Core.Application.Instance.DataSetManager.List(context, t.tracker), d => Platform.Core.Application.Instance.DatasetConfigurationManager.GetConfiguration(context, ((string)d["id"]).ToQName()).Name == "Unfielded");
             }
         }
     }
