@@ -2567,6 +2567,11 @@ namespace Calbetro.Logics
 				return base.Equals(obj);
 			}
 
+			public override int GetHashCode()
+			{
+				return this.values.Aggregate(0, (hash, value) => Common.HashFunction.Crc32(hash, value != null ? value.GetHashCode() : 0));
+			}
+
 			public override QName Parent
 			{
 				get { return Names.Internal.ListNode; }

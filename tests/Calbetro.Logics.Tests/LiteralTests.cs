@@ -50,6 +50,18 @@ namespace Calbetro.Logics.Tests
         }
 
         [Fact]
+        public void EqualListsHashAlike()
+        {
+            // Two lists of the same items, each under its own blank node.
+            var list = typeof(QName).Assembly.GetType("Calbetro.Logics.Impl+List");
+            var items = new QName[] { Names.CreateName("a"), Literals.CreateLiteral(1) };
+            var left = Activator.CreateInstance(list, new object[] { items });
+            var right = Activator.CreateInstance(list, new object[] { items.Clone() });
+            Assert.Equal(left, right);
+            Assert.Equal(left.GetHashCode(), right.GetHashCode());
+        }
+
+        [Fact]
         public void LiteralErrors()
         {
             Assert.Throws<ArgumentException>(() => Literals.CreateLiteral(new DateTime(2020, 1, 1, 0, 0, 0, DateTimeKind.Local)));
