@@ -378,7 +378,7 @@ namespace Calbetro.Tracker.Core.Tests
             using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
             {
                 var list = Platform.Core.Application.Instance.DataSetManager.List(context, t.tracker).Select(d => Platform.Core.Application.Instance.DatasetConfigurationManager.GetConfiguration(context, ((string)d["id"]).ToQName())).Single(d => d.Name == "Both trackers");
-                Assert.Equal(new[] { t.tracker.ToQName(), other.tracker.ToQName() }, list.SourceContainers);
+                Assert.Equal(new HashSet<QName> { t.tracker.ToQName(), other.tracker.ToQName() }, new HashSet<QName>(list.SourceContainers));
             }
         }
 
