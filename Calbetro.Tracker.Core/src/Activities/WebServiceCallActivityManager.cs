@@ -175,9 +175,8 @@ namespace Calbetro.Tracker.Core.Activities
 
         public void InvokeWebServiceCallActivity(ActivityContext activityContext, ServiceCallActivity serviceCallActivity)
         {
-            // The task is created cold and started here. When sync invoke is enabled, the caller
-            // blocks until the outer task finishes. The inner request and its history write run as
-            // continuations and are not awaited.
+            // The task is created cold and started here. It ends once the request and its history
+            // write have finished, so when sync invoke is enabled the caller blocks until then.
             Task task = this.InvokeWebCall(activityContext, serviceCallActivity);
             task.Start();
             if (Application.Instance.ConfigManager.IsWebServiceCallSyncInvokeEnabled)
@@ -220,7 +219,7 @@ namespace Calbetro.Tracker.Core.Activities
                                             // one transaction context.
                                             context.Commit();
                                         }
-                                    });
+                                    }).Wait();
                     });
         }
 
