@@ -195,12 +195,13 @@ namespace Calbetro.Tracker.Core
 
                 // Each call writes history and applies its result in its own transaction. A
                 // failure in one call therefore does not roll back the others.
-                Task.WaitAll(webServiceCalls.Select(call => ProcessRequest(call, objectId).ContinueWith(task1 =>
+                Task.WaitAll(webServiceCalls.Select(call => Task.Run(() => ProcessRequest(call, objectId)).ContinueWith(task1 =>
                 {
                     using (var context = ContextCreationHelper.GetInvariantTransactionContext(Application.Instance))
                     {
-                        // ProcessRequest catches nothing, so a fault here comes from the loop
-                        // itself; a faulted call has no result, so it writes no history.
+                        // ProcessRequest catches nothing, so a fault here comes from building the
+                        // client or request or from the loop itself; a faulted call has no result,
+                        // so it writes no history.
                         if (task1.Status == TaskStatus.Faulted)
                         {
                             if (task1.Exception != null)

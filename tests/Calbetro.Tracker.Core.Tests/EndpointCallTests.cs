@@ -124,6 +124,33 @@ namespace Calbetro.Tracker.Core.Tests
         }
 
         [Fact]
+        public void WithSyncInvokeTheOtherCallsStillRunWhenOneHasLostItsEndpoint()
+        {
+            var gone = (string)core.SystemCall("Tracker", "SetEndpointConfiguration", JsonConvert.SerializeObject(new { uid = "goneHook", name = "goneHook", address = "http://127.0.0.1/", requestTimeout = 10000, repeatCount = 1 }));
+            core.SystemCall("Tracker", "DeleteEndpointConfiguration", gone);
+            string endpoint;
+            using (Answer("keptHook", "Answered", out endpoint))
+            {
+                var endpoints = new[] { gone, endpoint };
+                // An event's calls, and a trigger's call activities.
+                var called = NewTracker("Kept", endpoints.Select(e => (object)new { name = "Ask", endpoint = e, request = new { method = "POST", query = "ask", body = "{$title}" }, response = new { parseRules = new[] { new { method = "AsIs", field = "reply" } }, expectedStatusCode = 200 } }).ToArray());
+                var triggered = NewTracker("KeptTriggered");
+                var activities = endpoints.Select(e => new { activityType = "ServiceCallActivity", name = "Ask", endpoint = e, request = new { method = "POST", query = "ask", body = "{$title}" }, response = new { parseRules = new[] { new { method = "AsIs", field = "reply" } }, expectedStatusCode = 200 } });
+                core.SystemCall("Activity", "CreateEventTrigger", JsonConvert.SerializeObject(new { name = "ask", eventTriggerType = "OnCreate", sourcePrototype = triggered.prototype, activities }));
+                Api.EnableSyncInvokeWebServiceCalls(true);
+                try
+                {
+                    Assert.Equal("Answered", Reply(FileItem(called, "Question")));
+                    Assert.Equal("Answered", Reply(FileItem(triggered, "Question")));
+                }
+                finally
+                {
+                    Api.EnableSyncInvokeWebServiceCalls(false);
+                }
+            }
+        }
+
+        [Fact]
         public void WithSyncInvokeATriggersCallHasWrittenItsReplyToTheItemWhenTheCreateReturns()
         {
             string endpoint;

@@ -192,7 +192,7 @@ namespace Calbetro.Tracker.Core.Activities
             return new Task(
                 () =>
                     {
-                        this.ProcessRequest(activity, objectId)
+                        Task.Run(() => this.ProcessRequest(activity, objectId))
                             .ContinueWith(
                                 task =>
                                     {
