@@ -65,12 +65,24 @@ namespace Calbetro.Tracker.Core.Tests
             this.core = core;
         }
 
-        /// <summary>A tracker whose item prototype has a workflow Open -> (Finish) -> Done; the subtask made at Open may go to the admin.</summary>
-        (string tracker, string prototype, string finish, string open, string done) NewTracker(string name, object timebasedTransition = null, object[] webServiceCalls = null)
+        /// <summary>A tracker whose item prototype has a workflow Open -> (Finish) -> Done; the subtask made at Open may go to the admin. With a reply, the prototype has a Reply field.</summary>
+        (string tracker, string prototype, string finish, string open, string done) NewTracker(string name, object timebasedTransition = null, object[] webServiceCalls = null, bool withReply = false)
         {
             var open = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Open" } });
             var done = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Done" } });
-            var prototype = (string)core.SystemCall("Tracker", "CreateObjectPrototype", null, new Dictionary<string, object> { { "prototypeName", name }, { "workflow", null } });
+            var settings = new Dictionary<string, object> { { "prototypeName", name }, { "workflow", null } };
+            if (withReply)
+                settings["property"] = new[] { new Dictionary<string, object> { { "id", "reply" }, { "name", "Reply" }, { "type", "string" } } };
+            var prototype = (string)core.SystemCall("Tracker", "CreateObjectPrototype", null, settings);
+            if (withReply)
+            {
+                // The field's display type, which no rule here derives from its type.
+                using (var context = Platform.Core.Application.Instance.CreateSystemTransactionContext())
+                {
+                    context.Model.AddStatement("reply".ToQName(), Platform.Core.Names.Property.PropertyTypeDisplay, Logics.Names.CreateConstant("string"));
+                    context.Commit();
+                }
+            }
             var workflow = new
             {
                 events = new object[]
@@ -247,6 +259,83 @@ namespace Calbetro.Tracker.Core.Tests
                 Assert.True(received.Wait(20000));
                 received.Result.Response.Close();
                 Assert.Equal("/enteredDone", received.Result.Request.Url.AbsolutePath);
+            }
+        }
+
+        /// <summary>A listener as Listen's that answers each request with the given reply after a second; the text of a completed call's status, which no text here holds, is added for the call's history.</summary>
+        System.Net.HttpListener Answer(string uid, string reply, out string endpoint)
+        {
+            using (var context = Platform.Core.Application.Instance.CreateSystemTransactionContext())
+            {
+                context.Model.AddStatement(new UriNameFormatter().Parse(Logics.Names.Root, "http://calbetro.com/text/dalnono/platform/webServiceCall/result#completed"),
+                    Logics.Ontology.Serializer.Names.LocalizedValue, Literals.CreateLiteral("Completed"));
+                context.Commit();
+            }
+            var listener = Listen(uid, out endpoint);
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (listener.IsListening)
+                {
+                    var received = listener.GetContext();
+                    System.Threading.Thread.Sleep(1000);
+                    using (var writer = new StreamWriter(received.Response.OutputStream))
+                        writer.Write(reply);
+                }
+            });
+            return listener;
+        }
+
+        static object Call(string endpoint) => new { activityType = "ServiceCallActivity", name = "Ask", endpoint, request = new { method = "POST", query = "ask", body = "{$title}" }, response = new { parseRules = new[] { new { method = "AsIs", field = "reply" } }, expectedStatusCode = 200 } };
+
+        static string Reply(string item)
+        {
+            using (var context = Platform.Core.Application.Instance.CreateSystemQueryContext())
+                return context.Model.GetFact<string>(item.ToQName(), "reply".ToQName());
+        }
+
+        [Fact]
+        public void WithSyncInvokeATriggersCallHasWrittenItsReplyToTheItemWhenTheCreateReturns()
+        {
+            string endpoint;
+            using (Answer("syncHook", "Answered", out endpoint))
+            {
+                var t = NewTracker("Answered", withReply: true);
+                core.SystemCall("Activity", "CreateEventTrigger", JsonConvert.SerializeObject(new { name = "ask", eventTriggerType = "OnCreate", sourcePrototype = t.prototype, activities = new[] { Call(endpoint) } }));
+                Api.EnableSyncInvokeWebServiceCalls(true);
+                try
+                {
+                    Assert.Equal("Answered", Reply(FileItem(t.tracker, t.prototype, "Question")));
+                }
+                finally
+                {
+                    Api.EnableSyncInvokeWebServiceCalls(false);
+                }
+            }
+        }
+
+        [Fact]
+        public void WithSyncInvokeTheOtherCallsStillRunWhenOneHasLostItsEndpoint()
+        {
+            var gone = (string)core.SystemCall("Tracker", "SetEndpointConfiguration", JsonConvert.SerializeObject(new { uid = "goneHook", name = "goneHook", address = "http://127.0.0.1/", requestTimeout = 10000, repeatCount = 1 }));
+            core.SystemCall("Tracker", "DeleteEndpointConfiguration", gone);
+            string endpoint;
+            using (Answer("keptHook", "Answered", out endpoint))
+            {
+                var calls = new[] { Call(gone), Call(endpoint) };
+                // An event's calls, and a trigger's call activities.
+                var called = NewTracker("Kept", webServiceCalls: calls, withReply: true);
+                var triggered = NewTracker("KeptTriggered", withReply: true);
+                core.SystemCall("Activity", "CreateEventTrigger", JsonConvert.SerializeObject(new { name = "ask", eventTriggerType = "OnCreate", sourcePrototype = triggered.prototype, activities = calls }));
+                Api.EnableSyncInvokeWebServiceCalls(true);
+                try
+                {
+                    Assert.Equal("Answered", Reply(FileItem(called.tracker, called.prototype, "Question")));
+                    Assert.Equal("Answered", Reply(FileItem(triggered.tracker, triggered.prototype, "Question")));
+                }
+                finally
+                {
+                    Api.EnableSyncInvokeWebServiceCalls(false);
+                }
             }
         }
 
