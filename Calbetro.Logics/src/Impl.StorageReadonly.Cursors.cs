@@ -21,6 +21,21 @@ namespace Calbetro.Logics
 				private readonly Context context;
 				private readonly Determinant<Context, Subject> subject;
 			}
+
+			/// <summary>
+			/// The same state for the arity-1 cursors (StorageReadonly.Cursor.cs), whose test reads names.
+			/// </summary>
+			private partial class CursorS<Context>
+			{
+				private readonly Context context;
+				private readonly Determinant<Context> value;
+			}
+
+			private partial class CursorO<Context>
+			{
+				private readonly Context context;
+				private readonly Determinant<Context> subject;
+			}
 		}
 	}
 }
