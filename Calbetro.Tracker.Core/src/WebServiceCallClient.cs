@@ -161,8 +161,13 @@ namespace Calbetro.Tracker.Core
         public void InvokeWebCallOnObjectMove(QName transitionId, QName destinationEventId, QName objectId)
         {
             // The destination event's calls start only after the transition's calls have all
-            // finished, whether they succeeded or failed.
-            InvokeWebCalls(transitionId, objectId).ContinueWith(task => InvokeWebCalls(destinationEventId, objectId));
+            // finished, whether they succeeded or failed. When sync invoke is enabled, the caller
+            // blocks until the destination event's calls have finished too.
+            var calls = InvokeWebCalls(transitionId, objectId).ContinueWith(task => InvokeWebCalls(destinationEventId, objectId));
+            if (Platform.Core.Application.Instance.ConfigManager.IsWebServiceCallSyncInvokeEnabled)
+            {
+                calls.Wait();
+            }
         }
 
         private Task InvokeWebCalls(QName ownerId, QName objectId)

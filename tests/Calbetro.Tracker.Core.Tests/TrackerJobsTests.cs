@@ -66,7 +66,7 @@ namespace Calbetro.Tracker.Core.Tests
         }
 
         /// <summary>A tracker whose item prototype has a workflow Open -> (Finish) -> Done; the subtask made at Open may go to the admin. With a reply, the prototype has a Reply field.</summary>
-        (string tracker, string prototype, string finish, string open, string done) NewTracker(string name, object timebasedTransition = null, object[] webServiceCalls = null, bool withReply = false)
+        (string tracker, string prototype, string finish, string open, string done) NewTracker(string name, object timebasedTransition = null, object[] webServiceCalls = null, bool withReply = false, object[] doneWebServiceCalls = null)
         {
             var open = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Open" } });
             var done = (string)core.SystemCall("Workflow", "CreateState", null, new Dictionary<string, object> { { "name", "Done" } });
@@ -88,7 +88,7 @@ namespace Calbetro.Tracker.Core.Tests
                 events = new object[]
                 {
                     new { id = "wfOpen", uid = "e1", name = "Open", type = "Start", state = new { id = open, name = "Open" }, taskRule = new { id = "wfOpenTask", possibleAssignees = new[] { Admin } }, timebasedTransition, webServiceCalls },
-                    new { id = "wfDone", uid = "e2", name = "Done", type = "Stop", state = new { id = done, name = "Done" } },
+                    new { id = "wfDone", uid = "e2", name = "Done", type = "Stop", state = new { id = done, name = "Done" }, webServiceCalls = doneWebServiceCalls },
                 },
                 transitions = new object[] { new { id = "wfFinish", uid = "t1", name = "Finish", source = "wfOpen", target = "wfDone", sourceUid = "e1", targetUid = "e2" } },
             };
@@ -331,6 +331,27 @@ namespace Calbetro.Tracker.Core.Tests
                 {
                     Assert.Equal("Answered", Reply(FileItem(called.tracker, called.prototype, "Question")));
                     Assert.Equal("Answered", Reply(FileItem(triggered.tracker, triggered.prototype, "Question")));
+                }
+                finally
+                {
+                    Api.EnableSyncInvokeWebServiceCalls(false);
+                }
+            }
+        }
+
+        [Fact]
+        public void WithSyncInvokeTheEnteredEventsCallHasWrittenItsReplyToTheItemWhenTheMoveReturns()
+        {
+            string endpoint;
+            using (Answer("moveHook", "Answered", out endpoint))
+            {
+                var t = NewTracker("AnsweredOnMove", withReply: true, doneWebServiceCalls: new[] { Call(endpoint) });
+                var item = FileItem(t.tracker, t.prototype, "Question");
+                Api.EnableSyncInvokeWebServiceCalls(true);
+                try
+                {
+                    Move(item, t.finish);
+                    Assert.Equal("Answered", Reply(item));
                 }
                 finally
                 {
