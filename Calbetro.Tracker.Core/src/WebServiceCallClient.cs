@@ -589,10 +589,16 @@ namespace Calbetro.Tracker.Core
                 case ParametersSerializationType.Undefined:
                 case ParametersSerializationType.Query:
                     // For the QueryString and FormUrlEncoded types, RestSharp places the POST
-                    // parameters in the form body. Extra config.Parameters are sent only in the
-                    // Json mode.
+                    // parameters, extra config.Parameters included, in the form body.
                     request.AddParameter("grant_type", "authorization_code");
                     request.AddParameter("code", config.Code);
+                    if (config.Parameters != null)
+                    {
+                        foreach (var pair in config.Parameters)
+                        {
+                            request.AddParameter(pair.Key, pair.Value);
+                        }
+                    }
                     break;
                 case ParametersSerializationType.Json:
                     var parameterObject = new JObject

@@ -6,6 +6,7 @@ using Calbetro.Logics;
 using Calbetro.Platform;
 using Calbetro.Platform.Core;
 using Calbetro.Platform.EmailHandler.Tests;
+using Calbetro.Tracker.DomainModel;
 using Calbetro.Tracker.DomainModel.Transfer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -356,6 +357,30 @@ namespace Calbetro.Tracker.Core.Tests
                 finally
                 {
                     Api.EnableSyncInvokeWebServiceCalls(false);
+                }
+            }
+        }
+
+        [Fact]
+        public void AnOAuth2TokenRequestInFormModeSendsItsExtraParametersInTheForm()
+        {
+            string endpoint;
+            using (var listener = Listen("tokenHook", out endpoint))
+            {
+                var config = new OAuthParameters { Uri = listener.Prefixes.First(), Code = "c1", ApiKeyPair = new CredentialPair("id", "secret"), Parameters = new Dictionary<string, string> { { "client_id", "tracker" } }, SerializationType = ParametersSerializationType.Query };
+                // The tracker's token call, and the call activity manager's.
+                var requests = new Func<string>[] { () => (string)core.SystemCall("Tracker", "GetAccessTokenForOAuth2", JsonConvert.SerializeObject(config)), () => new Activities.WebServiceCallActivityManager(null, null).GetAccessTokenForOAuth2(config) };
+                foreach (var request in requests)
+                {
+                    var received = listener.GetContextAsync().ContinueWith(r =>
+                    {
+                        var body = ReadBody(r.Result);
+                        using (var writer = new StreamWriter(r.Result.Response.OutputStream))
+                            writer.Write("{\"access_token\":\"granted\"}");
+                        return body;
+                    });
+                    Assert.Equal("granted", request());
+                    Assert.Equal("grant_type=authorization_code&code=c1&client_id=tracker", received.Result);
                 }
             }
         }

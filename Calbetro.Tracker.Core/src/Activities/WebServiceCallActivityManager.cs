@@ -593,6 +593,13 @@ namespace Calbetro.Tracker.Core.Activities
                 case ParametersSerializationType.Query:
                     request.AddParameter("grant_type", "authorization_code");
                     request.AddParameter("code", config.Code);
+                    if (config.Parameters != null)
+                    {
+                        foreach (var parameter in config.Parameters)
+                        {
+                            request.AddParameter(parameter.Key, parameter.Value);
+                        }
+                    }
                     break;
                 case ParametersSerializationType.Json:
                     var jsonParameters = new JObject();
