@@ -435,7 +435,17 @@ namespace Calbetro.Platform.Directory
 
 			// An attribute-scoped query over the group's "member" values, limited to users and
 			// groups.
-			directoryAgent.BeginAsqSearch(requestId, group.DistinguishedName, this.usersOrGroupsFilter.ToString(), "member", propertiesToLoad);
+			try
+			{
+				directoryAgent.BeginAsqSearch(requestId, group.DistinguishedName, this.usersOrGroupsFilter.ToString(), "member", propertiesToLoad);
+			}
+			catch (Exception)
+			{
+				// As in BeginSearch, a cold task that no completion will start must not be left
+				// for WaitTasksComplete.
+				RemoveTask(requestId);
+				throw;
+			}
 		}
 
 		public bool Authentificate(string login, string password)

@@ -103,6 +103,35 @@ namespace Calbetro.Platform.Directory.Tests
 			}
 		}
 
+		[Fact]
+		public void MemberSearchThatCannotBeSentFailsTheSyncAndTheNextRuns()
+		{
+			var ad = new DirectoryFile();
+			var jdoe = ad.User("jdoe", "John Doe", 1101);
+			ad.Group("Sales", 1201, jdoe);
+			var manager = ad.Connect();
+			Exception reported = null;
+			manager.OnError += (s, e) => reported = (Exception)e.ExceptionObject;
+			// The directory goes away once the users and groups are read, as the member search is sent.
+			EventHandler<SearchStartEventArgs> goAway = (s, e) =>
+			{
+				if (e.Request is string)
+					File.Delete(ad.Path);
+			};
+			manager.OnSearchTaskStart += goAway;
+			manager.ForceSynchronization(true, false);
+			manager.OnSearchTaskStart -= goAway;
+			ad.Save();
+
+			// A hung sync keeps the lock that Dispose takes, so the manager is disposed only after.
+			Assert.True(Task.Run(() => manager.ForceSynchronization(true, false)).Wait(TimeSpan.FromSeconds(20)));
+			using (manager)
+			{
+				Assert.Equal(81, ((LdapException)reported).ErrorCode);
+				Assert.Equal(new[] { "jdoe" }, manager.Cache.Groups["Sales"].DirectUserMembers.Select(u => u.SamAccountName));
+			}
+		}
+
 		/// <summary>Takes the users' and groups' searches; the first ends as the connection breaks.</summary>
 		private sealed class BreakingAgent : IDirectoryAgent
 		{
