@@ -480,34 +480,35 @@ namespace Calbetro.Platform.Directory
 		{
 			Log.Instance.TraceFormatted("Begin waiting {0} tasks", this.tasks.Count);
 
+			// A change notification may add its member search at any time, so only the tasks
+			// waited for here are taken out of the tables.
+			var waited = new Dictionary<Guid, Task>(this.tasks);
 			try
 			{
 				// Throws once all have ended if one failed or was cancelled with its agent.
-				if (this.tasks.Count > 0)
+				if (waited.Count > 0)
 				{
-					Task.WaitAll(this.tasks.Values.ToArray());
+					Task.WaitAll(waited.Values.ToArray());
 				}
 			}
 			finally
 			{
-				Log.Instance.TraceFormatted("End waiting {0} tasks", this.tasks.Count);
+				Log.Instance.TraceFormatted("End waiting {0} tasks", waited.Count);
 
-				foreach (var task in this.tasks.Values)
+				foreach (var task in waited)
 				{
 					try
 					{
-						task.Dispose();
+						task.Value.Dispose();
 					}
 					catch (Exception ex)
 					{
 						Log.Instance.Error(ex.Message, ex);
 					}
-				}
 
-				// Clears both tables, so it must only run once every request issued so far may be
-				// discarded.
-				this.tasks.Clear();
-				this.results.Clear();
+					this.tasks.Remove(task.Key);
+					this.results.Remove(task.Key);
+				}
 			}
 		}
 
@@ -623,7 +624,7 @@ namespace Calbetro.Platform.Directory
 		private void OnSearchCompleted(object sender, SearchEventArgs e)
 		{
 			// Completions for unknown ids are ignored, for example after WaitTasksComplete has
-			// cleared the table.
+			// taken the id out of the table.
 			if (!tasks.ContainsKey(e.RequestID))
 			{
 				return;
