@@ -806,12 +806,13 @@ namespace Calbetro.Platform.Directory
 				try
 				{
 					// While this lock is held, a scheduled task that has not taken it yet finds it
-					// busy and returns. Wait then does not run a full sync.
+					// busy and returns, or ends cancelled if it had not started. WaitAny, unlike
+					// Wait, does not throw for that, and no full sync runs.
 					Monitor.Enter(this.syncLockObject, ref lockTaken);
 
 					if (this.delayedSync != null)
 					{
-						this.delayedSync.Wait();
+						Task.WaitAny(this.delayedSync);
 						this.delayedSync.Dispose();
 						this.delayedSync = null;
 					}
