@@ -35,17 +35,17 @@ namespace Calbetro.Logics.Storage.Core
 
       int* p = (int*)source;
 
-      int len = GetStringSize (str);
-      // The first slot must hold the size that GetStringSize gives for str, so strings of other
-      // lengths fail early.
+      int len = str.Length / 2 + str.Length % 2;
+      // The first slot must hold the char-slot count that the serializer writes for str, so
+      // strings of other lengths fail early.
       if (p[start] != len) return -1;
       start++;
 
       char[] buf = str.ToCharArray ();
       for (int i = 0; i < buf.Length >> 1; ++i)
       {
-        int cmp = (int)buf[i] << (2 * 8) + buf[i + 1];
-        if (p[start + i + 2] != cmp)
+        int cmp = ((int)buf[2 * i] << (2 * 8)) + buf[2 * i + 1];
+        if (p[start + i] != cmp)
           return -1;
       }
       // An odd-length string keeps its last char alone in the final slot.
@@ -77,7 +77,7 @@ namespace Calbetro.Logics.Storage.Core
       public static void SerializeType (ref IntPtr buffer, QNameType type)
       {
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)type);
-        buffer += 1;
+        buffer += sizeof (int);
       }
 
       public static void SerializeString (ref IntPtr buffer, string str)
@@ -87,20 +87,20 @@ namespace Calbetro.Logics.Storage.Core
         // Slot count for the chars: 5 chars need 2 + 1 = 3 slots.
         int count = buf.Length / 2 + buf.Length % 2;
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, count);
-        buffer += 1;
+        buffer += sizeof (int);
 
         for (int i = 0; i < buf.Length >> 1; ++i)
         {
-          int cmp = (int)buf[i] << (2 * 8) + buf[i + 1];
+          int cmp = ((int)buf[2 * i] << (2 * 8)) + buf[2 * i + 1];
           System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, cmp);
 
-          buffer += 1;
+          buffer += sizeof (int);
         }
         if (buf.Length % 2 != 0)
         {
           System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)buf[buf.Length - 1]);
 
-          buffer += 1;
+          buffer += sizeof (int);
         }
       }
 
@@ -113,7 +113,7 @@ namespace Calbetro.Logics.Storage.Core
         int hi = (int)((value & 0xFFFFFFFF00000000) >> 32);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
 
-        buffer += 1;
+        buffer += sizeof (int);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
       }
 
@@ -127,7 +127,7 @@ namespace Calbetro.Logics.Storage.Core
         int hi = (int)((value & 0xFFFFFFFF00000000) >> 32);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
 
-        buffer += 1;
+        buffer += sizeof (int);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
       }
     }
@@ -180,28 +180,29 @@ namespace Calbetro.Logics.Storage.Core
         int* buffer = (int*)param2;
         if (*buffer != (int)QNameType.Name)
           return -1;
-        if (buffer[param1 - 1] != 0)
+        if (buffer[param1 / sizeof (int) - 1] != 0)
           return -1;
         // The root name holds no local names, so only the buffer size decides the match.
         if (name.IsRoot)
         {
-          if (param1 != BasicSize + BasicSize + BasicSize)
+          if (param1 != BasicSize + BasicSize)
             return -1;
           else
             return 0;
         }
         int position = 0;
-        while (position != param1)
+        while (position != param1 / sizeof (int))
         {
           if (name.IsRoot)
           {
-            if (position != param1 - 1)
+            // The last local name must end just before the closing zero slot.
+            if (position != param1 / sizeof (int) - 2)
               return -1;
             else
               return 0;
           }
 
-          int status = StringEquals (param2, param1, name.LocalName, 1, out position);
+          int status = StringEquals (param2, param1 / sizeof (int), name.LocalName, position + 1, out position);
           if (status != 0)
             return -1;
 
@@ -230,13 +231,13 @@ namespace Calbetro.Logics.Storage.Core
         Literal<TimeSpan> value = (Literal<TimeSpan>)GCHandle.FromIntPtr (data).Target;
 
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)QNameType.Duration);
-        buffer += 1;
+        buffer += sizeof (int);
 
         ulong bits = (ulong)value.Value.Ticks;
         int lo = (int)(bits & uint.MaxValue);
         int hi = (int)((bits & 0xFFFFFFFF00000000) >> 32);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
-        buffer += 1;
+        buffer += sizeof (int);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
 
         return 0;
@@ -283,13 +284,13 @@ namespace Calbetro.Logics.Storage.Core
         Literal<System.DateTime> value = (Literal<System.DateTime>)GCHandle.FromIntPtr (data).Target;
 
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)QNameType.DateTime);
-        buffer += 1;
+        buffer += sizeof (int);
 
         ulong bits = (ulong)value.Value.ToBinary ();
         int lo = (int)(bits & uint.MaxValue);
         int hi = (int)((bits & 0xFFFFFFFF00000000) >> 32);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, lo);
-        buffer += 1;
+        buffer += sizeof (int);
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, hi);
 
         return 0;
@@ -335,13 +336,13 @@ namespace Calbetro.Logics.Storage.Core
         Literal<decimal> value = (Literal<decimal>)GCHandle.FromIntPtr (data).Target;
 
         System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, (int)QNameType.Decimal);
-        buffer += 1;
+        buffer += sizeof (int);
 
         int[] bits = decimal.GetBits (value.Value);
         for (int i = 0; i < bits.Length; ++i)
         {
           System.Runtime.InteropServices.Marshal.WriteInt32 (buffer, bits[i]);
-          buffer += 1;
+          buffer += sizeof (int);
         }
 
         return 0;

@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using Calbetro.Logics;
 using Calbetro.Logics.Raw;
 using Xunit;
@@ -12,6 +15,73 @@ namespace Calbetro.Logics.Storage.Core.Tests
         private static ChangesetItem Add(QName subject, QName predicate, QName value)
         {
             return new ChangesetItem { Operation = ChangesetItem.OperationType.Add, Statement = new Statement(subject, predicate, value) };
+        }
+
+        /// <summary>
+        /// Serializes term into a buffer of the size that the converter's length callback gives, and
+        /// asks its equals callback whether each of the terms matches that buffer (0 means equal).
+        /// </summary>
+        private static int[] SerializeAndCompare(string kind, object term, params object[] terms)
+        {
+            var type = typeof(DBase).Assembly.GetType("Calbetro.Logics.Storage.Core.Converter+" + kind);
+            Func<string, object[], int> call = (method, args) => (int)type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+            var handle = GCHandle.Alloc(term);
+            int size = call("GetSerializedLengthFunc", new object[] { GCHandle.ToIntPtr(handle) });
+            IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(size);
+            try
+            {
+                call("SerializeFunc", new object[] { GCHandle.ToIntPtr(handle), buffer });
+                var results = new int[terms.Length];
+                for (int i = 0; i < terms.Length; ++i)
+                {
+                    var other = GCHandle.Alloc(terms[i]);
+                    results[i] = call("EqualsFunc", new object[] { GCHandle.ToIntPtr(other), size, buffer });
+                    other.Free();
+                }
+                return results;
+            }
+            finally
+            {
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
+                handle.Free();
+            }
+        }
+
+        [Fact]
+        public void SerializedNameEqualsOnlyItself()
+        {
+            var path = Logics.Names.CreateName("ab").CreateName("cde").CreateName("fghi");
+            var otherParent = Logics.Names.CreateName("ab").CreateName("cdf").CreateName("fghi");
+            var otherLeaf = Logics.Names.CreateName("ab").CreateName("cde").CreateName("fghj");
+            Assert.Equal(new[] { 0, -1, -1, -1 }, SerializeAndCompare("Name", path, path, otherParent, otherLeaf, Alice));
+            Assert.Equal(new[] { 0, -1 }, SerializeAndCompare("Name", Label, Label, Alice));
+            Assert.Equal(new[] { 0, -1 }, SerializeAndCompare("Name", Logics.Names.Root, Logics.Names.Root, Alice));
+        }
+
+        [Fact]
+        public void SerializedStoredLiteralEqualsOnlyItsValue()
+        {
+            using (var dbase = DBaseManager.Create(Uri))
+            using (var connection = ((DBase)dbase).OpenTrunk())
+            {
+                // Spans of thousands of years and numbers of 29 digits are kept in the store by hash,
+                // and read back as the store's own literals.
+                using (var transaction = connection.BeginTransaction())
+                {
+                    transaction.ApplyChanges(new[]
+                    {
+                        Add(Alice, Age, TimeSpan.FromDays(2000000).CreateLiteral()), Add(Bob, Age, TimeSpan.FromDays(2000001).CreateLiteral()),
+                        Add(Alice, Knows, decimal.MaxValue.CreateLiteral()), Add(Bob, Knows, (decimal.MaxValue - 1).CreateLiteral()),
+                    }, null);
+                    transaction.Commit();
+                }
+                var stored = new Dictionary<string, QName>();
+                using (var cursor = connection.GetEnumerator())
+                    while (cursor.MoveNext())
+                        stored.Add(cursor.Current.Subject.LocalName + " " + cursor.Current.Predicate.LocalName, cursor.Current.Object);
+                Assert.Equal(new[] { 0, -1 }, SerializeAndCompare("Duration", stored["alice age"], stored["alice age"], stored["bob age"]));
+                Assert.Equal(new[] { 0, -1 }, SerializeAndCompare("Decimal", stored["alice knows"], stored["alice knows"], stored["bob knows"]));
+            }
         }
 
         [Fact]
